@@ -1,0 +1,499 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+
+
+namespace ServiceToolTestPlatform
+{
+    [DesignerGenerated()]
+    public partial class Form_2400_180KVA : Form
+    {
+        
+
+        internal virtual TextBox TotalDataPoints2
+        {
+            get;
+            set;
+        }
+        internal virtual ComboBox ComboBox5
+        {
+            get;
+            set;
+        }
+        internal virtual TextBox DataPointQty
+        {
+            get;
+            set;
+        }
+
+        private Timer withEventsField_GetRealTimeData;
+
+        internal virtual Timer GetRealTimeData
+        {
+            get
+            {
+                return withEventsField_GetRealTimeData;
+            }
+            set
+            {
+                if (withEventsField_GetRealTimeData != null)
+                {
+                    withEventsField_GetRealTimeData.Tick -= GetRealTimeData_Tick;
+                }
+                withEventsField_GetRealTimeData = value;
+                if (withEventsField_GetRealTimeData != null)
+                {
+                    withEventsField_GetRealTimeData.Tick += GetRealTimeData_Tick;
+                }
+            }
+        }
+
+        private int[] GlobalParameters;
+        private int NewDataCounter;
+
+        private bool LiveGraphPaused;
+        
+        private void GetRealTimeData_Tick(object sender, EventArgs e)
+        {
+            int CurrentLocation = 0;
+            
+            long tmpvalue64;
+            TimeSpan ts;
+            DataRow row;
+
+            try
+            {
+                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, 6, 0x00, 0x03, 0x04, 0x00, 0x00, 0x40 };
+                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
+                Module1.ServerStream.Flush(); Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
+                StoreDataLower(1, 0);
+
+                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, 6, 0x00, 0x03, 0x04, 0x40, 0x00, 0x40 };
+                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
+                Module1.ServerStream.Flush(); Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
+
+                StoreDataUpper(1, 0);
+
+                CurrentLocation = 221 + NewDataCounter;
+                row= Module1.DataTextFileTable.NewRow(); Module1.DataTextFileTable.Rows.InsertAt(row, CurrentLocation); Module1.DataTextFileTable.Rows[CurrentLocation][0] = NewDataCounter;
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex); 
+                GetRealTimeData.Enabled = false;
+                Interaction.MsgBox("Connection Lost", MsgBoxStyle.OkOnly);
+                ProjectData.ClearProjectError();
+            }
+
+            // Display the state
+            switch ((GlobalParameters[3]))
+            {
+                case 10:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][1] = Conversions.ToString(GlobalParameters[3]) + ": Initializing";
+                        break;
+                    }
+
+                case 30:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][1] = Conversions.ToString(GlobalParameters[3]) + ": Disabled";
+                        break;
+                    }
+
+                case 40:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][1] = Conversions.ToString(GlobalParameters[3]) + ": Error";
+                        break;
+                    }
+
+                case 50:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][1] = Conversions.ToString(GlobalParameters[3]) + ": Repeat Error";
+                        break;
+                    }
+                case 60:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][1] = Conversions.ToString(GlobalParameters[3]) + ": Standby";
+                        break;
+                    }
+
+                case 70:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][1] = Conversions.ToString(GlobalParameters[3]) + ": DC Softstart";
+                        break;
+                    }
+
+                case 80:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][1] = Conversions.ToString(GlobalParameters[3]) + ": AC Softstart";
+                        break;
+                    }
+
+                case 90:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][1] = Conversions.ToString(GlobalParameters[3]) + ": AC Run";
+                        break;
+                    }
+                case 95:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][1] = Conversions.ToString(GlobalParameters[3]) + ": TRU Run";
+                        break;
+                    }
+
+                case 100:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][1] = Conversions.ToString(GlobalParameters[3]) + ": Output On";
+                        break;
+                    }
+
+                case 110:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][1] = Conversions.ToString(GlobalParameters[3]) + ": IO AC Start";
+                        break;
+                    }
+                case 200:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][1] = Conversions.ToString(GlobalParameters[3]) + ": Updating";
+                        break;
+                    }
+                case 210:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][1] = Conversions.ToString(GlobalParameters[3]) + ": Resetting";
+                        break;
+                    }
+
+                default:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][1] = Conversions.ToString(GlobalParameters[3]) + ": Unknown";
+                        break;
+                    }
+            }
+            switch ((GlobalParameters[4]))
+            {
+                case 10:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][2] = Conversions.ToString(GlobalParameters[4]) + ": Off";
+                        break;
+                    }
+
+                case 20:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][2] = Conversions.ToString(GlobalParameters[4]) + ": Softstart";
+                        break;
+                    }
+
+                case 30:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][2] = Conversions.ToString(GlobalParameters[4]) + ": On";
+                        break;
+                    }
+
+                default:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][2] = Conversions.ToString(GlobalParameters[4]) + ": Unknown";
+                        break;
+                    }
+            }
+            switch ((GlobalParameters[5]))
+            {
+                case 1:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][3] = Conversions.ToString(GlobalParameters[5]) + ": Disabled";
+                        break;
+                    }
+
+                case 2:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][3] = Conversions.ToString(GlobalParameters[5]) + ": Ready for Use";
+                        break;
+                    }
+
+                case 8:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][3] = Conversions.ToString(GlobalParameters[5]) + ": Activated";
+                        break;
+                    }
+
+                case 32:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][3] = Conversions.ToString(GlobalParameters[5]) + ": 90% Switch Triggered";
+                        break;
+                    }
+
+                case 64:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][3] = Conversions.ToString(GlobalParameters[5]) + ": EF Triggered";
+                        break;
+                    }
+
+                case 4096:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][3] = Conversions.ToString(GlobalParameters[5]) + ": Plug Temp Triggered";
+                        break;
+                    }
+
+                default:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][3] = Conversions.ToString(GlobalParameters[5]) + ": Unknown";
+                        break;
+                    }
+            }
+            switch ((GlobalParameters[53]))
+            {
+                case 10:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][4] = Conversions.ToString(GlobalParameters[53]) + ": Initializing";
+                        break;
+                    }
+
+                case 30:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][4] = Conversions.ToString(GlobalParameters[53]) + ": Disabled";
+                        break;
+                    }
+
+                case 40:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][4] = Conversions.ToString(GlobalParameters[53]) + ": Error";
+                        break;
+                    }
+
+                case 50:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][4] = Conversions.ToString(GlobalParameters[53]) + ": Repeat Error";
+                        break;
+                    }
+                case 60:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][4] = Conversions.ToString(GlobalParameters[53]) + ": Standby";
+                        break;
+                    }
+
+                case 70:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][4] = Conversions.ToString(GlobalParameters[53]) + ": DC Softstart";
+                        break;
+                    }
+
+                case 80:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][4] = Conversions.ToString(GlobalParameters[53]) + ": AC Softstart";
+                        break;
+                    }
+
+                case 90:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][4] = Conversions.ToString(GlobalParameters[53]) + ": AC Run";
+                        break;
+                    }
+                case 95:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][4] = Conversions.ToString(GlobalParameters[53]) + ": TRU Run";
+                        break;
+                    }
+
+                case 100:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][4] = Conversions.ToString(GlobalParameters[53]) + ": Output On";
+                        break;
+                    }
+
+                case 110:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][4] = Conversions.ToString(GlobalParameters[53]) + ": IO AC Start";
+                        break;
+                    }
+                case 200:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][4] = Conversions.ToString(GlobalParameters[53]) + ": Updating";
+                        break;
+                    }
+                case 210:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][4] = Conversions.ToString(GlobalParameters[53]) + ": Resetting";
+                        break;
+                    }
+
+                default:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][4] = Conversions.ToString(GlobalParameters[53]) + ": Unknown";
+                        break;
+                    }
+            }
+            switch ((GlobalParameters[54]))
+            {
+                case 10:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][5] = Conversions.ToString(GlobalParameters[54]) + ": Off";
+                        break;
+                    }
+
+                case 20:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][5] = Conversions.ToString(GlobalParameters[54]) + ": Softstart";
+                        break;
+                    }
+
+                case 30:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][5] = Conversions.ToString(GlobalParameters[54]) + ": On";
+                        break;
+                    }
+
+                default:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][5] = Conversions.ToString(GlobalParameters[54]) + ": Unknown";
+                        break;
+                    }
+            }
+            switch ((GlobalParameters[6]))
+            {
+                case 1:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][6] = Conversions.ToString(GlobalParameters[6]) + ": Disabled";
+                        break;
+                    }
+
+                case 2:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][6] = Conversions.ToString(GlobalParameters[6]) + ": Ready for Use";
+                        break;
+                    }
+
+                case 8:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][6] = Conversions.ToString(GlobalParameters[6]) + ": Activated";
+                        break;
+                    }
+
+                case 32:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][6] = Conversions.ToString(GlobalParameters[6]) + ": 90% Switch Triggered";
+                        break;
+                    }
+
+                case 64:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][6] = Conversions.ToString(GlobalParameters[6]) + ": EF Triggered";
+                        break;
+                    }
+
+                case 4096:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][6] = Conversions.ToString(GlobalParameters[6]) + ": Plug Temp Triggered";
+                        break;
+                    }
+
+                default:
+                    {
+                        Module1.DataTextFileTable.Rows[CurrentLocation][6] = Conversions.ToString(GlobalParameters[6]) + ": Unknown";
+                        break;
+                    }
+            }
+            
+            
+
+
+            Module1.DataTextFileTable.Rows[CurrentLocation][7] = Strings.FormatNumber(((double)GlobalParameters[7])  / 2.234, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][8] = Strings.FormatNumber(((double)GlobalParameters[10])  / 2.234,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][9] = Strings.FormatNumber(((double)GlobalParameters[57])  / 2.234, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][10] = Strings.FormatNumber(((double)GlobalParameters[60])  / 2.234, 1);
+            
+            Module1.DataTextFileTable.Rows[CurrentLocation][11] = Strings.FormatNumber(((double)GlobalParameters[12] )/ 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][12] = Strings.FormatNumber(((double)GlobalParameters[13])  / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][13] = Strings.FormatNumber(((double)GlobalParameters[14]) / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][14] = Strings.FormatNumber(((double)GlobalParameters[62]) / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][15] = Strings.FormatNumber(((double)GlobalParameters[63]) / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][16] = Strings.FormatNumber(((double)GlobalParameters[64])  / 3.12, 0);
+            
+            Module1.DataTextFileTable.Rows[CurrentLocation][17] = Strings.FormatNumber(((double)GlobalParameters[16]) / 10.163,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][18] = Strings.FormatNumber(((double)GlobalParameters[17])  / 10.163,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][19] = Strings.FormatNumber(((double)GlobalParameters[18])  / 10.163,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][20] = Strings.FormatNumber(((double)GlobalParameters[66]) / 10.163,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][21] = Strings.FormatNumber(((double)GlobalParameters[67]) / 10.163,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][22] = Strings.FormatNumber(((double)GlobalParameters[68]) / 10.163,1);
+            
+            Module1.DataTextFileTable.Rows[CurrentLocation][23] = Strings.FormatNumber(((double)GlobalParameters[24]) / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][24] = Strings.FormatNumber(((double)GlobalParameters[25])  / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][25] = Strings.FormatNumber(((double)GlobalParameters[26])  / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][26] = Strings.FormatNumber(((double)GlobalParameters[74]) / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][27] = Strings.FormatNumber(((double)GlobalParameters[75]) / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][28] = Strings.FormatNumber(((double)GlobalParameters[76]) / 3.12, 0);
+
+            Module1.DataTextFileTable.Rows[CurrentLocation][29] = Strings.FormatNumber(((double)GlobalParameters[28] )/ 116.12,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][30] = Strings.FormatNumber(((double)GlobalParameters[29])  / 116.12,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][31] = Strings.FormatNumber(((double)GlobalParameters[30])  / 116.12,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][32] = Strings.FormatNumber(((double)GlobalParameters[78]) / 116.12,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][33] = Strings.FormatNumber(((double)GlobalParameters[79]) / 116.12,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][34] = Strings.FormatNumber(((double)GlobalParameters[80]) / 116.12,1);
+
+            Module1.DataTextFileTable.Rows[CurrentLocation][35] = Strings.FormatNumber(((double)GlobalParameters[36] )/ 123.86,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][36] = Strings.FormatNumber(((double)GlobalParameters[37])  / 123.86,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][37] = Strings.FormatNumber(((double)GlobalParameters[38])  / 123.86,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][38] = Strings.FormatNumber(((double)GlobalParameters[86]) / 123.86,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][39] = Strings.FormatNumber(((double)GlobalParameters[87]) / 123.86,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][40] = Strings.FormatNumber(((double)GlobalParameters[88]) / 123.86,1);
+            
+            Module1.DataTextFileTable.Rows[CurrentLocation][41] = Strings.FormatNumber(((double)GlobalParameters[41]) / 34.174,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][42] = Strings.FormatNumber(((double)GlobalParameters[91])  / 34.174,1);
+
+            if (Module1.MeasureIndex == 0)
+            {
+                Module1.DataTextFileTable.Rows[CurrentLocation][43] = Strings.FormatNumber(Decimal.Divide(GlobalParameters[45], 10), 0);
+                Module1.DataTextFileTable.Rows[CurrentLocation][44] = Strings.FormatNumber(Decimal.Divide(GlobalParameters[46], 10), 0);
+            }
+            else
+            {
+                Module1.DataTextFileTable.Rows[CurrentLocation][43] = Strings.FormatNumber(((double)GlobalParameters[45] * 0.18 + 32), 0);
+                Module1.DataTextFileTable.Rows[CurrentLocation][44] = Strings.FormatNumber(((double)GlobalParameters[46] * 0.18 + 32), 0);
+            }
+            if (Module1.MeasureIndex == 0)
+            {
+                Module1.DataTextFileTable.Rows[CurrentLocation][45] = Strings.FormatNumber(Decimal.Divide(GlobalParameters[95], 10), 0);
+                Module1.DataTextFileTable.Rows[CurrentLocation][46] = Strings.FormatNumber(Decimal.Divide(GlobalParameters[96], 10), 0);
+            }
+            else
+            {
+                Module1.DataTextFileTable.Rows[CurrentLocation][45] = Strings.FormatNumber(((double)GlobalParameters[95] * 0.18 + 32), 0);
+                Module1.DataTextFileTable.Rows[CurrentLocation][46] = Strings.FormatNumber(((double)GlobalParameters[96] * 0.18 + 32), 0);
+            }
+
+            Module1.DataTextFileTable.Rows[CurrentLocation][47] = GetFaultText(Conversions.ToString(GlobalParameters[120]));
+            Module1.DataTextFileTable.Rows[CurrentLocation][48] = Strings.FormatNumber(((double)GlobalParameters[121])  / 2184.53,1);
+
+            Module1.DataTextFileTable.Rows[CurrentLocation][49] = Decimal.Add(Decimal.Multiply(Module1.GetValueFromText(Conversions.ToString(GlobalParameters[126])), 65536), Module1.GetValueFromText(Conversions.ToString(GlobalParameters[124])));  
+
+
+            Module1.DataTextFileTable.Rows[CurrentLocation][50] = Module1.GetValueFromText(Conversions.ToString(GlobalParameters[125]));
+            tmpvalue64 = GlobalParameters[117];
+            tmpvalue64 <<= 16;
+            tmpvalue64 += GlobalParameters[116];
+            ts = new TimeSpan(Convert.ToInt64((10000000)) * tmpvalue64);
+            Module1.DataTextFileTable.Rows[CurrentLocation][51] = ts.Days.ToString("00") + ":" + ts.Hours.ToString("00") + ":" + ts.Minutes.ToString("00") + ":" + ts.Seconds.ToString("00");
+            tmpvalue64 = GlobalParameters[119];
+            tmpvalue64 <<= 16;
+            tmpvalue64 += GlobalParameters[118];
+            Module1.DataTextFileTable.Rows[CurrentLocation][52] = Conversions.ToString((tmpvalue64 / 10d)) + " kWh";
+
+            Module1.DataTextFileTable.Rows[CurrentLocation][53] = DateAndTime.Now.ToString("HH:mm:ss.f");
+            if(NewDataCounter == 1)
+            {
+                ComboBox5.SelectedIndex = 0;
+            }
+
+            UpdateRealTimeScreen(CurrentLocation);
+
+                DataPointQty.Text = Conversions.ToString(NewDataCounter);
+                TotalDataPoints2.Text = Conversions.ToString(NewDataCounter);
+
+            if((NewDataCounter % 4) == 0 && !LiveGraphPaused) {
+                IndexChangedSub();
+                        }
+                NewDataCounter += 1; 
+                    }
+    }
+}

@@ -1,0 +1,639 @@
+using System;
+using Microsoft.VisualBasic.CompilerServices;
+using Microsoft.VisualBasic;
+using System.Windows.Forms;
+
+namespace ServiceToolTestPlatform
+{
+	[DesignerGenerated()]
+	public partial class Form_2400_180KVA : System.Windows.Forms.Form
+	{
+
+        internal virtual TextBox BlackBoxEF2VoltsText { get; set; }
+		
+        internal virtual TextBox BlackBoxEF1VoltsText { get; set; }
+		
+        internal virtual TextBox BlackBoxSupplyVoltsText { get; set; }
+		
+        internal virtual TextBox EarthLeakageText { get; set; }
+		
+        internal virtual TextBox NVSVoltsText { get; set; }
+		
+        internal virtual TextBox VoltageAText { get; set; }
+		
+        internal virtual TextBox VoltageBText { get; set; }
+		
+        internal virtual TextBox VoltageCText { get; set; }
+		
+        internal virtual TextBox CurrentAText { get; set; }
+		
+        internal virtual TextBox CurrentBText { get; set; }
+		
+        internal virtual TextBox CurrentCText { get; set; }
+		
+        internal virtual TextBox ActiveCText { get; set; }
+		
+        internal virtual TextBox ActiveBText { get; set; }
+		
+        internal virtual TextBox ActiveAText { get; set; }
+		
+        internal virtual TextBox ApparentAText { get; set; }
+		
+        internal virtual TextBox ApparentBText { get; set; }
+		
+        internal virtual TextBox ApparentCText { get; set; }
+		
+        internal virtual TextBox BlackBoxIGBT2TempText { get; set; }
+		
+        internal virtual TextBox BlackBoxDCVoltsText { get; set; }
+		
+        internal virtual TextBox BlackBoxIGBT1TempText { get; set; }
+		
+		internal virtual ComboBox ComboBox4 { get; set; }
+		
+        internal virtual TextBox Apparent2CText { get; set; }
+		
+        internal virtual TextBox Apparent2BText { get; set; }
+		
+        internal virtual TextBox Apparent2AText { get; set; }
+		
+        internal virtual TextBox Voltage2AText { get; set; }
+		
+        internal virtual TextBox Active2AText { get; set; }
+		
+        internal virtual TextBox Active2BText { get; set; }
+		
+        internal virtual TextBox Voltage2BText { get; set; }
+		
+        internal virtual TextBox Active2CText { get; set; }
+		
+        internal virtual TextBox Voltage2CText { get; set; }
+		
+        internal virtual TextBox Current2AText { get; set; }
+		
+        internal virtual TextBox Current2BText { get; set; }
+		
+        internal virtual TextBox Current2CText { get; set; }
+		
+        internal virtual TextBox BlackBoxIGBT21TempText { get; set; }
+		
+        internal virtual TextBox BlackBoxIGBT22TempText { get; set; }
+		
+        internal virtual TextBox BlackBoxDC2VoltsText { get; set; }
+		
+		internal virtual RadioButton OutStatus1 { get; set; }
+		
+		internal virtual RadioButton OutStatus32 { get; set; }
+		
+		internal virtual RadioButton OutStatus2 { get; set; }
+		
+		internal virtual RadioButton OutStatus31 { get; set; }
+		
+		internal virtual RadioButton OutStatus3 { get; set; }
+		
+		internal virtual RadioButton OutStatus30 { get; set; }
+		
+		internal virtual RadioButton OutStatus4 { get; set; }
+		
+		internal virtual RadioButton OutStatus29 { get; set; }
+		
+		internal virtual RadioButton OutStatus5 { get; set; }
+		
+		internal virtual RadioButton OutStatus28 { get; set; }
+		
+		internal virtual RadioButton OutStatus6 { get; set; }
+		
+		internal virtual RadioButton OutStatus27 { get; set; }
+		
+		internal virtual RadioButton OutStatus7 { get; set; }
+		
+		internal virtual RadioButton OutStatus26 { get; set; }
+		
+		internal virtual RadioButton OutStatus8 { get; set; }
+		
+		internal virtual RadioButton OutStatus25 { get; set; }
+		
+		internal virtual RadioButton OutStatus9 { get; set; }
+		
+		internal virtual RadioButton OutStatus24 { get; set; }
+		
+		internal virtual RadioButton OutStatus10 { get; set; }
+		
+		internal virtual RadioButton OutStatus23 { get; set; }
+		
+		internal virtual RadioButton OutStatus11 { get; set; }
+		
+		internal virtual RadioButton OutStatus22 { get; set; }
+		
+		internal virtual RadioButton OutStatus12 { get; set; }
+		
+		internal virtual RadioButton OutStatus21 { get; set; }
+		
+		internal virtual RadioButton OutStatus13 { get; set; }
+		
+		internal virtual RadioButton OutStatus20 { get; set; }
+		
+		internal virtual RadioButton OutStatus14 { get; set; }
+		
+		internal virtual RadioButton OutStatus19 { get; set; }
+		
+		internal virtual RadioButton OutStatus15 { get; set; }
+		
+		internal virtual RadioButton OutStatus18 { get; set; }
+		
+		internal virtual RadioButton OutStatus16 { get; set; }
+		
+		internal virtual RadioButton OutStatus17 { get; set; }
+		
+		internal virtual RadioButton InStatus1 { get; set; }
+		
+		internal virtual RadioButton InStatus32 { get; set; }
+		
+		internal virtual RadioButton InStatus2 { get; set; }
+		
+		internal virtual RadioButton InStatus31 { get; set; }
+		
+		internal virtual RadioButton InStatus3 { get; set; }
+		
+		internal virtual RadioButton InStatus30 { get; set; }
+		
+		internal virtual RadioButton InStatus4 { get; set; }
+		
+		internal virtual RadioButton InStatus29 { get; set; }
+		
+		internal virtual RadioButton InStatus5 { get; set; }
+		
+		internal virtual RadioButton InStatus28 { get; set; }
+		
+		internal virtual RadioButton InStatus6 { get; set; }
+		
+		internal virtual RadioButton InStatus27 { get; set; }
+		
+		internal virtual RadioButton InStatus7 { get; set; }
+		
+		internal virtual RadioButton InStatus26 { get; set; }
+		
+		internal virtual RadioButton InStatus8 { get; set; }
+		
+		internal virtual RadioButton InStatus25 { get; set; }
+		
+		internal virtual RadioButton InStatus9 { get; set; }
+		
+		internal virtual RadioButton InStatus24 { get; set; }
+		
+		internal virtual RadioButton InStatus10 { get; set; }
+		
+		internal virtual RadioButton InStatus23 { get; set; }
+		
+		internal virtual RadioButton InStatus11 { get; set; }
+		
+		internal virtual RadioButton InStatus22 { get; set; }
+		
+		internal virtual RadioButton InStatus12 { get; set; }
+		
+		internal virtual RadioButton InStatus21 { get; set; }
+		
+		internal virtual RadioButton InStatus13 { get; set; }
+		
+		internal virtual RadioButton InStatus20 { get; set; }
+		
+		internal virtual RadioButton InStatus14 { get; set; }
+		
+		internal virtual RadioButton InStatus19 { get; set; }
+		
+		internal virtual RadioButton InStatus15 { get; set; }
+		
+		internal virtual RadioButton InStatus18 { get; set; }
+		
+		internal virtual RadioButton InStatus16 { get; set; }
+		
+		internal virtual RadioButton InStatus17 { get; set; }
+		
+		internal virtual TextBox BlackBoxPowerUsedText { get; set; }
+		
+		internal virtual TextBox BlackBoxRunTimeText { get; set; }
+		
+
+		private void UpdateBlackBoxScreen()
+		{
+			
+			BlackBoxIGBT1TempText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[23]);
+			BlackBoxIGBT2TempText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[24]);
+			BlackBoxDCVoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[4]);
+			BlackBoxDC2VoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[6]);
+			VoltageAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[14]);
+			VoltageBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[15]);
+			VoltageCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[16]);
+			Voltage2AText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[17]);
+			Voltage2BText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[18]);
+			Voltage2CText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[19]);
+			CurrentAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[20]);
+			CurrentBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[21]);
+			CurrentCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[22]);
+			Current2AText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[23]);
+			Current2BText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[24]);
+			Current2CText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[25]);
+			ApparentAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[26]);
+			ApparentBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[27]);
+			ApparentCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[28]);
+			Apparent2AText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[29]);
+			Apparent2BText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[30]);
+			Apparent2CText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[31]);
+			ActiveAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[32]);
+			ActiveBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[33]);
+			ActiveCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[34]);
+			Active2AText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[35]);
+			Active2BText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[36]);
+			Active2CText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[37]);
+			BlackBoxEF1VoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[38]);
+			BlackBoxEF2VoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[39]);
+			BlackBoxIGBT1TempText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[40]);
+			BlackBoxIGBT2TempText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[41]);
+			BlackBoxIGBT21TempText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[42]);
+			BlackBoxIGBT22TempText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[43]);
+			BlackBoxSupplyVoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[45]);
+			EarthLeakageText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[44]);
+			NVSVoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[46]);
+			BlackBoxRunTimeText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[49]);
+			BlackBoxPowerUsedText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[50]);
+			
+			byte myByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 0xFF));
+            byte myByte2;
+			try {
+				myByte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 8), 0xFF));
+			} catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
+                Exception ex2 = ex;
+                myByte2 = 0;
+                ProjectData.ClearProjectError();
+			}
+            byte myByte3;
+			try {
+				myByte3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 16), 0xFF));
+			} catch (Exception ex3) {
+                ProjectData.SetProjectError(ex3);
+                Exception ex4 = ex3;
+                myByte3 = 0;
+                ProjectData.ClearProjectError();
+			}
+            byte myByte4;
+			try {
+				myByte4 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 24), 0xFF));
+			} catch (Exception ex5) {
+                ProjectData.SetProjectError(ex5);
+                Exception ex6 = ex5;
+                myByte4 = 0;
+                ProjectData.ClearProjectError();
+			}
+			
+			if ((myByte & 1) == 1) {
+				InStatus1.Checked = true;
+			} else {
+				InStatus1.Checked = false;
+			}
+			if ((myByte & 2) == 2) {
+				InStatus2.Checked = true;
+			} else {
+				InStatus2.Checked = false;
+			}
+			if ((myByte & 4) == 4) {
+				InStatus3.Checked = true;
+			} else {
+				InStatus3.Checked = false;
+			}
+			if ((myByte & 8) == 8) {
+				InStatus4.Checked = true;
+			} else {
+				InStatus4.Checked = false;
+			}
+			if ((myByte & 16) == 16) {
+				InStatus5.Checked = true;
+			} else {
+				InStatus5.Checked = false;
+			}
+			if ((myByte & 32) == 32) {
+				InStatus6.Checked = true;
+			} else {
+				InStatus6.Checked = false;
+			}
+			if ((myByte & 64) == 64) {
+				InStatus7.Checked = true;
+			} else {
+				InStatus7.Checked = false;
+			}
+			if ((myByte & 128) == 128) {
+				InStatus8.Checked = true;
+			} else {
+				InStatus8.Checked = false;
+			}
+			if ((myByte2 & 1) == 1) {
+				InStatus9.Checked = true;
+			} else {
+				InStatus9.Checked = false;
+			}
+			if ((myByte2 & 2) == 2) {
+				InStatus10.Checked = true;
+			} else {
+				InStatus10.Checked = false;
+			}
+			if ((myByte2 & 4) == 4) {
+				InStatus11.Checked = true;
+			} else {
+				InStatus11.Checked = false;
+			}
+			if ((myByte2 & 8) == 8) {
+				InStatus12.Checked = true;
+			} else {
+				InStatus12.Checked = false;
+			}
+			if ((myByte2 & 16) == 16) {
+				InStatus13.Checked = true;
+			} else {
+				InStatus13.Checked = false;
+			}
+			if ((myByte2 & 32) == 32) {
+				InStatus14.Checked = true;
+			} else {
+				InStatus14.Checked = false;
+			}
+			if ((myByte2 & 64) == 64) {
+				InStatus15.Checked = true;
+			} else {
+				InStatus15.Checked = false;
+			}
+			if ((myByte2 & 128) == 128) {
+				InStatus16.Checked = true;
+			} else {
+				InStatus16.Checked = false;
+			}
+			if ((myByte3 & 1) == 1) {
+				InStatus17.Checked = true;
+			} else {
+				InStatus17.Checked = false;
+			}
+			if ((myByte3 & 2) == 2) {
+				InStatus18.Checked = true;
+			} else {
+				InStatus18.Checked = false;
+			}
+			if ((myByte3 & 4) == 4) {
+				InStatus19.Checked = true;
+			} else {
+				InStatus19.Checked = false;
+			}
+			if ((myByte3 & 8) == 8) {
+				InStatus20.Checked = true;
+			} else {
+				InStatus20.Checked = false;
+			}
+			if ((myByte3 & 16) == 16) {
+				InStatus21.Checked = true;
+			} else {
+				InStatus21.Checked = false;
+			}
+			if ((myByte3 & 32) == 32) {
+				InStatus22.Checked = true;
+			} else {
+				InStatus22.Checked = false;
+			}
+			if ((myByte3 & 64) == 64) {
+				InStatus23.Checked = true;
+			} else {
+				InStatus23.Checked = false;
+			}
+			if ((myByte3 & 128) == 128) {
+				InStatus24.Checked = true;
+			} else {
+				InStatus24.Checked = false;
+			}
+			if ((myByte4 & 1) == 1) {
+				InStatus25.Checked = true;
+			} else {
+				InStatus25.Checked = false;
+			}
+			if ((myByte4 & 2) == 2) {
+				InStatus26.Checked = true;
+			} else {
+				InStatus26.Checked = false;
+			}
+			if ((myByte4 & 4) == 4) {
+				InStatus27.Checked = true;
+			} else {
+				InStatus27.Checked = false;
+			}
+			if ((myByte4 & 8) == 8) {
+				InStatus28.Checked = true;
+			} else {
+				InStatus28.Checked = false;
+			}
+			if ((myByte4 & 16) == 16) {
+				InStatus29.Checked = true;
+			} else {
+				InStatus29.Checked = false;
+			}
+			if ((myByte4 & 32) == 32) {
+				InStatus30.Checked = true;
+			} else {
+				InStatus30.Checked = false;
+			}
+			if ((myByte4 & 64) == 64) {
+				InStatus31.Checked = true;
+			} else {
+				InStatus31.Checked = false;
+			}
+			if ((myByte4 & 128) == 128) {
+				InStatus32.Checked = true;
+			} else {
+				InStatus32.Checked = false;
+			}
+			
+			myByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 0xFF));
+			try {
+				myByte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 8), 0xFF));
+			} catch (Exception ex7) {
+                ProjectData.SetProjectError(ex7);
+                Exception ex8 = ex7;
+                myByte2 = 0;
+                ProjectData.ClearProjectError();
+			}
+			try {
+				myByte3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 16), 0xFF));
+			} catch (Exception ex9) {
+                ProjectData.SetProjectError(ex9);
+                Exception ex10 = ex9;
+                myByte3 = 0;
+                ProjectData.ClearProjectError();
+			}
+			try {
+				myByte4 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 24), 0xFF));
+			} catch (Exception ex11) {
+                ProjectData.SetProjectError(ex11);
+                Exception ex12 = ex11;
+                myByte4 = 0;
+                ProjectData.ClearProjectError();
+			}
+			
+			if ((myByte & 1) == 1) {
+				OutStatus1.Checked = true;
+			} else {
+				OutStatus1.Checked = false;
+			}
+			if ((myByte & 2) == 2) {
+				OutStatus2.Checked = true;
+			} else {
+				OutStatus2.Checked = false;
+			}
+			if ((myByte & 4) == 4) {
+				OutStatus3.Checked = true;
+			} else {
+				OutStatus3.Checked = false;
+			}
+			if ((myByte & 8) == 8) {
+				OutStatus4.Checked = true;
+			} else {
+				OutStatus4.Checked = false;
+			}
+			if ((myByte & 16) == 16) {
+				OutStatus5.Checked = true;
+			} else {
+				OutStatus5.Checked = false;
+			}
+			if ((myByte & 32) == 32) {
+				OutStatus6.Checked = true;
+			} else {
+				OutStatus6.Checked = false;
+			}
+			if ((myByte & 64) == 64) {
+				OutStatus7.Checked = true;
+			} else {
+				OutStatus7.Checked = false;
+			}
+			if ((myByte & 128) == 128) {
+				OutStatus8.Checked = true;
+			} else {
+				OutStatus8.Checked = false;
+			}
+			if ((myByte2 & 1) == 1) {
+				OutStatus9.Checked = true;
+			} else {
+				OutStatus9.Checked = false;
+			}
+			if ((myByte2 & 2) == 2) {
+				OutStatus10.Checked = true;
+			} else {
+				OutStatus10.Checked = false;
+			}
+			if ((myByte2 & 4) == 4) {
+				OutStatus11.Checked = true;
+			} else {
+				OutStatus11.Checked = false;
+			}
+			if ((myByte2 & 8) == 8) {
+				OutStatus12.Checked = true;
+			} else {
+				OutStatus12.Checked = false;
+			}
+			if ((myByte2 & 16) == 16) {
+				OutStatus13.Checked = true;
+			} else {
+				OutStatus13.Checked = false;
+			}
+			if ((myByte2 & 32) == 32) {
+				OutStatus14.Checked = true;
+			} else {
+				OutStatus14.Checked = false;
+			}
+			if ((myByte2 & 64) == 64) {
+				OutStatus15.Checked = true;
+			} else {
+				OutStatus15.Checked = false;
+			}
+			if ((myByte2 & 128) == 128) {
+				OutStatus16.Checked = true;
+			} else {
+				OutStatus16.Checked = false;
+			}
+			if ((myByte3 & 1) == 1) {
+				OutStatus17.Checked = true;
+			} else {
+				OutStatus17.Checked = false;
+			}
+			if ((myByte3 & 2) == 2) {
+				OutStatus18.Checked = true;
+			} else {
+				OutStatus18.Checked = false;
+			}
+			if ((myByte3 & 4) == 4) {
+				OutStatus19.Checked = true;
+			} else {
+				OutStatus19.Checked = false;
+			}
+			if ((myByte3 & 8) == 8) {
+				OutStatus20.Checked = true;
+			} else {
+				OutStatus20.Checked = false;
+			}
+			if ((myByte3 & 16) == 16) {
+				OutStatus21.Checked = true;
+			} else {
+				OutStatus21.Checked = false;
+			}
+			if ((myByte3 & 32) == 32) {
+				OutStatus22.Checked = true;
+			} else {
+				OutStatus22.Checked = false;
+			}
+			if ((myByte3 & 64) == 64) {
+				OutStatus23.Checked = true;
+			} else {
+				OutStatus23.Checked = false;
+			}
+			if ((myByte3 & 128) == 128) {
+				OutStatus24.Checked = true;
+			} else {
+				OutStatus24.Checked = false;
+			}
+			if ((myByte4 & 1) == 1) {
+				OutStatus25.Checked = true;
+			} else {
+				OutStatus25.Checked = false;
+			}
+			if ((myByte4 & 2) == 2) {
+				OutStatus26.Checked = true;
+			} else {
+				OutStatus26.Checked = false;
+			}
+			if ((myByte4 & 4) == 4) {
+				OutStatus27.Checked = true;
+			} else {
+				OutStatus27.Checked = false;
+			}
+			if ((myByte4 & 8) == 8) {
+				OutStatus28.Checked = true;
+			} else {
+				OutStatus28.Checked = false;
+			}
+			if ((myByte4 & 16) == 16) {
+				OutStatus29.Checked = true;
+			} else {
+				OutStatus29.Checked = false;
+			}
+			if ((myByte4 & 32) == 32) {
+				OutStatus30.Checked = true;
+			} else {
+				OutStatus30.Checked = false;
+			}
+			if ((myByte4 & 64) == 64) {
+				OutStatus31.Checked = true;
+			} else {
+				OutStatus31.Checked = false;
+			}
+			if ((myByte4 & 128) == 128) {
+				OutStatus32.Checked = true;
+			} else {
+				OutStatus32.Checked = false;
+			}
+		}
+	}
+	
+}

@@ -1,0 +1,429 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace ServiceToolTestPlatform
+{
+    public partial class Form_5400 : System.Windows.Forms.Form
+    {
+        private void GetRealTimeData_Tick(object sender, System.EventArgs e)
+        {
+            int pointer = default;
+            try
+            {
+                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, 6, 0, 3, 4, 0, 0, 64 };
+                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
+                Module1.ServerStream.Flush();
+                Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
+                StoreDataLower(1, 0);
+
+                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, 6, 0, 3, 4, 64, 0, 64 };
+                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
+                Module1.ServerStream.Flush();
+                Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
+                StoreDataUpper(1, 0);
+
+                pointer = checked(221 + NewDataCounter);
+
+                var newRow = Module1.DataTextFileTable.NewRow();
+                Module1.DataTextFileTable.Rows.InsertAt(newRow, pointer);
+                Module1.DataTextFileTable.Rows[pointer][0] = NewDataCounter;
+
+            }
+
+            catch (System.Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                var error = ex;
+
+                GetRealTimeData.Enabled = false;
+                Interaction.MsgBox("Connection Lost");
+                ProjectData.ClearProjectError();
+            }
+
+            try
+            {
+                switch (GlobalParameters[4])
+                {
+                    case 10:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][1] = Conversions.ToString(GlobalParameters[4]) + ": Initializing";
+                            break;
+                        }
+                    case 30:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][1] = Conversions.ToString(GlobalParameters[4]) + ": Disabled";
+                            break;
+                        }
+                    case 40:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][1] = Conversions.ToString(GlobalParameters[4]) + ": Error";
+                            break;
+                        }
+                    case 60:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][1] = Conversions.ToString(GlobalParameters[4]) + ": Standby";
+                            break;
+                        }
+                    case 80:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][1] = Conversions.ToString(GlobalParameters[4]) + ": AC Softstart";
+                            break;
+                        }
+                    case 90:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][1] = Conversions.ToString(GlobalParameters[4]) + ": AC Run";
+                            break;
+                        }
+                    case 110:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][1] = Conversions.ToString(GlobalParameters[4]) + ": IO AC Start";
+                            break;
+                        }
+                    case 180:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][1] = Conversions.ToString(GlobalParameters[4]) + ": AC Softstart";
+                            break;
+                        }
+                    case 190:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][1] = Conversions.ToString(GlobalParameters[4]) + ": AC Softstart";
+                            break;
+                        }
+                    case 200:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][1] = Conversions.ToString(GlobalParameters[4]) + ": Updating";
+                            break;
+                        }
+
+                    case 210:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][1] = Conversions.ToString(GlobalParameters[4]) + ": Resetting";
+                            break;
+                        }
+                }
+
+                switch (GlobalParameters[5])
+                {
+                    case 1:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][2] = Conversions.ToString(GlobalParameters[5]) + ": Disabled";
+                            break;
+                        }
+                    case 2:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][2] = Conversions.ToString(GlobalParameters[5]) + ": Ready for Use";
+                            break;
+                        }
+                    case 4:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][2] = Conversions.ToString(GlobalParameters[5]) + ": Initializing";
+                            break;
+                        }
+                    case 8:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][2] = Conversions.ToString(GlobalParameters[5]) + ": Activated";
+                            break;
+                        }
+                    case 16:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][2] = Conversions.ToString(GlobalParameters[5]) + ": Enable Triggered";
+                            break;
+                        }
+                    case 32:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][2] = Conversions.ToString(GlobalParameters[5]) + ": 90% Switch Triggered";
+                            break;
+                        }
+                    case 64:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][2] = Conversions.ToString(GlobalParameters[5]) + ": EF Triggered";
+                            break;
+                        }
+                    case 4096:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][2] = Conversions.ToString(GlobalParameters[5]) + ": Plug Temp Triggered";
+                            break;
+                        }
+                    case 8192:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][2] = Conversions.ToString(GlobalParameters[5]) + ": NCR Triggered";
+                            break;
+                        }
+                    case 16384:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][2] = Conversions.ToString(GlobalParameters[5]) + ": EF Ripple Triggered";
+                            break;
+                        }
+                }
+
+                switch (GlobalParameters[6])
+                {
+                    case 1:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][3] = Conversions.ToString(GlobalParameters[6]) + ": Disabled";
+                            break;
+                        }
+                    case 2:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][3] = Conversions.ToString(GlobalParameters[6]) + ": Ready for Use";
+                            break;
+                        }
+                    case 4:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][3] = Conversions.ToString(GlobalParameters[6]) + ": Initializing";
+                            break;
+                        }
+                    case 8:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][3] = Conversions.ToString(GlobalParameters[6]) + ": Activated";
+                            break;
+                        }
+                    case 16:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][3] = Conversions.ToString(GlobalParameters[6]) + ": Enable Triggered";
+                            break;
+                        }
+                    case 32:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][3] = Conversions.ToString(GlobalParameters[6]) + ": 90% Switch Triggered";
+                            break;
+                        }
+                    case 64:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][3] = Conversions.ToString(GlobalParameters[6]) + ": EF Triggered";
+                            break;
+                        }
+                    case 4096:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][3] = Conversions.ToString(GlobalParameters[6]) + ": Plug Temp Triggered";
+                            break;
+                        }
+                    case 8192:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][3] = Conversions.ToString(GlobalParameters[6]) + ": NCR Triggered";
+                            break;
+                        }
+                    case 16384:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][3] = Conversions.ToString(GlobalParameters[6]) + ": EF Ripple Triggered";
+                            break;
+                        }
+                }
+
+                switch (GlobalParameters[4])
+                {
+                    case 10:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][4] = Conversions.ToString(GlobalParameters[4]) + ": Off";
+                            break;
+                        }
+                    case 20:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][4] = Conversions.ToString(GlobalParameters[4]) + ": Softstart";
+                            break;
+                        }
+                    case 30:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][4] = Conversions.ToString(GlobalParameters[4]) + ": On";
+                            break;
+                        }
+                }
+
+                switch (GlobalParameters[9])
+                {
+                    case 1:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "1 : Waiting to Start";
+                            break;
+                        }
+                    case 2:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "2: Unable to Start";
+                            break;
+                        }
+                    case 3:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "3: Initializing Communication";
+                            break;
+                        }
+                    case 4:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "4: Prestart Warmup";
+                            break;
+                        }
+                    case 5:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "5: Cranking Engine";
+                            break;
+                        }
+                    case 6:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "6: Unable to Start";
+                            break;
+                        }
+                    case 7:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "7: Resting Between Cranks";
+                            break;
+                        }
+                    case 8:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "8: Start Cancelled";
+                            break;
+                        }
+                    case 9:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "9: Ramping Up";
+                            break;
+                        }
+                    case 10:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "10: Engine Started";
+                            break;
+                        }
+                    case 11:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "11: Engine At Idle";
+                            break;
+                        }
+                    case 12:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "12: Engine At Rated Speed";
+                            break;
+                        }
+                    case 13:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "13: Engine Running (Timer active)";
+                            break;
+                        }
+                    case 14:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "14: Engine at Rated Speed (AVR off)";
+                            break;
+                        }
+                    case 15:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "15: Engine Shutting Down";
+                            break;
+                        }
+                    case 31:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = "31: Engine Diagnostic Mode";
+                            break;
+                        }
+
+                    default:
+                        {
+                            Module1.DataTextFileTable.Rows[pointer][5] = Conversions.ToString(GlobalParameters[9]) + ": Engine Mode Unknown";
+                            break;
+                        }
+                }
+
+                Module1.DataTextFileTable.Rows[pointer][6] = GetFaultText(Conversions.ToString(GlobalParameters[46]));
+
+                Module1.DataTextFileTable.Rows[pointer][7] = Strings.FormatNumber(Conversion.Val(GlobalParameters[48]) / 141.53, 1);
+
+
+                Module1.DataTextFileTable.Rows[pointer][8] =  GlobalParameters[104];
+
+                if (Module1.MeasureIndex == 0)
+                {
+                    Module1.DataTextFileTable.Rows[pointer][9] = Strings.FormatNumber(Conversion.Val(GlobalParameters[109] - 32) / 1.8, 0);
+                }
+                else
+                {
+                    Module1.DataTextFileTable.Rows[pointer][9] = Strings.FormatNumber(GlobalParameters[109], 0);
+                }
+
+                Module1.DataTextFileTable.Rows[pointer][10] = GlobalParameters[102];
+                Module1.DataTextFileTable.Rows[pointer][11] = GlobalParameters[117];
+                Module1.DataTextFileTable.Rows[pointer][12] = GlobalParameters[126];
+
+                Module1.DataTextFileTable.Rows[pointer][13] = Strings.FormatNumber(Conversion.Val(GlobalParameters[7]) / 4.6523, 1);
+                Module1.DataTextFileTable.Rows[pointer][14] = Strings.FormatNumber(Conversion.Val(GlobalParameters[74]) / 4.6523, 1);
+
+                if (Module1.MeasureIndex == 0)
+                {
+                    Module1.DataTextFileTable.Rows[pointer][15] = Strings.FormatNumber((GlobalParameters[44] / 10d), 0);
+                    Module1.DataTextFileTable.Rows[pointer][16] = Strings.FormatNumber((GlobalParameters[45] / 10d), 0);
+                }
+                else
+                {
+                    Module1.DataTextFileTable.Rows[pointer][15] = Strings.FormatNumber(Conversion.Val(GlobalParameters[44]) * 0.18 + 32, 0);
+                    Module1.DataTextFileTable.Rows[pointer][16] = Strings.FormatNumber(Conversion.Val(GlobalParameters[45]) * 0.18 + 32, 0);
+                }
+
+                Module1.DataTextFileTable.Rows[pointer][17] = Strings.FormatNumber(Conversion.Val(GlobalParameters[16]) / 10.163, 1);
+                Module1.DataTextFileTable.Rows[pointer][18] = Strings.FormatNumber(Conversion.Val(GlobalParameters[17]) / 10.163, 1);
+                Module1.DataTextFileTable.Rows[pointer][19] = Strings.FormatNumber(Conversion.Val(GlobalParameters[18]) / 10.163, 1);
+
+                for (int k = 57; k <= 72; k++)
+                {
+                    if (GlobalParameters[k] > 32000)
+                        GlobalParameters[k] = (int)Conversion.Val("0.0");
+                }
+
+                Module1.DataTextFileTable.Rows[pointer][20] = Strings.FormatNumber(Conversion.Val(GlobalParameters[24]) / 2.08, 0);
+                Module1.DataTextFileTable.Rows[pointer][21] = Strings.FormatNumber(Conversion.Val(GlobalParameters[25]) / 2.08, 0);
+                Module1.DataTextFileTable.Rows[pointer][22] = Strings.FormatNumber(Conversion.Val(GlobalParameters[26]) / 2.08, 0);
+                Module1.DataTextFileTable.Rows[pointer][23] = Strings.FormatNumber(Conversion.Val(GlobalParameters[28]) / 77400d, 1);
+                Module1.DataTextFileTable.Rows[pointer][24] = Strings.FormatNumber(Conversion.Val(GlobalParameters[29]) / 77400d, 1);
+                Module1.DataTextFileTable.Rows[pointer][25] = Strings.FormatNumber(Conversion.Val(GlobalParameters[30]) / 77400d, 1);
+                Module1.DataTextFileTable.Rows[pointer][26] = Strings.FormatNumber(Conversion.Val(GlobalParameters[32]) / 82.56, 1);
+                Module1.DataTextFileTable.Rows[pointer][27] = Strings.FormatNumber(Conversion.Val(GlobalParameters[33]) / 82.56, 1);
+                Module1.DataTextFileTable.Rows[pointer][28] = Strings.FormatNumber(Conversion.Val(GlobalParameters[34]) / 82.56, 1);
+                Module1.DataTextFileTable.Rows[pointer][29] = Strings.FormatNumber(Conversion.Val(GlobalParameters[36]) / 82.56, 1);
+                Module1.DataTextFileTable.Rows[pointer][30] = Strings.FormatNumber(Conversion.Val(GlobalParameters[37]) / 82.56, 1);
+                Module1.DataTextFileTable.Rows[pointer][31] = Strings.FormatNumber(Conversion.Val(GlobalParameters[38]) / 82.56, 1);
+                Module1.DataTextFileTable.Rows[pointer][32] = Strings.FormatNumber(GlobalParameters[54] / 65535d, 1);
+                Module1.DataTextFileTable.Rows[pointer][33] = Strings.FormatNumber(Conversion.Val(GlobalParameters[40]) / 34.174, 1);
+                Module1.DataTextFileTable.Rows[pointer][34] = Strings.FormatNumber(Conversion.Val(GlobalParameters[42]) / 34.174, 1);
+                Module1.DataTextFileTable.Rows[pointer][35] = Strings.FormatNumber(Conversion.Val(GlobalParameters[61]) / 34.174, 1);
+                Module1.DataTextFileTable.Rows[pointer][36] = Strings.FormatNumber(Conversion.Val(GlobalParameters[62]) / 12.16, 0);
+                Module1.DataTextFileTable.Rows[pointer][37] = GlobalParameters[58];
+                Module1.DataTextFileTable.Rows[pointer][38] = GlobalParameters[90];
+                Module1.DataTextFileTable.Rows[pointer][39] = GlobalParameters[91];
+                Module1.DataTextFileTable.Rows[pointer][40] = GlobalParameters[92];
+                Module1.DataTextFileTable.Rows[pointer][41] = GlobalParameters[93];
+                Module1.DataTextFileTable.Rows[pointer][42] = GlobalParameters[94];
+
+                System.Int64 i64TotRunTime = GlobalParameters[51];
+                i64TotRunTime *= 65536;
+                i64TotRunTime += GlobalParameters[50];
+                var timeSpan = new System.TimeSpan(checked(10000000L * i64TotRunTime));
+                Module1.DataTextFileTable.Rows[pointer][43] = timeSpan.Days.ToString("00") + ":" + timeSpan.Hours.ToString("00") + ":" + timeSpan.Minutes.ToString("00") + ":" + timeSpan.Seconds.ToString("00");
+
+                i64TotRunTime = GlobalParameters[53];
+                i64TotRunTime *= 65536;
+                i64TotRunTime += GlobalParameters[52];
+                Module1.DataTextFileTable.Rows[pointer][44] = Conversions.ToString(i64TotRunTime / 10d) + " kWh";
+                Module1.DataTextFileTable.Rows[pointer][45] = DateAndTime.Now.ToString("HH:mm:ss.f");
+
+                if (NewDataCounter == 1)
+                {
+                    ComboBox1.SelectedIndex = 0;
+                }
+
+                UpdateRealTimeScreen(pointer);
+
+                DataPointQty.Text = Conversions.ToString(NewDataCounter);
+                TotalDataPoints2.Text = Conversions.ToString(NewDataCounter);
+
+                if ((NewDataCounter % 4) == 0 & LiveGraphPaused == false)
+                {
+                    IndexChangedSub();
+                }
+
+            }
+
+            catch (System.Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+
+                ProjectData.ClearProjectError();
+            }
+
+            NewDataCounter += 1;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+namespace ServiceToolTestPlatform
+{
+    public partial class Form_7400_Mk1 : System.Windows.Forms.Form
+    {
+        internal virtual System.Windows.Forms.TextBox ConnectBlackBoxBattVoltsText2 { get; set; }
+        internal virtual System.Windows.Forms.TextBox ConnectBlackBoxBattModeText2 { get; set; }
+        internal virtual System.Windows.Forms.Label Label212 { get; set; }
+        internal virtual System.Windows.Forms.TextBox ConnectBlackBoxBattChargeText1 { get; set; }
+        internal virtual System.Windows.Forms.Label Label213 { get; set; }
+        internal virtual System.Windows.Forms.Label Label214 { get; set; }
+        internal virtual System.Windows.Forms.TextBox ConnectBlackBoxBattAllCurrentText { get; set; }
+        internal virtual System.Windows.Forms.TextBox ConnectBlackBoxBattVoltsText1 { get; set; }
+        internal virtual System.Windows.Forms.Label Label218 { get; set; }
+        internal virtual System.Windows.Forms.TextBox ConnectBlackBoxBattModeText1 { get; set; }
+        internal virtual System.Windows.Forms.TextBox ConnectBlackBoxBattAllChargeText { get; set; }
+        internal virtual System.Windows.Forms.Label Label222 { get; set; }
+        internal virtual System.Windows.Forms.Label Label236 { get; set; }
+        internal virtual System.Windows.Forms.Panel Panel27 { get; set; }
+        internal virtual System.Windows.Forms.Label Label237 { get; set; }
+        internal virtual System.Windows.Forms.Label Label238 { get; set; }
+        internal virtual System.Windows.Forms.Label Label242 { get; set; }
+        internal virtual System.Windows.Forms.Label Label246 { get; set; }
+        internal virtual System.Windows.Forms.Label Label247 { get; set; }
+        internal virtual System.Windows.Forms.Label Label248 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattCurrentText4 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattCurrentText3 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattCurrentText2 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattChargeText4 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattAllVoltsText { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattVoltsText4 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattModeText4 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattChargeText3 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattCurrentText1 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattVoltsText3 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattModeText3 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattChargeText2 { get; set; }
+        internal virtual System.Windows.Forms.Label Label249 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattVoltsText2 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattModeText2 { get; set; }
+        internal virtual System.Windows.Forms.Label Label250 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattChargeText1 { get; set; }
+        internal virtual System.Windows.Forms.Label Label251 { get; set; }
+        internal virtual System.Windows.Forms.Label Label252 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattAllCurrentText { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattVoltsText1 { get; set; }
+        internal virtual System.Windows.Forms.Label Label253 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattModeText1 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBlackBoxBattAllChargeText { get; set; }
+        internal virtual System.Windows.Forms.Label Label254 { get; set; }
+        internal virtual System.Windows.Forms.Label Label255 { get; set; }
+        internal virtual System.Windows.Forms.Panel Panel31 { get; set; }
+        internal virtual System.Windows.Forms.Label Label167 { get; set; }
+        internal virtual System.Windows.Forms.Label Label217 { get; set; }
+        internal virtual System.Windows.Forms.TextBox TextBox47 { get; set; }
+        internal virtual System.Windows.Forms.TextBox TextBox48 { get; set; }
+        internal virtual System.Windows.Forms.Label Label219 { get; set; }
+        internal virtual System.Windows.Forms.DataVisualization.Charting.Chart Chart2 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RealTimePowerFactorText { get; set; }
+        internal virtual System.Windows.Forms.Label Label220 { get; set; }
+        internal virtual System.Windows.Forms.Panel Panel20 { get; set; }
+        internal virtual System.Windows.Forms.Label Label92 { get; set; }
+        internal virtual System.Windows.Forms.Label Label93 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RTEarthLeakageText { get; set; }
+        internal virtual System.Windows.Forms.TextBox RTNVSVoltsText { get; set; }
+        internal virtual System.Windows.Forms.TextBox RTVoltageAText { get; set; }
+        internal virtual System.Windows.Forms.Label Label94 { get; set; }
+        internal virtual System.Windows.Forms.TextBox RTVoltageBText { get; set; }
+        internal virtual System.Windows.Forms.TextBox RTVoltageCText { get; set; }
+        internal virtual System.Windows.Forms.TextBox RTCurrentAText { get; set; }
+        internal virtual System.Windows.Forms.TextBox RTCurrentBText { get; set; }
+        internal virtual System.Windows.Forms.TextBox RTCurrentCText { get; set; }
+        internal virtual System.Windows.Forms.Label Label95 { get; set; }
+        internal virtual System.Windows.Forms.Label Label96 { get; set; }
+        internal virtual System.Windows.Forms.Label Label97 { get; set; }
+        internal virtual System.Windows.Forms.Label Label98 { get; set; }
+    }
+} // end of root namespace

@@ -1,0 +1,72 @@
+namespace ServiceToolTestPlatform
+{
+    public partial class Form_7400_Mk1 : System.Windows.Forms.Form
+    {
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusPack43 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio41 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio42 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio43 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio44 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio45 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio46 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio47 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusPack31 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusPack32 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusPack33 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio31 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio32 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio33 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio34 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio35 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio36 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio37 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusPack21 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusPack22 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusPack23 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio21 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio22 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio23 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio24 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio25 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio26 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio27 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusPack11 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusPack12 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusPack13 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio11 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio12 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio13 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio14 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio15 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio16 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RealTimeBattStatusRadio17 { get;  set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBattStatusText4 { get;  set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBattStatusText3 { get;  set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBattStatusText2 { get;  set; }
+        internal virtual System.Windows.Forms.TextBox RealTimeBattStatusText1 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusPack41 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusPack42 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusPack43 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusRadio41 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusRadio42 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusRadio43 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusRadio44 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusRadio45 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusRadio46 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusRadio47 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusPack31 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusPack32 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusPack33 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusRadio31 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusRadio32 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusRadio33 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusRadio34 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusRadio35 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusRadio36 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusRadio37 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusPack21 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusPack22 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusPack23 { get;  set; }
+        internal virtual System.Windows.Forms.RadioButton RTBBBattStatusRadio21 { get;  set; }
+    }
+}

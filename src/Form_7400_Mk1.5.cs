@@ -1,0 +1,356 @@
+using System.Linq;
+using System.Windows.Forms;
+
+namespace ServiceToolTestPlatform {
+    
+    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+    public partial class Form_7400_Mk1 : System.Windows.Forms.Form {
+        private bool DataLoaded;
+        internal virtual System.Windows.Forms.SaveFileDialog SaveFileDialog1 { get; set; }
+
+        internal virtual System.Windows.Forms.ComboBox GraphTypeSelectDropDown { get; set; }
+
+        internal virtual System.Windows.Forms.PictureBox CYNEZALogo { get; set; }
+
+        internal virtual System.Windows.Forms.Timer Timer1 { get; set; }
+
+        internal virtual System.Windows.Forms.TabControl Tabs7400Data { get; set; }
+
+        internal virtual System.Windows.Forms.DataGridView DataGridView1 { get; set; }
+
+        internal virtual System.Windows.Forms.DataVisualization.Charting.Chart ChartMain { get; set; }
+
+        private void Timer1_Tick(object sender, System.EventArgs e) {
+            if (DataLoaded == true) {
+                DataLoaded = false;
+                Timer1.Enabled = false;
+                DataGridView1.SuspendLayout();
+                DataGridView1.DataSource = Module1.DataTextFileTable;
+                DataGridView1.ResumeLayout();
+                for (int i = 0, loopTo = checked((int)DataGridView1.ColumnCount - 1); i <= loopTo; i += 1) {
+                    DataGridView1.Columns[i].HeaderCell.Style.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+                    DataGridView1.Columns[i].DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+                    DataGridView1.Columns[i].ReadOnly = true;
+                    DataGridView1.Columns[i].SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+                }
+
+                GraphTypeSelectDropDown.SelectedIndex = 1;
+                GraphTypeSelectDropDown.SelectedIndex = 0;
+                UpdateSetupScreen();
+                Tabs7400Data.Visible = true;
+                CYNEZALogo.Visible = false;
+            }
+        }
+
+        private void GraphTypeSelectDropDown_SelectedIndexChanged(object sender, System.EventArgs e) {
+            ChartMain.ChartAreas[0].AxisX.Minimum = (double)0;
+            ChartMain.ChartAreas[0].AxisX.Maximum = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[0, checked((int)DataGridView1.RowCount - 1)].Value);
+            ChartMain.ChartAreas[0].AxisX2.Minimum = (double)0;
+            ChartMain.ChartAreas[0].AxisX2.Maximum = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[0, checked((int)DataGridView1.RowCount - 1)].Value);
+            {
+                var withBlock = ChartMain.Series[0];
+                withBlock.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                withBlock.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                withBlock.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+            }
+
+            {
+                var withBlock1 = ChartMain.Series[1];
+                withBlock1.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                withBlock1.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                withBlock1.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+            }
+
+            {
+                var withBlock2 = ChartMain.Series[2];
+                withBlock2.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                withBlock2.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                withBlock2.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+            }
+
+            {
+                var withBlock3 = ChartMain.Series[5];
+                withBlock3.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                withBlock3.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                withBlock3.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+            }
+
+            {
+                var withBlock4 = ChartMain.Series[7];
+                withBlock4.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                withBlock4.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                withBlock4.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+            }
+
+            switch (GraphTypeSelectDropDown.SelectedIndex) {
+                case 0:
+                    {
+                        ChartMain.ChartAreas[0].AxisY.Minimum = (double)0;
+                        ChartMain.ChartAreas[0].AxisY.Maximum = (double)300;
+                        PlotGraph(9, new[] { 0, 0, 0, 0, 0, 0, 0, 0, 0 }, new[] { 11, 12, 13, 14, 15, 16, 17, 18, 19 });
+                        break;
+                    }
+
+                case 1:
+                    {
+                        ChartMain.ChartAreas[0].AxisY.Minimum = (double)0;
+                        ChartMain.ChartAreas[0].AxisY.Maximum = (double)410;
+                        PlotGraph(8, new[] { 0, 0, 0, 0, 0, 0, 0, 0 }, new[] { 39, 40, 47, 48, 55, 56, 63, 64 });
+                        break;
+                    }
+            }
+        }
+
+        private void SaveRuntime(object sender, System.EventArgs e) {
+            string[] headers = DataGridView1.Columns.Cast<DataGridViewColumn>().Select(header => header.HeaderText).ToArray();
+            System.Collections.Generic.IEnumerable<string[]> csvRows = DataGridView1.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).Select(row => row.Cells.Cast<DataGridViewCell>().ToArray().Select(c => c.Value == null ? "" : c.Value.ToString()).ToArray());
+            SaveFileDialog1.Filter = "(*.csv)|*.csv";
+            SaveFileDialog1.FileName = "";
+            SaveFileDialog1.ShowDialog();
+            if (SaveFileDialog1.FileName != "") {
+                using (System.IO.StreamWriter file = new System.IO.StreamWriter(SaveFileDialog1.FileName)) {
+                    file.WriteLine(string.Join(";", headers));
+                    foreach (string[] row in csvRows)
+                        file.WriteLine(string.Join(";", row));
+                }
+            }
+        }
+
+        private void PlotGraph(int ItemQty, int[] ItemNumberX, int[] ItemNumberY) {
+            // Clear old graph
+            int i = 0;
+            do {
+                ChartMain.Series[i].Name = "Series" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(i);
+                ChartMain.Series[i].Points.Clear();
+                i = checked(i + 1);
+            }
+            while (i <= 9);
+        
+            // Create Graph 1
+            {
+                var withBlock = ChartMain.Series[0];
+                withBlock.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[0], 12].Value);
+                int h = 13;
+                while (h <= DataGridView1.RowCount - 1) {
+                    try {
+                        withBlock.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[0], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[0], h].Value));
+                    }
+                    catch (System.Exception) {
+                    }
+
+                    h += 1;
+                }
+
+                withBlock.IsVisibleInLegend = true;
+            }
+
+            if (ItemQty > 1) {
+                {
+                    var withBlock1 = ChartMain.Series[1];
+                    withBlock1.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[1], 12].Value);
+                    int h = 13;
+                    while (h <= DataGridView1.RowCount - 1) {
+                        try {
+                            withBlock1.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[1], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[1], h].Value));
+                        }
+                        catch (System.Exception) {
+                        }
+
+                        h += 1;
+                    }
+
+                    withBlock1.IsVisibleInLegend = true;
+                }
+            }
+            else {
+                ChartMain.Series[1].IsVisibleInLegend = false;
+            }
+
+            if (ItemQty > 2) {
+                {
+                    var withBlock2 = ChartMain.Series[2];
+                    withBlock2.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[2], 12].Value);
+                    int h = 13;
+                    while (h <= DataGridView1.RowCount - 1) {
+                        try {
+                            withBlock2.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[2], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[2], h].Value));
+                        }
+                        catch (System.Exception) {
+                        }
+
+                        h += 1;
+                    }
+
+                    withBlock2.IsVisibleInLegend = true;
+                }
+            }
+            else {
+                ChartMain.Series[2].IsVisibleInLegend = false;
+            }
+
+            if (ItemQty > 3) {
+                {
+                    var withBlock3 = ChartMain.Series[3];
+                    withBlock3.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[3], 12].Value);
+                    int h = 13;
+                    while (h <= DataGridView1.RowCount - 1) {
+                        try {
+                            withBlock3.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[3], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[3], h].Value));
+                        }
+                        catch (System.Exception) {
+                        }
+
+                        h += 1;
+                    }
+
+                    withBlock3.IsVisibleInLegend = true;
+                }
+            }
+            else {
+                ChartMain.Series[3].IsVisibleInLegend = false;
+            }
+
+            if (ItemQty > 4) {
+                {
+                    var withBlock4 = ChartMain.Series[4];
+                    withBlock4.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[4], 12].Value);
+                    int h = 13;
+                    while (h <= DataGridView1.RowCount - 1) {
+                        try {
+                            withBlock4.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[4], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[4], h].Value));
+                        }
+                        catch (System.Exception) {
+                        }
+
+                        h += 1;
+                    }
+
+                    withBlock4.IsVisibleInLegend = true;
+                }
+            }
+            else {
+                ChartMain.Series[4].IsVisibleInLegend = false;
+            }
+
+            if (ItemQty > 5) {
+                {
+                    var withBlock5 = ChartMain.Series[5];
+                    withBlock5.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[5], 12].Value);
+                    int h = 13;
+                    while (h <= DataGridView1.RowCount - 1) {
+                        try {
+                            withBlock5.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[5], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[5], h].Value));
+                        }
+                        catch (System.Exception) {
+                        }
+
+                        h += 1;
+                    }
+
+                    withBlock5.IsVisibleInLegend = true;
+                }
+            }
+            else {
+                ChartMain.Series[5].IsVisibleInLegend = false;
+            }
+
+            if (ItemQty > 6) {
+                {
+                    var withBlock6 = ChartMain.Series[6];
+                    withBlock6.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[6], 12].Value);
+                    int h = 13;
+                    while (h <= DataGridView1.RowCount - 1) {
+                        try {
+                            withBlock6.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[6], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[6], h].Value));
+                        }
+                        catch (System.Exception) {
+                        }
+
+                        h += 1;
+                    }
+
+                    withBlock6.IsVisibleInLegend = true;
+                }
+            }
+            else {
+                ChartMain.Series[6].IsVisibleInLegend = false;
+            }
+
+            if (ItemQty > 7) {
+                {
+                    var withBlock7 = ChartMain.Series[7];
+                    withBlock7.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[7], 12].Value);
+                    int h = 13;
+                    while (h <= DataGridView1.RowCount - 1) {
+                        try {
+                            withBlock7.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[7], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[7], h].Value));
+                        }
+                        catch (System.Exception) {
+                        }
+
+                        h += 1;
+                    }
+
+                    withBlock7.IsVisibleInLegend = true;
+                }
+            }
+            else {
+                ChartMain.Series[7].IsVisibleInLegend = false;
+            }
+
+            if (ItemQty > 8) {
+                {
+                    var withBlock8 = ChartMain.Series[8];
+                    withBlock8.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[8], 12].Value);
+                    int h = 13;
+                    while (h <= DataGridView1.RowCount - 1) {
+                        try {
+                            withBlock8.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[8], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[8], h].Value));
+                        }
+                        catch (System.Exception) {
+                        }
+
+                        h += 1;
+                    }
+
+                    withBlock8.IsVisibleInLegend = true;
+                }
+            }
+            else {
+                ChartMain.Series[8].IsVisibleInLegend = false;
+            }
+
+            if (ItemQty > 9) {
+                {
+                    var withBlock9 = ChartMain.Series[9];
+                    withBlock9.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[9], 12].Value);
+                    int h = 13;
+                    while (h <= DataGridView1.RowCount - 1) {
+                        try {
+                            withBlock9.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[9], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[9], h].Value));
+                        }
+                        catch (System.Exception) {
+                        }
+
+                        h += 1;
+                    }
+
+                    withBlock9.IsVisibleInLegend = true;
+                }
+            }
+            else {
+                ChartMain.Series[9].IsVisibleInLegend = false;
+            }
+        }
+
+        private void Button5400SaveChart_Click(object sender, System.EventArgs e) {
+            SaveFileDialog1.Filter = "(*.Jpeg)|*.Jpeg";
+            SaveFileDialog1.FileName = "";
+            SaveFileDialog1.ShowDialog();
+            if (SaveFileDialog1.FileName != "") {
+                ChartMain.SaveImage(SaveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+                SaveFileDialog1.Filter = "(*.csv)|*.csv";
+            }
+        }
+    }
+}
