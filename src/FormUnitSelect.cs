@@ -18,6 +18,7 @@ namespace ServiceToolTestPlatform
         // The units offered, each with its form.
         private static readonly (string Unit, Func<Form> Form)[] Units =
         {
+            ("ACR", () => MyProject.Forms.Form_ACR),
             ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
         };
 

@@ -24,6 +24,9 @@ namespace ServiceToolTestPlatform.My
 
             private static Form_VDGS_Simulator _Form_VDGS_Simulator;
             public static Form_VDGS_Simulator Form_VDGS_Simulator => Instance(ref _Form_VDGS_Simulator);
+
+            private static Form_ACR _Form_ACR;
+            public static Form_ACR Form_ACR => Instance(ref _Form_ACR);
         }
 
         internal static class Application

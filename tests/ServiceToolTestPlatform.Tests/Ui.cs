@@ -100,8 +100,8 @@ namespace ServiceToolTestPlatform.Tests
             WaitFor(() => !form.Visible && MyProject.Forms.FormUnitSelect.Visible, "FormUnitSelect to come back");
         }
 
-        /// <summary>Does the action, which shows a message box, and closes that box; returns its text.</summary>
-        public static string CloseMessageBox(Action action)
+        /// <summary>Does the action, which shows a message box, and closes that box (or clicks its button); returns its text.</summary>
+        public static string CloseMessageBox(Action action, string button = null)
         {
             Post(action);
             Form box = null;
@@ -109,7 +109,14 @@ namespace ServiceToolTestPlatform.Tests
             return Run(() =>
             {
                 string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                box.Close();
+                if (button == null)
+                {
+                    box.Close();
+                }
+                else
+                {
+                    box.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == button).PerformClick();
+                }
                 return text;
             });
         }
