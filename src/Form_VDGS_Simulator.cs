@@ -163,8 +163,8 @@ namespace ServiceToolTestPlatform
                     {
                         VDGSCycleCount += 1;
                         // In cycle mode the count wraps to 1, not 0. So the timer's automatic
-                        // cycle visits cases 1 to 7 of SetVGDSValues and never returns to case 0.
-                        if (VDGSCycleCount > 7)
+                        // cycle visits cases 1 to 6 of SetVGDSValues and never returns to case 0.
+                        if (VDGSCycleCount > 6)
                         {
                             VDGSCycleCount = 1;
                         }
@@ -424,7 +424,7 @@ namespace ServiceToolTestPlatform
             VDGSCycleCount += 1;
             // The manual skip wraps to 0, which includes the CYNEZA screen. The timer's automatic
             // wrap goes to 1 instead.
-            if (VDGSCycleCount > 7)
+            if (VDGSCycleCount > 6)
             {
                 VDGSCycleCount = 0;
             }

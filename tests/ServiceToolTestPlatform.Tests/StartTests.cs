@@ -28,6 +28,33 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
+        public void NextAircraftAfterTheLastShowsTheFirstScreenAgain()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("vdgs.regs")))
+            {
+                var form = Ui.OpenUnit<Form_VDGS_Simulator>("VDGS Simulator", "connect", unit.Address);
+                try
+                {
+                    Ui.Run(() =>
+                    {
+                        for (int i = 0; i < 6; i++)
+                        {
+                            form.SkipToNextAC.PerformClick();
+                        }
+                        Assert.True(form.A380_900_VDGSScreen.Visible);
+                        form.SkipToNextAC.PerformClick();
+                        Assert.True(form.ITWVDGSScreen.Visible);
+                        Assert.False(form.A380_900_VDGSScreen.Visible);
+                    });
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
         public void RefusedConnectionIsToldAndOpensNothing()
         {
             int port;
