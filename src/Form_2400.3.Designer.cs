@@ -6,7 +6,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace ServiceToolTestPlatform
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_2400 : global::System.Windows.Forms.Form
     {
         private void Timer1_Tick(object sender, global::System.EventArgs e)

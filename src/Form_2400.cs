@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using System.Security.AccessControl;
 using Microsoft.VisualBasic;
-using TestStandLibrary;
 
 namespace ServiceToolTestPlatform
 {
