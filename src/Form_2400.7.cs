@@ -71,7 +71,25 @@ namespace ServiceToolTestPlatform
         internal virtual System.Windows.Forms.TextBox BlackBox28AmpsText { get { return _BlackBox28AmpsText; } set { _BlackBox28AmpsText = value; } }
         internal virtual System.Windows.Forms.TextBox BlackBoxEF1VoltsText { get { return _BlackBoxEF1VoltsText; } set { _BlackBoxEF1VoltsText = value; } }
         internal virtual System.Windows.Forms.SaveFileDialog SaveFileDialog1 { get { return _SaveFileDialog1; } set { _SaveFileDialog1 = value; } }
-        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker1 { get { return _BackgroundWorker1; } set { _BackgroundWorker1 = value; } }
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker1
+        {
+            get { return _BackgroundWorker1; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.ComponentModel.DoWorkEventHandler handler = BackgroundWorker1_DoWork;
+                if (_BackgroundWorker1 != null)
+                {
+                    _BackgroundWorker1.DoWork -= handler;
+                }
+                _BackgroundWorker1 = value;
+                if (_BackgroundWorker1 != null)
+                {
+                    _BackgroundWorker1.DoWork += handler;
+                }
+            }
+        }
+
         internal virtual System.Windows.Forms.Timer Timer1
         {
             get { return _Timer1; }
@@ -91,8 +109,44 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker2 { get { return _BackgroundWorker2; } set { _BackgroundWorker2 = value; } }
-        internal virtual System.Windows.Forms.Timer Timer2 { get { return _Timer2; } set { _Timer2 = value; } }
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker2
+        {
+            get { return _BackgroundWorker2; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.ComponentModel.DoWorkEventHandler handler = BackgroundWorker2_DoWork;
+                if (_BackgroundWorker2 != null)
+                {
+                    _BackgroundWorker2.DoWork -= handler;
+                }
+                _BackgroundWorker2 = value;
+                if (_BackgroundWorker2 != null)
+                {
+                    _BackgroundWorker2.DoWork += handler;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer Timer2
+        {
+            get { return _Timer2; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler handler = Timer2_Tick;
+                if (_Timer2 != null)
+                {
+                    _Timer2.Tick -= handler;
+                }
+                _Timer2 = value;
+                if (_Timer2 != null)
+                {
+                    _Timer2.Tick += handler;
+                }
+            }
+        }
+
         internal virtual System.Windows.Forms.TextBox VoltageAText { get { return _VoltageAText; } set { _VoltageAText = value; } }
         internal virtual System.Windows.Forms.TextBox VoltageBText { get { return _VoltageBText; } set { _VoltageBText = value; } }
         internal virtual System.Windows.Forms.TextBox VoltageCText { get { return _VoltageCText; } set { _VoltageCText = value; } }
