@@ -53,19 +53,19 @@ namespace ServiceToolTestPlatform
             RTBlackBoxEF1VoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][21]);
             RTBlackBoxEF2VoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][22]);
             // The per-phase groups sit in consecutive columns ordered A, B, C: voltage 9 to 11,
-            // current 12 to 14, apparent 15 to 17, active 18 to 20.
+            // current 12 to 14, active 15 to 17, apparent 18 to 20.
             RTVoltageAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][9]);
             RTVoltageBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][10]);
             RTVoltageCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][11]);
             RTCurrentAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][12]);
             RTCurrentBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][13]);
             RTCurrentCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][14]);
-            RTApparentAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][15]);
-            RTApparentBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][16]);
-            RTApparentCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][17]);
-            RTActiveAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][18]);
-            RTActiveBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][19]);
-            RTActiveCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][20]);
+            RTActiveAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][15]);
+            RTActiveBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][16]);
+            RTActiveCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][17]);
+            RTApparentAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][18]);
+            RTApparentBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][19]);
+            RTApparentCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][20]);
             // Earth leakage comes from column 25, NVS volts from column 27, run time from column
             // 34 and power used from column 35.
             RTEarthLeakageText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25]);

@@ -22,6 +22,13 @@ namespace ServiceToolTestPlatform.Tests
             return form;
         }
 
+        private static Form_2400 Connect(UnitStandIn unit)
+        {
+            var form = Ui.OpenUnit<Form_2400>("2400", "connect", unit.Address);
+            Ui.WaitFor(() => form.UnitConnectData.Visible, "the unit to be read", 60000);
+            return form;
+        }
+
         [Fact]
         public void RuntimeFileShowsUnitSetupAndSamples()
         {
@@ -188,6 +195,174 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
+        public void ConnectedUnitIsReadAndShown()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_2400/unit.regs")))
+            {
+                var form = Connect(unit);
+                try
+                {
+                    Ui.WaitFor(() => unit.Writes.Contains((0x0224, 0xBD97)), "the clear-alarm write");
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("2400: 400 Hz-Single Output, 270 VDC, 60kVA", form.RTUnitTypeTextUnit.Text);
+                        Assert.Equal("115.1 V", form.RTVoltSetTextUnit.Text);
+                        Assert.Equal("Plug & Play", form.RTCompTypeTextUnit.Text);
+                        Assert.Equal("Simultaneous Use", form.RTOutModeTextUnit.Text);
+                        Assert.Equal("Bypassed", form.RT270InterlockText.Text);
+                        Assert.Equal("10", form.RTIPAddress4TextUnit.Text);
+                        Assert.Equal("C", form.RTCustomerID3TextUnit.Text);
+                        Assert.Equal(2, form.ComboBox1.Items.Count);
+                        Assert.Equal("270.0 V", form.RTBlackBox270VoltValue.Text);
+                        Assert.Equal("N/A", form.RTBlackBox28VoltsText.Text);
+                        form.ComboBox2.SelectedIndex = 2;
+                        Assert.Equal(50.0, form.Chart1.Series[0].Points[0].YValues[0]);
+                        Assert.Equal("66536/24.7", form.RTPowerLogSerialNumberText.Text);
+                    });
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void ConnectedBlackBoxShowsActiveAndApparentPowerUnderTheirNames()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_2400/unit.regs")))
+            {
+                var form = Connect(unit);
+                try
+                {
+                    Ui.Run(() =>
+                    {
+                        form.ComboBox1.SelectedIndex = 1;
+                        Assert.Equal("10.0 kW", form.RTActiveAText.Text);
+                        Assert.Equal("10.0 kW", form.RTActiveCText.Text);
+                        Assert.Equal("20.0 kVA", form.RTApparentBText.Text);
+                        Assert.True(form.RTInStatus17.Checked && form.RTOutStatus16.Checked);
+                        Assert.False(form.RTOutStatus15.Checked);
+                    });
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void LiveDataIsShownAndConnectionLossIsTold()
+        {
+            var unit = new UnitStandIn(Ui.Data("Form_2400/unit.regs"));
+            var form = Connect(unit);
+            try
+            {
+                Ui.WaitFor(() => form.DataGridView3.RowCount >= 223, "two live samples");
+                Ui.Run(() =>
+                {
+                    Assert.Equal("115.1 V", form.RealTimeVoltageAText.Text);
+                    Assert.Equal("90: AC Run", form.LastValueUnitMode.Text);
+                    Assert.Equal("270.0 V", form.RealTimeBlackBox270VoltValue.Text);
+                    Assert.True(form.RealTimeInputStatus1.Checked && form.RealTimeInputStatus3.Checked && form.RealTimeOutStatus1.Checked);
+                    Assert.False(form.RealTimeInputStatus2.Checked);
+                    Assert.Equal("1", form.DataGridView3[0, 222].Value);
+                });
+                string text = Ui.CloseMessageBox(() => unit.Dispose());
+                Assert.Equal("Connection Lost", text);
+                Ui.Run(() =>
+                {
+                    Assert.Equal("UNIT CONFIGURATION", form.DataGridView3[0, 0].Value);
+                    Assert.Equal("Time", form.DataGridView3[0, 220].Value);
+                    Assert.False(form.GetRealTimeData.Enabled);
+                });
+            }
+            finally
+            {
+                unit.Dispose();
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void LiveGraphViewsAndButtonsWork()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_2400/unit.regs")))
+            {
+                var form = Connect(unit);
+                string csv = Ui.TempFile(".csv"), jpeg = Ui.TempFile(".jpeg");
+                try
+                {
+                    Ui.WaitFor(() => form.DataGridView3.RowCount >= 225, "four live samples");
+                    Ui.Run(() =>
+                    {
+                        form.UnitConnectData.SelectedIndex = 1;
+                        string[] names = Enumerable.Range(0, 4).Select(i => { form.ComboBox5.SelectedIndex = i; return form.RealTimeGraph.Series[0].Name; }).ToArray();
+                        Assert.Equal(new[] { "Output Voltage A", "ARU Volts", "270 Volts", "DC Link Voltage" }, names);
+                        Assert.Equal(600.0, form.RealTimeGraph.Series[0].Points[0].YValues[0]);
+                        form.PauseGraphButton.PerformClick();
+                        Assert.Equal("Restart Graph", form.PauseGraphButton.Text);
+                        form.PauseDataButton.PerformClick();
+                        Assert.False(form.GetRealTimeData.Enabled);
+                    });
+                    Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveChartLiveData.PerformClick(), jpeg);
+                    Assert.True(new FileInfo(jpeg).Length > 0);
+                    Ui.Run(() => form.UnitConnectData.SelectedIndex = 2);
+                    Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveCSVLiveData.PerformClick(), csv);
+                    Assert.StartsWith("Time;Control Mode;Inverter Mode;", File.ReadAllLines(csv)[221]);
+
+                    Ui.Post(() =>
+                    {
+                        form.UnitConnectData.SelectedIndex = 1;
+                        form.ResetDataButton.PerformClick();
+                    });
+                    Ui.WaitFor(() => ClickMessageBoxButton("Yes"), "the reset question");
+                    Ui.WaitFor(() => form.DataGridView3.RowCount == 221 || form.DataPointQty.Text == "0", "the reset");
+                    Ui.Run(() => Assert.False(form.GetRealTimeData.Enabled));
+                    Ui.Run(() => form.PauseDataButton.PerformClick());
+                    Ui.WaitFor(() => form.DataGridView3.RowCount > 221, "live samples again");
+                    Ui.Run(() => Assert.Equal("0", form.DataGridView3[0, 221].Value));
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void SaveUserValuesWritesChangedValuesAndShowsThemReadBack()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_2400/unit.regs")))
+            {
+                var form = Connect(unit);
+                try
+                {
+                    Ui.Run(() =>
+                    {
+                        form.UnitConnectData.SelectedIndex = 3;
+                        form.RTVoltSetTextUnit.Text = "120.0";
+                        form.RT270InterlockText.SelectedIndex = 2;
+                        Assert.Equal("Disabled", form.RTARUInterlockTextUnit.Text);
+                        form.RTGPUEnabledTextUnit.SelectedIndex = 1;
+                        form.RTIPAddress4TextUnit.Text = "20";
+                        form.SaveUserValues.PerformClick();
+                        Assert.Equal("120.0 V", form.RTVoltSetTextUnit.Text);
+                        Assert.Equal("Bypassed", form.RTGPUEnabledTextUnit.Text);
+                    });
+                    Ui.WaitFor(() => unit.Writes.Count == 5, "the four writes");
+                    var writes = unit.Writes.Where(w => w.Register != 0x0224).ToList();
+                    Assert.Equal(new[] { (0x0200, 0x1912), (0x0207, 1220), (0x0218, 1 + 20 * 256), (0x0226, 2) }, writes);
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
         public void ClosingBringsBackUnitSelectAndTheFormOpensInAnotherMode()
         {
             var form = OpenLog();
@@ -205,6 +380,14 @@ namespace ServiceToolTestPlatform.Tests
             {
                 Ui.CloseUnit(form);
             }
+        }
+
+        private static bool ClickMessageBoxButton(string text)
+        {
+            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+            var button = box?.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == text);
+            button?.PerformClick();
+            return button != null;
         }
     }
 }
