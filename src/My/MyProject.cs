@@ -27,6 +27,9 @@ namespace ServiceToolTestPlatform.My
 
             private static Form_ACR _Form_ACR;
             public static Form_ACR Form_ACR => Instance(ref _Form_ACR);
+
+            private static Form_2400 _Form_2400;
+            public static Form_2400 Form_2400 => Instance(ref _Form_2400);
         }
 
         internal static class Application
