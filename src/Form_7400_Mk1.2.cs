@@ -44,8 +44,6 @@ namespace ServiceToolTestPlatform
 
         internal virtual global::System.Windows.Forms.TabPage TabPage6 { get; set; }
 
-        private global::System.Windows.Forms.ComboBox _ComboBox5;
-
         internal virtual global::System.Windows.Forms.ComboBox ComboBox5
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -69,8 +67,6 @@ namespace ServiceToolTestPlatform
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _PauseGraphButton;
 
         internal virtual global::System.Windows.Forms.Button PauseGraphButton
         {
@@ -100,8 +96,6 @@ namespace ServiceToolTestPlatform
 
         internal virtual global::System.Windows.Forms.TextBox DataPointQty { get; set; }
 
-        private global::System.Windows.Forms.Button _PauseDataButton;
-
         internal virtual global::System.Windows.Forms.Button PauseDataButton
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -126,8 +120,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private global::System.Windows.Forms.Button _ResetDataButton;
-
         internal virtual global::System.Windows.Forms.Button ResetDataButton
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -151,8 +143,6 @@ namespace ServiceToolTestPlatform
                 }
             }
         }
-
-        private global::System.Windows.Forms.Button _SaveChartLiveData;
 
         internal virtual global::System.Windows.Forms.Button SaveChartLiveData
         {
@@ -181,8 +171,6 @@ namespace ServiceToolTestPlatform
         internal virtual global::System.Windows.Forms.DataVisualization.Charting.Chart RealTimeGraph { get; set; }
 
         internal virtual global::System.Windows.Forms.TabPage TabPage1 { get; set; }
-
-        private global::System.Windows.Forms.Button _SaveUserValues;
 
         internal virtual global::System.Windows.Forms.Button SaveUserValues
         {

@@ -3,16 +3,56 @@ using System.Windows.Forms;
 
 namespace ServiceToolTestPlatform {
     
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_7400_Mk1 : System.Windows.Forms.Form {
-        private bool DataLoaded;
         internal virtual System.Windows.Forms.SaveFileDialog SaveFileDialog1 { get; set; }
 
-        internal virtual System.Windows.Forms.ComboBox GraphTypeSelectDropDown { get; set; }
+        internal virtual System.Windows.Forms.ComboBox GraphTypeSelectDropDown
+        {
+            get
+            {
+                return _GraphTypeSelectDropDown;
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_GraphTypeSelectDropDown != null)
+                {
+                    _GraphTypeSelectDropDown.SelectedIndexChanged -= GraphTypeSelectDropDown_SelectedIndexChanged;
+                }
+
+                _GraphTypeSelectDropDown = value;
+                if (_GraphTypeSelectDropDown != null)
+                {
+                    _GraphTypeSelectDropDown.SelectedIndexChanged += GraphTypeSelectDropDown_SelectedIndexChanged;
+                }
+            }
+        }
 
         internal virtual System.Windows.Forms.PictureBox CYNEZALogo { get; set; }
 
-        internal virtual System.Windows.Forms.Timer Timer1 { get; set; }
+        internal virtual System.Windows.Forms.Timer Timer1
+        {
+            get
+            {
+                return _Timer1;
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_Timer1 != null)
+                {
+                    _Timer1.Tick -= Timer1_Tick;
+                }
+
+                _Timer1 = value;
+                if (_Timer1 != null)
+                {
+                    _Timer1.Tick += Timer1_Tick;
+                }
+            }
+        }
 
         internal virtual System.Windows.Forms.TabControl Tabs7400Data { get; set; }
 
