@@ -36,6 +36,7 @@ namespace ServiceToolTestPlatform
                                          .Select(row => row.Cells.Cast<System.Windows.Forms.DataGridViewCell>()
                                                                  .Select(c => c.Value != null ? c.Value.ToString() : "").ToArray());
 
+            SaveFileDialog1.Filter = "(*.csv)|*.csv";
             SaveFileDialog1.FileName = "";
             SaveFileDialog1.ShowDialog();
 
