@@ -572,7 +572,7 @@ namespace ServiceToolTestPlatform
 
             blackBoxBit_0 = false;
             blackBoxAddress = 0;
-            for (var xFIndex = 0; xFIndex <= 61; xFIndex++)
+            for (var xFIndex = 0; xFIndex <= 99; xFIndex++)
             {
                 StatusBarValue = 108 + xFIndex;
 

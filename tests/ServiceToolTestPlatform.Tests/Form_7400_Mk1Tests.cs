@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using ServiceToolTestPlatform.My;
 using Xunit;
 
 namespace ServiceToolTestPlatform.Tests
@@ -20,6 +21,13 @@ namespace ServiceToolTestPlatform.Tests
         {
             var form = Ui.OpenUnit<Form_7400_Mk1>(Unit, "log", Ui.Data("Form_7400_Mk1/log.csv"));
             Ui.WaitFor(() => !form.CYNEZALogo.Visible && form.Tabs7400Logs.Visible, "the log");
+            return form;
+        }
+
+        private static Form_7400_Mk1 OpenConnected(UnitStandIn unit)
+        {
+            var form = Ui.OpenUnit<Form_7400_Mk1>(Unit, "connect", unit.Address);
+            Ui.WaitFor(() => form.UnitConnectData.Visible, "the unit's data", 60000);
             return form;
         }
 
@@ -197,6 +205,240 @@ namespace ServiceToolTestPlatform.Tests
                 string[] lines = File.ReadAllLines(csv);
                 Assert.Equal(219, lines.Length);
                 Assert.StartsWith("1;3/21/24;10:20:30 AM;200: Control Board Failure;800.0 V;", lines[119]);
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void ConnectedUnitIsReadAndShown()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_7400_Mk1/unit.regs")))
+            {
+                var form = OpenConnected(unit);
+                try
+                {
+                    Assert.Contains((0x0224, 0xBD97), unit.Writes);
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("1234/7.2", form.RTSerialNumberTextUnit.Text);
+                        Assert.Equal("075203A", form.RTSoftwareVersionTextUnit.Text);
+                        Assert.Equal("0.5 S", form.RTInterlockDelayTextUnit.Text);
+                        Assert.Equal("Bypassed", form.RTInterlockBypassedTextUnit.Text);
+                        Assert.Equal("Normal", form.RTFanControlText.Text);
+                        Assert.Equal("Manual", form.RTEthernetModeTextUnit.Text);
+                        Assert.Equal("168", form.RTIPAddress2TextUnit.Text);
+                        Assert.Equal("10", form.RTIPAddress4TextUnit.Text);
+                        Assert.Equal("M", form.RTCustomerID1TextUnit.Text);
+                        Assert.Equal(80, form.ComboBox1.Items.Count);
+                        Assert.Contains("200: Control Board Failure", form.ComboBox1.Text);
+                        Assert.Equal("800 V", form.RTBlackBoxDCVoltsText.Text);
+                        Assert.Equal("128: Relay", form.RTBBBattStatusText1.Text);
+                        Assert.False(form.ProgressBar1.Visible);
+                    });
+                    Assert.Equal("3", Cell(form.DataGridView3, 3, 13));
+                    Assert.Equal("3/21/24", Cell(form.DataGridView3, 1, 15));
+                    Assert.Equal("900", Cell(form.DataGridView3, 6, 15));
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void ConnectedBlackBoxShowsItsLastRecords()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_7400_Mk1/unit.regs")))
+            {
+                var form = OpenConnected(unit);
+                try
+                {
+                    Ui.Run(() => form.ComboBox1.SelectedIndex = 79);
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("500 V", form.RTBlackBoxDCVoltsText.Text);
+                        Assert.Equal("325.0 V", form.ConnectBlackBoxBattVoltsText1.Text);
+                        Assert.Equal("33: Allow Contacts", form.RTBBBattStatusText1.Text);
+                        Assert.True(form.RTBBBattStatusPack12.Checked);
+                    });
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void LiveDataComesEachTickUntilTheUnitGoesAway()
+        {
+            Form_7400_Mk1 form;
+            using (var unit = new UnitStandIn(Ui.Data("Form_7400_Mk1/unit.regs")))
+            {
+                form = OpenConnected(unit);
+                Ui.WaitFor(() => form.DataGridView3.RowCount > 223, "three live rows");
+                Ui.Run(() =>
+                {
+                    Assert.Equal("90: AC Run", form.LastValueUnitMode.Text);
+                    Assert.Equal("200: Control Board Failure", form.LastValueFault.Text);
+                    Assert.Equal("115.0 V", form.RealTimeVoltageAText.Text);
+                    Assert.Equal("11.5 kVA", form.RealTimeApparentAText.Text);
+                    Assert.Equal("45 °C", form.RealTimeBlackBoxIGBT1TempText.Text);
+                    Assert.Equal("28.0 V", form.RealTimeBlackBoxSupplyVoltsText.Text);
+                    Assert.Equal("351.0 V", form.RealTimeBlackBoxBattVoltsText2.Text);
+                    Assert.Equal("128: Relay", form.RealTimeBattStatusText1.Text);
+                    Assert.True(form.RealTimeBattStatusRadio11.Checked);
+                    Assert.Equal("00:01:01:01", form.TextBox47.Text);
+                    Assert.True(form.RealTimeInputStatus17.Checked);
+                });
+                Assert.Equal("0", Cell(form.DataGridView3, 0, 221));
+                Assert.Equal("1", Cell(form.DataGridView3, 0, 222));
+                Assert.Equal("800.0", Cell(form.DataGridView3, 5, 222));
+            }
+            try
+            {
+                string text = Ui.CloseMessageBox(() => { });
+                Assert.Equal("Connection Lost", text);
+                Assert.False(Ui.Run(() => form.GetRealTimeData.Enabled));
+                Assert.Equal("UNIT CONFIGURATION", Cell(form.DataGridView3, 0, 0));
+                Assert.Equal("Serial Number", Cell(form.DataGridView3, 0, 1));
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void LiveGraphPauseResetAndSaves()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_7400_Mk1/unit.regs")))
+            {
+                var form = OpenConnected(unit);
+                try
+                {
+                    Ui.WaitFor(() => form.DataGridView3.RowCount > 226, "six live rows");
+                    Ui.Run(() =>
+                    {
+                        form.UnitConnectData.SelectedIndex = 1;
+                        form.ComboBox5.SelectedIndex = 1;
+                        Assert.Equal("DC Link Voltage", form.RealTimeGraph.Series[0].Name);
+                        Assert.Equal(800.0, form.RealTimeGraph.Series[0].Points[0].YValues[0]);
+                        Assert.Equal("Battery 4 Voltage", form.RealTimeGraph.Series[8].Name);
+                        form.PauseGraphButton.PerformClick();
+                        Assert.Equal("Restart Graph", form.PauseGraphButton.Text);
+                        form.PauseDataButton.PerformClick();
+                        Assert.Equal("Restart Data", form.PauseDataButton.Text);
+                    });
+                    int rows = Ui.Run(() => form.DataGridView3.RowCount);
+                    System.Threading.Thread.Sleep(1000);
+                    Assert.Equal(rows, Ui.Run(() => form.DataGridView3.RowCount));
+
+                    string csv = Ui.TempFile(".csv");
+                    Ui.Run(() => form.UnitConnectData.SelectedIndex = 5);
+                    Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveCSVLiveData.PerformClick(), csv);
+                    Assert.Equal(rows + 1, File.ReadAllLines(csv).Length);
+                    Assert.StartsWith("Time;Control Mode;Inverter Mode;", File.ReadAllLines(csv)[221]);
+                    string jpeg = Ui.TempFile(".Jpeg");
+                    Ui.Run(() => form.UnitConnectData.SelectedIndex = 1);
+                    Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveChartLiveData.PerformClick(), jpeg);
+                    Assert.True(new FileInfo(jpeg).Length > 0);
+
+                    Ui.Post(() => form.ResetDataButton.PerformClick());
+                    Ui.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm" && f.Visible), "the reset question");
+                    Ui.Run(() => Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "MessageBoxForm").Controls.OfType<Button>().First(b => b.Text == "Yes").PerformClick());
+                    Ui.WaitFor(() => form.DataGridView3.RowCount == 221, "the live rows to go");
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("0", form.DataPointQty.Text);
+                        Assert.False(form.GetRealTimeData.Enabled);
+                        form.PauseDataButton.PerformClick();
+                    });
+                    Ui.WaitFor(() => form.DataGridView3.RowCount > 221, "the data to restart");
+                    Assert.Equal("0", Cell(form.DataGridView3, 0, 221));
+                }
+                finally
+                {
+                    Ui.Run(() =>
+                    {
+                        if (form.PauseGraphButton.Text != "Pause Graph") form.PauseGraphButton.PerformClick();
+                    });
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void SavedUserValuesAreWrittenAndReadBack()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_7400_Mk1/unit.regs")))
+            {
+                var form = OpenConnected(unit);
+                try
+                {
+                    Ui.Run(() =>
+                    {
+                        form.UnitConnectData.SelectedIndex = 2;
+                        form.RTInterlockDelayTextUnit.Text = "1.0 S";
+                        form.RTFanControlText.Text = "Boost";
+                        form.RTIPAddress4TextUnit.Text = "20";
+                        form.RTCustomerID6TextUnit.Text = "Z";
+                        form.SaveUserValues.PerformClick();
+                    });
+                    var writes = unit.Writes.Skip(1).ToList();
+                    Assert.Equal(new[] { (0x0200, 0x0918), (0x0205, 20), (0x0218, 0x1401), (0x027A, 0x2401) }, writes);
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("1.0 S", form.RTInterlockDelayTextUnit.Text);
+                        Assert.Equal("Boost", form.RTFanControlText.Text);
+                        Assert.Equal("Bypassed", form.RTInterlockBypassedTextUnit.Text);
+                        Assert.Equal("20", form.RTIPAddress4TextUnit.Text);
+                        Assert.Equal("Z", form.RTCustomerID6TextUnit.Text);
+                    });
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void OldSoftwareUnitIsRefusedAndFormUnitSelectComesBack()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_7400_Mk1/old.regs")))
+            {
+                string text = Ui.CloseMessageBox(() => Ui.OpenUnitNoWait(Unit, "connect", unit.Address));
+                Assert.Equal("7400 Mk1 software must be updated to 075203 in order to connect directly with the Service Tool.", text);
+                var form = Ui.Run(() => MyProject.Forms.Form_7400_Mk1);
+                Ui.WaitFor(() => !form.Visible && MyProject.Forms.FormUnitSelect.Visible, "FormUnitSelect to come back");
+                Assert.False(Ui.Run(() => form.UnitConnectData.Visible));
+            }
+        }
+
+        [Fact]
+        public void ClosedFormOpensAgainInAnotherMode()
+        {
+            Form_7400_Mk1 form;
+            using (var unit = new UnitStandIn(Ui.Data("Form_7400_Mk1/unit.regs")))
+            {
+                form = OpenConnected(unit);
+                Ui.CloseUnit(form);
+            }
+            form = OpenLog();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Assert.False(form.UnitConnectData.Visible);
+                    Assert.False(form.Tabs7400Data.Visible);
+                    Assert.Equal("1234/7.2", form.SerialNumberTextUnit.Text);
+                    Assert.Equal("Unit Type", form.DataGridView4[0, 2].Value);
+                });
             }
             finally
             {
