@@ -81,7 +81,7 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("Battery 1 Voltage", form.ChartMain.Series[0].Name);
                     Assert.Equal(350.0, form.ChartMain.Series[0].Points[0].YValues[0]);
                     Assert.Equal("Battery 4 Current", form.ChartMain.Series[7].Name);
-                    Assert.Equal(0, form.ChartMain.Series[8].Points.Count);
+                    Assert.Empty(form.ChartMain.Series[8].Points);
                 });
             }
             finally
