@@ -19,6 +19,7 @@ namespace ServiceToolTestPlatform
         private static readonly (string Unit, Func<Form> Form)[] Units =
         {
             ("ACR", () => MyProject.Forms.Form_ACR),
+            ("7400 Mk1", () => MyProject.Forms.Form_7400_Mk1),
             ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
             ("2400", () => MyProject.Forms.Form_2400),
         };

@@ -30,6 +30,8 @@ namespace ServiceToolTestPlatform.My
 
             private static Form_2400 _Form_2400;
             public static Form_2400 Form_2400 => Instance(ref _Form_2400);
+            private static Form_7400_Mk1 _Form_7400_Mk1;
+            public static Form_7400_Mk1 Form_7400_Mk1 => Instance(ref _Form_7400_Mk1);
         }
 
         internal static class Application
