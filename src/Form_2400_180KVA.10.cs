@@ -9,26 +9,9 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 namespace ServiceToolTestPlatform
 {
-    [DesignerGenerated()]
     public partial class Form_2400_180KVA : Form
     {
         
-
-        internal virtual TextBox TotalDataPoints2
-        {
-            get;
-            set;
-        }
-        internal virtual ComboBox ComboBox5
-        {
-            get;
-            set;
-        }
-        internal virtual TextBox DataPointQty
-        {
-            get;
-            set;
-        }
 
         private Timer withEventsField_GetRealTimeData;
 
@@ -52,11 +35,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private int[] GlobalParameters;
-        private int NewDataCounter;
-
-        private bool LiveGraphPaused;
-        
         private void GetRealTimeData_Tick(object sender, EventArgs e)
         {
             int CurrentLocation = 0;

@@ -7,8 +7,6 @@ namespace ServiceToolTestPlatform
 {
     public partial class Form_2400_180KVA : Form
     {
-        private RadioButton _InStatus13;
-
         internal virtual RadioButton InStatus13
         {
             get
@@ -21,8 +19,6 @@ namespace ServiceToolTestPlatform
                 _InStatus13 = value;
             }
         }
-
-        private RadioButton _InStatus20;
 
         internal virtual RadioButton InStatus20
         {
@@ -37,8 +33,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _InStatus14;
-
         internal virtual RadioButton InStatus14
         {
             get
@@ -51,8 +45,6 @@ namespace ServiceToolTestPlatform
                 _InStatus14 = value;
             }
         }
-
-        private RadioButton _InStatus19;
 
         internal virtual RadioButton InStatus19
         {
@@ -67,8 +59,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _InStatus15;
-
         internal virtual RadioButton InStatus15
         {
             get
@@ -81,8 +71,6 @@ namespace ServiceToolTestPlatform
                 _InStatus15 = value;
             }
         }
-
-        private RadioButton _InStatus18;
 
         internal virtual RadioButton InStatus18
         {
@@ -97,8 +85,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _InStatus16;
-
         internal virtual RadioButton InStatus16
         {
             get
@@ -111,8 +97,6 @@ namespace ServiceToolTestPlatform
                 _InStatus16 = value;
             }
         }
-
-        private RadioButton _InStatus17;
 
         internal virtual RadioButton InStatus17
         {
@@ -127,8 +111,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private Label _BBInputText;
-
         internal virtual Label BBInputText
         {
             get
@@ -141,8 +123,6 @@ namespace ServiceToolTestPlatform
                 _BBInputText = value;
             }
         }
-
-        private Panel _RealTimeOutputPanel;
 
         internal virtual Panel RealTimeOutputPanel
         {
@@ -157,8 +137,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus1;
-
         internal virtual RadioButton RealTimeOutStatus1
         {
             get
@@ -171,8 +149,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus1 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus32;
 
         internal virtual RadioButton RealTimeOutStatus32
         {
@@ -187,8 +163,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus2;
-
         internal virtual RadioButton RealTimeOutStatus2
         {
             get
@@ -201,8 +175,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus2 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus31;
 
         internal virtual RadioButton RealTimeOutStatus31
         {
@@ -217,8 +189,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus3;
-
         internal virtual RadioButton RealTimeOutStatus3
         {
             get
@@ -231,8 +201,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus3 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus30;
 
         internal virtual RadioButton RealTimeOutStatus30
         {
@@ -247,8 +215,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus4;
-
         internal virtual RadioButton RealTimeOutStatus4
         {
             get
@@ -261,8 +227,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus4 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus29;
 
         internal virtual RadioButton RealTimeOutStatus29
         {
@@ -277,8 +241,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus5;
-
         internal virtual RadioButton RealTimeOutStatus5
         {
             get
@@ -291,8 +253,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus5 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus28;
 
         internal virtual RadioButton RealTimeOutStatus28
         {
@@ -307,8 +267,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus6;
-
         internal virtual RadioButton RealTimeOutStatus6
         {
             get
@@ -321,8 +279,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus6 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus27;
 
         internal virtual RadioButton RealTimeOutStatus27
         {
@@ -337,8 +293,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus7;
-
         internal virtual RadioButton RealTimeOutStatus7
         {
             get
@@ -351,8 +305,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus7 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus26;
 
         internal virtual RadioButton RealTimeOutStatus26
         {
@@ -367,8 +319,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus8;
-
         internal virtual RadioButton RealTimeOutStatus8
         {
             get
@@ -381,8 +331,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus8 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus25;
 
         internal virtual RadioButton RealTimeOutStatus25
         {
@@ -397,8 +345,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus9;
-
         internal virtual RadioButton RealTimeOutStatus9
         {
             get
@@ -411,8 +357,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus9 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus24;
 
         internal virtual RadioButton RealTimeOutStatus24
         {
@@ -427,8 +371,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus10;
-
         internal virtual RadioButton RealTimeOutStatus10
         {
             get
@@ -441,8 +383,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus10 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus23;
 
         internal virtual RadioButton RealTimeOutStatus23
         {
@@ -457,8 +397,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus11;
-
         internal virtual RadioButton RealTimeOutStatus11
         {
             get
@@ -471,8 +409,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus11 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus22;
 
         internal virtual RadioButton RealTimeOutStatus22
         {
@@ -487,8 +423,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus12;
-
         internal virtual RadioButton RealTimeOutStatus12
         {
             get
@@ -501,8 +435,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus12 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus21;
 
         internal virtual RadioButton RealTimeOutStatus21
         {
@@ -517,8 +449,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus13;
-
         internal virtual RadioButton RealTimeOutStatus13
         {
             get
@@ -531,8 +461,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus13 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus20;
 
         internal virtual RadioButton RealTimeOutStatus20
         {
@@ -547,8 +475,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus14;
-
         internal virtual RadioButton RealTimeOutStatus14
         {
             get
@@ -561,8 +487,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus14 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus19;
 
         internal virtual RadioButton RealTimeOutStatus19
         {
@@ -577,8 +501,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus15;
-
         internal virtual RadioButton RealTimeOutStatus15
         {
             get
@@ -591,8 +513,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus15 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus18;
 
         internal virtual RadioButton RealTimeOutStatus18
         {
@@ -607,8 +527,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeOutStatus16;
-
         internal virtual RadioButton RealTimeOutStatus16
         {
             get
@@ -621,8 +539,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutStatus16 = value;
             }
         }
-
-        private RadioButton _RealTimeOutStatus17;
 
         internal virtual RadioButton RealTimeOutStatus17
         {
@@ -637,8 +553,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private Label _RealTimeOutputText;
-
         internal virtual Label RealTimeOutputText
         {
             get
@@ -651,8 +565,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeOutputText = value;
             }
         }
-
-        private Panel _RealTimeInputPanel;
 
         internal virtual Panel RealTimeInputPanel
         {
@@ -667,8 +579,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeInputStatus1;
-
         internal virtual RadioButton RealTimeInputStatus1
         {
             get
@@ -681,8 +591,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeInputStatus1 = value;
             }
         }
-
-        private RadioButton _RealTimeInputStatus32;
 
         internal virtual RadioButton RealTimeInputStatus32
         {
@@ -697,8 +605,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeInputStatus2;
-
         internal virtual RadioButton RealTimeInputStatus2
         {
             get
@@ -711,8 +617,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeInputStatus2 = value;
             }
         }
-
-        private RadioButton _RealTimeInputStatus31;
 
         internal virtual RadioButton RealTimeInputStatus31
         {
@@ -727,8 +631,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeInputStatus3;
-
         internal virtual RadioButton RealTimeInputStatus3
         {
             get
@@ -741,8 +643,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeInputStatus3 = value;
             }
         }
-
-        private RadioButton _RealTimeInputStatus30;
 
         internal virtual RadioButton RealTimeInputStatus30
         {
@@ -757,8 +657,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeInputStatus4;
-
         internal virtual RadioButton RealTimeInputStatus4
         {
             get
@@ -771,8 +669,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeInputStatus4 = value;
             }
         }
-
-        private RadioButton _RealTimeInputStatus29;
 
         internal virtual RadioButton RealTimeInputStatus29
         {
@@ -787,8 +683,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeInputStatus5;
-
         internal virtual RadioButton RealTimeInputStatus5
         {
             get
@@ -801,8 +695,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeInputStatus5 = value;
             }
         }
-
-        private RadioButton _RealTimeInputStatus28;
 
         internal virtual RadioButton RealTimeInputStatus28
         {
@@ -817,8 +709,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeInputStatus6;
-
         internal virtual RadioButton RealTimeInputStatus6
         {
             get
@@ -831,8 +721,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeInputStatus6 = value;
             }
         }
-
-        private RadioButton _RealTimeInputStatus27;
 
         internal virtual RadioButton RealTimeInputStatus27
         {
@@ -847,8 +735,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeInputStatus7;
-
         internal virtual RadioButton RealTimeInputStatus7
         {
             get
@@ -861,8 +747,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeInputStatus7 = value;
             }
         }
-
-        private RadioButton _RealTimeInputStatus26;
 
         internal virtual RadioButton RealTimeInputStatus26
         {
@@ -877,8 +761,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeInputStatus8;
-
         internal virtual RadioButton RealTimeInputStatus8
         {
             get
@@ -891,8 +773,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeInputStatus8 = value;
             }
         }
-
-        private RadioButton _RealTimeInputStatus25;
 
         internal virtual RadioButton RealTimeInputStatus25
         {
@@ -907,8 +787,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeInputStatus9;
-
         internal virtual RadioButton RealTimeInputStatus9
         {
             get
@@ -921,8 +799,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeInputStatus9 = value;
             }
         }
-
-        private RadioButton _RealTimeInputStatus24;
 
         internal virtual RadioButton RealTimeInputStatus24
         {
@@ -937,8 +813,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeInputStatus10;
-
         internal virtual RadioButton RealTimeInputStatus10
         {
             get
@@ -951,8 +825,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeInputStatus10 = value;
             }
         }
-
-        private RadioButton _RealTimeInputStatus23;
 
         internal virtual RadioButton RealTimeInputStatus23
         {
@@ -967,8 +839,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeInputStatus11;
-
         internal virtual RadioButton RealTimeInputStatus11
         {
             get
@@ -981,8 +851,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeInputStatus11 = value;
             }
         }
-
-        private RadioButton _RealTimeInputStatus22;
 
         internal virtual RadioButton RealTimeInputStatus22
         {
@@ -997,8 +865,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeInputStatus12;
-
         internal virtual RadioButton RealTimeInputStatus12
         {
             get
@@ -1012,8 +878,6 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private RadioButton _RealTimeInputStatus21;
-
         internal virtual RadioButton RealTimeInputStatus21
         {
             get
@@ -1026,8 +890,6 @@ namespace ServiceToolTestPlatform
                 _RealTimeInputStatus21 = value;
             }
         }
-
-        private RadioButton _RealTimeInputStatus13;
 
         internal virtual RadioButton RealTimeInputStatus13
         {

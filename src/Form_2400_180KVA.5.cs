@@ -10,7 +10,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 namespace ServiceToolTestPlatform
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_2400_180KVA : Form
     {
         private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)

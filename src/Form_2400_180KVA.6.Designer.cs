@@ -6,16 +6,8 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 namespace ServiceToolTestPlatform
 {
-	[DesignerGenerated]
 	public partial class Form_2400_180KVA : Form
 	{
-		private short YSecondaryMin;
-		private short YSecondaryMax;
-
-		internal virtual ComboBox GraphTypeSelectDropDown { get; set; }
-		internal virtual Chart ChartMain { get; set; }
-		internal virtual DataGridView DataGridView1 { get; set; }
-
 		private void GraphTypeSelectDropDown_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			ChartMain.ChartAreas[0].AxisX.Minimum = 0;

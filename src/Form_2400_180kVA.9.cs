@@ -7,8 +7,7 @@ using System.Windows.Forms;
 
 namespace ServiceToolTestPlatform
 {
-	[DesignerGenerated]
-	public class Form_2400_180KVA : Form
+	public partial class Form_2400_180KVA : Form
 	{
 		private void BackgroundWorker3_DoWork(object sender, DoWorkEventArgs e)
 		{
