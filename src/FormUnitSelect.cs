@@ -18,6 +18,7 @@ namespace ServiceToolTestPlatform
         // The units offered, each with its form.
         private static readonly (string Unit, Func<Form> Form)[] Units =
         {
+            ("2400 180kVA", () => MyProject.Forms.Form_2400_180KVA),
             ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
         };
 

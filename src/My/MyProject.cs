@@ -22,6 +22,9 @@ namespace ServiceToolTestPlatform.My
             private static FormUnitSelect _FormUnitSelect;
             public static FormUnitSelect FormUnitSelect => Instance(ref _FormUnitSelect);
 
+            private static Form_2400_180KVA _Form_2400_180KVA;
+            public static Form_2400_180KVA Form_2400_180KVA => Instance(ref _Form_2400_180KVA);
+
             private static Form_VDGS_Simulator _Form_VDGS_Simulator;
             public static Form_VDGS_Simulator Form_VDGS_Simulator => Instance(ref _Form_VDGS_Simulator);
         }
