@@ -65,6 +65,7 @@ namespace ServiceToolTestPlatform
                 GetRealTimeData.Enabled = false;
                 Interaction.MsgBox("Connection Lost", MsgBoxStyle.OkOnly);
                 ProjectData.ClearProjectError();
+                return;
             }
 
             // Display the state

@@ -173,7 +173,7 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[7][7] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][8])) / 10.163d, 1) + " V";
 
             Module1.DataTextFileTable.Rows[8][6] = "Compensation Type";
-            if (Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][3], 1, false))
+            if (Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][4], 1, false))
             {
                 Module1.DataTextFileTable.Rows[8][7] = "Plug and Play";
             }
@@ -535,6 +535,9 @@ namespace ServiceToolTestPlatform
                     Module1.DataTextFileTable.Rows[i][30] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][79])) / 116.12d, 1); // Output Watts A
                     Module1.DataTextFileTable.Rows[i][31] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][80])) / 116.12d, 1); // Output Watts B
                     Module1.DataTextFileTable.Rows[i][32] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][81])) / 116.12d, 1); // Output Watts C
+                    Module1.DataTextFileTable.Rows[i][41] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][39])) / 123.86d, 1);
+                    Module1.DataTextFileTable.Rows[i][40] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][38])) / 123.86d, 1);
+                    Module1.DataTextFileTable.Rows[i][39] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][37])) / 123.86d, 1);
                     Module1.DataTextFileTable.Rows[i][33] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][33])) / 0.9375d, 1);  // Output VAr
                     Module1.DataTextFileTable.Rows[i][34] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][34])) / 0.9375d, 1);  // Output VAr
                     Module1.DataTextFileTable.Rows[i][35] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][35])) / 0.9375d, 1);  // Output VAr
@@ -566,9 +569,6 @@ namespace ServiceToolTestPlatform
 
                     Module1.DataTextFileTable.Rows[i][45] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][42])) / 34.174d, 1);
                     Module1.DataTextFileTable.Rows[i][46] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][92])) / 34.174d, 1);
-                    Module1.DataTextFileTable.Rows[i][39] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][37])) / 123.86d, 1);
-                    Module1.DataTextFileTable.Rows[i][40] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][38])) / 123.86d, 1);
-                    Module1.DataTextFileTable.Rows[i][41] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][39])) / 123.86d, 1);
                     Module1.DataTextFileTable.Rows[i][42] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][87])) / 123.86d, 1);
                     Module1.DataTextFileTable.Rows[i][43] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][88])) / 123.86d, 1);
                     Module1.DataTextFileTable.Rows[i][44] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][89])) / 123.86d, 1);
