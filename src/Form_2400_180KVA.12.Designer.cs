@@ -570,7 +570,6 @@ namespace ServiceToolTestPlatform
             ProgressBar1.Size = new System.Drawing.Size(1000, 20);
             ProgressBar1.Dock = System.Windows.Forms.DockStyle.Bottom;
             ProgressBar1.Maximum = 210;
-            ProgressBar1.Visible = false;
             this.Controls.Add(ProgressBar1);
             CYNEZALogo.Location = new System.Drawing.Point(400, 300);
             CYNEZALogo.Size = new System.Drawing.Size(200, 200);
@@ -587,7 +586,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(SerialNumberLabelRun);
             SerialNumberTextRun.Location = new System.Drawing.Point(182, 34);
             SerialNumberTextRun.Size = new System.Drawing.Size(100, 20);
-            SerialNumberTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(SerialNumberTextRun);
             _SoftwareVersionLabelRun.Location = new System.Drawing.Point(8, 61);
             _SoftwareVersionLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -595,7 +593,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(_SoftwareVersionLabelRun);
             SoftwareVersionTextRun.Location = new System.Drawing.Point(182, 58);
             SoftwareVersionTextRun.Size = new System.Drawing.Size(100, 20);
-            SoftwareVersionTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(SoftwareVersionTextRun);
             Label214.Location = new System.Drawing.Point(8, 85);
             Label214.Size = new System.Drawing.Size(300, 18);
@@ -607,7 +604,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(InterlockBypassedLabelRun);
             InterlockBypassedTextRun.Location = new System.Drawing.Point(182, 106);
             InterlockBypassedTextRun.Size = new System.Drawing.Size(100, 20);
-            InterlockBypassedTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(InterlockBypassedTextRun);
             GPUEnabledLabelRun.Location = new System.Drawing.Point(8, 133);
             GPUEnabledLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -615,7 +611,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(GPUEnabledLabelRun);
             GPUEnabledTextRun.Location = new System.Drawing.Point(182, 130);
             GPUEnabledTextRun.Size = new System.Drawing.Size(100, 20);
-            GPUEnabledTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(GPUEnabledTextRun);
             ACInsertionLabelRun.Location = new System.Drawing.Point(8, 157);
             ACInsertionLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -623,7 +618,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(ACInsertionLabelRun);
             ACInsertionTextRun.Location = new System.Drawing.Point(182, 154);
             ACInsertionTextRun.Size = new System.Drawing.Size(100, 20);
-            ACInsertionTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(ACInsertionTextRun);
             PlugTempLabelRun.Location = new System.Drawing.Point(8, 181);
             PlugTempLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -631,7 +625,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(PlugTempLabelRun);
             PlugTempTextRun.Location = new System.Drawing.Point(182, 178);
             PlugTempTextRun.Size = new System.Drawing.Size(100, 20);
-            PlugTempTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(PlugTempTextRun);
             OutModeLabelRun.Location = new System.Drawing.Point(8, 205);
             OutModeLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -639,7 +632,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(OutModeLabelRun);
             OutModeTextRun.Location = new System.Drawing.Point(182, 202);
             OutModeTextRun.Size = new System.Drawing.Size(100, 20);
-            OutModeTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(OutModeTextRun);
             InterlockDelayLabelRun.Location = new System.Drawing.Point(8, 229);
             InterlockDelayLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -647,7 +639,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(InterlockDelayLabelRun);
             InterlockDelayTextRun.Location = new System.Drawing.Point(182, 226);
             InterlockDelayTextRun.Size = new System.Drawing.Size(100, 20);
-            InterlockDelayTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(InterlockDelayTextRun);
             InterlockRippleLabelRun.Location = new System.Drawing.Point(8, 253);
             InterlockRippleLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -655,7 +646,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(InterlockRippleLabelRun);
             InterlockRippleTextRun.Location = new System.Drawing.Point(182, 250);
             InterlockRippleTextRun.Size = new System.Drawing.Size(100, 20);
-            InterlockRippleTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(InterlockRippleTextRun);
             Label218.Location = new System.Drawing.Point(8, 277);
             Label218.Size = new System.Drawing.Size(300, 18);
@@ -667,7 +657,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(VoltsALabelRun);
             VoltsATextRun.Location = new System.Drawing.Point(182, 298);
             VoltsATextRun.Size = new System.Drawing.Size(100, 20);
-            VoltsATextRun.ReadOnly = true;
             SetUpTab.Controls.Add(VoltsATextRun);
             VoltsBLabelRun.Location = new System.Drawing.Point(8, 325);
             VoltsBLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -675,7 +664,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(VoltsBLabelRun);
             VoltsBTextRun.Location = new System.Drawing.Point(182, 322);
             VoltsBTextRun.Size = new System.Drawing.Size(100, 20);
-            VoltsBTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(VoltsBTextRun);
             VoltsCLabelRun.Location = new System.Drawing.Point(8, 349);
             VoltsCLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -683,7 +671,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(VoltsCLabelRun);
             VoltsCTextRun.Location = new System.Drawing.Point(182, 346);
             VoltsCTextRun.Size = new System.Drawing.Size(100, 20);
-            VoltsCTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(VoltsCTextRun);
             CurrALabelRun.Location = new System.Drawing.Point(8, 373);
             CurrALabelRun.Size = new System.Drawing.Size(170, 18);
@@ -691,7 +678,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(CurrALabelRun);
             CurrATextRun.Location = new System.Drawing.Point(182, 370);
             CurrATextRun.Size = new System.Drawing.Size(100, 20);
-            CurrATextRun.ReadOnly = true;
             SetUpTab.Controls.Add(CurrATextRun);
             CurrBLabelRun.Location = new System.Drawing.Point(8, 397);
             CurrBLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -699,7 +685,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(CurrBLabelRun);
             CurrBTextRun.Location = new System.Drawing.Point(182, 394);
             CurrBTextRun.Size = new System.Drawing.Size(100, 20);
-            CurrBTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(CurrBTextRun);
             CurrCLabelRun.Location = new System.Drawing.Point(8, 421);
             CurrCLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -707,7 +692,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(CurrCLabelRun);
             CurrCTextRun.Location = new System.Drawing.Point(182, 418);
             CurrCTextRun.Size = new System.Drawing.Size(100, 20);
-            CurrCTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(CurrCTextRun);
             VoltSetLabelRun.Location = new System.Drawing.Point(8, 445);
             VoltSetLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -715,7 +699,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(VoltSetLabelRun);
             VoltSetTextRun.Location = new System.Drawing.Point(182, 442);
             VoltSetTextRun.Size = new System.Drawing.Size(100, 20);
-            VoltSetTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(VoltSetTextRun);
             CompTypeLabelRun.Location = new System.Drawing.Point(8, 469);
             CompTypeLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -723,7 +706,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(CompTypeLabelRun);
             CompTypeTextRun.Location = new System.Drawing.Point(182, 466);
             CompTypeTextRun.Size = new System.Drawing.Size(100, 20);
-            CompTypeTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(CompTypeTextRun);
             Out1CompLabelRun.Location = new System.Drawing.Point(8, 493);
             Out1CompLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -731,7 +713,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(Out1CompLabelRun);
             Out1CompTextRun.Location = new System.Drawing.Point(182, 490);
             Out1CompTextRun.Size = new System.Drawing.Size(100, 20);
-            Out1CompTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(Out1CompTextRun);
             Out2CompLabelRun.Location = new System.Drawing.Point(8, 517);
             Out2CompLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -739,7 +720,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(Out2CompLabelRun);
             Out2CompTextRun.Location = new System.Drawing.Point(182, 514);
             Out2CompTextRun.Size = new System.Drawing.Size(100, 20);
-            Out2CompTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(Out2CompTextRun);
             Label222.Location = new System.Drawing.Point(498, 13);
             Label222.Size = new System.Drawing.Size(300, 18);
@@ -751,7 +731,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(Volts2ALabelRun);
             Volts2ATextRun.Location = new System.Drawing.Point(672, 34);
             Volts2ATextRun.Size = new System.Drawing.Size(100, 20);
-            Volts2ATextRun.ReadOnly = true;
             SetUpTab.Controls.Add(Volts2ATextRun);
             Volts2BLabelRun.Location = new System.Drawing.Point(498, 61);
             Volts2BLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -759,7 +738,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(Volts2BLabelRun);
             Volts2BTextRun.Location = new System.Drawing.Point(672, 58);
             Volts2BTextRun.Size = new System.Drawing.Size(100, 20);
-            Volts2BTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(Volts2BTextRun);
             Volts2CLabelRun.Location = new System.Drawing.Point(498, 85);
             Volts2CLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -767,7 +745,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(Volts2CLabelRun);
             Volts2CTextRun.Location = new System.Drawing.Point(672, 82);
             Volts2CTextRun.Size = new System.Drawing.Size(100, 20);
-            Volts2CTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(Volts2CTextRun);
             Curr2ALabelRun.Location = new System.Drawing.Point(498, 109);
             Curr2ALabelRun.Size = new System.Drawing.Size(170, 18);
@@ -775,7 +752,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(Curr2ALabelRun);
             Curr2ATextRun.Location = new System.Drawing.Point(672, 106);
             Curr2ATextRun.Size = new System.Drawing.Size(100, 20);
-            Curr2ATextRun.ReadOnly = true;
             SetUpTab.Controls.Add(Curr2ATextRun);
             Curr2BLabelRun.Location = new System.Drawing.Point(498, 133);
             Curr2BLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -783,7 +759,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(Curr2BLabelRun);
             Curr2BTextRun.Location = new System.Drawing.Point(672, 130);
             Curr2BTextRun.Size = new System.Drawing.Size(100, 20);
-            Curr2BTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(Curr2BTextRun);
             Curr2CLabelRun.Location = new System.Drawing.Point(498, 157);
             Curr2CLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -791,7 +766,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(Curr2CLabelRun);
             Curr2CTextRun.Location = new System.Drawing.Point(672, 154);
             Curr2CTextRun.Size = new System.Drawing.Size(100, 20);
-            Curr2CTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(Curr2CTextRun);
             Label1.Location = new System.Drawing.Point(498, 181);
             Label1.Size = new System.Drawing.Size(300, 18);
@@ -803,7 +777,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(DCLinkCalLabelRun);
             DCLinkCalTextRun.Location = new System.Drawing.Point(672, 202);
             DCLinkCalTextRun.Size = new System.Drawing.Size(100, 20);
-            DCLinkCalTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(DCLinkCalTextRun);
             DCLink2CalLabelRun.Location = new System.Drawing.Point(498, 229);
             DCLink2CalLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -811,7 +784,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(DCLink2CalLabelRun);
             DCLink2CalTextRun.Location = new System.Drawing.Point(672, 226);
             DCLink2CalTextRun.Size = new System.Drawing.Size(100, 20);
-            DCLink2CalTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(DCLink2CalTextRun);
             NVSLabelRun.Location = new System.Drawing.Point(498, 253);
             NVSLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -819,7 +791,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(NVSLabelRun);
             NVSTextRun.Location = new System.Drawing.Point(672, 250);
             NVSTextRun.Size = new System.Drawing.Size(100, 20);
-            NVSTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(NVSTextRun);
             EarthLeakageLabelRun.Location = new System.Drawing.Point(498, 277);
             EarthLeakageLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -827,7 +798,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(EarthLeakageLabelRun);
             EarthLeakageTextRun.Location = new System.Drawing.Point(672, 274);
             EarthLeakageTextRun.Size = new System.Drawing.Size(100, 20);
-            EarthLeakageTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(EarthLeakageTextRun);
             EarthLeakDelayLabelRun.Location = new System.Drawing.Point(498, 301);
             EarthLeakDelayLabelRun.Size = new System.Drawing.Size(170, 18);
@@ -835,7 +805,6 @@ namespace ServiceToolTestPlatform
             SetUpTab.Controls.Add(EarthLeakDelayLabelRun);
             EarthLeakDelayTextRun.Location = new System.Drawing.Point(672, 298);
             EarthLeakDelayTextRun.Size = new System.Drawing.Size(100, 20);
-            EarthLeakDelayTextRun.ReadOnly = true;
             SetUpTab.Controls.Add(EarthLeakDelayTextRun);
             GraphsTab.Text = "Graphs";
             Tabs2400Data.Controls.Add(GraphsTab);
@@ -869,7 +838,6 @@ namespace ServiceToolTestPlatform
             DataGridView1.Size = new System.Drawing.Size(970, 560);
             DataGridView1.ReadOnly = true;
             DataGridView1.AllowUserToAddRows = false;
-            DataGridView1.AllowUserToDeleteRows = false;
             DataTab.Controls.Add(DataGridView1);
             UnitInfoTab.Text = "Unit Information";
             Tabs2400Logs.Controls.Add(UnitInfoTab);
@@ -879,7 +847,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(SerialNumberLabelUnit);
             SerialNumberTextUnit.Location = new System.Drawing.Point(182, 10);
             SerialNumberTextUnit.Size = new System.Drawing.Size(140, 20);
-            SerialNumberTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(SerialNumberTextUnit);
             UnitTypeLabelUnit.Location = new System.Drawing.Point(8, 37);
             UnitTypeLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -887,7 +854,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(UnitTypeLabelUnit);
             UnitTypeTextUnit.Location = new System.Drawing.Point(182, 34);
             UnitTypeTextUnit.Size = new System.Drawing.Size(140, 20);
-            UnitTypeTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(UnitTypeTextUnit);
             SoftwareVersionLabelUnit.Location = new System.Drawing.Point(8, 61);
             SoftwareVersionLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -895,7 +861,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(SoftwareVersionLabelUnit);
             SoftwareVersionTextUnit.Location = new System.Drawing.Point(182, 58);
             SoftwareVersionTextUnit.Size = new System.Drawing.Size(140, 20);
-            SoftwareVersionTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(SoftwareVersionTextUnit);
             InterlockBypassedLabelUnit.Location = new System.Drawing.Point(8, 85);
             InterlockBypassedLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -903,7 +868,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(InterlockBypassedLabelUnit);
             InterlockBypassedTextUnit.Location = new System.Drawing.Point(182, 82);
             InterlockBypassedTextUnit.Size = new System.Drawing.Size(140, 20);
-            InterlockBypassedTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(InterlockBypassedTextUnit);
             GPUEnabledLabelUnit.Location = new System.Drawing.Point(8, 109);
             GPUEnabledLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -911,7 +875,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(GPUEnabledLabelUnit);
             GPUEnabledTextUnit.Location = new System.Drawing.Point(182, 106);
             GPUEnabledTextUnit.Size = new System.Drawing.Size(140, 20);
-            GPUEnabledTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(GPUEnabledTextUnit);
             ACInsertionLabelUnit.Location = new System.Drawing.Point(8, 133);
             ACInsertionLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -919,7 +882,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(ACInsertionLabelUnit);
             ACInsertionTextUnit.Location = new System.Drawing.Point(182, 130);
             ACInsertionTextUnit.Size = new System.Drawing.Size(140, 20);
-            ACInsertionTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(ACInsertionTextUnit);
             PlugTempLabelUnit.Location = new System.Drawing.Point(8, 157);
             PlugTempLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -927,7 +889,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(PlugTempLabelUnit);
             PlugTempTextUnit.Location = new System.Drawing.Point(182, 154);
             PlugTempTextUnit.Size = new System.Drawing.Size(140, 20);
-            PlugTempTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(PlugTempTextUnit);
             OutModeLabelUnit.Location = new System.Drawing.Point(8, 181);
             OutModeLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -935,7 +896,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(OutModeLabelUnit);
             OutModeTextUnit.Location = new System.Drawing.Point(182, 178);
             OutModeTextUnit.Size = new System.Drawing.Size(140, 20);
-            OutModeTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(OutModeTextUnit);
             InterlockDelayLabelUnit.Location = new System.Drawing.Point(8, 205);
             InterlockDelayLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -943,7 +903,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(InterlockDelayLabelUnit);
             InterlockDelayTextUnit.Location = new System.Drawing.Point(182, 202);
             InterlockDelayTextUnit.Size = new System.Drawing.Size(140, 20);
-            InterlockDelayTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(InterlockDelayTextUnit);
             InterlockRippleLabelUnit.Location = new System.Drawing.Point(8, 229);
             InterlockRippleLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -951,7 +910,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(InterlockRippleLabelUnit);
             InterlockRippleTextUnit.Location = new System.Drawing.Point(182, 226);
             InterlockRippleTextUnit.Size = new System.Drawing.Size(140, 20);
-            InterlockRippleTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(InterlockRippleTextUnit);
             VoltSetLabelUnit.Location = new System.Drawing.Point(8, 253);
             VoltSetLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -959,7 +917,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(VoltSetLabelUnit);
             VoltSetTextUnit.Location = new System.Drawing.Point(182, 250);
             VoltSetTextUnit.Size = new System.Drawing.Size(140, 20);
-            VoltSetTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(VoltSetTextUnit);
             CompTypeLabelUnit.Location = new System.Drawing.Point(8, 277);
             CompTypeLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -967,7 +924,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(CompTypeLabelUnit);
             CompTypeTextUnit.Location = new System.Drawing.Point(182, 274);
             CompTypeTextUnit.Size = new System.Drawing.Size(140, 20);
-            CompTypeTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(CompTypeTextUnit);
             Out1CompLabelUnit.Location = new System.Drawing.Point(8, 301);
             Out1CompLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -975,7 +931,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(Out1CompLabelUnit);
             Out1CompTextUnit.Location = new System.Drawing.Point(182, 298);
             Out1CompTextUnit.Size = new System.Drawing.Size(140, 20);
-            Out1CompTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(Out1CompTextUnit);
             Out2CompLabelUnit.Location = new System.Drawing.Point(8, 325);
             Out2CompLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -983,7 +938,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(Out2CompLabelUnit);
             Out2CompTextUnit.Location = new System.Drawing.Point(182, 322);
             Out2CompTextUnit.Size = new System.Drawing.Size(140, 20);
-            Out2CompTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(Out2CompTextUnit);
             VoltsALabelUnit.Location = new System.Drawing.Point(8, 349);
             VoltsALabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -991,7 +945,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(VoltsALabelUnit);
             VoltsATextUnit.Location = new System.Drawing.Point(182, 346);
             VoltsATextUnit.Size = new System.Drawing.Size(140, 20);
-            VoltsATextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(VoltsATextUnit);
             VoltsBLabelUnit.Location = new System.Drawing.Point(338, 13);
             VoltsBLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -999,7 +952,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(VoltsBLabelUnit);
             VoltsBTextUnit.Location = new System.Drawing.Point(512, 10);
             VoltsBTextUnit.Size = new System.Drawing.Size(140, 20);
-            VoltsBTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(VoltsBTextUnit);
             VoltsCLabelUnit.Location = new System.Drawing.Point(338, 37);
             VoltsCLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -1007,7 +959,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(VoltsCLabelUnit);
             VoltsCTextUnit.Location = new System.Drawing.Point(512, 34);
             VoltsCTextUnit.Size = new System.Drawing.Size(140, 20);
-            VoltsCTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(VoltsCTextUnit);
             CurrALabelUnit.Location = new System.Drawing.Point(338, 61);
             CurrALabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -1015,7 +966,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(CurrALabelUnit);
             CurrATextUnit.Location = new System.Drawing.Point(512, 58);
             CurrATextUnit.Size = new System.Drawing.Size(140, 20);
-            CurrATextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(CurrATextUnit);
             CurrBLabelUnit.Location = new System.Drawing.Point(338, 85);
             CurrBLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -1023,7 +973,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(CurrBLabelUnit);
             CurrBTextUnit.Location = new System.Drawing.Point(512, 82);
             CurrBTextUnit.Size = new System.Drawing.Size(140, 20);
-            CurrBTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(CurrBTextUnit);
             CurrCLabelUnit.Location = new System.Drawing.Point(338, 109);
             CurrCLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -1031,7 +980,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(CurrCLabelUnit);
             CurrCTextUnit.Location = new System.Drawing.Point(512, 106);
             CurrCTextUnit.Size = new System.Drawing.Size(140, 20);
-            CurrCTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(CurrCTextUnit);
             Volts1ALabelUnit.Location = new System.Drawing.Point(338, 133);
             Volts1ALabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -1039,7 +987,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(Volts1ALabelUnit);
             Volts1ATextUnit.Location = new System.Drawing.Point(512, 130);
             Volts1ATextUnit.Size = new System.Drawing.Size(140, 20);
-            Volts1ATextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(Volts1ATextUnit);
             Volts1BLabelUnit.Location = new System.Drawing.Point(338, 157);
             Volts1BLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -1047,7 +994,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(Volts1BLabelUnit);
             Volts1BTextUnit.Location = new System.Drawing.Point(512, 154);
             Volts1BTextUnit.Size = new System.Drawing.Size(140, 20);
-            Volts1BTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(Volts1BTextUnit);
             Volts1CLabelUnit.Location = new System.Drawing.Point(338, 181);
             Volts1CLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -1055,7 +1001,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(Volts1CLabelUnit);
             Volts1CTextUnit.Location = new System.Drawing.Point(512, 178);
             Volts1CTextUnit.Size = new System.Drawing.Size(140, 20);
-            Volts1CTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(Volts1CTextUnit);
             Curr1ALabelUnit.Location = new System.Drawing.Point(338, 205);
             Curr1ALabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -1063,7 +1008,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(Curr1ALabelUnit);
             CurrA1TextUnit.Location = new System.Drawing.Point(512, 202);
             CurrA1TextUnit.Size = new System.Drawing.Size(140, 20);
-            CurrA1TextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(CurrA1TextUnit);
             Curr1BLabelUnit.Location = new System.Drawing.Point(338, 229);
             Curr1BLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -1071,7 +1015,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(Curr1BLabelUnit);
             CurrB1TextUnit.Location = new System.Drawing.Point(512, 226);
             CurrB1TextUnit.Size = new System.Drawing.Size(140, 20);
-            CurrB1TextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(CurrB1TextUnit);
             Curr1CLabelUnit.Location = new System.Drawing.Point(338, 253);
             Curr1CLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -1079,7 +1022,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(Curr1CLabelUnit);
             CurrC1TextUnit.Location = new System.Drawing.Point(512, 250);
             CurrC1TextUnit.Size = new System.Drawing.Size(140, 20);
-            CurrC1TextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(CurrC1TextUnit);
             DCLinkCalLabelUnit.Location = new System.Drawing.Point(338, 277);
             DCLinkCalLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -1087,7 +1029,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(DCLinkCalLabelUnit);
             DCLinkCalTextUnit.Location = new System.Drawing.Point(512, 274);
             DCLinkCalTextUnit.Size = new System.Drawing.Size(140, 20);
-            DCLinkCalTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(DCLinkCalTextUnit);
             DCLink2CalLabelUnit.Location = new System.Drawing.Point(338, 301);
             DCLink2CalLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -1095,7 +1036,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(DCLink2CalLabelUnit);
             DCLink2CalTextUnit.Location = new System.Drawing.Point(512, 298);
             DCLink2CalTextUnit.Size = new System.Drawing.Size(140, 20);
-            DCLink2CalTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(DCLink2CalTextUnit);
             NVSLabelUnit.Location = new System.Drawing.Point(338, 325);
             NVSLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -1103,7 +1043,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(NVSLabelUnit);
             NVSTextUnit.Location = new System.Drawing.Point(512, 322);
             NVSTextUnit.Size = new System.Drawing.Size(140, 20);
-            NVSTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(NVSTextUnit);
             EarthLeakageLabelUnit.Location = new System.Drawing.Point(338, 349);
             EarthLeakageLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -1111,7 +1050,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(EarthLeakageLabelUnit);
             EarthLeakageTextUnit.Location = new System.Drawing.Point(512, 346);
             EarthLeakageTextUnit.Size = new System.Drawing.Size(140, 20);
-            EarthLeakageTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(EarthLeakageTextUnit);
             EarthLeakDelayLabelUnit.Location = new System.Drawing.Point(668, 13);
             EarthLeakDelayLabelUnit.Size = new System.Drawing.Size(170, 18);
@@ -1119,7 +1057,6 @@ namespace ServiceToolTestPlatform
             UnitInfoTab.Controls.Add(EarthLeakDelayLabelUnit);
             EarthLeakDelayTextUnit.Location = new System.Drawing.Point(842, 10);
             EarthLeakDelayTextUnit.Size = new System.Drawing.Size(140, 20);
-            EarthLeakDelayTextUnit.ReadOnly = true;
             UnitInfoTab.Controls.Add(EarthLeakDelayTextUnit);
             BlackBoxTab.Text = "Black Box";
             Tabs2400Logs.Controls.Add(BlackBoxTab);
@@ -1141,15 +1078,12 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(Label3);
             VoltageAText.Location = new System.Drawing.Point(162, 64);
             VoltageAText.Size = new System.Drawing.Size(90, 20);
-            VoltageAText.ReadOnly = true;
             BlackBoxTab.Controls.Add(VoltageAText);
             VoltageBText.Location = new System.Drawing.Point(256, 64);
             VoltageBText.Size = new System.Drawing.Size(90, 20);
-            VoltageBText.ReadOnly = true;
             BlackBoxTab.Controls.Add(VoltageBText);
             VoltageCText.Location = new System.Drawing.Point(350, 64);
             VoltageCText.Size = new System.Drawing.Size(90, 20);
-            VoltageCText.ReadOnly = true;
             BlackBoxTab.Controls.Add(VoltageCText);
             Label4.Location = new System.Drawing.Point(8, 91);
             Label4.Size = new System.Drawing.Size(150, 18);
@@ -1157,15 +1091,12 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(Label4);
             Voltage2AText.Location = new System.Drawing.Point(162, 88);
             Voltage2AText.Size = new System.Drawing.Size(90, 20);
-            Voltage2AText.ReadOnly = true;
             BlackBoxTab.Controls.Add(Voltage2AText);
             Voltage2BText.Location = new System.Drawing.Point(256, 88);
             Voltage2BText.Size = new System.Drawing.Size(90, 20);
-            Voltage2BText.ReadOnly = true;
             BlackBoxTab.Controls.Add(Voltage2BText);
             Voltage2CText.Location = new System.Drawing.Point(350, 88);
             Voltage2CText.Size = new System.Drawing.Size(90, 20);
-            Voltage2CText.ReadOnly = true;
             BlackBoxTab.Controls.Add(Voltage2CText);
             Label5.Location = new System.Drawing.Point(8, 115);
             Label5.Size = new System.Drawing.Size(150, 18);
@@ -1173,15 +1104,12 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(Label5);
             CurrentAText.Location = new System.Drawing.Point(162, 112);
             CurrentAText.Size = new System.Drawing.Size(90, 20);
-            CurrentAText.ReadOnly = true;
             BlackBoxTab.Controls.Add(CurrentAText);
             CurrentBText.Location = new System.Drawing.Point(256, 112);
             CurrentBText.Size = new System.Drawing.Size(90, 20);
-            CurrentBText.ReadOnly = true;
             BlackBoxTab.Controls.Add(CurrentBText);
             CurrentCText.Location = new System.Drawing.Point(350, 112);
             CurrentCText.Size = new System.Drawing.Size(90, 20);
-            CurrentCText.ReadOnly = true;
             BlackBoxTab.Controls.Add(CurrentCText);
             Label6.Location = new System.Drawing.Point(8, 139);
             Label6.Size = new System.Drawing.Size(150, 18);
@@ -1189,15 +1117,12 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(Label6);
             Current2AText.Location = new System.Drawing.Point(162, 136);
             Current2AText.Size = new System.Drawing.Size(90, 20);
-            Current2AText.ReadOnly = true;
             BlackBoxTab.Controls.Add(Current2AText);
             Current2BText.Location = new System.Drawing.Point(256, 136);
             Current2BText.Size = new System.Drawing.Size(90, 20);
-            Current2BText.ReadOnly = true;
             BlackBoxTab.Controls.Add(Current2BText);
             Current2CText.Location = new System.Drawing.Point(350, 136);
             Current2CText.Size = new System.Drawing.Size(90, 20);
-            Current2CText.ReadOnly = true;
             BlackBoxTab.Controls.Add(Current2CText);
             Label7.Location = new System.Drawing.Point(8, 163);
             Label7.Size = new System.Drawing.Size(150, 18);
@@ -1205,15 +1130,12 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(Label7);
             ActiveAText.Location = new System.Drawing.Point(162, 160);
             ActiveAText.Size = new System.Drawing.Size(90, 20);
-            ActiveAText.ReadOnly = true;
             BlackBoxTab.Controls.Add(ActiveAText);
             ActiveBText.Location = new System.Drawing.Point(256, 160);
             ActiveBText.Size = new System.Drawing.Size(90, 20);
-            ActiveBText.ReadOnly = true;
             BlackBoxTab.Controls.Add(ActiveBText);
             ActiveCText.Location = new System.Drawing.Point(350, 160);
             ActiveCText.Size = new System.Drawing.Size(90, 20);
-            ActiveCText.ReadOnly = true;
             BlackBoxTab.Controls.Add(ActiveCText);
             Label8.Location = new System.Drawing.Point(8, 187);
             Label8.Size = new System.Drawing.Size(150, 18);
@@ -1221,15 +1143,12 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(Label8);
             Active2AText.Location = new System.Drawing.Point(162, 184);
             Active2AText.Size = new System.Drawing.Size(90, 20);
-            Active2AText.ReadOnly = true;
             BlackBoxTab.Controls.Add(Active2AText);
             Active2BText.Location = new System.Drawing.Point(256, 184);
             Active2BText.Size = new System.Drawing.Size(90, 20);
-            Active2BText.ReadOnly = true;
             BlackBoxTab.Controls.Add(Active2BText);
             Active2CText.Location = new System.Drawing.Point(350, 184);
             Active2CText.Size = new System.Drawing.Size(90, 20);
-            Active2CText.ReadOnly = true;
             BlackBoxTab.Controls.Add(Active2CText);
             Label9.Location = new System.Drawing.Point(8, 211);
             Label9.Size = new System.Drawing.Size(150, 18);
@@ -1237,15 +1156,12 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(Label9);
             ApparentAText.Location = new System.Drawing.Point(162, 208);
             ApparentAText.Size = new System.Drawing.Size(90, 20);
-            ApparentAText.ReadOnly = true;
             BlackBoxTab.Controls.Add(ApparentAText);
             ApparentBText.Location = new System.Drawing.Point(256, 208);
             ApparentBText.Size = new System.Drawing.Size(90, 20);
-            ApparentBText.ReadOnly = true;
             BlackBoxTab.Controls.Add(ApparentBText);
             ApparentCText.Location = new System.Drawing.Point(350, 208);
             ApparentCText.Size = new System.Drawing.Size(90, 20);
-            ApparentCText.ReadOnly = true;
             BlackBoxTab.Controls.Add(ApparentCText);
             Label10.Location = new System.Drawing.Point(8, 235);
             Label10.Size = new System.Drawing.Size(150, 18);
@@ -1253,15 +1169,12 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(Label10);
             Apparent2AText.Location = new System.Drawing.Point(162, 232);
             Apparent2AText.Size = new System.Drawing.Size(90, 20);
-            Apparent2AText.ReadOnly = true;
             BlackBoxTab.Controls.Add(Apparent2AText);
             Apparent2BText.Location = new System.Drawing.Point(256, 232);
             Apparent2BText.Size = new System.Drawing.Size(90, 20);
-            Apparent2BText.ReadOnly = true;
             BlackBoxTab.Controls.Add(Apparent2BText);
             Apparent2CText.Location = new System.Drawing.Point(350, 232);
             Apparent2CText.Size = new System.Drawing.Size(90, 20);
-            Apparent2CText.ReadOnly = true;
             BlackBoxTab.Controls.Add(Apparent2CText);
             _BlackBoxDCLinkLabel.Location = new System.Drawing.Point(8, 259);
             _BlackBoxDCLinkLabel.Size = new System.Drawing.Size(150, 18);
@@ -1269,11 +1182,9 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(_BlackBoxDCLinkLabel);
             BlackBoxDCVoltsText.Location = new System.Drawing.Point(162, 256);
             BlackBoxDCVoltsText.Size = new System.Drawing.Size(90, 20);
-            BlackBoxDCVoltsText.ReadOnly = true;
             BlackBoxTab.Controls.Add(BlackBoxDCVoltsText);
             BlackBoxDC2VoltsText.Location = new System.Drawing.Point(256, 256);
             BlackBoxDC2VoltsText.Size = new System.Drawing.Size(90, 20);
-            BlackBoxDC2VoltsText.ReadOnly = true;
             BlackBoxTab.Controls.Add(BlackBoxDC2VoltsText);
             _BlackBoxEF1Label.Location = new System.Drawing.Point(8, 283);
             _BlackBoxEF1Label.Size = new System.Drawing.Size(150, 18);
@@ -1281,7 +1192,6 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(_BlackBoxEF1Label);
             BlackBoxEF1VoltsText.Location = new System.Drawing.Point(162, 280);
             BlackBoxEF1VoltsText.Size = new System.Drawing.Size(90, 20);
-            BlackBoxEF1VoltsText.ReadOnly = true;
             BlackBoxTab.Controls.Add(BlackBoxEF1VoltsText);
             _BlackBoxEF2Label.Location = new System.Drawing.Point(8, 307);
             _BlackBoxEF2Label.Size = new System.Drawing.Size(150, 18);
@@ -1289,7 +1199,6 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(_BlackBoxEF2Label);
             BlackBoxEF2VoltsText.Location = new System.Drawing.Point(162, 304);
             BlackBoxEF2VoltsText.Size = new System.Drawing.Size(90, 20);
-            BlackBoxEF2VoltsText.ReadOnly = true;
             BlackBoxTab.Controls.Add(BlackBoxEF2VoltsText);
             _BlackBoxIGBT1TempLabel.Location = new System.Drawing.Point(8, 331);
             _BlackBoxIGBT1TempLabel.Size = new System.Drawing.Size(150, 18);
@@ -1297,11 +1206,9 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(_BlackBoxIGBT1TempLabel);
             BlackBoxIGBT1TempText.Location = new System.Drawing.Point(162, 328);
             BlackBoxIGBT1TempText.Size = new System.Drawing.Size(90, 20);
-            BlackBoxIGBT1TempText.ReadOnly = true;
             BlackBoxTab.Controls.Add(BlackBoxIGBT1TempText);
             BlackBoxIGBT2TempText.Location = new System.Drawing.Point(256, 328);
             BlackBoxIGBT2TempText.Size = new System.Drawing.Size(90, 20);
-            BlackBoxIGBT2TempText.ReadOnly = true;
             BlackBoxTab.Controls.Add(BlackBoxIGBT2TempText);
             _BlackBoxIGBT2TempLabel.Location = new System.Drawing.Point(8, 355);
             _BlackBoxIGBT2TempLabel.Size = new System.Drawing.Size(150, 18);
@@ -1309,11 +1216,9 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(_BlackBoxIGBT2TempLabel);
             BlackBoxIGBT21TempText.Location = new System.Drawing.Point(162, 352);
             BlackBoxIGBT21TempText.Size = new System.Drawing.Size(90, 20);
-            BlackBoxIGBT21TempText.ReadOnly = true;
             BlackBoxTab.Controls.Add(BlackBoxIGBT21TempText);
             BlackBoxIGBT22TempText.Location = new System.Drawing.Point(256, 352);
             BlackBoxIGBT22TempText.Size = new System.Drawing.Size(90, 20);
-            BlackBoxIGBT22TempText.ReadOnly = true;
             BlackBoxTab.Controls.Add(BlackBoxIGBT22TempText);
             _BlackBoxSupplyLabel.Location = new System.Drawing.Point(8, 379);
             _BlackBoxSupplyLabel.Size = new System.Drawing.Size(150, 18);
@@ -1321,7 +1226,6 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(_BlackBoxSupplyLabel);
             BlackBoxSupplyVoltsText.Location = new System.Drawing.Point(162, 376);
             BlackBoxSupplyVoltsText.Size = new System.Drawing.Size(90, 20);
-            BlackBoxSupplyVoltsText.ReadOnly = true;
             BlackBoxTab.Controls.Add(BlackBoxSupplyVoltsText);
             Label11.Location = new System.Drawing.Point(498, 43);
             Label11.Size = new System.Drawing.Size(150, 18);
@@ -1329,7 +1233,6 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(Label11);
             EarthLeakageText.Location = new System.Drawing.Point(652, 40);
             EarthLeakageText.Size = new System.Drawing.Size(90, 20);
-            EarthLeakageText.ReadOnly = true;
             BlackBoxTab.Controls.Add(EarthLeakageText);
             Label12.Location = new System.Drawing.Point(498, 67);
             Label12.Size = new System.Drawing.Size(150, 18);
@@ -1337,7 +1240,6 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(Label12);
             NVSVoltsText.Location = new System.Drawing.Point(652, 64);
             NVSVoltsText.Size = new System.Drawing.Size(90, 20);
-            NVSVoltsText.ReadOnly = true;
             BlackBoxTab.Controls.Add(NVSVoltsText);
             Label13.Location = new System.Drawing.Point(498, 91);
             Label13.Size = new System.Drawing.Size(150, 18);
@@ -1345,7 +1247,6 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(Label13);
             BlackBoxRunTimeText.Location = new System.Drawing.Point(652, 88);
             BlackBoxRunTimeText.Size = new System.Drawing.Size(90, 20);
-            BlackBoxRunTimeText.ReadOnly = true;
             BlackBoxTab.Controls.Add(BlackBoxRunTimeText);
             Label14.Location = new System.Drawing.Point(498, 115);
             Label14.Size = new System.Drawing.Size(150, 18);
@@ -1353,7 +1254,6 @@ namespace ServiceToolTestPlatform
             BlackBoxTab.Controls.Add(Label14);
             BlackBoxPowerUsedText.Location = new System.Drawing.Point(652, 112);
             BlackBoxPowerUsedText.Size = new System.Drawing.Size(90, 20);
-            BlackBoxPowerUsedText.ReadOnly = true;
             BlackBoxTab.Controls.Add(BlackBoxPowerUsedText);
             BBInputPanel.Location = new System.Drawing.Point(498, 136);
             BBInputPanel.Size = new System.Drawing.Size(484, 58);
@@ -1701,7 +1601,6 @@ namespace ServiceToolTestPlatform
             _PowerLogTab.Controls.Add(_PowerLogSerialNumberLabel);
             PowerLogSerialNumberText.Location = new System.Drawing.Point(182, 34);
             PowerLogSerialNumberText.Size = new System.Drawing.Size(200, 20);
-            PowerLogSerialNumberText.ReadOnly = true;
             _PowerLogTab.Controls.Add(PowerLogSerialNumberText);
             _PowerLogUnitTypeLabel.Location = new System.Drawing.Point(8, 61);
             _PowerLogUnitTypeLabel.Size = new System.Drawing.Size(170, 18);
@@ -1709,7 +1608,6 @@ namespace ServiceToolTestPlatform
             _PowerLogTab.Controls.Add(_PowerLogUnitTypeLabel);
             RTUnitTypePowerLog.Location = new System.Drawing.Point(182, 58);
             RTUnitTypePowerLog.Size = new System.Drawing.Size(200, 20);
-            RTUnitTypePowerLog.ReadOnly = true;
             _PowerLogTab.Controls.Add(RTUnitTypePowerLog);
             _PowerLogTimeUsedLabel.Location = new System.Drawing.Point(8, 85);
             _PowerLogTimeUsedLabel.Size = new System.Drawing.Size(170, 18);
@@ -1717,7 +1615,6 @@ namespace ServiceToolTestPlatform
             _PowerLogTab.Controls.Add(_PowerLogTimeUsedLabel);
             PowerLogRunTimeText.Location = new System.Drawing.Point(182, 82);
             PowerLogRunTimeText.Size = new System.Drawing.Size(200, 20);
-            PowerLogRunTimeText.ReadOnly = true;
             _PowerLogTab.Controls.Add(PowerLogRunTimeText);
             _PowerLogPowerUsedLabel.Location = new System.Drawing.Point(8, 109);
             _PowerLogPowerUsedLabel.Size = new System.Drawing.Size(170, 18);
@@ -1725,7 +1622,6 @@ namespace ServiceToolTestPlatform
             _PowerLogTab.Controls.Add(_PowerLogPowerUsedLabel);
             PowerLogPowerUsedText.Location = new System.Drawing.Point(182, 106);
             PowerLogPowerUsedText.Size = new System.Drawing.Size(200, 20);
-            PowerLogPowerUsedText.ReadOnly = true;
             _PowerLogTab.Controls.Add(PowerLogPowerUsedText);
             RawDataTab.Text = "Data";
             Tabs2400Logs.Controls.Add(RawDataTab);
@@ -1737,7 +1633,6 @@ namespace ServiceToolTestPlatform
             DataGridView4.Size = new System.Drawing.Size(970, 330);
             DataGridView4.ReadOnly = true;
             DataGridView4.AllowUserToAddRows = false;
-            DataGridView4.AllowUserToDeleteRows = false;
             RawDataTab.Controls.Add(DataGridView4);
             TabPage5.Text = "Live Data";
             UnitConnectData.Controls.Add(TabPage5);
@@ -1750,7 +1645,6 @@ namespace ServiceToolTestPlatform
             Panel34.Controls.Add(Label15);
             LiveUnitDescriptionText.Location = new System.Drawing.Point(156, 2);
             LiveUnitDescriptionText.Size = new System.Drawing.Size(300, 20);
-            LiveUnitDescriptionText.ReadOnly = true;
             Panel34.Controls.Add(LiveUnitDescriptionText);
             Label16.Location = new System.Drawing.Point(2, 29);
             Label16.Size = new System.Drawing.Size(150, 18);
@@ -1758,7 +1652,6 @@ namespace ServiceToolTestPlatform
             Panel34.Controls.Add(Label16);
             LastValueUnitMode.Location = new System.Drawing.Point(156, 26);
             LastValueUnitMode.Size = new System.Drawing.Size(300, 20);
-            LastValueUnitMode.ReadOnly = true;
             Panel34.Controls.Add(LastValueUnitMode);
             Label18.Location = new System.Drawing.Point(2, 53);
             Label18.Size = new System.Drawing.Size(150, 18);
@@ -1766,7 +1659,6 @@ namespace ServiceToolTestPlatform
             Panel34.Controls.Add(Label18);
             LastValueAVRMode.Location = new System.Drawing.Point(156, 50);
             LastValueAVRMode.Size = new System.Drawing.Size(300, 20);
-            LastValueAVRMode.ReadOnly = true;
             Panel34.Controls.Add(LastValueAVRMode);
             Label19.Location = new System.Drawing.Point(2, 77);
             Label19.Size = new System.Drawing.Size(150, 18);
@@ -1774,7 +1666,6 @@ namespace ServiceToolTestPlatform
             Panel34.Controls.Add(Label19);
             LastValueOut1Status.Location = new System.Drawing.Point(156, 74);
             LastValueOut1Status.Size = new System.Drawing.Size(300, 20);
-            LastValueOut1Status.ReadOnly = true;
             Panel34.Controls.Add(LastValueOut1Status);
             Label20.Location = new System.Drawing.Point(2, 101);
             Label20.Size = new System.Drawing.Size(150, 18);
@@ -1782,7 +1673,6 @@ namespace ServiceToolTestPlatform
             Panel34.Controls.Add(Label20);
             LastValueUnitMode2.Location = new System.Drawing.Point(156, 98);
             LastValueUnitMode2.Size = new System.Drawing.Size(300, 20);
-            LastValueUnitMode2.ReadOnly = true;
             Panel34.Controls.Add(LastValueUnitMode2);
             Label21.Location = new System.Drawing.Point(2, 125);
             Label21.Size = new System.Drawing.Size(150, 18);
@@ -1790,7 +1680,6 @@ namespace ServiceToolTestPlatform
             Panel34.Controls.Add(Label21);
             LastValueAVRMode2.Location = new System.Drawing.Point(156, 122);
             LastValueAVRMode2.Size = new System.Drawing.Size(300, 20);
-            LastValueAVRMode2.ReadOnly = true;
             Panel34.Controls.Add(LastValueAVRMode2);
             Label22.Location = new System.Drawing.Point(2, 149);
             Label22.Size = new System.Drawing.Size(150, 18);
@@ -1798,7 +1687,6 @@ namespace ServiceToolTestPlatform
             Panel34.Controls.Add(Label22);
             LastValueOut2Status.Location = new System.Drawing.Point(156, 146);
             LastValueOut2Status.Size = new System.Drawing.Size(300, 20);
-            LastValueOut2Status.ReadOnly = true;
             Panel34.Controls.Add(LastValueOut2Status);
             Label23.Location = new System.Drawing.Point(2, 173);
             Label23.Size = new System.Drawing.Size(150, 18);
@@ -1806,7 +1694,6 @@ namespace ServiceToolTestPlatform
             Panel34.Controls.Add(Label23);
             LastValueFault.Location = new System.Drawing.Point(156, 170);
             LastValueFault.Size = new System.Drawing.Size(300, 20);
-            LastValueFault.ReadOnly = true;
             Panel34.Controls.Add(LastValueFault);
             Label24.Location = new System.Drawing.Point(8, 215);
             Label24.Size = new System.Drawing.Size(150, 18);
@@ -1814,15 +1701,12 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(Label24);
             RealTimeVoltageAText.Location = new System.Drawing.Point(162, 212);
             RealTimeVoltageAText.Size = new System.Drawing.Size(90, 20);
-            RealTimeVoltageAText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeVoltageAText);
             RealTimeVoltageBText.Location = new System.Drawing.Point(256, 212);
             RealTimeVoltageBText.Size = new System.Drawing.Size(90, 20);
-            RealTimeVoltageBText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeVoltageBText);
             RealTimeVoltageCText.Location = new System.Drawing.Point(350, 212);
             RealTimeVoltageCText.Size = new System.Drawing.Size(90, 20);
-            RealTimeVoltageCText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeVoltageCText);
             Label26.Location = new System.Drawing.Point(8, 239);
             Label26.Size = new System.Drawing.Size(150, 18);
@@ -1830,15 +1714,12 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(Label26);
             RealTimeVoltage2AText.Location = new System.Drawing.Point(162, 236);
             RealTimeVoltage2AText.Size = new System.Drawing.Size(90, 20);
-            RealTimeVoltage2AText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeVoltage2AText);
             RealTimeVoltage2BText.Location = new System.Drawing.Point(256, 236);
             RealTimeVoltage2BText.Size = new System.Drawing.Size(90, 20);
-            RealTimeVoltage2BText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeVoltage2BText);
             RealTimeVoltage2CText.Location = new System.Drawing.Point(350, 236);
             RealTimeVoltage2CText.Size = new System.Drawing.Size(90, 20);
-            RealTimeVoltage2CText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeVoltage2CText);
             Label17.Location = new System.Drawing.Point(8, 263);
             Label17.Size = new System.Drawing.Size(150, 18);
@@ -1846,15 +1727,12 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(Label17);
             RealTimeCurrentAText.Location = new System.Drawing.Point(162, 260);
             RealTimeCurrentAText.Size = new System.Drawing.Size(90, 20);
-            RealTimeCurrentAText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeCurrentAText);
             RealTimeCurrentBText.Location = new System.Drawing.Point(256, 260);
             RealTimeCurrentBText.Size = new System.Drawing.Size(90, 20);
-            RealTimeCurrentBText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeCurrentBText);
             RealTimeCurrentCText.Location = new System.Drawing.Point(350, 260);
             RealTimeCurrentCText.Size = new System.Drawing.Size(90, 20);
-            RealTimeCurrentCText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeCurrentCText);
             _Label25.Location = new System.Drawing.Point(8, 287);
             _Label25.Size = new System.Drawing.Size(150, 18);
@@ -1862,15 +1740,12 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(_Label25);
             RealTimeCurrent2AText.Location = new System.Drawing.Point(162, 284);
             RealTimeCurrent2AText.Size = new System.Drawing.Size(90, 20);
-            RealTimeCurrent2AText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeCurrent2AText);
             RealTimeCurrent2BText.Location = new System.Drawing.Point(256, 284);
             RealTimeCurrent2BText.Size = new System.Drawing.Size(90, 20);
-            RealTimeCurrent2BText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeCurrent2BText);
             RealTimeCurrent2CText.Location = new System.Drawing.Point(350, 284);
             RealTimeCurrent2CText.Size = new System.Drawing.Size(90, 20);
-            RealTimeCurrent2CText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeCurrent2CText);
             Label27.Location = new System.Drawing.Point(8, 311);
             Label27.Size = new System.Drawing.Size(150, 18);
@@ -1878,15 +1753,12 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(Label27);
             RealTimeActiveAText.Location = new System.Drawing.Point(162, 308);
             RealTimeActiveAText.Size = new System.Drawing.Size(90, 20);
-            RealTimeActiveAText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeActiveAText);
             RealTimeActiveBText.Location = new System.Drawing.Point(256, 308);
             RealTimeActiveBText.Size = new System.Drawing.Size(90, 20);
-            RealTimeActiveBText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeActiveBText);
             RealTimeActiveCText.Location = new System.Drawing.Point(350, 308);
             RealTimeActiveCText.Size = new System.Drawing.Size(90, 20);
-            RealTimeActiveCText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeActiveCText);
             _Label28.Location = new System.Drawing.Point(8, 335);
             _Label28.Size = new System.Drawing.Size(150, 18);
@@ -1894,15 +1766,12 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(_Label28);
             RealTimeActive2AText.Location = new System.Drawing.Point(162, 332);
             RealTimeActive2AText.Size = new System.Drawing.Size(90, 20);
-            RealTimeActive2AText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeActive2AText);
             RealTimeActive2BText.Location = new System.Drawing.Point(256, 332);
             RealTimeActive2BText.Size = new System.Drawing.Size(90, 20);
-            RealTimeActive2BText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeActive2BText);
             RealTimeActive2CText.Location = new System.Drawing.Point(350, 332);
             RealTimeActive2CText.Size = new System.Drawing.Size(90, 20);
-            RealTimeActive2CText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeActive2CText);
             _Label29.Location = new System.Drawing.Point(8, 359);
             _Label29.Size = new System.Drawing.Size(150, 18);
@@ -1910,15 +1779,12 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(_Label29);
             RealTimeApparentAText.Location = new System.Drawing.Point(162, 356);
             RealTimeApparentAText.Size = new System.Drawing.Size(90, 20);
-            RealTimeApparentAText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeApparentAText);
             RealTimeApparentBText.Location = new System.Drawing.Point(256, 356);
             RealTimeApparentBText.Size = new System.Drawing.Size(90, 20);
-            RealTimeApparentBText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeApparentBText);
             RealTimeApparentCText.Location = new System.Drawing.Point(350, 356);
             RealTimeApparentCText.Size = new System.Drawing.Size(90, 20);
-            RealTimeApparentCText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeApparentCText);
             Label30.Location = new System.Drawing.Point(8, 383);
             Label30.Size = new System.Drawing.Size(150, 18);
@@ -1926,15 +1792,12 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(Label30);
             RealTimeApparent2AText.Location = new System.Drawing.Point(162, 380);
             RealTimeApparent2AText.Size = new System.Drawing.Size(90, 20);
-            RealTimeApparent2AText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeApparent2AText);
             RealTimeApparent2BText.Location = new System.Drawing.Point(256, 380);
             RealTimeApparent2BText.Size = new System.Drawing.Size(90, 20);
-            RealTimeApparent2BText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeApparent2BText);
             RealTimeApparent2CText.Location = new System.Drawing.Point(350, 380);
             RealTimeApparent2CText.Size = new System.Drawing.Size(90, 20);
-            RealTimeApparent2CText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeApparent2CText);
             _Label31.Location = new System.Drawing.Point(8, 407);
             _Label31.Size = new System.Drawing.Size(150, 18);
@@ -1942,11 +1805,9 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(_Label31);
             RealTimeBlackBoxDCVoltsText.Location = new System.Drawing.Point(162, 404);
             RealTimeBlackBoxDCVoltsText.Size = new System.Drawing.Size(90, 20);
-            RealTimeBlackBoxDCVoltsText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeBlackBoxDCVoltsText);
             RealTimeBlackBoxDC2VoltsText.Location = new System.Drawing.Point(256, 404);
             RealTimeBlackBoxDC2VoltsText.Size = new System.Drawing.Size(90, 20);
-            RealTimeBlackBoxDC2VoltsText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeBlackBoxDC2VoltsText);
             _Label32.Location = new System.Drawing.Point(498, 13);
             _Label32.Size = new System.Drawing.Size(150, 18);
@@ -1954,11 +1815,9 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(_Label32);
             RealTimeBlackBoxEF1VoltsText.Location = new System.Drawing.Point(652, 10);
             RealTimeBlackBoxEF1VoltsText.Size = new System.Drawing.Size(90, 20);
-            RealTimeBlackBoxEF1VoltsText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeBlackBoxEF1VoltsText);
             RealTimeBlackBoxEF2VoltsText.Location = new System.Drawing.Point(746, 10);
             RealTimeBlackBoxEF2VoltsText.Size = new System.Drawing.Size(90, 20);
-            RealTimeBlackBoxEF2VoltsText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeBlackBoxEF2VoltsText);
             _Label33.Location = new System.Drawing.Point(498, 37);
             _Label33.Size = new System.Drawing.Size(150, 18);
@@ -1966,11 +1825,9 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(_Label33);
             RealTimeBlackBoxIGBT1TempText.Location = new System.Drawing.Point(652, 34);
             RealTimeBlackBoxIGBT1TempText.Size = new System.Drawing.Size(90, 20);
-            RealTimeBlackBoxIGBT1TempText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeBlackBoxIGBT1TempText);
             RealTimeBlackBoxIGBT2TempText.Location = new System.Drawing.Point(746, 34);
             RealTimeBlackBoxIGBT2TempText.Size = new System.Drawing.Size(90, 20);
-            RealTimeBlackBoxIGBT2TempText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeBlackBoxIGBT2TempText);
             _Label34.Location = new System.Drawing.Point(498, 61);
             _Label34.Size = new System.Drawing.Size(150, 18);
@@ -1978,11 +1835,9 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(_Label34);
             RealTimeBlackBoxIGBT21TempText.Location = new System.Drawing.Point(652, 58);
             RealTimeBlackBoxIGBT21TempText.Size = new System.Drawing.Size(90, 20);
-            RealTimeBlackBoxIGBT21TempText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeBlackBoxIGBT21TempText);
             RealTimeBlackBoxIGBT22TempText.Location = new System.Drawing.Point(746, 58);
             RealTimeBlackBoxIGBT22TempText.Size = new System.Drawing.Size(90, 20);
-            RealTimeBlackBoxIGBT22TempText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeBlackBoxIGBT22TempText);
             _Label35.Location = new System.Drawing.Point(498, 85);
             _Label35.Size = new System.Drawing.Size(150, 18);
@@ -1990,7 +1845,6 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(_Label35);
             RealTimeBlackBoxSupplyVoltsText.Location = new System.Drawing.Point(652, 82);
             RealTimeBlackBoxSupplyVoltsText.Size = new System.Drawing.Size(90, 20);
-            RealTimeBlackBoxSupplyVoltsText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeBlackBoxSupplyVoltsText);
             _Label36.Location = new System.Drawing.Point(498, 109);
             _Label36.Size = new System.Drawing.Size(150, 18);
@@ -1998,7 +1852,6 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(_Label36);
             RealTimeTotalRunTimeText.Location = new System.Drawing.Point(652, 106);
             RealTimeTotalRunTimeText.Size = new System.Drawing.Size(90, 20);
-            RealTimeTotalRunTimeText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeTotalRunTimeText);
             _Label37.Location = new System.Drawing.Point(498, 133);
             _Label37.Size = new System.Drawing.Size(150, 18);
@@ -2006,7 +1859,6 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(_Label37);
             RealTimeTotalPowerUsedText.Location = new System.Drawing.Point(652, 130);
             RealTimeTotalPowerUsedText.Size = new System.Drawing.Size(90, 20);
-            RealTimeTotalPowerUsedText.ReadOnly = true;
             TabPage5.Controls.Add(RealTimeTotalPowerUsedText);
             _Label38.Location = new System.Drawing.Point(498, 157);
             _Label38.Size = new System.Drawing.Size(150, 18);
@@ -2014,7 +1866,6 @@ namespace ServiceToolTestPlatform
             TabPage5.Controls.Add(_Label38);
             TotalDataPoints2.Location = new System.Drawing.Point(652, 154);
             TotalDataPoints2.Size = new System.Drawing.Size(90, 20);
-            TotalDataPoints2.ReadOnly = true;
             TabPage5.Controls.Add(TotalDataPoints2);
             RealTimeInputPanel.Location = new System.Drawing.Point(498, 178);
             RealTimeInputPanel.Size = new System.Drawing.Size(484, 58);
@@ -2379,7 +2230,6 @@ namespace ServiceToolTestPlatform
             TabPage6.Controls.Add(Label228);
             DataPointQty.Location = new System.Drawing.Point(772, 8);
             DataPointQty.Size = new System.Drawing.Size(80, 20);
-            DataPointQty.ReadOnly = true;
             TabPage6.Controls.Add(DataPointQty);
             RealTimeGraph.Location = new System.Drawing.Point(8, 36);
             RealTimeGraph.Size = new System.Drawing.Size(970, 430);
@@ -2400,7 +2250,6 @@ namespace ServiceToolTestPlatform
             DataGridView3.Size = new System.Drawing.Size(970, 430);
             DataGridView3.ReadOnly = true;
             DataGridView3.AllowUserToAddRows = false;
-            DataGridView3.AllowUserToDeleteRows = false;
             _TabPage4.Controls.Add(DataGridView3);
             _TabPage7.Text = "Unit Set-up";
             UnitConnectData.Controls.Add(_TabPage7);
@@ -2414,7 +2263,6 @@ namespace ServiceToolTestPlatform
             _TabPage7.Controls.Add(RTSerialNumberLabelUnit);
             RTSerialNumberTextUnit.Location = new System.Drawing.Point(177, 36);
             RTSerialNumberTextUnit.Size = new System.Drawing.Size(130, 20);
-            RTSerialNumberTextUnit.ReadOnly = true;
             _TabPage7.Controls.Add(RTSerialNumberTextUnit);
             RTUnitTypeLabelUnit.Location = new System.Drawing.Point(8, 61);
             RTUnitTypeLabelUnit.Size = new System.Drawing.Size(165, 18);
@@ -2422,7 +2270,6 @@ namespace ServiceToolTestPlatform
             _TabPage7.Controls.Add(RTUnitTypeLabelUnit);
             RTUnitTypeTextUnit.Location = new System.Drawing.Point(177, 58);
             RTUnitTypeTextUnit.Size = new System.Drawing.Size(130, 20);
-            RTUnitTypeTextUnit.ReadOnly = true;
             _TabPage7.Controls.Add(RTUnitTypeTextUnit);
             RTSoftwareVersionLabelUnit.Location = new System.Drawing.Point(8, 83);
             RTSoftwareVersionLabelUnit.Size = new System.Drawing.Size(165, 18);
@@ -2430,7 +2277,6 @@ namespace ServiceToolTestPlatform
             _TabPage7.Controls.Add(RTSoftwareVersionLabelUnit);
             RTSoftwareVersionTextUnit.Location = new System.Drawing.Point(177, 80);
             RTSoftwareVersionTextUnit.Size = new System.Drawing.Size(130, 20);
-            RTSoftwareVersionTextUnit.ReadOnly = true;
             _TabPage7.Controls.Add(RTSoftwareVersionTextUnit);
             RTInterlockBypassedLabelUnit.Location = new System.Drawing.Point(8, 105);
             RTInterlockBypassedLabelUnit.Size = new System.Drawing.Size(165, 18);
