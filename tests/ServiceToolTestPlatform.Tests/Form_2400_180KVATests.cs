@@ -135,6 +135,15 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.False(chart.Series[4].IsVisibleInLegend);
                     Assert.Empty(chart.Series[4].Points);
 
+                    // Zooming into the upper half of the primary axis shows the same part of the secondary one.
+                    form.Tabs2400Data.SelectedTab = form.GraphsTab;
+                    chart.Refresh();
+                    int middle = 10 + (chart.Height - 40) / 2;
+                    Mouse(chart, "OnMouseDown", 100, middle);
+                    Mouse(chart, "OnMouseUp", 200, 10);
+                    Assert.Equal(350, chart.ChartAreas[0].AxisY2.Minimum);
+                    Assert.Equal(700, chart.ChartAreas[0].AxisY2.Maximum);
+
                     form.GraphTypeSelectDropDown.SelectedIndex = 3;
                     Assert.Equal(599, chart.Series[0].Points[0].YValues[0]);
                     Assert.Equal(114.9, chart.Series[1].Points[3].YValues[0]);
@@ -483,6 +492,10 @@ namespace ServiceToolTestPlatform.Tests
                 Ui.CloseUnit(log);
             }
         }
+
+        private static void Mouse(Control control, string handler, int x, int y) =>
+            typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
 
         /// <summary>Does the action, which asks a Yes/No question, and answers Yes.</summary>
         private static void AnswerYes(Action action)
