@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace ServiceToolTestPlatform
 {
-	[DesignerGenerated()]
 	public partial class Form_2400_180KVA : System.Windows.Forms.Form
 	{
 
@@ -49,166 +48,6 @@ namespace ServiceToolTestPlatform
 		
         internal virtual TextBox BlackBoxIGBT1TempText { get; set; }
 		
-		internal virtual ComboBox ComboBox4 { get; set; }
-		
-        internal virtual TextBox Apparent2CText { get; set; }
-		
-        internal virtual TextBox Apparent2BText { get; set; }
-		
-        internal virtual TextBox Apparent2AText { get; set; }
-		
-        internal virtual TextBox Voltage2AText { get; set; }
-		
-        internal virtual TextBox Active2AText { get; set; }
-		
-        internal virtual TextBox Active2BText { get; set; }
-		
-        internal virtual TextBox Voltage2BText { get; set; }
-		
-        internal virtual TextBox Active2CText { get; set; }
-		
-        internal virtual TextBox Voltage2CText { get; set; }
-		
-        internal virtual TextBox Current2AText { get; set; }
-		
-        internal virtual TextBox Current2BText { get; set; }
-		
-        internal virtual TextBox Current2CText { get; set; }
-		
-        internal virtual TextBox BlackBoxIGBT21TempText { get; set; }
-		
-        internal virtual TextBox BlackBoxIGBT22TempText { get; set; }
-		
-        internal virtual TextBox BlackBoxDC2VoltsText { get; set; }
-		
-		internal virtual RadioButton OutStatus1 { get; set; }
-		
-		internal virtual RadioButton OutStatus32 { get; set; }
-		
-		internal virtual RadioButton OutStatus2 { get; set; }
-		
-		internal virtual RadioButton OutStatus31 { get; set; }
-		
-		internal virtual RadioButton OutStatus3 { get; set; }
-		
-		internal virtual RadioButton OutStatus30 { get; set; }
-		
-		internal virtual RadioButton OutStatus4 { get; set; }
-		
-		internal virtual RadioButton OutStatus29 { get; set; }
-		
-		internal virtual RadioButton OutStatus5 { get; set; }
-		
-		internal virtual RadioButton OutStatus28 { get; set; }
-		
-		internal virtual RadioButton OutStatus6 { get; set; }
-		
-		internal virtual RadioButton OutStatus27 { get; set; }
-		
-		internal virtual RadioButton OutStatus7 { get; set; }
-		
-		internal virtual RadioButton OutStatus26 { get; set; }
-		
-		internal virtual RadioButton OutStatus8 { get; set; }
-		
-		internal virtual RadioButton OutStatus25 { get; set; }
-		
-		internal virtual RadioButton OutStatus9 { get; set; }
-		
-		internal virtual RadioButton OutStatus24 { get; set; }
-		
-		internal virtual RadioButton OutStatus10 { get; set; }
-		
-		internal virtual RadioButton OutStatus23 { get; set; }
-		
-		internal virtual RadioButton OutStatus11 { get; set; }
-		
-		internal virtual RadioButton OutStatus22 { get; set; }
-		
-		internal virtual RadioButton OutStatus12 { get; set; }
-		
-		internal virtual RadioButton OutStatus21 { get; set; }
-		
-		internal virtual RadioButton OutStatus13 { get; set; }
-		
-		internal virtual RadioButton OutStatus20 { get; set; }
-		
-		internal virtual RadioButton OutStatus14 { get; set; }
-		
-		internal virtual RadioButton OutStatus19 { get; set; }
-		
-		internal virtual RadioButton OutStatus15 { get; set; }
-		
-		internal virtual RadioButton OutStatus18 { get; set; }
-		
-		internal virtual RadioButton OutStatus16 { get; set; }
-		
-		internal virtual RadioButton OutStatus17 { get; set; }
-		
-		internal virtual RadioButton InStatus1 { get; set; }
-		
-		internal virtual RadioButton InStatus32 { get; set; }
-		
-		internal virtual RadioButton InStatus2 { get; set; }
-		
-		internal virtual RadioButton InStatus31 { get; set; }
-		
-		internal virtual RadioButton InStatus3 { get; set; }
-		
-		internal virtual RadioButton InStatus30 { get; set; }
-		
-		internal virtual RadioButton InStatus4 { get; set; }
-		
-		internal virtual RadioButton InStatus29 { get; set; }
-		
-		internal virtual RadioButton InStatus5 { get; set; }
-		
-		internal virtual RadioButton InStatus28 { get; set; }
-		
-		internal virtual RadioButton InStatus6 { get; set; }
-		
-		internal virtual RadioButton InStatus27 { get; set; }
-		
-		internal virtual RadioButton InStatus7 { get; set; }
-		
-		internal virtual RadioButton InStatus26 { get; set; }
-		
-		internal virtual RadioButton InStatus8 { get; set; }
-		
-		internal virtual RadioButton InStatus25 { get; set; }
-		
-		internal virtual RadioButton InStatus9 { get; set; }
-		
-		internal virtual RadioButton InStatus24 { get; set; }
-		
-		internal virtual RadioButton InStatus10 { get; set; }
-		
-		internal virtual RadioButton InStatus23 { get; set; }
-		
-		internal virtual RadioButton InStatus11 { get; set; }
-		
-		internal virtual RadioButton InStatus22 { get; set; }
-		
-		internal virtual RadioButton InStatus12 { get; set; }
-		
-		internal virtual RadioButton InStatus21 { get; set; }
-		
-		internal virtual RadioButton InStatus13 { get; set; }
-		
-		internal virtual RadioButton InStatus20 { get; set; }
-		
-		internal virtual RadioButton InStatus14 { get; set; }
-		
-		internal virtual RadioButton InStatus19 { get; set; }
-		
-		internal virtual RadioButton InStatus15 { get; set; }
-		
-		internal virtual RadioButton InStatus18 { get; set; }
-		
-		internal virtual RadioButton InStatus16 { get; set; }
-		
-		internal virtual RadioButton InStatus17 { get; set; }
-		
 		internal virtual TextBox BlackBoxPowerUsedText { get; set; }
 		
 		internal virtual TextBox BlackBoxRunTimeText { get; set; }
@@ -233,18 +72,18 @@ namespace ServiceToolTestPlatform
 			Current2AText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[23]);
 			Current2BText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[24]);
 			Current2CText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[25]);
-			ApparentAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[26]);
-			ApparentBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[27]);
-			ApparentCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[28]);
-			Apparent2AText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[29]);
-			Apparent2BText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[30]);
-			Apparent2CText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[31]);
-			ActiveAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[32]);
-			ActiveBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[33]);
-			ActiveCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[34]);
-			Active2AText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[35]);
-			Active2BText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[36]);
-			Active2CText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[37]);
+			ApparentAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[32]);
+			ApparentBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[33]);
+			ApparentCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[34]);
+			Apparent2AText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[35]);
+			Apparent2BText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[36]);
+			Apparent2CText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[37]);
+			ActiveAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[26]);
+			ActiveBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[27]);
+			ActiveCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[28]);
+			Active2AText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[29]);
+			Active2BText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[30]);
+			Active2CText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[31]);
 			BlackBoxEF1VoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[38]);
 			BlackBoxEF2VoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[39]);
 			BlackBoxIGBT1TempText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[40]);
