@@ -51,7 +51,7 @@ namespace ServiceToolTestPlatform.Tests
             try
             {
                 unit.Dispose();
-                Ui.WaitFor(() => Application_MessageBoxShown(), "the Connection Lost box");
+                Ui.WaitFor(() => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Any(f => f.GetType().Name == "MessageBoxForm" && f.Visible), "the Connection Lost box");
                 Assert.Equal("Connection Lost", Ui.CloseMessageBox(() => { }));
                 int rows = Ui.Run(() => Module1.DataTextFileTable.Rows.Count);
                 System.Threading.Thread.Sleep(600);
@@ -63,9 +63,6 @@ namespace ServiceToolTestPlatform.Tests
                 Ui.CloseUnit(form);
             }
         }
-
-        private static bool Application_MessageBoxShown() =>
-            Ui.Run(() => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Any(f => f.GetType().Name == "MessageBoxForm" && f.Visible));
 
         [Fact]
         public void DataTableIsSavedToCsv()

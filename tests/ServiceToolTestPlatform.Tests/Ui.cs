@@ -41,9 +41,18 @@ namespace ServiceToolTestPlatform.Tests
 
         public static T Run<T>(Func<T> func)
         {
+            if (!Marshal.InvokeRequired)
+            {
+                return func();
+            }
+            IAsyncResult call = Marshal.BeginInvoke(func);
+            if (!call.AsyncWaitHandle.WaitOne(60000))
+            {
+                throw new TimeoutException("The UI thread did not come back (a dialog left open?)");
+            }
             try
             {
-                return (T)Marshal.Invoke(func);
+                return (T)Marshal.EndInvoke(call);
             }
             catch (TargetInvocationException ex)
             {
