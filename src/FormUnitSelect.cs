@@ -18,6 +18,7 @@ namespace ServiceToolTestPlatform
         // The units offered, each with its form.
         private static readonly (string Unit, Func<Form> Form)[] Units =
         {
+            ("7400 MK2", () => MyProject.Forms.Form_7400_MK2),
             ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
         };
 

@@ -5,7 +5,6 @@ namespace ServiceToolTestPlatform
 {
     public partial class Form_7400_MK2 : System.Windows.Forms.Form
     {
-        private System.Windows.Forms.ComboBox _GraphTypeSelectDropDown;
 
         internal virtual System.Windows.Forms.DataVisualization.Charting.Chart Chart1 { get; set; }
 

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 namespace ServiceToolTestPlatform
 {
-    [DesignerGenerated()]
     public partial class Form_7400_MK2 : Form
     {
         private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)

@@ -4,7 +4,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace ServiceToolTestPlatform
 {
-    [DesignerGenerated]
     public partial class Form_7400_MK2 : Form
     {
         private void UpdateBlackBoxScreen()

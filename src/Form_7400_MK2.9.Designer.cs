@@ -1,6 +1,5 @@
 namespace ServiceToolTestPlatform
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_7400_MK2 : System.Windows.Forms.Form
     {
         internal virtual System.Windows.Forms.Label RealTimeBBInputText { get; set; }
