@@ -3669,7 +3669,7 @@ namespace ServiceToolTestPlatform
             _TabPage6.Text = "Live Graph";
             ComboBox5.Location = new Point(4, 6);
             ComboBox5.Size = new Size(220, 20);
-            PauseGraphButton.Text = "Pause Graph Button";
+            PauseGraphButton.Text = "Pause Graph";
             PauseGraphButton.Location = new Point(228, 4);
             PauseGraphButton.Size = new Size(110, 26);
             _Label228.Text = "Data Points";
@@ -3677,13 +3677,13 @@ namespace ServiceToolTestPlatform
             _Label228.Size = new Size(80, 20);
             DataPointQty.Location = new Point(426, 6);
             DataPointQty.Size = new Size(80, 20);
-            PauseDataButton.Text = "Pause Data Button";
+            PauseDataButton.Text = "Pause Data";
             PauseDataButton.Location = new Point(510, 4);
             PauseDataButton.Size = new Size(110, 26);
-            ResetDataButton.Text = "Reset Data Button";
+            ResetDataButton.Text = "Reset Data";
             ResetDataButton.Location = new Point(624, 4);
             ResetDataButton.Size = new Size(110, 26);
-            SaveChartLiveData.Text = "Save Chart Live Data";
+            SaveChartLiveData.Text = "Save Chart";
             SaveChartLiveData.Location = new Point(738, 4);
             SaveChartLiveData.Size = new Size(110, 26);
             RealTimeGraph.Location = new Point(4, 34);
@@ -4404,7 +4404,7 @@ namespace ServiceToolTestPlatform
             Chart2.Size = new Size(1152, 470);
             _TabPage3.AutoScroll = true;
             _TabPage4.Text = "Data";
-            SaveCSVLiveData.Text = "Save CSV Live Data";
+            SaveCSVLiveData.Text = "Save to CSV";
             SaveCSVLiveData.Location = new Point(4, 4);
             SaveCSVLiveData.Size = new Size(110, 26);
             DataGridView3.Location = new Point(4, 34);
