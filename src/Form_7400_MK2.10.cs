@@ -636,7 +636,7 @@ namespace ServiceToolTestPlatform
                 StoreDataUpper(5, tempcounter);
                 tempcounter = checked(tempcounter + 1);
             }
-            while (tempcounter <= 95);
+            while (tempcounter <= 99);
             Module1.DataTextFileTable.Rows[116][3] = MaxBlackBox;
             Module1.DataTextFileTable.Rows[117][0] = "Record Number";
             tempcounter = 118;
