@@ -67,7 +67,7 @@ namespace ServiceToolTestPlatform
 
 							break;
 						}
-					// 7402 Diff Pressure
+					// ARU voltage, and ARU current on the secondary axis
 					case 1:
 						{
 							RealTimeGraph.ChartAreas[0].AxisY.Minimum = 0;
@@ -80,16 +80,16 @@ namespace ServiceToolTestPlatform
 							RealTimeGraph.Series[1].XAxisType = AxisType.Secondary;
 							RealTimeGraph.Series[1].YAxisType = AxisType.Secondary;
 							RealTimeGraph.Series[1].BorderDashStyle = ChartDashStyle.Dash;
-							PlotGraphRealTime(2, new int[] { 0, 0 }, new int[] { 65, 66 });
+							PlotGraphRealTime(2, new int[] { 0, 0 }, new int[] { 86, 87 });
 
 							break;
 						}
-					// 7407 CNC
+					// DC link, output, supply and battery voltages
 					case 2:
 						{
 							RealTimeGraph.ChartAreas[0].AxisY.Minimum = 0;
 							RealTimeGraph.ChartAreas[0].AxisY.Maximum = 400;
-							PlotGraphRealTime(9, new int[] { 0, 0, 0, 0, 0, 0, 0, 0, 0 }, new int[] { 5, 10, 11, 12, 27, 35, 41, 47, 53 });
+							PlotGraphRealTime(9, new int[] { 0, 0, 0, 0, 0, 0, 0, 0, 0 }, new int[] { 5, 10, 11, 12, 27, 40, 51, 62, 73 });
 
 							break;
 						}
