@@ -338,6 +338,27 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
+        public void LivePollGoesOnPastTheFirstSecondsOfData()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_7400_MK2/unit.regs")))
+            {
+                var form = Connect(unit);
+                try
+                {
+                    // Faster than a user's unit polls, to pass the data of a minute's polling in a few seconds.
+                    Ui.Run(() => form.GetRealTimeData.Interval = 20);
+                    Ui.WaitFor(() => form.DataGridView3.RowCount > 421 || !form.GetRealTimeData.Enabled, "200 live rows", 60000);
+                    Assert.True(Ui.Run(() => form.GetRealTimeData.Enabled), "the live poll stopped");
+                }
+                finally
+                {
+                    Ui.Run(() => form.GetRealTimeData.Interval = 250);
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
         public void LiveGraphViewsPlotTheirColumns()
         {
             using (var unit = new UnitStandIn(Ui.Data("Form_7400_MK2/unit.regs")))
