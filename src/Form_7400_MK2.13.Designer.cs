@@ -1382,9 +1382,9 @@ namespace ServiceToolTestPlatform
             _PowerLogPowerUsedLabel.Location = new Point(4, 92);
             _PowerLogPowerUsedLabel.Size = new Size(300, 20);
             ComboBox3.Location = new Point(158, 114);
-            ComboBox3.Size = new Size(150, 20);
+            ComboBox3.Size = new Size(420, 20);
             _Panel22.Location = new Point(4, 4);
-            _Panel22.Size = new Size(316, 142);
+            _Panel22.Size = new Size(586, 142);
             _PowerLogSerialNumberLabel.Text = "Power Log Serial Number";
             _PowerLogUnitTypeLabel.Text = "Power Log Type";
             Label54.Text = "Power Log Power Used";
@@ -1410,11 +1410,11 @@ namespace ServiceToolTestPlatform
             PowerLogRunTimeText.Size = new Size(150, 20);
             PowerLogGraph.Location = new Point(4, 122);
             PowerLogGraph.Size = new Size(400, 250);
-            _Panel21.Location = new Point(326, 4);
+            _Panel21.Location = new Point(596, 4);
             _Panel21.Size = new Size(410, 380);
             PowerLogTab.AutoScroll = true;
             BlackBoxTab.Text = "Black Box";
-            _Label38.Text = "Combo Box";
+            _Label38.Text = "Record";
             _Label39.Location = new Point(4, 4);
             _Label39.Size = new Size(300, 20);
             _Label44.Location = new Point(4, 26);
@@ -1424,9 +1424,9 @@ namespace ServiceToolTestPlatform
             _Label38.Location = new Point(4, 70);
             _Label38.Size = new Size(150, 20);
             ComboBox4.Location = new Point(158, 70);
-            ComboBox4.Size = new Size(150, 20);
+            ComboBox4.Size = new Size(420, 20);
             _Panel7.Location = new Point(4, 4);
-            _Panel7.Size = new Size(316, 98);
+            _Panel7.Size = new Size(586, 98);
             BlackBoxActPowerLabel.Text = "Act Power";
             BlackBoxOutCurrLabel.Text = "Out Curr";
             BlackBoxOutVoltLabel.Text = "Out Volt";
@@ -1468,7 +1468,7 @@ namespace ServiceToolTestPlatform
             _BlackBoxPowerFactorLabel.Size = new Size(150, 20);
             BlackBoxPowerFactorText.Location = new Point(158, 164);
             BlackBoxPowerFactorText.Size = new Size(150, 20);
-            Panel19.Location = new Point(326, 4);
+            Panel19.Location = new Point(596, 4);
             Panel19.Size = new Size(390, 192);
             BlackBoxBattCurrLabel.Text = "Batt Curr";
             BlackBoxBattCurrLabel1.Text = "Batt Curr";
@@ -3660,7 +3660,7 @@ namespace ServiceToolTestPlatform
             RealTimeGraph.Size = new Size(1152, 566);
             _TabPage6.AutoScroll = true;
             _TabPage2.Text = "Black Box";
-            _Label41.Text = "Combo Box";
+            _Label41.Text = "Record";
             _Label42.Location = new Point(4, 4);
             _Label42.Size = new Size(300, 20);
             _Label43.Location = new Point(4, 26);
@@ -3670,9 +3670,9 @@ namespace ServiceToolTestPlatform
             _Label41.Location = new Point(4, 70);
             _Label41.Size = new Size(150, 20);
             ComboBox1.Location = new Point(158, 70);
-            ComboBox1.Size = new Size(150, 20);
+            ComboBox1.Size = new Size(420, 20);
             _Panel6.Location = new Point(4, 4);
-            _Panel6.Size = new Size(316, 98);
+            _Panel6.Size = new Size(586, 98);
             _Label92.Text = "Active";
             _Label93.Text = "EF Volts";
             _Label94.Text = "Current";
@@ -3727,7 +3727,7 @@ namespace ServiceToolTestPlatform
             RTVoltageBText.Size = new Size(72, 20);
             RTVoltageCText.Location = new Point(310, 234);
             RTVoltageCText.Size = new Size(72, 20);
-            _Panel24.Location = new Point(326, 4);
+            _Panel24.Location = new Point(596, 4);
             _Panel24.Size = new Size(390, 262);
             _Label87.Text = "DC Volts";
             _Label88.Text = "IGBT Temp";
@@ -3750,7 +3750,7 @@ namespace ServiceToolTestPlatform
             _Label89.Size = new Size(150, 20);
             RTBlackBoxSupplyVoltsText.Location = new Point(158, 96);
             RTBlackBoxSupplyVoltsText.Size = new Size(150, 20);
-            _Panel9.Location = new Point(722, 4);
+            _Panel9.Location = new Point(4, 272);
             _Panel9.Size = new Size(316, 124);
             _Label240.Text = "Power Used";
             _Label241.Text = "Time";
@@ -3764,7 +3764,7 @@ namespace ServiceToolTestPlatform
             _Label241.Size = new Size(150, 20);
             RealTimeRunTimeText.Location = new Point(158, 50);
             RealTimeRunTimeText.Size = new Size(150, 20);
-            _Panel49.Location = new Point(4, 272);
+            _Panel49.Location = new Point(326, 272);
             _Panel49.Size = new Size(316, 78);
             _Label102.Text = "Batt All Charge";
             _Label103.Text = "Batt All Current";
@@ -4017,7 +4017,7 @@ namespace ServiceToolTestPlatform
             RTBBBattStatusRadio17.AutoCheck = false;
             RTBBBattStatusRadio17.Location = new Point(292, 330);
             RTBBBattStatusRadio17.Size = new Size(46, 20);
-            _Panel23.Location = new Point(326, 272);
+            _Panel23.Location = new Point(648, 272);
             _Panel23.Size = new Size(488, 422);
             Label26.Text = "Amps";
             _Label32.Text = "Volts";
@@ -4031,7 +4031,7 @@ namespace ServiceToolTestPlatform
             _Label32.Size = new Size(150, 20);
             RTBlackBox28VoltsText.Location = new Point(158, 50);
             RTBlackBox28VoltsText.Size = new Size(150, 20);
-            Panel38.Location = new Point(820, 272);
+            Panel38.Location = new Point(4, 700);
             Panel38.Size = new Size(316, 78);
             Label160.Text = "Engine Fault";
             Label285.Text = "Engine Hours";
@@ -4060,7 +4060,7 @@ namespace ServiceToolTestPlatform
             Label288.Size = new Size(150, 20);
             RTBlackBoxGeneratorCurrentText.Location = new Point(158, 122);
             RTBlackBoxGeneratorCurrentText.Size = new Size(150, 20);
-            Panel25.Location = new Point(4, 700);
+            Panel25.Location = new Point(326, 700);
             Panel25.Size = new Size(316, 150);
             RealTimeBBOutputText.Text = "Output";
             RealTimeBBOutputText.Location = new Point(4, 4);
@@ -4193,7 +4193,7 @@ namespace ServiceToolTestPlatform
             RTOutStatus17.AutoCheck = false;
             RTOutStatus17.Location = new Point(4, 70);
             RTOutStatus17.Size = new Size(46, 20);
-            RealTimeBBOutputPanel.Location = new Point(326, 700);
+            RealTimeBBOutputPanel.Location = new Point(648, 700);
             RealTimeBBOutputPanel.Size = new Size(392, 118);
             RealTimeBBInputText.Text = "Input";
             RealTimeBBInputText.Location = new Point(4, 4);
@@ -4326,11 +4326,11 @@ namespace ServiceToolTestPlatform
             RTInStatus17.AutoCheck = false;
             RTInStatus17.Location = new Point(4, 70);
             RTInStatus17.Size = new Size(46, 20);
-            RealTimeBBInputPanel.Location = new Point(724, 700);
+            RealTimeBBInputPanel.Location = new Point(4, 856);
             RealTimeBBInputPanel.Size = new Size(392, 118);
             _TabPage2.AutoScroll = true;
             _TabPage3.Text = "Power Log";
-            _Label203.Text = "Combo Box";
+            _Label203.Text = "Record";
             _Label204.Location = new Point(4, 4);
             _Label204.Size = new Size(300, 20);
             _Label205.Location = new Point(4, 26);
@@ -4342,9 +4342,9 @@ namespace ServiceToolTestPlatform
             _Label203.Location = new Point(4, 92);
             _Label203.Size = new Size(150, 20);
             ComboBox2.Location = new Point(158, 92);
-            ComboBox2.Size = new Size(150, 20);
+            ComboBox2.Size = new Size(420, 20);
             _Panel35.Location = new Point(4, 4);
-            _Panel35.Size = new Size(316, 120);
+            _Panel35.Size = new Size(586, 120);
             _Label162.Text = "Power Log Serial Number";
             _Label194.Text = "Type Power Log";
             _Label201.Location = new Point(4, 4);
@@ -4357,7 +4357,7 @@ namespace ServiceToolTestPlatform
             _Label194.Size = new Size(150, 20);
             RTUnitTypePowerLog.Location = new Point(158, 50);
             RTUnitTypePowerLog.Size = new Size(150, 20);
-            _Panel26.Location = new Point(326, 4);
+            _Panel26.Location = new Point(596, 4);
             _Panel26.Size = new Size(316, 78);
             Chart2.Location = new Point(4, 130);
             Chart2.Size = new Size(1152, 470);

@@ -446,6 +446,7 @@ namespace ServiceToolTestPlatform.Tests
                 {
                     Ui.Run(() =>
                     {
+                        form.UnitConnectData.SelectedIndex = 0;
                         form.RTVoltSetTextUnit.Text = "118.0 V";
                         form.RTOut1CompTextUnit.Text = "6 V/100A";
                         form.RTFanControlText.SelectedIndex = 1;
