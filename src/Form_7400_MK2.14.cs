@@ -125,6 +125,10 @@ namespace ServiceToolTestPlatform
         }
 
         // One live sample: the unit's global, BMS and BMS log registers as a new row of the live table (header row 220).
+        // The registers and scales are those of this unit's runtime-data file (its column c + 1 is global register c,
+        // its column 129 + c BMS register c) and battery rows; the fault, run time and used power those of the 7400
+        // family's poll. The columns no decoder of this unit places (ripple, apparent, average and maximum power,
+        // earth leakage, NVS) stay empty.
         private void GetRealTimeData_Tick(object sender, EventArgs e)
         {
             byte[,] requests = { { 4, 0 }, { 4, 64 }, { 7, 0 }, { 7, 64 }, { 8, 0 }, { 8, 64 }, { 8, 128 }, { 8, 192 } };
