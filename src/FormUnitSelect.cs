@@ -21,6 +21,7 @@ namespace ServiceToolTestPlatform
             ("ACR", () => MyProject.Forms.Form_ACR),
             ("7400 Mk1", () => MyProject.Forms.Form_7400_Mk1),
             ("2400 180kVA", () => MyProject.Forms.Form_2400_180KVA),
+            ("7400 MK2", () => MyProject.Forms.Form_7400_MK2),
             ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
             ("2400", () => MyProject.Forms.Form_2400),
         };
@@ -118,7 +119,9 @@ namespace ServiceToolTestPlatform
             }
             Module1.ClientSocket?.Close();
             Module1.ClientSocket = null;
-            var client = new TcpClient();
+            // A fixed receive buffer: the forms read up to ReceiveBufferSize bytes into InStream, which
+            // is made that size, and Linux would otherwise grow the buffer past it as data comes in.
+            var client = new TcpClient { ReceiveBufferSize = 8192 };
             try
             {
                 if (!client.ConnectAsync(address, port).Wait(5000))

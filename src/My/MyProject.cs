@@ -35,6 +35,8 @@ namespace ServiceToolTestPlatform.My
             public static Form_2400 Form_2400 => Instance(ref _Form_2400);
             private static Form_7400_Mk1 _Form_7400_Mk1;
             public static Form_7400_Mk1 Form_7400_Mk1 => Instance(ref _Form_7400_Mk1);
+            private static Form_7400_MK2 _Form_7400_MK2;
+            public static Form_7400_MK2 Form_7400_MK2 => Instance(ref _Form_7400_MK2);
         }
 
         internal static class Application
