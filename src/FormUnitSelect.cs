@@ -19,6 +19,7 @@ namespace ServiceToolTestPlatform
         private static readonly (string Unit, Func<Form> Form)[] Units =
         {
             ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
+            ("7400 180kVA", () => MyProject.Forms.Form_7400_180),
         };
 
         // Units that only work with a connected unit, and units that need neither unit nor file.

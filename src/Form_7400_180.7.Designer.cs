@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic.CompilerServices;
 namespace ServiceToolTestPlatform
 {
-[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 public partial class Form_7400_180 : System.Windows.Forms.Form
 {
 	internal virtual System.Windows.Forms.RadioButton RTBBBattStatusPack12 {

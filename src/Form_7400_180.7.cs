@@ -5,7 +5,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace ServiceToolTestPlatform
 {
-    [DesignerGenerated()]
     public partial class Form_7400_180 : Form
     {
         private void UpdateBlackBoxScreen()

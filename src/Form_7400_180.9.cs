@@ -7,19 +7,12 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 namespace ServiceToolTestPlatform
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
-	public class Form_7400_180 : System.Windows.Forms.Form
+	public partial class Form_7400_180 : System.Windows.Forms.Form
 	{
 		private int NewDataCounter;
 
-        [field: AccessedThroughProperty("ComboBox5")]
-        internal virtual System.Windows.Forms.ComboBox ComboBox5 { get; set; }
-
         [field: AccessedThroughProperty("RealTimeGraph")]
         internal virtual System.Windows.Forms.DataVisualization.Charting.Chart RealTimeGraph { get; set; }
-
-        [field: AccessedThroughProperty("DataGridView3")]
-        internal virtual System.Windows.Forms.DataGridView DataGridView3 { get; set; }
 		
         private void ComboBox5_SelectedIndexChanged(object sender, System.EventArgs e)
         {

@@ -72,7 +72,17 @@ namespace ServiceToolTestPlatform
         internal virtual System.Windows.Forms.Label Label11 { get; set; }
 
         internal virtual System.Windows.Forms.TabPage TabPage6 { get; set; }
-        internal virtual System.Windows.Forms.ComboBox ComboBox5 { get; set; }
+        private System.Windows.Forms.ComboBox _ComboBox5;
+        internal virtual System.Windows.Forms.ComboBox ComboBox5
+        {
+            get { return _ComboBox5; }
+            set
+            {
+                if (_ComboBox5 != null) _ComboBox5.SelectedIndexChanged -= ComboBox5_SelectedIndexChanged;
+                _ComboBox5 = value;
+                if (_ComboBox5 != null) _ComboBox5.SelectedIndexChanged += ComboBox5_SelectedIndexChanged;
+            }
+        }
 
         private System.Windows.Forms.Button _PauseGraphButton;
         internal virtual System.Windows.Forms.Button PauseGraphButton

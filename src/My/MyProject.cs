@@ -24,6 +24,9 @@ namespace ServiceToolTestPlatform.My
 
             private static Form_VDGS_Simulator _Form_VDGS_Simulator;
             public static Form_VDGS_Simulator Form_VDGS_Simulator => Instance(ref _Form_VDGS_Simulator);
+
+            private static Form_7400_180 _Form_7400_180;
+            public static Form_7400_180 Form_7400_180 => Instance(ref _Form_7400_180);
         }
 
         internal static class Application
