@@ -62,7 +62,7 @@ namespace ServiceToolTestPlatform
                 }
                 else
                 {
-                    Module1.DataTextFileTable.Rows[2][1] = "7400: Undefined (" + Conversions.ToString(IDParameters[7]) + ")";
+                    Module1.DataTextFileTable.Rows[2][1] = "7400: Undefined (" + Conversions.ToString(Module1.DataTextFileTable.Rows[10][7]) + ")";
                 }
             }
 
@@ -184,7 +184,7 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[7][7] = Strings.FormatNumber((object)(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][20])) / 32768d), 3);
 
             Module1.DataTextFileTable.Rows[8][6] = "Compensation Type";
-            if (Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][4], 1, false))
+            if (Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][3], 1, false))
                 Module1.DataTextFileTable.Rows[8][7] = "Plug and Play";
             else
                 Module1.DataTextFileTable.Rows[8][7] = "Manual";

@@ -463,9 +463,9 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     num += BMSLogParameters[198];
     Module1.DataTextFileTable.Rows[2][25] = Strings.FormatNumber(Convert.ToDouble(num) / 1d, 0);
     Module1.DataTextFileTable.Rows[3][24] = "Charge Power";
-    num = BMSLogParameters[209];
+    num = BMSLogParameters[201];
     num <<= 16;
-    num += BMSLogParameters[208];
+    num += BMSLogParameters[200];
     Module1.DataTextFileTable.Rows[3][25] = Strings.FormatNumber(Convert.ToDouble(num) / 8d, 0);
     Module1.DataTextFileTable.Rows[4][24] = "Time Used";
     num = BMSLogParameters[211];
