@@ -516,8 +516,9 @@ namespace ServiceToolTestPlatform
             if (Interaction.MsgBox("Warning. This will clear all current data.\r\nDo you wish to continue?", MsgBoxStyle.YesNo, null) == MsgBoxResult.Yes)
             {
                 GetRealTimeData.Enabled = false;
-                while (DataGridView3.RowCount > 221)
-                    DataGridView3.Rows.RemoveAt(221);
+                // The live rows go from the table under the grid (Mono's grid would only drop its own rows).
+                while (Module1.DataTextFileTable.Rows.Count > 221)
+                    Module1.DataTextFileTable.Rows.RemoveAt(221);
                 NewDataCounter = 0;
                 DataPointQty.Text = Conversions.ToString(NewDataCounter);
                 TotalDataPoints2.Text = Conversions.ToString(NewDataCounter);

@@ -239,7 +239,15 @@ namespace ServiceToolTestPlatform
             rows[6][12] = "Modbus RTU Slave Address";
             rows[6][13] = SetupParameters[4];
 
-            // Battery serial numbers
+            // Battery serial numbers, from the battery log (0x0800-0x08FF)
+            exchange(readRequest(8, 0, 64));
+            StoreDataLower(7, 0);
+            exchange(readRequest(8, 64, 64));
+            StoreDataUpper(7, 0);
+            exchange(readRequest(8, 128, 64));
+            StoreDataLower(8, 0);
+            exchange(readRequest(8, 192, 64));
+            StoreDataUpper(8, 0);
             rows[0][15] = "BATTERY SERIAL NUMBERS";
             for (int battery = 0; battery < 5; battery++)
             {

@@ -17,6 +17,7 @@ namespace ServiceToolTestPlatform.Tests
         private const string Unit = "7400 180kVA";
         private static readonly string RuntimeFile = Ui.Data("Form_7400_180/runtime.csv");
         private static readonly string LogFile = Ui.Data("Form_7400_180/log.csv");
+        private static readonly string UnitRegisters = Ui.Data("Form_7400_180/unit.regs");
 
         private static Form_7400_180 Open(string mode, string source)
         {
@@ -54,6 +55,12 @@ namespace ServiceToolTestPlatform.Tests
                     }
                 }
             });
+        }
+
+        private static void Click(Button button)
+        {
+            Show(button);
+            Ui.Run(() => button.PerformClick());
         }
 
         private static string[] SaveWith(Form_7400_180 form, Button button)
@@ -220,6 +227,184 @@ namespace ServiceToolTestPlatform.Tests
                 Assert.StartsWith("UNIT CONFIGURATION;;;SETUP VALUES;", lines[1]);
                 Assert.StartsWith("1;6/14/25;8:30:00 AM;400: Emergency Stop Activated;400.0 V;", lines[119]);
             });
+        }
+
+        [Fact]
+        public void ConnectedUnitIsReadAndShown()
+        {
+            using (var unit = new UnitStandIn(UnitRegisters))
+            {
+                With("connect", unit.Address, form =>
+                {
+                    var grid = form.DataGridView3;
+                    Assert.Equal("1234/7.5", Cell(grid, 1, 1));
+                    Assert.Equal("7400: 400 Hz-Single Output, 180 kVA", Cell(grid, 2, 1));
+                    Assert.Equal("Plug & Play", Cell(grid, 8, 7));
+                    Assert.Equal("45.6", Cell(grid, 15, 3));
+                    Assert.Equal("9101: Plug & Play Failed - Output 1", Cell(grid, 119, 3));
+                    Assert.Contains((0x0224, 0xBD97), unit.Writes);
+                    Ui.Run(() =>
+                    {
+                        Assert.True(form.ProgressBar1.Value > 0);
+                        Assert.False(form.ProgressBar1.Visible);
+                        Assert.Equal("116.0 V", form.RTVoltSetTextUnit.Text);
+                        Assert.Equal("Plug & Play", form.RTCompTypeTextUnit.Text);
+
+                        Assert.Equal(3, form.ComboBox1.Items.Count);
+                        Assert.Equal("116.0 V", form.RTVoltageAText.Text);
+                        Assert.Equal("3: Charging", form.ConnectBlackBoxBattModeText1.Text);
+                        Assert.Equal("128: Relay", form.RTBBBattStatusText1.Text);
+                        Assert.True(form.RTBBBattStatusRadio12.Checked && form.RTBBBattStatusPack22.Checked);
+                        Assert.True(form.RTInStatus17.Checked && !form.RTInStatus2.Checked);
+                        form.ComboBox1.SelectedIndex = 1;
+                        Assert.Equal("100.0 V", form.RTVoltageAText.Text);
+
+                        Assert.Equal(2, form.ComboBox2.Items.Count);
+                        Assert.Equal("1234/7.5", form.RTPowerLogSerialNumberText.Text);
+                        Assert.Equal(new[] { 50d, 25d }, form.Chart2.Series[0].Points.Take(2).Select(p => p.YValues[0]));
+                        form.ComboBox2.SelectedIndex = 1;
+                        Assert.Equal(100d, form.Chart2.Series[0].Points[0].YValues[0]);
+                    });
+                });
+            }
+        }
+
+        [Fact]
+        public void ConnectedBatterySerialNumbersAreReadFromTheUnit()
+        {
+            using (var unit = new UnitStandIn(UnitRegisters))
+            {
+                With("connect", unit.Address, form =>
+                {
+                    Assert.Equal("SN0001TEST", Cell(form.DataGridView3, 1, 16));
+                    Assert.Equal("SN0005TEST", Cell(form.DataGridView3, 5, 16));
+                });
+            }
+        }
+
+        [Fact]
+        public void LiveDataAddsARowATickUntilTheUnitGoesAway()
+        {
+            using (var unit = new UnitStandIn(UnitRegisters))
+            {
+                With("connect", unit.Address, form =>
+                {
+                    var grid = form.DataGridView3;
+                    Ui.WaitFor(() => grid.RowCount >= 223, "two live rows");
+                    Assert.Equal("1", Cell(grid, 222, 0));
+                    Assert.Equal("100: Output On", Cell(grid, 221, 1));
+                    Assert.Equal("116.0", Cell(grid, 221, 10));
+                    Assert.Equal("130", Cell(grid, 221, 44));
+                    Assert.Equal("01:01:01:01", Cell(grid, 221, 48));
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("7400: 400 Hz-Single Output, 180 kVA", form.LiveUnitDescriptionText.Text);
+                        Assert.Equal("100: Output On", form.LastValueUnitMode.Text);
+                        Assert.Equal("2: Ready for Use", form.LastValueOut2Status.Text);
+                        Assert.Equal("116.0 V", form.RealTimeVoltageAText.Text);
+                        Assert.Equal("-10 °C", form.RealTimeBlackBoxIGBT2TempText.Text);
+                        Assert.Equal("3: Charging", form.RealTimeBlackBoxBattModeText2.Text);
+                        // Input status 0x10080: bits 7 and 16; output status 5: bits 0 and 2.
+                        Assert.True(form.RealTimeInputStatus8.Checked && form.RealTimeInputStatus17.Checked && !form.RealTimeInputStatus9.Checked);
+                        Assert.True(form.RealTimeOutStatus1.Checked && form.RealTimeOutStatus3.Checked && !form.RealTimeOutStatus2.Checked);
+                        Assert.Equal("128: Relay", form.RealTime2BattStatusText1.Text);
+                        Assert.True(form.RealTime2BattStatusRadio12.Checked);
+                        Assert.Equal("Pack Error", form.RealTime2BattStatusText2.Text);
+                        Assert.Equal("30: Battery CAN", form.RealTime2BattStatusText3.Text);
+                    });
+
+                    Assert.Equal("Connection Lost", Ui.CloseMessageBox(() => unit.Dispose()));
+                    int rows = Ui.Run(() => grid.RowCount);
+                    Thread.Sleep(600);
+                    Assert.Equal(rows, Ui.Run(() => grid.RowCount));
+                    Assert.False(Ui.Run(() => form.GetRealTimeData.Enabled));
+                    Assert.Equal("UNIT CONFIGURATION", Cell(grid, 0, 0));
+                    Assert.Equal("Time", Cell(grid, 220, 0));
+                });
+            }
+        }
+
+        [Fact]
+        public void LiveGraphViewsAndPauses()
+        {
+            using (var unit = new UnitStandIn(UnitRegisters))
+            {
+                With("connect", unit.Address, form =>
+                {
+                    var chart = form.RealTimeGraph;
+                    Ui.WaitFor(() => chart.Series[0].Points.Count >= 2, "the live graph");
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("Output Voltage A", chart.Series[0].Name);
+                        Assert.Equal(116, chart.Series[0].Points[0].YValues[0]);
+                        form.ComboBox5.SelectedIndex = 1;
+                        Assert.Equal("DC Link Voltage", chart.Series[0].Name);
+                        Assert.Equal("Battery 5 Voltage", chart.Series[9].Name);
+                        Assert.Equal(651, chart.Series[6].Points[0].YValues[0]);
+                    });
+                    Click(form.PauseGraphButton);
+                    Click(form.PauseDataButton);
+                    Assert.Equal("Restart Graph", Ui.Run(() => form.PauseGraphButton.Text));
+                    Assert.Equal("Restart Data", Ui.Run(() => form.PauseDataButton.Text));
+                    int points = Ui.Run(() => chart.Series[0].Points.Count);
+                    int rows = Ui.Run(() => form.DataGridView3.RowCount);
+                    Thread.Sleep(600);
+                    Assert.Equal(rows, Ui.Run(() => form.DataGridView3.RowCount));
+                    Click(form.PauseDataButton);
+                    Ui.WaitFor(() => form.DataGridView3.RowCount >= rows + 5, "data again");
+                    Assert.Equal(points, Ui.Run(() => chart.Series[0].Points.Count));
+                });
+            }
+        }
+
+        [Fact]
+        public void LiveDataIsResetAndSaved()
+        {
+            using (var unit = new UnitStandIn(UnitRegisters))
+            {
+                With("connect", unit.Address, form =>
+                {
+                    Ui.WaitFor(() => form.DataGridView3.RowCount >= 224, "live rows");
+                    AssertJpeg(form, form.SaveChartLiveData);
+                    string[] lines = SaveWith(form, form.SaveCSVLiveData);
+                    Assert.True(lines.Length >= 225);
+                    Assert.StartsWith("Time;Control Mode;Inverter Mode;", lines[221]);
+                    Assert.StartsWith("0;100: Output On;", lines[222]);
+
+                    // Reset, with the data paused so that no tick follows it.
+                    Click(form.PauseDataButton);
+                    Ui.Post(() => form.ResetDataButton.PerformClick());
+                    Ui.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)
+                        ?.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Yes") is Button yes && Answer(yes), "the reset question");
+                    Ui.WaitFor(() => form.DataGridView3.RowCount == 221, "the reset");
+                    Assert.Equal("0", Ui.Run(() => form.DataPointQty.Text));
+                    Click(form.PauseDataButton);
+                    Ui.WaitFor(() => form.DataGridView3.RowCount > 221, "data after the reset");
+                    Assert.Equal("0", Cell(form.DataGridView3, 221, 0));
+                });
+            }
+        }
+
+        private static bool Answer(Button button)
+        {
+            button.PerformClick();
+            return true;
+        }
+
+        [Fact]
+        public void ClosingBringsBackTheStartWindowAndOpensInAnotherMode()
+        {
+            using (var unit = new UnitStandIn(UnitRegisters))
+            {
+                With("connect", unit.Address, form => Assert.True(Ui.Run(() => form.GetRealTimeData.Enabled)));
+            }
+            With("log", LogFile, form =>
+            {
+                Assert.False(Ui.Run(() => form.UnitConnectData.Visible || form.Tabs7400Data.Visible || form.GetRealTimeData.Enabled));
+                Assert.Equal("1234/7.5", Cell(form.DataGridView4, 1, 1));
+            });
+            With("runtime", RuntimeFile, form => Assert.False(Ui.Run(() => form.Tabs7400Logs.Visible)));
+            Assert.True(Ui.Run(() => MyProject.Forms.FormUnitSelect.Visible));
         }
     }
 }
