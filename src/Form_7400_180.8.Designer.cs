@@ -161,7 +161,7 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     Module1.DataTextFileTable.Rows[7][7] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][21])) / 32768d, 3);
     Module1.DataTextFileTable.Rows[8][6] = "Compensation Type";
 
-    if (Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][5], 1, false))
+    if (Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][4], 1, false))
     {
         Module1.DataTextFileTable.Rows[8][7] = "Plug and Play";
     }

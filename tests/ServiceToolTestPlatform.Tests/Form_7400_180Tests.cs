@@ -108,6 +108,14 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
+        public void RuntimeCompensationTypeReadsSetUpWord3()
+        {
+            // The runtime file's set-up line holds set-up word k in column k + 1; word 3 is the
+            // compensation type (1: Plug and Play), word 4 the Modbus address.
+            With("runtime", RuntimeFile, form => Assert.Equal("Plug and Play", Ui.Run(() => form.CompTypeTextUnit.Text)));
+        }
+
+        [Fact]
         public void RuntimeGraphViewsPlotTheTablesColumns()
         {
             With("runtime", RuntimeFile, form => Ui.Run(() =>
