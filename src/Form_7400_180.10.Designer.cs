@@ -668,7 +668,6 @@ namespace ServiceToolTestPlatform
             Out2CompTextUnit.Size = new Size(200, 20);
             GraphTypeSelectDropDown.Location = new Point(10, 10);
             GraphTypeSelectDropDown.Size = new Size(300, 21);
-            GraphTypeSelectDropDown.DropDownStyle = ComboBoxStyle.DropDownList;
             GraphTypeSelectDropDown.Items.AddRange(new object[] { "Output Voltage, Current and Active Power", "Battery 1-5 Voltage and Current" });
             Button7400SaveChart.Location = new Point(320, 9);
             Button7400SaveChart.Size = new Size(100, 23);
@@ -881,7 +880,6 @@ namespace ServiceToolTestPlatform
             PowerLogPowerUsedText.Size = new Size(150, 20);
             ComboBox4.Location = new Point(10, 10);
             ComboBox4.Size = new Size(600, 21);
-            ComboBox4.DropDownStyle = ComboBoxStyle.DropDownList;
             BlackBoxOutPutDataLabel.Location = new Point(10, 45);
             BlackBoxOutPutDataLabel.Size = new Size(150, 17);
             BlackBoxOutPutDataLabel.Text = "Output";
@@ -2539,7 +2537,6 @@ namespace ServiceToolTestPlatform
             TotalDataPoints2.Size = new Size(100, 20);
             ComboBox5.Location = new Point(10, 10);
             ComboBox5.Size = new Size(300, 21);
-            ComboBox5.DropDownStyle = ComboBoxStyle.DropDownList;
             ComboBox5.Items.AddRange(new object[] { "Output Voltage, Current and Active Power", "DC Link, Output, Supply and Battery 1-5 Voltage" });
             RealTimeGraph.Location = new Point(10, 40);
             RealTimeGraph.Size = new Size(1050, 770);
@@ -2582,7 +2579,6 @@ namespace ServiceToolTestPlatform
             DataGridView3.AllowUserToDeleteRows = false;
             ComboBox1.Location = new Point(10, 10);
             ComboBox1.Size = new Size(600, 21);
-            ComboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
             Label109.Location = new Point(10, 48);
             Label109.Size = new Size(150, 17);
             Label109.Text = "Output Voltage A / B / C";
@@ -3211,7 +3207,6 @@ namespace ServiceToolTestPlatform
             Label205.Text = "Output Status";
             ComboBox2.Location = new Point(10, 10);
             ComboBox2.Size = new Size(600, 21);
-            ComboBox2.DropDownStyle = ComboBoxStyle.DropDownList;
             Label206.Location = new Point(10, 48);
             Label206.Size = new Size(150, 17);
             Label206.Text = "Serial Number";
@@ -3226,7 +3221,9 @@ namespace ServiceToolTestPlatform
             Chart2.Size = new Size(700, 450);
             Chart2.ChartAreas.Add(new ChartArea { Name = "ChartArea1" });
             Chart2.Legends.Add(new Legend { Name = "Legend1" });
-            Chart2.Series.Add(new Series { Name = "Series1", ChartArea = "ChartArea1", Legend = "Legend1", ChartType = SeriesChartType.Column });
+            Chart2.Series.Add(new Series { Name = "Time in Power Band (%)", ChartArea = "ChartArea1", Legend = "Legend1", ChartType = SeriesChartType.Column });
+            Chart2.ChartAreas[0].AxisY.Minimum = 0d;
+            Chart2.ChartAreas[0].AxisY.Maximum = 100d;
             GetRealTimeData.Interval = 250;
             Controls.Add(CYNEZAIcon);
             Controls.Add(ProgressBar1);
