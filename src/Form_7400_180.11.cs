@@ -472,8 +472,7 @@ namespace ServiceToolTestPlatform
             }
             else
             {
-                string text = CodeText(code, BatteryStatusTexts);
-                statusText.Text = text.Contains(":") ? text : code + ": Not Defined";
+                statusText.Text = BatteryStatusTexts.FirstOrDefault(text => text.StartsWith(code + ":")) ?? code + ": Not Defined";
             }
         }
 
