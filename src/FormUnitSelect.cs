@@ -24,6 +24,7 @@ namespace ServiceToolTestPlatform
             ("7400 MK2", () => MyProject.Forms.Form_7400_MK2),
             ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
             ("2400", () => MyProject.Forms.Form_2400),
+            ("7400 180kVA", () => MyProject.Forms.Form_7400_180),
         };
 
         // Units that only work with a connected unit, and units that need neither unit nor file.

@@ -161,7 +161,7 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     Module1.DataTextFileTable.Rows[7][7] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][21])) / 32768d, 3);
     Module1.DataTextFileTable.Rows[8][6] = "Compensation Type";
 
-    if (Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][5], 1, false))
+    if (Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][4], 1, false))
     {
         Module1.DataTextFileTable.Rows[8][7] = "Plug and Play";
     }
@@ -463,9 +463,9 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     num += BMSLogParameters[198];
     Module1.DataTextFileTable.Rows[2][25] = Strings.FormatNumber(Convert.ToDouble(num) / 1d, 0);
     Module1.DataTextFileTable.Rows[3][24] = "Charge Power";
-    num = BMSLogParameters[209];
+    num = BMSLogParameters[201];
     num <<= 16;
-    num += BMSLogParameters[208];
+    num += BMSLogParameters[200];
     Module1.DataTextFileTable.Rows[3][25] = Strings.FormatNumber(Convert.ToDouble(num) / 8d, 0);
     Module1.DataTextFileTable.Rows[4][24] = "Time Used";
     num = BMSLogParameters[211];

@@ -37,6 +37,8 @@ namespace ServiceToolTestPlatform.My
             public static Form_7400_Mk1 Form_7400_Mk1 => Instance(ref _Form_7400_Mk1);
             private static Form_7400_MK2 _Form_7400_MK2;
             public static Form_7400_MK2 Form_7400_MK2 => Instance(ref _Form_7400_MK2);
+            private static Form_7400_180 _Form_7400_180;
+            public static Form_7400_180 Form_7400_180 => Instance(ref _Form_7400_180);
         }
 
         internal static class Application
