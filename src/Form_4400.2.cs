@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 namespace ServiceToolTestPlatform
 {
-    [DesignerGenerated()]
     public partial class Form_4400 : Form
     {
 

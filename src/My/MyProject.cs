@@ -24,6 +24,9 @@ namespace ServiceToolTestPlatform.My
 
             private static Form_VDGS_Simulator _Form_VDGS_Simulator;
             public static Form_VDGS_Simulator Form_VDGS_Simulator => Instance(ref _Form_VDGS_Simulator);
+
+            private static Form_4400 _Form_4400;
+            public static Form_4400 Form_4400 => Instance(ref _Form_4400);
         }
 
         internal static class Application
