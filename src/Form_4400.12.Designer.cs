@@ -659,6 +659,8 @@ namespace ServiceToolTestPlatform
             Chart3 = new System.Windows.Forms.DataVisualization.Charting.Chart();
             SuspendLayout();
             GetRealTimeData.Interval = 250;
+            ChartMainArea.CursorX.IsUserSelectionEnabled = true;
+            ChartMainArea.CursorY.IsUserSelectionEnabled = true;
             ChartMain.ChartAreas.Add(ChartMainArea);
             ChartMain.Legends.Add(ChartMainLegend);
             ChartMainSeries0.Name = "Series0";
