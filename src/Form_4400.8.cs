@@ -14,7 +14,8 @@ namespace ServiceToolTestPlatform
         /// <summary>
         /// Runs once per timer tick. Each tick reads both register blocks, then fills one new table
         /// row and updates the live display. NewDataCounter is incremented at the end of every
-        /// tick, whether or not the row was filled, so each tick uses up one row index.
+        /// tick whose exchange succeeded, whether or not the row was filled, so each such tick uses
+        /// up one row index.
         /// </summary>
         private void GetRealTimeData_Tick(object sender, EventArgs e)
         {
@@ -52,16 +53,17 @@ namespace ServiceToolTestPlatform
             {
                 // A failure during either exchange or the row insert disables the timer. Polling
                 // then stops until something enables it again, and the message box shows once per
-                // failure.
+                // failure. Nothing is filled in for that tick.
                 ProjectData.SetProjectError(ex);
                 Exception exception1 = ex;
                 // Stop the timer
                 GetRealTimeData.Enabled = false;
                 Interaction.MsgBox("Connection Lost", MsgBoxStyle.OkOnly);
                 ProjectData.ClearProjectError();
+                return;
             }
 
-            // This block runs even when the first block failed. Any exception here is swallowed,
+            // This block runs only when the first block succeeded. Any exception here is swallowed,
             // so a bad value leaves a partly filled row instead of stopping the timer.
             try
             {
@@ -437,8 +439,8 @@ namespace ServiceToolTestPlatform
                 ProjectData.ClearProjectError();
             }
 
-            // The increment sits outside both try blocks, so it runs after both a lost connection
-            // and a failed row fill. The next tick therefore inserts at the next offset.
+            // The increment sits outside the fill's try block, so it also runs after a failed row
+            // fill. The next tick therefore inserts at the next offset.
             NewDataCounter = checked(NewDataCounter + 1);
         }
     }
