@@ -168,6 +168,7 @@ namespace ServiceToolTestPlatform
 				.Select(row => Array.ConvertAll(row.Cells.Cast<DataGridViewCell>().ToArray(),
 					c => c.Value != null ? c.Value.ToString() : ""));
 
+			SaveFileDialog1.Filter = "(*.csv)|*.csv";
 			SaveFileDialog1.FileName = "";
 			SaveFileDialog1.ShowDialog();
 
