@@ -271,6 +271,18 @@ namespace ServiceToolTestPlatform
             LastValueTRUVoltsText.Text = Conversions.ToString(row[35]);
             LastValueTRUCurrText.Text = Conversions.ToString(row[36]);
             LastValueDEFTempText.Text = Conversions.ToString(row[44]);
+            RadioButton[] inputs =
+            {
+                RealTimeInputStatus1, RealTimeInputStatus2, RealTimeInputStatus3, RealTimeInputStatus4, RealTimeInputStatus5, RealTimeInputStatus6, RealTimeInputStatus7, RealTimeInputStatus8,
+                RealTimeInputStatus9, RealTimeInputStatus10, RealTimeInputStatus11, RealTimeInputStatus12, RealTimeInputStatus13, RealTimeInputStatus14, RealTimeInputStatus15, RealTimeInputStatus16,
+                RealTimeInputStatus17, RealTimeInputStatus18, RealTimeInputStatus19, RealTimeInputStatus20, RealTimeInputStatus21, RealTimeInputStatus22, RealTimeInputStatus23, RealTimeInputStatus24,
+                RealTimeInputStatus25, RealTimeInputStatus26, RealTimeInputStatus27, RealTimeInputStatus28, RealTimeInputStatus29, RealTimeInputStatus30, RealTimeInputStatus31, RealTimeInputStatus32
+            };
+            long inputWord = Conversions.ToLong(row[39]) + (Conversions.ToLong(row[40]) << 16);
+            for (int bit = 0; bit < 32; bit++)
+            {
+                inputs[bit].Checked = (inputWord >> bit & 1) == 1;
+            }
         }
 
         /// <summary>Draws the live graph view picked in ComboBox1 over the last 240 samples.</summary>

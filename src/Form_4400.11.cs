@@ -19,7 +19,7 @@ namespace ServiceToolTestPlatform
             "Register 0x0420", "Register 0x0425", "Voltage A", "Voltage B", "Voltage C", "Current A", "Current B", "Current C",
             "Active Power A", "Active Power B", "Active Power C", "Reactive Power A", "Reactive Power B", "Reactive Power C",
             "Apparent Power A", "Apparent Power B", "Apparent Power C", "Power Factor", "EF1 Volts", "EF2 Volts", "28VDC Volts",
-            "28VDC Current", "Register 0x042E", "Register 0x0458", "Register 0x0464", "Register 0x0465", "Register 0x0466",
+            "28VDC Current", "Register 0x042E", "Register 0x0458", "Inputs 1-16", "Inputs 17-32", "Register 0x0466",
             "Register 0x0467", "Register 0x0468", "DEF Temperature", "Run Time", "Power Used", "Clock"
         };
 
@@ -255,7 +255,8 @@ namespace ServiceToolTestPlatform
                 rows[117][column] = blackBoxNames[column];
             }
             // A black-box record holds the live registers three words on (register 0x0400 + n in
-            // word n + 3), after the date (words 3-5), the time (6-8) and the fault code (9).
+            // word n + 3), after the date (words 3-5), the time (6-8) and the fault code (9); the
+            // inputs are registers 0x0464 (1-16) and 0x0465 (17-32).
             for (int record = 0; record <= 99; record++)
             {
                 DataRow row = rows[record + 118];

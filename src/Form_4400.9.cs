@@ -460,5 +460,29 @@ namespace ServiceToolTestPlatform
         internal virtual TextBox TRUVoltsSetText { get => _TRUVoltsSetText; set => _TRUVoltsSetText = value; }
         internal virtual TabControl Tabs4400Data { get => _Tabs4400Data; set => _Tabs4400Data = value; }
         internal virtual TabControl UnitConnectData { get => _UnitConnectData; set => _UnitConnectData = value; }
+        internal virtual RadioButton RealTimeInputStatus5 { get => _RealTimeInputStatus5; set => _RealTimeInputStatus5 = value; }
+        internal virtual RadioButton RealTimeInputStatus6 { get => _RealTimeInputStatus6; set => _RealTimeInputStatus6 = value; }
+        internal virtual RadioButton RealTimeInputStatus7 { get => _RealTimeInputStatus7; set => _RealTimeInputStatus7 = value; }
+        internal virtual RadioButton RealTimeInputStatus8 { get => _RealTimeInputStatus8; set => _RealTimeInputStatus8 = value; }
+        internal virtual RadioButton RealTimeInputStatus9 { get => _RealTimeInputStatus9; set => _RealTimeInputStatus9 = value; }
+        internal virtual RadioButton RealTimeInputStatus10 { get => _RealTimeInputStatus10; set => _RealTimeInputStatus10 = value; }
+        internal virtual RadioButton RealTimeInputStatus11 { get => _RealTimeInputStatus11; set => _RealTimeInputStatus11 = value; }
+        internal virtual RadioButton RealTimeInputStatus12 { get => _RealTimeInputStatus12; set => _RealTimeInputStatus12 = value; }
+        internal virtual RadioButton RealTimeInputStatus13 { get => _RealTimeInputStatus13; set => _RealTimeInputStatus13 = value; }
+        internal virtual RadioButton RealTimeInputStatus14 { get => _RealTimeInputStatus14; set => _RealTimeInputStatus14 = value; }
+        internal virtual RadioButton RealTimeInputStatus15 { get => _RealTimeInputStatus15; set => _RealTimeInputStatus15 = value; }
+        internal virtual RadioButton RealTimeInputStatus16 { get => _RealTimeInputStatus16; set => _RealTimeInputStatus16 = value; }
+        internal virtual RadioButton RealTimeInputStatus17 { get => _RealTimeInputStatus17; set => _RealTimeInputStatus17 = value; }
+        internal virtual RadioButton RealTimeInputStatus18 { get => _RealTimeInputStatus18; set => _RealTimeInputStatus18 = value; }
+        internal virtual RadioButton RealTimeInputStatus19 { get => _RealTimeInputStatus19; set => _RealTimeInputStatus19 = value; }
+        internal virtual RadioButton RealTimeInputStatus20 { get => _RealTimeInputStatus20; set => _RealTimeInputStatus20 = value; }
+        internal virtual RadioButton RealTimeInputStatus21 { get => _RealTimeInputStatus21; set => _RealTimeInputStatus21 = value; }
+        internal virtual RadioButton RealTimeInputStatus22 { get => _RealTimeInputStatus22; set => _RealTimeInputStatus22 = value; }
+        internal virtual RadioButton RealTimeInputStatus23 { get => _RealTimeInputStatus23; set => _RealTimeInputStatus23 = value; }
+        internal virtual RadioButton RealTimeInputStatus24 { get => _RealTimeInputStatus24; set => _RealTimeInputStatus24 = value; }
+        internal virtual RadioButton RealTimeInputStatus25 { get => _RealTimeInputStatus25; set => _RealTimeInputStatus25 = value; }
+        internal virtual RadioButton RealTimeInputStatus26 { get => _RealTimeInputStatus26; set => _RealTimeInputStatus26 = value; }
+        internal virtual RadioButton RealTimeInputStatus27 { get => _RealTimeInputStatus27; set => _RealTimeInputStatus27 = value; }
+        internal virtual RadioButton RealTimeInputStatus28 { get => _RealTimeInputStatus28; set => _RealTimeInputStatus28 = value; }
     }
 }

@@ -268,6 +268,7 @@ namespace ServiceToolTestPlatform.Tests
                     Ui.Run(() =>
                     {
                         Assert.False(form.ProgressBar1.Visible);
+                        Assert.True(form.ProgressBar1.Value > 0);
                         Assert.Equal("4400: Unknown: 5", form.RTUnitDescriptionText.Text);
                         Assert.Equal("21PS1234", form.RTSerialNumberText.Text);
                         Assert.Equal("115.0", form.RTVoltSetTextUnit.Text);
@@ -314,6 +315,8 @@ namespace ServiceToolTestPlatform.Tests
                         Assert.Equal("28.0", form.LastValueSupplyVoltsText.Text);
                         Assert.Equal("85", form.LastValueEngineTempText.Text);
                         Assert.Equal("25", form.LastValueDEFTempText.Text);
+                        Assert.True(form.RealTimeInputStatus1.Checked && form.RealTimeInputStatus3.Checked && form.RealTimeInputStatus32.Checked);
+                        Assert.False(form.RealTimeInputStatus2.Checked);
                     });
                     Assert.Equal("Voltage A", Cell(form.DataGridView3, 17, 220));
                     Assert.Equal("115.0", Cell(form.DataGridView3, 17, 221));
