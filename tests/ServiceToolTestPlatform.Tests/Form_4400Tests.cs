@@ -135,7 +135,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void RuntimeTableSavesAsCsvAndChartAsJpeg()
+        public void RuntimeTableSavesAsCsv()
         {
             var form = OpenRuntime();
             try
@@ -146,6 +146,19 @@ namespace ServiceToolTestPlatform.Tests
                 Assert.StartsWith("Column1;Column2;", lines[0]);
                 Assert.Equal("Voltage A", lines[13].Split(';')[17]);
                 Assert.Equal("115.0", lines[14].Split(';')[17]);
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void RuntimeChartSavesAsJpeg()
+        {
+            var form = OpenRuntime();
+            try
+            {
                 Ui.Run(() => form.Tabs4400Data.SelectedIndex = 1);
                 Assert.True(IsJpeg(form.SaveFileDialog1, () => form.Button4400SaveChart.PerformClick()));
             }
@@ -186,6 +199,26 @@ namespace ServiceToolTestPlatform.Tests
                 Assert.Equal(new[] { 25.0, 50.0, 25.0, 0.0 }, PieValues(form.PowerLogGraph));
                 Assert.Equal("2000: EF Output 1 Ripple Too High", Cell(form.DataGridView4, 3, 118));
                 Assert.Equal("3/15/24", Cell(form.DataGridView4, 1, 15));
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void LogInImperialUnitsAndDayMonthDates()
+        {
+            var form = Ui.OpenUnit<Form_4400>("4400", "log", Ui.Data("Form_4400/log.csv"), measure: 1, date: 1);
+            try
+            {
+                Ui.WaitFor(() => form.Tabs4400Logs.Visible && !form.CYNEZAIcon.Visible, "the log file");
+                Ui.Run(() =>
+                {
+                    Assert.StartsWith("1 of 2   16/03/24   8:30:00   2000", (string)form.ComboBox4.Items[0]);
+                    Assert.Equal("185", form.BlackBoxEngineTempText.Text);
+                    Assert.Equal("86", form.BlackBoxDEFTempText.Text);
+                });
             }
             finally
             {
