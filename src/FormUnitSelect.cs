@@ -22,6 +22,7 @@ namespace ServiceToolTestPlatform
             ("7400 Mk1", () => MyProject.Forms.Form_7400_Mk1),
             ("2400 180kVA", () => MyProject.Forms.Form_2400_180KVA),
             ("7400 MK2", () => MyProject.Forms.Form_7400_MK2),
+            ("4400", () => MyProject.Forms.Form_4400),
             ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
             ("2400", () => MyProject.Forms.Form_2400),
             ("7400 180kVA", () => MyProject.Forms.Form_7400_180),

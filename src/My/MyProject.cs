@@ -39,6 +39,8 @@ namespace ServiceToolTestPlatform.My
             public static Form_7400_MK2 Form_7400_MK2 => Instance(ref _Form_7400_MK2);
             private static Form_7400_180 _Form_7400_180;
             public static Form_7400_180 Form_7400_180 => Instance(ref _Form_7400_180);
+            private static Form_4400 _Form_4400;
+            public static Form_4400 Form_4400 => Instance(ref _Form_4400);
         }
 
         internal static class Application
