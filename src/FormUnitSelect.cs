@@ -20,6 +20,7 @@ namespace ServiceToolTestPlatform
         {
             ("ACR", () => MyProject.Forms.Form_ACR),
             ("7400 Mk1", () => MyProject.Forms.Form_7400_Mk1),
+            ("7400 SoldeRo", () => MyProject.Forms.Form_7400_SoldeRo),
             ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
             ("2400", () => MyProject.Forms.Form_2400),
         };

@@ -315,7 +315,18 @@ namespace ServiceToolTestPlatform
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				EventHandler value2 = ComboBox5_SelectedIndexChanged;
+				ComboBox comboBox5 = _ComboBox5;
+				if (comboBox5 != null)
+				{
+					comboBox5.SelectedIndexChanged -= value2;
+				}
 				_ComboBox5 = value;
+				comboBox5 = _ComboBox5;
+				if (comboBox5 != null)
+				{
+					comboBox5.SelectedIndexChanged += value2;
+				}
 			}
 		}
 

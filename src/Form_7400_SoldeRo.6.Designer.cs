@@ -17,10 +17,26 @@ namespace ServiceToolTestPlatform
 		private int NewDataCounter;
 
 		private bool LiveGraphPaused = false;
-		internal virtual TextBox TotalDataPoints2 { get; set; }
-		internal virtual ComboBox ComboBox5 { get; set; }
-		internal virtual TextBox DataPointQty { get; set; }
-		internal virtual Timer GetRealTimeData { get; set; }
+		internal virtual Timer GetRealTimeData
+		{
+			get
+			{
+				return _GetRealTimeData;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				if (_GetRealTimeData != null)
+				{
+					_GetRealTimeData.Tick -= GetRealTimeData_Tick;
+				}
+				_GetRealTimeData = value;
+				if (_GetRealTimeData != null)
+				{
+					_GetRealTimeData.Tick += GetRealTimeData_Tick;
+				}
+			}
+		}
 
 		private void GetRealTimeData_Tick(System.Object sender, System.EventArgs e)
 		{

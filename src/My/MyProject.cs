@@ -32,6 +32,9 @@ namespace ServiceToolTestPlatform.My
             public static Form_2400 Form_2400 => Instance(ref _Form_2400);
             private static Form_7400_Mk1 _Form_7400_Mk1;
             public static Form_7400_Mk1 Form_7400_Mk1 => Instance(ref _Form_7400_Mk1);
+
+            private static Form_7400_SoldeRo _Form_7400_SoldeRo;
+            public static Form_7400_SoldeRo Form_7400_SoldeRo => Instance(ref _Form_7400_SoldeRo);
         }
 
         internal static class Application
