@@ -1,0 +1,206 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using Xunit;
+
+namespace ServiceToolTestPlatform.Tests
+{
+    public class Form_7400_SoldeRoTests
+    {
+        private const string Unit = "7400 SoldeRo";
+
+        private static Form_7400_SoldeRo OpenRuntime()
+        {
+            var form = Ui.OpenUnit<Form_7400_SoldeRo>(Unit, "runtime", Ui.Data("Form_7400_SoldeRo/runtime.csv"));
+            Ui.WaitFor(() => !form.CYNEZALogo.Visible && form.Tabs7400Data.Visible, "the runtime data");
+            return form;
+        }
+
+        private static Form_7400_SoldeRo OpenLog()
+        {
+            var form = Ui.OpenUnit<Form_7400_SoldeRo>(Unit, "log", Ui.Data("Form_7400_SoldeRo/log.csv"));
+            Ui.WaitFor(() => !form.CYNEZALogo.Visible && form.Tabs7400Logs.Visible, "the log");
+            return form;
+        }
+
+        private static string Cell(DataGridView grid, int column, int row) => Ui.Run(() => grid[column, row].Value.ToString());
+
+        [Fact]
+        public void RuntimeFileShowsSetupValuesAndTable()
+        {
+            var form = OpenRuntime();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Assert.Equal("Enabled", form.ACITextRun.Text);
+                    Assert.Equal("Normally Closed", form.PlugTempTextRun.Text);
+                    Assert.Equal("March 25", form.ServiceTimeTextRun.Text);
+                    Assert.Equal("20 %", form.MinSOCTextRun.Text);
+                    Assert.Equal("32 A", form.MaxGridCurrentTextRun.Text);
+                    Assert.Equal("1.000", form.DCLinkCalTextRun.Text);
+                    Assert.Equal(25, form.DataGridView1.RowCount);
+                    Assert.Equal(22, form.DataGridView1.ColumnCount);
+                });
+                Assert.Equal("21/03/24", Cell(form.DataGridView1, 1, 1));
+                Assert.Equal("12345", Cell(form.DataGridView1, 1, 3));
+                Assert.Equal("075203A", Cell(form.DataGridView1, 1, 4));
+                Assert.Equal("28.0 V", Cell(form.DataGridView1, 7, 1));
+                Assert.Equal("Bypassed", Cell(form.DataGridView1, 7, 6));
+                Assert.Equal("TRU Volts", Cell(form.DataGridView1, 5, 12));
+                Assert.Equal("95: TRU Run", Cell(form.DataGridView1, 1, 13));
+                Assert.Equal("28.1", Cell(form.DataGridView1, 5, 16));
+                Assert.Equal("200: Control Board Failure", Cell(form.DataGridView1, 9, 13));
+                Assert.Equal("2: Active", Cell(form.DataGridView1, 18, 13));
+                Assert.Equal("123.4 kWh", Cell(form.DataGridView1, 21, 13));
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void RuntimeGraphViewsDrawTheirColumns()
+        {
+            var form = OpenRuntime();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var series = form.Chart3.Series;
+                    Assert.Equal("TRU Volts", series[0].Name);
+                    Assert.Equal(12, series[0].Points.Count);
+                    Assert.Equal(28.1, series[0].Points[3].YValues[0]);
+                    Assert.Equal("TRU Current", series[1].Name);
+                    Assert.Equal(AxisType.Secondary, series[1].YAxisType);
+                    Assert.Equal(500.0, series[1].Points[0].YValues[0]);
+                    Assert.Equal(11, form.Chart3.ChartAreas[0].AxisX.Maximum);
+
+                    form.GraphTypeSelectDropDown.SelectedIndex = 1;
+                    Assert.Equal("Battery Volts", series[0].Name);
+                    Assert.Equal(28.0, series[0].Points[0].YValues[0]);
+                    Assert.Equal(AxisType.Primary, series[1].YAxisType);
+                    Assert.Equal(51.0, series[1].Points[1].YValues[0]);
+                    Assert.Empty(series[2].Points);
+                });
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void RuntimeTableAndChartAreSaved()
+        {
+            var form = OpenRuntime();
+            try
+            {
+                string csv = Ui.TempFile(".csv");
+                Ui.Run(() => form.Tabs7400Data.SelectedIndex = 2);
+                Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveRuntimeToCSV.PerformClick(), csv);
+                string[] lines = File.ReadAllLines(csv);
+                Assert.Equal(26, lines.Length);
+                Assert.StartsWith("Time;Control Mode;Inverter Mode;Output Status;DC Link Volts;TRU Volts;", lines[13]);
+                Assert.Equal("0;95: TRU Run;30: On;8: Activated;400;28.0;500;24.0;45;200: Control Board Failure;28.0;1: Charging Allowed;25;85.0;28.0;50.0;7;129;2: Active;30;00:01:01:01;123.4 kWh", lines[14]);
+
+                string jpeg = Ui.TempFile(".Jpeg");
+                Ui.Run(() => form.Tabs7400Data.SelectedIndex = 1);
+                Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.Button7400SaveChart.PerformClick(), jpeg);
+                Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(jpeg).Take(2).ToArray());
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void LogShowsConfigurationSetupAndTables()
+        {
+            var form = OpenLog();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Assert.Equal("1234/7.2", form.SerialNumberTextUnit.Text);
+                    Assert.Equal("7400: SoldeRo 28VDC", form.UnitTypeTextUnit.Text);
+                    Assert.Equal("600 A", form.PowerRatingTextUnit.Text);
+                    Assert.Equal("075203A", form.SoftwareVersionTextUnit.Text);
+                    Assert.Equal("Yes", form.GPUEnabledTextUnit.Text);
+                    Assert.Equal("March 25", form.NextServiceTextUnit.Text);
+                    Assert.Equal("28.0 V", form.ARUVoltsTextUnit.Text);
+                    Assert.Equal("2.0 V/600A", form.ARUCompTextUnit.Text);
+                    Assert.Equal("600 A", form.ARUCurrentLimitTextUnit.Text);
+                    Assert.Equal("Bypassed", form.ARUInterlockTextUnit.Text);
+                    Assert.Equal("00:01:01:01", form.PowerLogRunTimeText.Text);
+                    Assert.Equal("123.4 kWh", form.PowerLogPowerUsedText.Text);
+                    Assert.Equal(3, form.ComboBox4.Items.Count);
+                    Assert.Equal(18, form.DataGridView4.ColumnCount);
+                });
+                Assert.Equal("SOLDE-0001", Cell(form.DataGridView4, 13, 1));
+                Assert.Equal("25", Cell(form.DataGridView4, 13, 6));
+                Assert.Equal("12.5", Cell(form.DataGridView4, 3, 15));
+                Assert.Equal("200: Control Board Failure", Cell(form.DataGridView4, 3, 118));
+                Assert.Equal("Power Used", Cell(form.DataGridView4, 16, 117));
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void LogBlackBoxRecordPickedShowsIt()
+        {
+            var form = OpenLog();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Assert.Equal("400.0 V", form.BlackBoxDCVoltsText.Text);
+                    Assert.Equal("28.0 V", form.BlackBoxTRUVoltsText.Text);
+                    Assert.Equal("500.0 A", form.BlackBoxTRUCurrText.Text);
+                    Assert.Equal("24.0 V", form.BlackBoxEF1VoltsText.Text);
+                    Assert.Equal("45°C", form.BlackBoxIGBT1TempText.Text);
+                    Assert.True(form.BlackBoxBattStatusRadio11.Checked);
+                    Assert.False(form.BlackBoxBattStatusPack12.Checked);
+
+                    form.Tabs7400Logs.SelectedIndex = 1;
+                    form.ComboBox4.SelectedIndex = 1;
+                    Assert.Equal("500.0 V", form.BlackBoxDCVoltsText.Text);
+                    Assert.True(form.BlackBoxBattStatusPack12.Checked);
+                    Assert.False(form.BlackBoxBattStatusRadio11.Checked);
+                    form.ComboBox4.SelectedIndex = 2;
+                    Assert.Equal("0.0 V", form.BlackBoxDCVoltsText.Text);
+                });
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void LogTableIsSavedAsCsv()
+        {
+            var form = OpenLog();
+            try
+            {
+                string csv = Ui.TempFile(".csv");
+                Ui.Run(() => form.Tabs7400Logs.SelectedIndex = 3);
+                Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveBlackBoxToCSV.PerformClick(), csv);
+                string[] lines = File.ReadAllLines(csv);
+                Assert.Equal(219, lines.Length);
+                Assert.StartsWith("Record Number;Date;Time;Error;DC Link Volts;Interlock Volts;", lines[118]);
+                Assert.StartsWith("1;3/21/24;10:20:30 AM;200: Control Board Failure;400.0 V;24.0 V;45°C;28.0 V;28.0 V;500.0 A;28.0 V;50.0 A;85 %;3: Active;129;01:01:01;123.4 kWh;", lines[119]);
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+    }
+}
