@@ -99,6 +99,7 @@ namespace ServiceToolTestPlatform
 				GetRealTimeData.Enabled = false;
 				Interaction.MsgBox("Connection Lost", MsgBoxStyle.OkOnly);
 				ProjectData.ClearProjectError();
+				return;
 			}
 			{
 				var withBlock = GlobalParameters;

@@ -24,6 +24,13 @@ namespace ServiceToolTestPlatform.Tests
             return form;
         }
 
+        private static Form_7400_SoldeRo OpenConnected(UnitStandIn unit)
+        {
+            var form = Ui.OpenUnit<Form_7400_SoldeRo>(Unit, "connect", unit.Address);
+            Ui.WaitFor(() => form.UnitConnectData.Visible, "the unit's data", 60000);
+            return form;
+        }
+
         private static string Cell(DataGridView grid, int column, int row) => Ui.Run(() => grid[column, row].Value.ToString());
 
         [Fact]
@@ -196,6 +203,178 @@ namespace ServiceToolTestPlatform.Tests
                 Assert.Equal(219, lines.Length);
                 Assert.StartsWith("Record Number;Date;Time;Error;DC Link Volts;Interlock Volts;", lines[118]);
                 Assert.StartsWith("1;3/21/24;10:20:30 AM;200: Control Board Failure;400.0 V;24.0 V;45°C;28.0 V;28.0 V;500.0 A;28.0 V;50.0 A;85 %;3: Active;129;01:01:01;123.4 kWh;", lines[119]);
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void ConnectedUnitIsReadAndShown()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_7400_SoldeRo/unit.regs")))
+            {
+                var form = OpenConnected(unit);
+                try
+                {
+                    Assert.Contains((0x0224, 0xBD97), unit.Writes);
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("Yes", form.RTGPUEnabledTextUnit.Text);
+                        Assert.Equal("20 %", form.RTMinSoCTextUnit.Text);
+                        Assert.Equal("32 A", form.RTMaxGridTextUnit.Text);
+                        Assert.Equal(80, form.ComboBox1.Items.Count);
+                        Assert.Contains("200: Control Board Failure", form.ComboBox1.Text);
+                        Assert.Equal("400.0 V", form.RTBlackBoxDCVoltsText.Text);
+                        Assert.Equal("28.0 V", form.RTBlackBoxBattVoltsText1.Text);
+                        Assert.Equal("128: Relay", form.RTBBBattStatusText1.Text);
+                        Assert.Equal("01:01:01", form.RealTimeRunTimeText.Text);
+                        Assert.False(form.ProgressBar1.Visible);
+                    });
+                    Assert.Equal("7400: SoldeRo 28VDC", Cell(form.DataGridView3, 1, 2));
+                    Assert.Equal("SOLDE-0001", Cell(form.DataGridView3, 13, 1));
+                    Assert.Equal("00:01:01:01", Cell(form.DataGridView3, 6, 13));
+                    Assert.Equal("3/21/24", Cell(form.DataGridView3, 1, 15));
+
+                    Ui.Run(() =>
+                    {
+                        form.UnitConnectData.SelectedIndex = 3;
+                        form.ComboBox1.SelectedIndex = 79;
+                        Assert.Equal("500.0 V", form.RTBlackBoxDCVoltsText.Text);
+                        Assert.Equal("33: Allow Contacts", form.RTBBBattStatusText1.Text);
+                        Assert.True(form.RTBBBattStatusPack12.Checked);
+                    });
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void LiveDataComesEachTickUntilTheUnitGoesAwayAndLeavesTheHeaderRows()
+        {
+            Form_7400_SoldeRo form;
+            using (var unit = new UnitStandIn(Ui.Data("Form_7400_SoldeRo/unit.regs")))
+            {
+                form = OpenConnected(unit);
+                Ui.WaitFor(() => form.DataGridView3.RowCount > 223, "three live rows");
+                Ui.Run(() =>
+                {
+                    Assert.Equal("7400: SoldeRo 28VDC", form.LiveUnitDescriptionText.Text);
+                    Assert.Equal("95: TRU Run", form.LastValueUnitMode.Text);
+                    Assert.Equal("30: On", form.LastValueInverterMode.Text);
+                    Assert.Equal("8: Activated", form.LastValueOut1Status.Text);
+                    Assert.Equal("28.0 V", form.RealTimeBlackBoxTRUVoltsText.Text);
+                    Assert.Equal("500 A", form.RealTimeBlackBoxTRUCurrText.Text);
+                    Assert.Equal("400 V", form.RealTimeBlackBoxDCVoltsText.Text);
+                    Assert.Equal("45 °C", form.RealTimeBlackBoxIGBT1TempText.Text);
+                    Assert.Equal("50.0 A", form.RealTimeBlackBoxBattCurrText1.Text);
+                    Assert.Equal("25.0 °C", form.RealTimeBlackBoxAVEBattTempText1.Text);
+                    Assert.Equal("100.0 kW", form.RealTimeBlackBoxDischargePowerText1.Text);
+                    Assert.Equal("128: Relay", form.RealTimeBattStatusText1.Text);
+                    Assert.True(form.RealTimeBattStatusRadio11.Checked);
+                    Assert.Equal("123.4 kWh", form.RealTimeTotalPowerUsedText.Text);
+                });
+                Assert.Equal("0", Cell(form.DataGridView3, 0, 221));
+                Assert.Equal("1", Cell(form.DataGridView3, 0, 222));
+                Assert.Equal("Battery Volts", Cell(form.DataGridView3, 14, 220));
+            }
+            try
+            {
+                Assert.Equal("Connection Lost", Ui.CloseMessageBox(() => { }));
+                Assert.False(Ui.Run(() => form.GetRealTimeData.Enabled));
+                Assert.Equal("UNIT CONFIGURATION", Cell(form.DataGridView3, 0, 0));
+                Assert.Equal("", Cell(form.DataGridView3, 1, 0));
+                Assert.Equal("SETUP VALUES", Cell(form.DataGridView3, 3, 0));
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void LiveGraphPauseResetAndSaves()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_7400_SoldeRo/unit.regs")))
+            {
+                var form = OpenConnected(unit);
+                try
+                {
+                    Ui.WaitFor(() => form.DataGridView3.RowCount > 226, "six live rows");
+                    Ui.Run(() =>
+                    {
+                        form.UnitConnectData.SelectedIndex = 1;
+                        Assert.Equal("TRU Volts", form.RealTimeGraph.Series[0].Name);
+                        Assert.Equal(AxisType.Secondary, form.RealTimeGraph.Series[1].YAxisType);
+                        form.ComboBox5.SelectedIndex = 1;
+                        Assert.Equal("Battery Volts", form.RealTimeGraph.Series[0].Name);
+                        Assert.Equal(28.0, form.RealTimeGraph.Series[0].Points[0].YValues[0]);
+                        Assert.Equal("Battery Current", form.RealTimeGraph.Series[1].Name);
+                        form.PauseGraphButton.PerformClick();
+                        Assert.Equal("Restart Graph", form.PauseGraphButton.Text);
+                        form.PauseDataButton.PerformClick();
+                        Assert.Equal("Restart Data", form.PauseDataButton.Text);
+                    });
+                    int rows = Ui.Run(() => form.DataGridView3.RowCount);
+                    System.Threading.Thread.Sleep(1000);
+                    Assert.Equal(rows, Ui.Run(() => form.DataGridView3.RowCount));
+
+                    string csv = Ui.TempFile(".csv");
+                    Ui.Run(() => form.UnitConnectData.SelectedIndex = 4);
+                    Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveCSVLiveData.PerformClick(), csv);
+                    string[] lines = File.ReadAllLines(csv);
+                    Assert.Equal(rows + 1, lines.Length);
+                    Assert.StartsWith("Time;Control Mode;Inverter Mode;Output Status;", lines[221]);
+                    string jpeg = Ui.TempFile(".Jpeg");
+                    Ui.Run(() => form.UnitConnectData.SelectedIndex = 1);
+                    Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveChartLiveData.PerformClick(), jpeg);
+                    Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(jpeg).Take(2).ToArray());
+
+                    Ui.CloseMessageBox(() => form.ResetDataButton.PerformClick(), "Yes");
+                    Ui.WaitFor(() => form.DataGridView3.RowCount == 221, "the live rows to go");
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("0", form.DataPointQty.Text);
+                        Assert.False(form.GetRealTimeData.Enabled);
+                        form.PauseDataButton.PerformClick();
+                    });
+                    Ui.WaitFor(() => form.DataGridView3.RowCount > 221, "the data to restart");
+                    Assert.Equal("0", Cell(form.DataGridView3, 0, 221));
+                }
+                finally
+                {
+                    Ui.Run(() =>
+                    {
+                        if (form.PauseGraphButton.Text != "Pause Graph") form.PauseGraphButton.PerformClick();
+                    });
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void ClosedFormOpensAgainInAnotherMode()
+        {
+            Form_7400_SoldeRo form;
+            using (var unit = new UnitStandIn(Ui.Data("Form_7400_SoldeRo/unit.regs")))
+            {
+                form = OpenConnected(unit);
+                Ui.CloseUnit(form);
+            }
+            form = OpenLog();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Assert.False(form.UnitConnectData.Visible);
+                    Assert.False(form.Tabs7400Data.Visible);
+                    Assert.Equal("1234/7.2", form.SerialNumberTextUnit.Text);
+                    Assert.Equal("Unit Type", form.DataGridView4[0, 2].Value);
+                });
             }
             finally
             {
