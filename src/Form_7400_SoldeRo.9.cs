@@ -419,7 +419,8 @@ namespace ServiceToolTestPlatform
             rows[5][6] = "Current Calibration";
             rows[5][7] = Strings.FormatNumber(setup(15) / 32768.0, 3);
             rows[6][6] = "Interlock Status";
-            rows[6][7] = CodeText(setup(38), new[] { 0, 1, 2 }, new[] { "Enabled", "Bypassed", "Disabled" }).Substring(3);
+            string[] interlock = { "Enabled", "Bypassed", "Disabled" };
+            rows[6][7] = setup(38) >= 0 && setup(38) < interlock.Length ? interlock[setup(38)] : Conversions.ToString(setup(38));
 
             rows.Remove(setupRow);
             rows[11][0] = "RUNTIME DATA";
