@@ -41,6 +41,9 @@ namespace ServiceToolTestPlatform.My
             public static Form_7400_180 Form_7400_180 => Instance(ref _Form_7400_180);
             private static Form_4400 _Form_4400;
             public static Form_4400 Form_4400 => Instance(ref _Form_4400);
+
+            private static Form_7400_SoldeRo _Form_7400_SoldeRo;
+            public static Form_7400_SoldeRo Form_7400_SoldeRo => Instance(ref _Form_7400_SoldeRo);
         }
 
         internal static class Application
