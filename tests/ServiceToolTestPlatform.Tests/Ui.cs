@@ -20,12 +20,17 @@ namespace ServiceToolTestPlatform.Tests
     {
         private static readonly Control Marshal = Start();
 
+        // An exception that a handler let out on the UI thread; the next call from a test throws it.
+        private static Exception uiError;
+
         private static Control Start()
         {
             Control control = null;
             var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
             {
+                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+                Application.ThreadException += (sender, e) => uiError = e.Exception;
                 control = new Control();
                 control.CreateControl();
                 _ = control.Handle;
@@ -50,14 +55,21 @@ namespace ServiceToolTestPlatform.Tests
             {
                 throw new TimeoutException("The UI thread did not come back (a dialog left open?)");
             }
+            T result;
             try
             {
-                return (T)Marshal.EndInvoke(call);
+                result = (T)Marshal.EndInvoke(call);
             }
             catch (TargetInvocationException ex)
             {
                 throw ex.InnerException;
             }
+            Exception error = Interlocked.Exchange(ref uiError, null);
+            if (error != null)
+            {
+                throw new InvalidOperationException("A handler threw on the UI thread: " + error.Message, error);
+            }
+            return result;
         }
 
         public static void Run(Action action) => Run(() => { action(); return 0; });
