@@ -23,6 +23,7 @@ namespace ServiceToolTestPlatform
             ("2400 180kVA", () => MyProject.Forms.Form_2400_180KVA),
             ("7400 MK2", () => MyProject.Forms.Form_7400_MK2),
             ("4400", () => MyProject.Forms.Form_4400),
+            ("6400", () => MyProject.Forms.Form_6400),
             ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
             ("2400", () => MyProject.Forms.Form_2400),
             ("7400 180kVA", () => MyProject.Forms.Form_7400_180),

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 namespace ServiceToolTestPlatform
 {
-	[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class Form_6400 : System.Windows.Forms.Form
 	{
 		/// <summary>

@@ -41,6 +41,8 @@ namespace ServiceToolTestPlatform.My
             public static Form_7400_180 Form_7400_180 => Instance(ref _Form_7400_180);
             private static Form_4400 _Form_4400;
             public static Form_4400 Form_4400 => Instance(ref _Form_4400);
+            private static Form_6400 _Form_6400;
+            public static Form_6400 Form_6400 => Instance(ref _Form_6400);
         }
 
         internal static class Application
