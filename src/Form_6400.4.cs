@@ -1,8 +1,13 @@
 namespace ServiceToolTestPlatform
 {
     using System;
+    using System.Data;
     using System.Drawing;
+    using System.Drawing.Imaging;
+    using System.IO;
+    using System.Linq;
     using System.Windows.Forms;
+    using System.Windows.Forms.DataVisualization.Charting;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
 
@@ -62,6 +67,277 @@ namespace ServiceToolTestPlatform
                     DataLoaded = false;
                     Timer2.Enabled = true;
                     BackgroundWorker2.RunWorkerAsync();
+                }
+            }
+        }
+
+        /// <summary>Shows a loaded runtime-data file once BackgroundWorker1 is done: the table, the first graph, the set-up tab.</summary>
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            if (DataLoaded)
+            {
+                DataLoaded = false;
+                Timer1.Enabled = false;
+                BindGrid(DataGridView1);
+                // 1 then 0, so that the graph is drawn even when view 0 was already selected.
+                GraphTypeSelectDropDown.SelectedIndex = 1;
+                GraphTypeSelectDropDown.SelectedIndex = 0;
+                UpdateSetupScreen();
+                Tabs6400Data.Visible = true;
+                CYNEZAIcon.Visible = false;
+            }
+        }
+
+        /// <summary>The set-up tab of a runtime-data file, from the unit configuration rows.</summary>
+        private void UpdateSetupScreen()
+        {
+            DataRowCollection rows = Module1.DataTextFileTable.Rows;
+            SerialNumberText.Text = Conversions.ToString(rows[2][1]);
+            EngineHoursText.Text = Conversions.ToString(rows[5][1]);
+            SetupTowbarText.Text = Conversions.ToString(rows[6][1]);
+            SetupAutoOffText.Text = Conversions.ToString(rows[7][1]);
+            TRUVoltsSetText.Text = Conversions.ToString(rows[1][4]);
+            TRUOutVoltsText.Text = Conversions.ToString(rows[2][4]);
+            TRUCurrCalText.Text = Conversions.ToString(rows[3][4]);
+            TRUCompensationText.Text = Conversions.ToString(rows[4][4]);
+            TRUCurrLimitText.Text = Conversions.ToString(rows[5][4]);
+            InterlockStatusText.Text = Conversions.ToString(rows[1][7]);
+            PlugTempText.Text = Conversions.ToString(rows[4][7]);
+        }
+
+        /// <summary>Shows a loaded log file once BackgroundWorker2 is done: the unit information, the record pickers, the raw table.</summary>
+        private void Timer2_Tick(object sender, EventArgs e)
+        {
+            if (DataLoaded)
+            {
+                DataLoaded = false;
+                Timer2.Enabled = false;
+                BindGrid(DataGridView4);
+                DataRowCollection rows = Module1.DataTextFileTable.Rows;
+                InfoUnitDescText.Text = Conversions.ToString(rows[1][1]);
+                InfoSerialNumberText.Text = Conversions.ToString(rows[2][1]);
+                InfoEngineHoursText.Text = Conversions.ToString(rows[5][1]);
+                InfoTowbarText.Text = Conversions.ToString(rows[6][1]);
+                InfoAutoOffText.Text = Conversions.ToString(rows[7][1]);
+                InfoVoltSetText.Text = Conversions.ToString(rows[1][4]);
+                InfoVoltCalText.Text = Conversions.ToString(rows[2][4]);
+                InfoCurrCalText.Text = Conversions.ToString(rows[3][4]);
+                InfoCompensationText.Text = Conversions.ToString(rows[4][4]);
+                InfoCurrLimitText.Text = Conversions.ToString(rows[5][4]);
+                InfoInterlockText.Text = Conversions.ToString(rows[1][7]);
+                InfoPlugTempText.Text = Conversions.ToString(rows[4][7]);
+                FillRecordPicker(ComboBox4, MaxBlackBox, 118);
+                FillRecordPicker(ComboBox3, MaxPowerLog, 15);
+                Tabs6400Logs.Visible = true;
+                CYNEZAIcon.Visible = false;
+            }
+        }
+
+        /// <summary>Shows Module1.DataTextFileTable in a grid: centred, read-only, in file order.</summary>
+        private static void BindGrid(DataGridView grid)
+        {
+            grid.SuspendLayout();
+            grid.DataSource = Module1.DataTextFileTable;
+            grid.ResumeLayout();
+            foreach (DataGridViewColumn column in grid.Columns)
+            {
+                column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                column.ReadOnly = true;
+                column.SortMode = DataGridViewColumnSortMode.NotSortable;
+            }
+        }
+
+        /// <summary>One item a record ("n of count", date, time, then the record's column 3); the first is selected.</summary>
+        private static void FillRecordPicker(ComboBox picker, int count, int firstRow)
+        {
+            picker.Items.Clear();
+            for (int record = 0; record < count; record++)
+            {
+                DataRow row = Module1.DataTextFileTable.Rows[record + firstRow];
+                picker.Items.Add((record + 1) + " of " + count + "   " + row[1] + "   " + row[2] + "   " + row[3]);
+            }
+            if (count > 0)
+            {
+                picker.SelectedIndex = 0;
+            }
+        }
+
+        private void ComboBox3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            UpdatePowerLogScreen();
+        }
+
+        private void ComboBox4_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            UpdateBlackBoxScreen();
+        }
+
+        /// <summary>The power-log record picked in ComboBox3: the time in each power band as a share of its total time.</summary>
+        private void UpdatePowerLogScreen()
+        {
+            ShowPowerBands(PowerLogGraph, ComboBox3.SelectedIndex);
+            PowerLogSerialNumberText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[2][1]);
+            PowerLogUnitTypeText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[1][1]);
+            PowerLogPowerUsedText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[13][8]);
+            PowerLogRunTimeText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[13][6]);
+        }
+
+        /// <summary>Points 0-3 of the chart's pie: columns 5-8 of power-log record <paramref name="record"/> as a percentage of column 4.</summary>
+        private static void ShowPowerBands(Chart chart, int record)
+        {
+            DataRow logRow = Module1.DataTextFileTable.Rows[checked(record + 15)];
+            bool hasTime = decimal.Compare(Module1.GetValueFromText(Conversions.ToString(logRow[4])), decimal.Zero) > 0;
+            for (int point = 0; point < 4; point++)
+            {
+                chart.Series[0].Points[point].YValues = hasTime
+                    ? new double[] { Conversions.ToDouble(Operators.MultiplyObject(Operators.DivideObject(logRow[point + 5], logRow[4]), 100)) }
+                    : new double[1];
+            }
+        }
+
+        /// <summary>The black-box record picked in ComboBox4.</summary>
+        private void UpdateBlackBoxScreen()
+        {
+            DataRow record = Module1.DataTextFileTable.Rows[checked(ComboBox4.SelectedIndex + 118)];
+            BlackBoxSupplyVoltsText.Text = Conversions.ToString(record[4]);
+            BlackBoxEngineRPMText.Text = Conversions.ToString(record[5]);
+            BlackBoxEngineTempText.Text = Conversions.ToString(record[6]);
+            BlackBoxEngineFaultText.Text = Conversions.ToString(record[7]);
+            BlackBoxFuelLevelText.Text = Conversions.ToString(record[8]);
+            BlackBoxDutyCycleText.Text = Conversions.ToString(record[9]);
+            BlackBoxOutVoltAText.Text = Conversions.ToString(record[10]);
+            BlackBoxOutCurrAText.Text = Conversions.ToString(record[11]);
+            BlackBoxEF1VoltsText.Text = Conversions.ToString(record[12]);
+            BlackBoxRunTimeText.Text = Conversions.ToString(record[14]);
+            BlackBoxPowerUsedText.Text = Conversions.ToString(record[15]);
+            BlackBoxTotalRunTimeText.Text = Conversions.ToString(record[16]);
+            BlackBoxTotalPowerUsedText.Text = Conversions.ToString(record[17]);
+        }
+
+        private void GraphTypeSelectDropDown_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ChartArea area = ChartMain.ChartAreas[0];
+            area.AxisX.Minimum = 0.0;
+            area.AxisX.Maximum = Conversions.ToDouble(DataGridView1[0, DataGridView1.RowCount - 1].Value);
+            area.AxisX2.Minimum = 0.0;
+            area.AxisX2.Maximum = area.AxisX.Maximum;
+            foreach (Series series in ChartMain.Series)
+            {
+                series.XAxisType = AxisType.Primary;
+                series.YAxisType = AxisType.Primary;
+                series.BorderDashStyle = ChartDashStyle.Solid;
+            }
+            // The views of the live graph (IndexChangedSub), on the same columns of the runtime table.
+            switch (GraphTypeSelectDropDown.SelectedIndex)
+            {
+                case 0:
+                    area.AxisY.Minimum = 0.0;
+                    area.AxisY.Maximum = 35.0;
+                    area.AxisY2.Minimum = 0.0;
+                    area.AxisY2.Maximum = 2000.0;
+                    SetSecondary(ChartMain.Series[1]);
+                    PlotGraph(2, new int[2], new int[] { 14, 15 });
+                    break;
+                case 1:
+                    area.AxisY.Minimum = 0.0;
+                    area.AxisY.Maximum = 100.0;
+                    area.AxisY2.Minimum = 0.0;
+                    area.AxisY2.Maximum = 2000.0;
+                    SetSecondary(ChartMain.Series[3]);
+                    PlotGraph(4, new int[4], new int[] { 6, 14, 17, 15 });
+                    break;
+            }
+        }
+
+        private static void SetSecondary(Series series)
+        {
+            series.XAxisType = AxisType.Secondary;
+            series.YAxisType = AxisType.Secondary;
+            series.BorderDashStyle = ChartDashStyle.Dash;
+        }
+
+        /// <summary>
+        /// Fills ChartMain series 0 to ItemQty-1 from DataGridView1: series i takes X from column
+        /// ItemNumberX[i] and Y from column ItemNumberY[i], its name from row 12, its points from row
+        /// 13 on (a cell that is no number is skipped); the other series are emptied.
+        /// </summary>
+        private void PlotGraph(int ItemQty, int[] ItemNumberX, int[] ItemNumberY)
+        {
+            for (int i = 0; i <= 9; i++)
+            {
+                Series series = ChartMain.Series[i];
+                series.Name = "Series" + Conversions.ToString(i);
+                series.Points.Clear();
+                series.IsVisibleInLegend = i < ItemQty;
+            }
+            for (int i = 0; i < ItemQty; i++)
+            {
+                Series series = ChartMain.Series[i];
+                series.Name = Conversions.ToString(DataGridView1[ItemNumberY[i], 12].Value);
+                for (int row = 13; row <= DataGridView1.RowCount - 1; row++)
+                {
+                    try
+                    {
+                        series.Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[i], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[i], row].Value));
+                    }
+                    catch (Exception ex)
+                    {
+                        ProjectData.SetProjectError(ex);
+                        ProjectData.ClearProjectError();
+                    }
+                }
+            }
+        }
+
+        private void ButtonSaveChart_Click(object sender, EventArgs e)
+        {
+            SaveChart(ChartMain);
+        }
+
+        private void SaveRuntime(object sender, EventArgs e)
+        {
+            SaveGrid(DataGridView1);
+        }
+
+        private void SaveBlackBoxToCSV_Click(object sender, EventArgs e)
+        {
+            SaveGrid(DataGridView4);
+        }
+
+        /// <summary>Saves the chart as a JPEG file named in SaveFileDialog1 (nothing when it is cancelled).</summary>
+        private void SaveChart(Chart chart)
+        {
+            SaveFileDialog1.Filter = "(*.Jpeg)|*.Jpeg";
+            SaveFileDialog1.FileName = "";
+            SaveFileDialog1.ShowDialog();
+            if (Operators.CompareString(SaveFileDialog1.FileName, "", false) != 0)
+            {
+                chart.SaveImage(SaveFileDialog1.FileName, ImageFormat.Jpeg);
+            }
+        }
+
+        /// <summary>
+        /// Saves the grid to a file named in SaveFileDialog1 (nothing when it is cancelled): the
+        /// header texts, then each row, cells between ';'.
+        /// </summary>
+        private void SaveGrid(DataGridView grid)
+        {
+            string[] header = grid.Columns.Cast<DataGridViewColumn>().Select(column => column.HeaderText).ToArray();
+            var rows = grid.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow)
+                .Select(row => Array.ConvertAll(row.Cells.Cast<DataGridViewCell>().ToArray(), c => c.Value != null ? c.Value.ToString() : ""));
+            SaveFileDialog1.Filter = "(*.csv)|*.csv";
+            SaveFileDialog1.FileName = "";
+            SaveFileDialog1.ShowDialog();
+            if (Operators.CompareString(SaveFileDialog1.FileName, "", false) != 0)
+            {
+                using (StreamWriter writer = new StreamWriter(SaveFileDialog1.FileName))
+                {
+                    writer.WriteLine(string.Join(";", header));
+                    foreach (string[] cells in rows)
+                    {
+                        writer.WriteLine(string.Join(";", cells));
+                    }
                 }
             }
         }
