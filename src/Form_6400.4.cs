@@ -3,6 +3,7 @@ namespace ServiceToolTestPlatform
     using System;
     using System.Data;
     using System.Drawing;
+    using System.Globalization;
     using System.Drawing.Imaging;
     using System.IO;
     using System.Linq;
@@ -340,6 +341,294 @@ namespace ServiceToolTestPlatform
                     }
                 }
             }
+        }
+
+        /// <summary>Shows a connected unit once BackgroundWorker3 is done, then starts the live poll.</summary>
+        private void Timer4_Tick(object sender, EventArgs e)
+        {
+            if (DataLoaded)
+            {
+                DataLoaded = false;
+                Timer4.Enabled = false;
+                StatusTimer.Enabled = false;
+                BindGrid(DataGridView3);
+                DataRowCollection rows = Module1.DataTextFileTable.Rows;
+                RTUnitDescriptionText.Text = Conversions.ToString(rows[1][1]);
+                RTSerialNumberText.Text = Conversions.ToString(rows[2][1]);
+                RTEngineHoursText.Text = Conversions.ToString(rows[5][1]);
+                RTUnitTypePowerLog.Text = Conversions.ToString(rows[1][1]);
+                RTPowerLogSerialNumberText.Text = Conversions.ToString(rows[2][1]);
+                FillRecordPicker(ComboBox2, MaxBlackBox, 118);
+                FillRecordPicker(ComboBox5, MaxPowerLog, 15);
+                ShowUserValues();
+                NewDataCounter = 0;
+                UnitConnectData.Visible = true;
+                GetRealTimeData.Enabled = true;
+                CYNEZAIcon.Visible = false;
+                ProgressBar1.Visible = false;
+            }
+        }
+
+        private void StatusTimer_Tick(object sender, EventArgs e)
+        {
+            ProgressBar1.Value = StatusBarValue;
+        }
+
+        private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IndexChangedSub();
+        }
+
+        private void ComboBox2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            UpdateBlackBoxScreenRT();
+        }
+
+        /// <summary>The connected unit's power-log record picked in ComboBox5.</summary>
+        private void ComboBox5_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowPowerBands(Chart3, ComboBox5.SelectedIndex);
+        }
+
+        /// <summary>The connected unit's black-box record picked in ComboBox2 (the columns of UpdateBlackBoxScreen).</summary>
+        private void UpdateBlackBoxScreenRT()
+        {
+            DataRow record = Module1.DataTextFileTable.Rows[checked(ComboBox2.SelectedIndex + 118)];
+            RealTimeSupplyVoltsText.Text = Conversions.ToString(record[4]);
+            RealTimeEngineRPMText.Text = Conversions.ToString(record[5]);
+            RealTimeEngineTempText.Text = Conversions.ToString(record[6]);
+            RealTimeEngineFaultText.Text = Conversions.ToString(record[7]);
+            RealTimeFuelLevelText.Text = Conversions.ToString(record[8]);
+            RealTimeDutyCycleText.Text = Conversions.ToString(record[9]);
+            RealTimeTRUVoltsText.Text = Conversions.ToString(record[10]);
+            RealTimeTRUCurrText.Text = Conversions.ToString(record[11]);
+            RealTimeEF1VoltsText.Text = Conversions.ToString(record[12]);
+            RealTimeRunTimeText.Text = Conversions.ToString(record[14]);
+            RealTimePowerUsedText.Text = Conversions.ToString(record[15]);
+            RealTimeTotalRunTimeText.Text = Conversions.ToString(record[16]);
+            RealTimeTotalPowerUsedText.Text = Conversions.ToString(record[17]);
+            RadioButton[] inputs =
+            {
+                RTInStatus1, RTInStatus2, RTInStatus3, RTInStatus4, RTInStatus5, RTInStatus6, RTInStatus7, RTInStatus8,
+                RTInStatus9, RTInStatus10, RTInStatus11, RTInStatus12, RTInStatus13, RTInStatus14, RTInStatus15, RTInStatus16,
+                RTInStatus17, RTInStatus18, RTInStatus19, RTInStatus20, RTInStatus21, RTInStatus22, RTInStatus23, RTInStatus24,
+                RTInStatus25, RTInStatus26, RTInStatus27, RTInStatus28, RTInStatus29, RTInStatus30, RTInStatus31, RTInStatus32
+            };
+            ShowInputs(inputs, Conversions.ToLong(record[13]));
+        }
+
+        /// <summary>Checks input n's button where bit n-1 of the input word is set.</summary>
+        private static void ShowInputs(RadioButton[] inputs, long inputWord)
+        {
+            for (int bit = 0; bit < 32; bit++)
+            {
+                inputs[bit].Checked = (inputWord >> bit & 1) == 1;
+            }
+        }
+
+        /// <summary>
+        /// The live poll: reads the live registers (0x0400-0x047F), adds a decoded row to the live
+        /// table, shows it and every fourth sample redraws the live graph. When the unit does not
+        /// answer it stops, says so and writes nothing.
+        /// </summary>
+        private void GetRealTimeData_Tick(object sender, EventArgs e)
+        {
+            int num;
+            DataRow row;
+            try
+            {
+                SendRequest(3, 0x0400, 64);
+                StoreDataLower(1, 0);
+                SendRequest(3, 0x0440, 64);
+                StoreDataUpper(1, 0);
+                num = checked(221 + NewDataCounter);
+                row = Module1.DataTextFileTable.NewRow();
+                Module1.DataTextFileTable.Rows.InsertAt(row, num);
+                row[0] = NewDataCounter;
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                GetRealTimeData.Enabled = false;
+                Interaction.MsgBox("Connection Lost", MsgBoxStyle.OkOnly);
+                ProjectData.ClearProjectError();
+                return;
+            }
+            try
+            {
+                FillLiveRow(row, GlobalParameters);
+                row[20] = DateAndTime.Now.ToString("HH:mm:ss.f");
+                if (NewDataCounter == 1)
+                {
+                    ComboBox1.SelectedIndex = 0;
+                }
+                UpdateRealTimeScreen(num);
+                DataPointQty.Text = Conversions.ToString(NewDataCounter);
+                TotalDataPoints2.Text = Conversions.ToString(NewDataCounter);
+                if (NewDataCounter % 4 == 0 && !LiveGraphPaused)
+                {
+                    IndexChangedSub();
+                }
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+            }
+            NewDataCounter = checked(NewDataCounter + 1);
+        }
+
+        /// <summary>The live values of table row IndexValue on the unit status and live data tabs.</summary>
+        private void UpdateRealTimeScreen(int IndexValue)
+        {
+            DataRow row = Module1.DataTextFileTable.Rows[IndexValue];
+            LiveUnitDescriptionText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[1][1]);
+            LastValueUnitMode.Text = Conversions.ToString(row[1]);
+            LastValueOut1Status.Text = Conversions.ToString(row[2]);
+            LastValueARUStatus.Text = Conversions.ToString(row[3]);
+            LastValueAVRMode.Text = Conversions.ToString(row[4]);
+            LastValueEngineStatus.Text = Conversions.ToString(row[5]);
+            LastValueEngineTempText.Text = Conversions.ToString(row[6]);
+            LastValueEngineRPMText.Text = Conversions.ToString(row[7]);
+            LastValueFault.Text = Conversions.ToString(row[8]);
+            LastValueSupplyVoltsText.Text = Conversions.ToString(row[9]);
+            LastValueEngineFaultText.Text = Conversions.ToString(row[10]);
+            LastValueEF1VoltsText.Text = Conversions.ToString(row[11]);
+            LastValueTRUVoltsText.Text = Conversions.ToString(row[14]);
+            LastValueTRUCurrText.Text = Conversions.ToString(row[15]);
+            LastValueDutyCycleText.Text = Conversions.ToString(row[16]);
+            LastValueFuelLevelText.Text = Conversions.ToString(row[17]);
+            RadioButton[] inputs =
+            {
+                RealTimeInputStatus1, RealTimeInputStatus2, RealTimeInputStatus3, RealTimeInputStatus4, RealTimeInputStatus5, RealTimeInputStatus6, RealTimeInputStatus7, RealTimeInputStatus8,
+                RealTimeInputStatus9, RealTimeInputStatus10, RealTimeInputStatus11, RealTimeInputStatus12, RealTimeInputStatus13, RealTimeInputStatus14, RealTimeInputStatus15, RealTimeInputStatus16,
+                RealTimeInputStatus17, RealTimeInputStatus18, RealTimeInputStatus19, RealTimeInputStatus20, RealTimeInputStatus21, RealTimeInputStatus22, RealTimeInputStatus23, RealTimeInputStatus24,
+                RealTimeInputStatus25, RealTimeInputStatus26, RealTimeInputStatus27, RealTimeInputStatus28, RealTimeInputStatus29, RealTimeInputStatus30, RealTimeInputStatus31, RealTimeInputStatus32
+            };
+            ShowInputs(inputs, Conversions.ToLong(row[12]) + (Conversions.ToLong(row[13]) << 16));
+        }
+
+        private void SaveCSVLiveData_Click(object sender, EventArgs e)
+        {
+            SaveGrid(DataGridView3);
+        }
+
+        private void SaveChartLiveData_Click(object sender, EventArgs e)
+        {
+            SaveChart(RealTimeGraph);
+        }
+
+        /// <summary>
+        /// The set-up tab of a connected unit from SetupParameters: each box lists the values it
+        /// may take and selects the unit's. Engine idle, diagnostic mode and power rating have no
+        /// register that is known and stay empty.
+        /// </summary>
+        private void ShowUserValues()
+        {
+            int[] setup = SetupParameters;
+            FillValues(RTARUVoltsTextUnit, 24m, 32m, 0.1m, setup[10] / 34.174);
+            FillValues(RTARUCompTextUnit, 0m, 10m, 0.1m, setup[11] / 25.46);
+            FillValues(RTARUCurrentLimitTextUnit, 100m, 2000m, 10m, setup[12] / 18.24);
+            FillOptions(RTARUInterlockTextUnit, setup[38], "Enabled", "Bypassed", "Disabled");
+            FillValues(RTARUVoltageCalTextUnit, 0.8m, 1.2m, 0.001m, setup[22] / 32768.0);
+            FillValues(RTARUCurrentTextUnit, 0.8m, 1.2m, 0.001m, setup[37] / 32768.0);
+            FillValues(RTInterlockDelayTextUnit, 0m, 10m, 0.5m, setup[5] / 20.0);
+            FillOptions(RTACInsertionTextUnit, setup[0] >> 9 & 1, "Enabled", "Bypassed");
+            FillOptions(RTPlugTempTextUnit, setup[0] >> 11 & 1, "Normally Open", "Normally Closed");
+            FillOptions(RTTowbarInterlockTextUnit, setup[0] >> 13 & 1, "Active", "Bypassed");
+            FillOptions(RTAutoShutdownTextUnit, setup[1] >> 5 & 1, "Disabled", "Active");
+            FillOptions(RTMenuLockTextUnit, setup[1] >> 12 & 1, "Disabled", "Enabled");
+            FillOptions(RTEthernetModeTextUnit, setup[34], "Disabled", "Manual", "DHCP");
+            FillValues(RTSlaveAddressTextUnit, 1m, 247m, 1m, setup[4]);
+            ComboBox[] addresses = NetworkBoxes();
+            for (int i = 0; i <= 15; i++)
+            {
+                FillValues(addresses[i], 0m, 255m, 1m, setup[23 + i / 2] >> (i % 2 * 8) & 255);
+            }
+        }
+
+        /// <summary>The address boxes in register order: address, netmask, gateway, DNS, each low byte first.</summary>
+        private ComboBox[] NetworkBoxes()
+        {
+            return new[]
+            {
+                RTIPAddress1TextUnit, RTIPAddress2TextUnit, RTIPAddress3TextUnit, RTIPAddress4TextUnit,
+                RTIPNetmask1TextUnit, RTIPNetmask2TextUnit, RTIPNetmask3TextUnit, RTIPNetmask4TextUnit,
+                RTIPGateway1TextUnit, RTIPGateway2TextUnit, RTIPGateway3TextUnit, RTIPGateway4TextUnit,
+                RTIPDNSServer1TextUnit, RTIPDNSServer2TextUnit, RTIPDNSServer3TextUnit, RTIPDNSServer4TextUnit
+            };
+        }
+
+        private static void FillValues(ComboBox box, decimal min, decimal max, decimal step, double value)
+        {
+            box.Items.Clear();
+            for (decimal item = min; item <= max; item += step)
+            {
+                box.Items.Add(item);
+            }
+            box.SelectedIndex = Module1.GetIndexvalue(min, max, step, value.ToString(CultureInfo.InvariantCulture));
+        }
+
+        private static void FillOptions(ComboBox box, int selected, params string[] options)
+        {
+            box.Items.Clear();
+            box.Items.AddRange(options);
+            box.SelectedIndex = Math.Max(0, Math.Min(options.Length - 1, selected));
+        }
+
+        /// <summary>
+        /// Writes the set-up tab's values to the registers they were read from (FC 6, one register
+        /// each), then reads the set-up block back and shows it.
+        /// </summary>
+        private void SaveUserValues_Click(object sender, EventArgs e)
+        {
+            int[] setup = SetupParameters;
+            int flags = setup[0] & ~(0x0200 | 0x0800 | 0x2000) | RTACInsertionTextUnit.SelectedIndex << 9 | RTPlugTempTextUnit.SelectedIndex << 11
+                | RTTowbarInterlockTextUnit.SelectedIndex << 13;
+            int flags2 = setup[1] & ~(0x0020 | 0x1000) | RTAutoShutdownTextUnit.SelectedIndex << 5 | RTMenuLockTextUnit.SelectedIndex << 12;
+            var values = new System.Collections.Generic.SortedDictionary<int, int>
+            {
+                [0] = flags,
+                [1] = flags2,
+                [4] = Scaled(RTSlaveAddressTextUnit, 1),
+                [5] = Scaled(RTInterlockDelayTextUnit, 20),
+                [10] = Scaled(RTARUVoltsTextUnit, 34.174),
+                [11] = Scaled(RTARUCompTextUnit, 25.46),
+                [12] = Scaled(RTARUCurrentLimitTextUnit, 18.24),
+                [22] = Scaled(RTARUVoltageCalTextUnit, 32768),
+                [34] = RTEthernetModeTextUnit.SelectedIndex,
+                [37] = Scaled(RTARUCurrentTextUnit, 32768),
+                [38] = RTARUInterlockTextUnit.SelectedIndex,
+            };
+            ComboBox[] addresses = NetworkBoxes();
+            for (int i = 0; i <= 7; i++)
+            {
+                values[23 + i] = Scaled(addresses[2 * i], 1) | Scaled(addresses[2 * i + 1], 1) << 8;
+            }
+            try
+            {
+                foreach (var value in values)
+                {
+                    SendRequest(6, 0x0200 + value.Key, value.Value & 0xFFFF);
+                }
+                SendRequest(3, 0x0200, 64);
+                StoreDataLower(2, 0);
+                SendRequest(3, 0x0240, 64);
+                StoreDataUpper(2, 0);
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox("Unable to send data");
+                ProjectData.ClearProjectError();
+            }
+            ShowUserValues();
+        }
+
+        /// <summary>The register value of a box's selected number.</summary>
+        private static int Scaled(ComboBox box, double factor)
+        {
+            return checked((int)Math.Round(Conversions.ToDouble(box.SelectedItem) * factor));
         }
 
         private void ResetDataButton_Click(object sender, EventArgs e)

@@ -105,6 +105,121 @@ namespace ServiceToolTestPlatform
             DataLoaded = true;
         }
 
+        /// <summary>
+        /// Connected unit: reads the ID and set-up blocks, the two record counts, clears the alarm,
+        /// reads the 100 power-log and 100 black-box records and lays them out as a log file is laid
+        /// out, with the live headings in row 220; GetRealTimeData_Tick adds the samples below.
+        /// </summary>
+        private void BackgroundWorker3_DoWork(object sender, DoWorkEventArgs e)
+        {
+            try
+            {
+                SendRequest(3, 0x0600, 64);
+                StatusBarValue = 1;
+                StoreDataLower(3, 0);
+                SendRequest(3, 0x0640, 64);
+                StatusBarValue = 2;
+                StoreDataUpper(3, 0);
+                SendRequest(3, 0x0200, 64);
+                StatusBarValue = 3;
+                StoreDataLower(2, 0);
+                SendRequest(3, 0x0240, 64);
+                StatusBarValue = 4;
+                StoreDataUpper(2, 0);
+                // Only the low byte of each count register is used, as the other unit forms do.
+                SendRequest(3, 0x0903, 1);
+                StatusBarValue = 5;
+                MaxBlackBox = Math.Min(100, (int)Module1.InStream[10]);
+                SendRequest(3, 0x4903, 1);
+                StatusBarValue = 6;
+                MaxPowerLog = Math.Min(100, (int)Module1.InStream[10]);
+                // Clear Alarm
+                SendRequest(6, 0x0224, 0xBD97);
+                StatusBarValue = 7;
+                for (int record = 0; record <= 99; record++)
+                {
+                    StatusBarValue = record + 9;
+                    SendRequest(3, 0x5000 + 0x80 * record, 64);
+                    StoreDataLower(4, record);
+                }
+                for (int record = 0; record <= 99; record++)
+                {
+                    StatusBarValue = record + 110;
+                    SendRequest(3, 0x1000 + 0x80 * record, 64);
+                    StoreDataLower(5, record);
+                    SendRequest(3, 0x1000 + 0x80 * record + 0x40, 64);
+                    StoreDataUpper(5, record);
+                }
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox("Unable to receive data");
+                ProjectData.ClearProjectError();
+            }
+
+            DataTable table = BuildUnitTable(221, -1, -1);
+            for (int column = 0; column < LiveColumnNames.Length; column++)
+            {
+                table.Rows[220][column] = LiveColumnNames[column];
+            }
+            table.Rows[220][0] = "Sample";
+            Module1.DataTextFileTable = table;
+            StatusBarValue = 210;
+            DataLoaded = true;
+        }
+
+        /// <summary>One Modbus TCP exchange: the request, then the one reply into Module1.InStream.</summary>
+        private void SendRequest(int functionCode, int address, int value)
+        {
+            Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, 6, 0, (byte)functionCode, (byte)(address >> 8), (byte)(address & 255), (byte)(value >> 8 & 255), (byte)(value & 255) };
+            Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
+            Module1.ServerStream.Flush();
+            Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
+        }
+
+        /// <summary>
+        /// Stores the 64 registers of the last reply (two bytes each, high first, from byte 9) from
+        /// index 0: 1 GlobalParameters, 2 SetupParameters, 3 IDParameters, 4 PowerLog and 5 BlackBox
+        /// row ArrayLocation.
+        /// </summary>
+        private void StoreDataLower(int SelectData, int ArrayLocation)
+        {
+            StoreData(SelectData, ArrayLocation, 0);
+        }
+
+        /// <summary>As StoreDataLower, from index 64.</summary>
+        private void StoreDataUpper(int SelectData, int ArrayLocation)
+        {
+            StoreData(SelectData, ArrayLocation, 64);
+        }
+
+        private void StoreData(int SelectData, int ArrayLocation, int first)
+        {
+            for (int index = 0; index <= 63; index++)
+            {
+                int value = Module1.InStream[9 + 2 * index] * 256 + Module1.InStream[10 + 2 * index];
+                switch (SelectData)
+                {
+                    case 1:
+                        GlobalParameters[first + index] = value;
+                        break;
+                    case 2:
+                        SetupParameters[first + index] = value;
+                        break;
+                    case 3:
+                        IDParameters[first + index] = value;
+                        break;
+                    case 4:
+                        PowerLog[ArrayLocation, first + index] = value;
+                        break;
+                    case 5:
+                        BlackBox[ArrayLocation, first + index] = value;
+                        break;
+                }
+            }
+        }
+
         /// <summary>A register word from a file cell; an empty cell is 0.</summary>
         private static int Word(DataRow row, int column)
         {
