@@ -1039,7 +1039,7 @@ namespace ServiceToolTestPlatform
             _Label13.Text = "Menu Lock:";
             RTMenuLockTextUnit.Location = new System.Drawing.Point(172, 214);
             RTMenuLockTextUnit.Size = new System.Drawing.Size(130, 21);
-            _Panel34.Location = new System.Drawing.Point(330, 10);
+            _Panel34.Location = new System.Drawing.Point(400, 10);
             _Panel34.Size = new System.Drawing.Size(318, 246);
             _Label150.Location = new System.Drawing.Point(6, 6);
             _Label150.Size = new System.Drawing.Size(300, 20);
@@ -1101,7 +1101,7 @@ namespace ServiceToolTestPlatform
             SaveUserValues.Location = new System.Drawing.Point(6, 188);
             SaveUserValues.Size = new System.Drawing.Size(160, 24);
             SaveUserValues.Text = "Save User Values";
-            _Panel42.Location = new System.Drawing.Point(660, 10);
+            _Panel42.Location = new System.Drawing.Point(730, 10);
             _Panel42.Size = new System.Drawing.Size(402, 220);
             TabPage3.Text = "Live Data";
             Label128.Location = new System.Drawing.Point(6, 6);
