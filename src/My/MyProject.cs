@@ -44,6 +44,8 @@ namespace ServiceToolTestPlatform.My
 
             private static Form_7400_SoldeRo _Form_7400_SoldeRo;
             public static Form_7400_SoldeRo Form_7400_SoldeRo => Instance(ref _Form_7400_SoldeRo);
+            private static Form_6400 _Form_6400;
+            public static Form_6400 Form_6400 => Instance(ref _Form_6400);
         }
 
         internal static class Application
