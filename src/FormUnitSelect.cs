@@ -18,6 +18,7 @@ namespace ServiceToolTestPlatform
         // The units offered, each with its form.
         private static readonly (string Unit, Func<Form> Form)[] Units =
         {
+            ("1400", () => MyProject.Forms.Form_1400),
             ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
         };
 

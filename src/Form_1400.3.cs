@@ -224,7 +224,17 @@ namespace ServiceToolTestPlatform{
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set {
+                // The live graph view is redrawn when the selection changes.
+                EventHandler value2 = new EventHandler(this.ComboBox5_SelectedIndexChanged);
+                ComboBox comboBox5 = this._ComboBox5;
+                if (comboBox5 != null) {
+                    comboBox5.SelectedIndexChanged -= value2;
+                }
                 this._ComboBox5 = value;
+                comboBox5 = this._ComboBox5;
+                if (comboBox5 != null) {
+                    comboBox5.SelectedIndexChanged += value2;
+                }
             }
         }
 

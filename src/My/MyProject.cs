@@ -22,6 +22,9 @@ namespace ServiceToolTestPlatform.My
             private static FormUnitSelect _FormUnitSelect;
             public static FormUnitSelect FormUnitSelect => Instance(ref _FormUnitSelect);
 
+            private static Form_1400 _Form_1400;
+            public static Form_1400 Form_1400 => Instance(ref _Form_1400);
+
             private static Form_VDGS_Simulator _Form_VDGS_Simulator;
             public static Form_VDGS_Simulator Form_VDGS_Simulator => Instance(ref _Form_VDGS_Simulator);
         }
