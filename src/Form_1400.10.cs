@@ -130,10 +130,10 @@ namespace ServiceToolTestPlatform
                 customer[k].SelectedIndex = Module1.GetIndexvalue(0m, 37m, 1m, Conversions.ToString(k % 2 == 0 ? word & 0xFF : word >> 8 & 0xFF));
             }
 
-            RTUnitTypeTextUnit.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[1][1]);
-            RTPowerRatingTextUnit.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[2][1]);
-            RTSerialNumberTextUnit.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[3][1]);
-            RTSoftwareVersionTextUnit.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[4][1]);
+            RTUnitTypeTextUnit.Text = Convert.ToString(Module1.DataTextFileTable.Rows[1][1]);
+            RTPowerRatingTextUnit.Text = Convert.ToString(Module1.DataTextFileTable.Rows[2][1]);
+            RTSerialNumberTextUnit.Text = Convert.ToString(Module1.DataTextFileTable.Rows[3][1]);
+            RTSoftwareVersionTextUnit.Text = Convert.ToString(Module1.DataTextFileTable.Rows[4][1]);
             ShowReadValue(RTARUVoltageCalTextUnit, Module1.DataTextFileTable.Rows[2][4]);
             ShowReadValue(RTARUCurrentTextUnit, Module1.DataTextFileTable.Rows[5][4]);
             ShowReadValue(RTPowerRatingTextUnitSelect, Module1.DataTextFileTable.Rows[2][1]);
@@ -158,13 +158,13 @@ namespace ServiceToolTestPlatform
             if (box.Items.Count == 0)
                 for (decimal i = min; i <= max; i += step)
                     box.Items.Add(i);
-            box.SelectedIndex = Module1.GetIndexvalue(min, max, step, Conversions.ToString(value));
+            box.SelectedIndex = Module1.GetIndexvalue(min, max, step, Convert.ToString(value));
         }
 
         private void ShowReadValue(ComboBox box, object value)
         {
             box.Items.Clear();
-            box.Items.Add(Conversions.ToString(value));
+            box.Items.Add(Convert.ToString(value));
             box.SelectedIndex = 0;
         }
 
@@ -221,15 +221,9 @@ namespace ServiceToolTestPlatform
                     WriteSetupRegister(121 + k, customer[2 * k].SelectedIndex < 0 || customer[2 * k + 1].SelectedIndex < 0 ? -1 : customer[2 * k].SelectedIndex | customer[2 * k + 1].SelectedIndex << 8);
 
                 // Read the set-up block back, as the unit now holds it.
-                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, 6, 0, 3, 2, 0, 0, 64 };
-                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
-                Module1.ServerStream.Flush();
-                Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
+                ReadRegisters(0x0200, 64);
                 StoreDataLower(2, 0);
-                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, 6, 0, 3, 2, 64, 0, 64 };
-                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
-                Module1.ServerStream.Flush();
-                Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
+                ReadRegisters(0x0240, 64);
                 StoreDataUpper(2, 0);
             }
             catch (Exception ex)
@@ -239,6 +233,19 @@ namespace ServiceToolTestPlatform
                 ProjectData.ClearProjectError();
             }
             UpdateSetupScreenRT();
+        }
+
+        /// <summary>
+        /// Sends a read of "count" registers from "address" (function code 3) and takes the reply
+        /// into InStream. A connection the unit has closed fails here.
+        /// </summary>
+        private void ReadRegisters(int address, int count)
+        {
+            Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, 6, 0, 3, (byte)(address >> 8), (byte)(address & 0xFF), 0, (byte)count };
+            Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
+            Module1.ServerStream.Flush();
+            if (Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize) == 0)
+                throw new IOException("The unit closed the connection.");
         }
 
         private void StoreDataLower(int SelectData, int ArrayLocation)

@@ -1,0 +1,241 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ServiceToolTestPlatform.Tests
+{
+    public class Form_1400Tests
+    {
+        private static Form_1400 OpenLog(int measure = 0, int date = 0)
+        {
+            var form = Ui.OpenUnit<Form_1400>("1400", "log", Ui.Data("Form_1400/log.csv"), measure, date);
+            Ui.WaitFor(() => form.Tabs1400Logs.Visible && !form.CYNEZAIcon.Visible, "the log to be shown");
+            return form;
+        }
+
+        private static Form_1400 OpenRuntime()
+        {
+            var form = Ui.OpenUnit<Form_1400>("1400", "runtime", Ui.Data("Form_1400/runtime.csv"));
+            Ui.WaitFor(() => form.Tabs1400Data.Visible && !form.CYNEZAIcon.Visible, "the runtime file to be shown");
+            return form;
+        }
+
+        private static string Cell(DataGridView grid, int column, int row) => Convert.ToString(grid[column, row].Value);
+
+        [Fact]
+        public void LogIsDecodedAndShown()
+        {
+            var form = OpenLog();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Assert.Equal("1400: 28VDC Single Output, Adjust", form.DataUnitTypeText.Text);
+                    Assert.Equal("600 A", form.DataPowerRatingText.Text);
+                    Assert.Equal("65636/12.3", form.DataSerialNumberText.Text);
+                    Assert.Equal("28.0 V", form.DataTRUVoltsSetText.Text);
+                    Assert.Equal("1.010", form.DataTRUOutVoltsText.Text);
+                    Assert.Equal("2.0 V/600A", form.DataTRUCompensationText.Text);
+                    Assert.Equal("600 A", form.DataTRUCurrLimitText.Text);
+                    Assert.Equal("Bypassed", form.DataInterlockStatusText.Text);
+                    Assert.Equal("Disabled", form.DataNinetySwitchText.Text);
+                    Assert.Equal("Normally Open", form.DataPlugTempText.Text);
+                    Assert.Equal("192.168.1.50", Cell(form.DataGridView4, 7, 2));
+                    Assert.Equal("075203A", Cell(form.DataGridView4, 1, 4));
+                    Assert.Equal("AB12CD", Cell(form.DataGridView4, 1, 5));
+                    Assert.Equal("00:12:34:56:78:9A", Cell(form.DataGridView4, 1, 6));
+                    Assert.Equal("Interlock Feedback", Cell(form.DataGridView4, 4, 9));
+                    Assert.Equal(20, form.DataGridView4.ColumnCount);
+                    Assert.Equal("3/07/24", Cell(form.DataGridView4, 1, 15));
+                    Assert.Equal("2:05:09 PM", Cell(form.DataGridView4, 2, 15));
+                    Assert.Equal("1300: Undefined Error", Cell(form.DataGridView4, 3, 118));
+                    Assert.Equal("0: None", Cell(form.DataGridView4, 3, 119));
+                    Assert.Equal(new[] { "1 of 3", "2 of 3", "3 of 3" }, form.ComboBox3.Items.Cast<string>().Select(s => s.Substring(0, 6)));
+                    Assert.Equal(2, form.ComboBox4.Items.Count);
+                });
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void PickingLogRecordsShowsThem()
+        {
+            var form = OpenLog();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    form.ComboBox3.SelectedIndex = 1;
+                    var shares = form.PowerLogGraph.Series[0].Points.Select(p => Math.Round(p.YValues[0], 1)).ToArray();
+                    Assert.Equal(new[] { 0, 50, 33.3, 16.7 }, shares);
+                    Assert.Equal("01:01:01:01", form.PowerLogRunTimeText.Text);
+                    Assert.Equal("12345.6 kWh", form.PowerLogPowerUsedText.Text);
+                    Assert.Equal("65636/12.3", form.PowerLogSerialNumberText.Text);
+                    // A record whose time is 0 shows no shares rather than dividing by it.
+                    form.ComboBox3.SelectedIndex = 2;
+                    Assert.All(form.PowerLogGraph.Series[0].Points, p => Assert.Equal(0, p.YValues[0]));
+
+                    form.ComboBox4.SelectedIndex = 0;
+                    Assert.Equal("28.0", form.BlackBoxOutVoltAText.Text);
+                    Assert.Equal("300.0", form.BlackBoxOutCurrAText.Text);
+                    Assert.Equal("8.4", form.BlackBoxAppPowerAText.Text);
+                    Assert.Equal("599.8", form.DCLinkVoltsText.Text);
+                    Assert.Equal("120.1", form.InverterCurrCData.Text);
+                    Assert.Equal("45", form.IGBTTempText.Text);
+                    Assert.Equal("00:01:01:01", form.BlackBoxRunTimeText.Text);
+                    Assert.Equal("01:01:01:01", form.BlackBoxTotalRunTimeText.Text);
+                    form.ComboBox4.SelectedIndex = 1;
+                    Assert.Equal("27.5", form.BlackBoxOutVoltAText.Text);
+                    Assert.Equal("0.1 kWh", form.BlackBoxPowerUsedText.Text);
+                });
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void LogTableIsSavedAsCsv()
+        {
+            var form = OpenLog(measure: 1, date: 1);
+            string path = Ui.TempFile(".csv");
+            try
+            {
+                Ui.Run(() => form.Tabs1400Logs.SelectedIndex = 3);
+                Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveBlackBoxToCSV.PerformClick(), path);
+                string[] lines = File.ReadAllLines(path);
+                Assert.Equal(219, lines.Length);
+                Assert.StartsWith("Column0;Column1;", lines[0]);
+                Assert.StartsWith("1;7/03/24;14:05:09;12.5;3600;1800;900;600;300;", lines[16]);
+                Assert.Equal("IGBT Temperature (F)", lines[118].Split(';')[13]);
+                Assert.Equal("113", lines[119].Split(';')[13]);
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void RuntimeFileIsDecodedAndShown()
+        {
+            var form = OpenRuntime();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Assert.Equal("65636/12.3", form.SerialNumberText.Text);
+                    Assert.Equal("28.0 V", form.TRUVoltsSetText.Text);
+                    Assert.Equal("600 A", form.TRUCurrLimitText.Text);
+                    Assert.Equal("Bypassed", form.InterlockStatusText.Text);
+                    Assert.Equal("Disabled", form.NinetySwitchText.Text);
+                    Assert.Equal("3/07/2024", Cell(form.DataGridView1, 1, 1));
+                    Assert.Equal("2:05:09 PM", Cell(form.DataGridView1, 1, 2));
+                    Assert.Equal("075203A", Cell(form.DataGridView1, 1, 4));
+                    Assert.Equal("AB12CD", Cell(form.DataGridView1, 1, 5));
+                    Assert.Equal("192.168.1.50", Cell(form.DataGridView1, 7, 2));
+                    Assert.Equal("", Cell(form.DataGridView1, 0, 7));
+                    Assert.Equal(16, form.DataGridView1.ColumnCount);
+                    Assert.Equal(21, form.DataGridView1.RowCount);
+                    Assert.Equal("Output Voltage", Cell(form.DataGridView1, 9, 12));
+                    Assert.Equal("100: Output On", Cell(form.DataGridView1, 1, 13));
+                    Assert.Equal("30: On", Cell(form.DataGridView1, 2, 13));
+                    Assert.Equal("8: Activated", Cell(form.DataGridView1, 3, 13));
+                    Assert.Equal("28.0", Cell(form.DataGridView1, 9, 13));
+                    Assert.Equal("100.0", Cell(form.DataGridView1, 10, 14));
+                    Assert.Equal("0: None", Cell(form.DataGridView1, 15, 13));
+                });
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void RuntimeGraphViewsAreDrawn()
+        {
+            var form = OpenRuntime();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var chart = form.ChartMain;
+                    Assert.Equal("Output Voltage", chart.Series[0].Name);
+                    Assert.Equal(Enumerable.Range(0, 8).Select(t => Math.Round((713 + 10 * t) / 25.46, 1)), chart.Series[0].Points.Select(p => p.YValues[0]));
+                    Assert.Equal("Output Current", chart.Series[1].Name);
+                    Assert.Equal(700, chart.Series[1].Points[7].YValues[0]);
+                    Assert.Equal(System.Windows.Forms.DataVisualization.Charting.AxisType.Secondary, chart.Series[1].YAxisType);
+                    Assert.Equal(7, chart.ChartAreas[0].AxisX.Maximum);
+                    Assert.False(chart.Series[2].IsVisibleInLegend);
+
+                    form.GraphTypeSelectDropDown.SelectedIndex = 1;
+                    Assert.Equal("DC Link Voltage", chart.Series[0].Name);
+                    Assert.Equal(System.Windows.Forms.DataVisualization.Charting.AxisType.Secondary, chart.Series[0].YAxisType);
+                    Assert.Equal(System.Windows.Forms.DataVisualization.Charting.AxisType.Primary, chart.Series[1].YAxisType);
+                    Assert.Equal("Output Voltage", chart.Series[5].Name);
+                    Assert.Equal(8, chart.Series[5].Points.Count);
+                    Assert.Equal(700, chart.ChartAreas[0].AxisY2.Maximum);
+                });
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void RuntimeTableAndChartAreSaved()
+        {
+            var form = OpenRuntime();
+            string csv = Ui.TempFile(".csv"), jpeg = Ui.TempFile(".Jpeg");
+            try
+            {
+                Ui.Run(() => form.Tabs1400Data.SelectedIndex = 2);
+                Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveRuntimeToCSV.PerformClick(), csv);
+                string[] lines = File.ReadAllLines(csv);
+                Assert.Equal(22, lines.Length);
+                Assert.StartsWith("Time;Control Mode;Inverter Mode;", lines[13]);
+                Assert.StartsWith("7;100: Output On;30: On;8: Activated;", lines[21]);
+
+                Ui.Run(() => form.Tabs1400Data.SelectedIndex = 1);
+                Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.ButtonSaveChart.PerformClick(), jpeg);
+                byte[] image = File.ReadAllBytes(jpeg);
+                Assert.Equal(new byte[] { 0xFF, 0xD8 }, image.Take(2));
+                Assert.Equal("(*.csv)|*.csv", Ui.Run(() => form.SaveFileDialog1.Filter));
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void ClosingBringsUnitSelectBackAndReopensInAnotherMode()
+        {
+            var form = OpenLog();
+            Ui.CloseUnit(form);
+            Ui.Run(() => Assert.False(form.Tabs1400Logs.Visible));
+            var again = OpenRuntime();
+            try
+            {
+                Assert.Same(form, again);
+                Ui.Run(() =>
+                {
+                    Assert.False(again.Tabs1400Logs.Visible);
+                    Assert.Equal("28.0", Cell(again.DataGridView1, 9, 13));
+                });
+            }
+            finally
+            {
+                Ui.CloseUnit(again);
+            }
+        }
+    }
+}
