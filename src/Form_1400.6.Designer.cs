@@ -280,7 +280,7 @@ namespace ServiceToolTestPlatform
             _Label12 = new System.Windows.Forms.Label();
             _Label13 = new System.Windows.Forms.Label();
             _Label14 = new System.Windows.Forms.Label();
-            _ComboBox1 = new System.Windows.Forms.ComboBox();
+            ComboBox1 = new System.Windows.Forms.ComboBox();
             _Panel6 = new System.Windows.Forms.Panel();
             _Label15 = new System.Windows.Forms.Label();
             _Label16 = new System.Windows.Forms.Label();
@@ -323,7 +323,7 @@ namespace ServiceToolTestPlatform
             _Label33 = new System.Windows.Forms.Label();
             _Label34 = new System.Windows.Forms.Label();
             _Label35 = new System.Windows.Forms.Label();
-            _ComboBox2 = new System.Windows.Forms.ComboBox();
+            ComboBox2 = new System.Windows.Forms.ComboBox();
             _Panel9 = new System.Windows.Forms.Panel();
             _Label40 = new System.Windows.Forms.Label();
             _Label36 = new System.Windows.Forms.Label();
@@ -1069,8 +1069,8 @@ namespace ServiceToolTestPlatform
             _Label14.Location = new System.Drawing.Point(320, 36);
             _Label14.Size = new System.Drawing.Size(300, 22);
             _Label14.Text = "Error";
-            _ComboBox1.Location = new System.Drawing.Point(8, 64);
-            _ComboBox1.Size = new System.Drawing.Size(700, 24);
+            ComboBox1.Location = new System.Drawing.Point(8, 64);
+            ComboBox1.Size = new System.Drawing.Size(700, 24);
             _Panel6.Location = new System.Drawing.Point(10, 130);
             _Panel6.Size = new System.Drawing.Size(440, 124);
             _Label15.Location = new System.Drawing.Point(8, 6);
@@ -1178,8 +1178,8 @@ namespace ServiceToolTestPlatform
             _Label35.Location = new System.Drawing.Point(476, 36);
             _Label35.Size = new System.Drawing.Size(150, 22);
             _Label35.Text = "Power Used";
-            _ComboBox2.Location = new System.Drawing.Point(8, 64);
-            _ComboBox2.Size = new System.Drawing.Size(700, 24);
+            ComboBox2.Location = new System.Drawing.Point(8, 64);
+            ComboBox2.Size = new System.Drawing.Size(700, 24);
             _Panel9.Location = new System.Drawing.Point(750, 10);
             _Panel9.Size = new System.Drawing.Size(470, 96);
             _Label40.Location = new System.Drawing.Point(8, 6);
@@ -1492,7 +1492,7 @@ namespace ServiceToolTestPlatform
             _Panel5.Controls.Add(_Label12);
             _Panel5.Controls.Add(_Label13);
             _Panel5.Controls.Add(_Label14);
-            _Panel5.Controls.Add(_ComboBox1);
+            _Panel5.Controls.Add(ComboBox1);
             _TabPage2.Controls.Add(_Panel6);
             _Panel6.Controls.Add(_Label15);
             _Panel6.Controls.Add(_Label16);
@@ -1535,7 +1535,7 @@ namespace ServiceToolTestPlatform
             _Panel8.Controls.Add(_Label33);
             _Panel8.Controls.Add(_Label34);
             _Panel8.Controls.Add(_Label35);
-            _Panel8.Controls.Add(_ComboBox2);
+            _Panel8.Controls.Add(ComboBox2);
             _TabPage3.Controls.Add(_Panel9);
             _Panel9.Controls.Add(_Label40);
             _Panel9.Controls.Add(_Label36);

@@ -20,9 +20,6 @@ namespace ServiceToolTestPlatform
         internal virtual PictureBox CYNEZAIcon { get => _CYNEZAIcon; set => _CYNEZAIcon = value; }
         internal virtual ProgressBar ProgressBar1 { get => _ProgressBar1; set => _ProgressBar1 = value; }
         internal virtual SaveFileDialog SaveFileDialog1 { get => _SaveFileDialog1; set => _SaveFileDialog1 = value; }
-        internal virtual System.Windows.Forms.Timer Timer4 { get => _Timer4; set => _Timer4 = value; }
-        internal virtual System.Windows.Forms.Timer GetRealTimeData { get => _GetRealTimeData; set => _GetRealTimeData = value; }
-        internal virtual BackgroundWorker BackgroundWorker3 { get => _BackgroundWorker3; set => _BackgroundWorker3 = value; }
         internal virtual ComboBox RTIPAddress2TextUnit { get => _RTIPAddress2TextUnit; set => _RTIPAddress2TextUnit = value; }
         internal virtual ComboBox RTIPAddress1TextUnit { get => _RTIPAddress1TextUnit; set => _RTIPAddress1TextUnit = value; }
         internal virtual ComboBox RTSlaveAddressTextUnit { get => _RTSlaveAddressTextUnit; set => _RTSlaveAddressTextUnit = value; }
@@ -166,6 +163,36 @@ namespace ServiceToolTestPlatform
             }
         }
 
+        internal virtual System.Windows.Forms.Timer Timer4
+        {
+            get { return _Timer4; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = Timer4_Tick;
+                if (_Timer4 != null)
+                    _Timer4.Tick -= handler;
+                _Timer4 = value;
+                if (_Timer4 != null)
+                    _Timer4.Tick += handler;
+            }
+        }
+
+        internal virtual System.Windows.Forms.Timer GetRealTimeData
+        {
+            get { return _GetRealTimeData; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = GetRealTimeData_Tick;
+                if (_GetRealTimeData != null)
+                    _GetRealTimeData.Tick -= handler;
+                _GetRealTimeData = value;
+                if (_GetRealTimeData != null)
+                    _GetRealTimeData.Tick += handler;
+            }
+        }
+
         internal virtual BackgroundWorker BackgroundWorker1
         {
             get { return _BackgroundWorker1; }
@@ -193,6 +220,51 @@ namespace ServiceToolTestPlatform
                 _BackgroundWorker2 = value;
                 if (_BackgroundWorker2 != null)
                     _BackgroundWorker2.DoWork += handler;
+            }
+        }
+
+        internal virtual BackgroundWorker BackgroundWorker3
+        {
+            get { return _BackgroundWorker3; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DoWorkEventHandler handler = BackgroundWorker3_DoWork;
+                if (_BackgroundWorker3 != null)
+                    _BackgroundWorker3.DoWork -= handler;
+                _BackgroundWorker3 = value;
+                if (_BackgroundWorker3 != null)
+                    _BackgroundWorker3.DoWork += handler;
+            }
+        }
+
+        internal virtual ComboBox ComboBox1
+        {
+            get { return _ComboBox1; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = ComboBox1_SelectedIndexChanged;
+                if (_ComboBox1 != null)
+                    _ComboBox1.SelectedIndexChanged -= handler;
+                _ComboBox1 = value;
+                if (_ComboBox1 != null)
+                    _ComboBox1.SelectedIndexChanged += handler;
+            }
+        }
+
+        internal virtual ComboBox ComboBox2
+        {
+            get { return _ComboBox2; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = ComboBox2_SelectedIndexChanged;
+                if (_ComboBox2 != null)
+                    _ComboBox2.SelectedIndexChanged -= handler;
+                _ComboBox2 = value;
+                if (_ComboBox2 != null)
+                    _ComboBox2.SelectedIndexChanged += handler;
             }
         }
 

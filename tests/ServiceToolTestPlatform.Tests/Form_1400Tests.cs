@@ -22,6 +22,13 @@ namespace ServiceToolTestPlatform.Tests
             return form;
         }
 
+        private static Form_1400 Connect(UnitStandIn unit, int liveRows = 0)
+        {
+            var form = Ui.OpenUnit<Form_1400>("1400", "connect", unit.Address);
+            Ui.WaitFor(() => form.UnitConnectData.Visible && form.DataGridView3.RowCount >= 221 + liveRows, "the unit to be read", 60000);
+            return form;
+        }
+
         private static string Cell(DataGridView grid, int column, int row) => Convert.ToString(grid[column, row].Value);
 
         [Fact]
@@ -213,6 +220,180 @@ namespace ServiceToolTestPlatform.Tests
             finally
             {
                 Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void ConnectedUnitIsReadAndShown()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_1400/unit.regs")))
+            {
+                var form = Connect(unit);
+                try
+                {
+                    Assert.Contains((0x0224, 0xBD97), unit.Writes);
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("1400: 28VDC Single Output, Adjust", form.RTUnitTypeTextUnit.Text);
+                        Assert.Equal("65636/12.3", form.RTSerialNumberTextUnit.Text);
+                        Assert.Equal("075203A", form.RTSoftwareVersionTextUnit.Text);
+                        Assert.Equal("1.010", form.RTARUVoltageCalTextUnit.Text);
+                        Assert.Equal("28.0", form.RTARUVoltsTextUnit.Text);
+                        Assert.Equal("2.0", form.RTARUCompTextUnit.Text);
+                        Assert.Equal("600", form.RTARUCurrentLimitTextUnit.Text);
+                        Assert.Equal("Bypassed", form.RTARUInterlockTextUnit.Text);
+                        Assert.Equal("Disabled", form.RTACInsertionTextUnit.Text);
+                        Assert.Equal("Manual", form.RTEthernetModeTextUnit.Text);
+                        Assert.Equal("5", form.RTSlaveAddressTextUnit.Text);
+                        Assert.Equal("192.168.1.50", string.Join(".", new[] { form.RTIPAddress1TextUnit, form.RTIPAddress2TextUnit, form.RTIPAddress3TextUnit, form.RTIPAddress4TextUnit }.Select(b => b.Text)));
+                        Assert.Equal("AB12CD", string.Concat(new[] { form.RTCustomerID1TextUnit, form.RTCustomerID2TextUnit, form.RTCustomerID3TextUnit, form.RTCustomerID4TextUnit, form.RTCustomerID5TextUnit, form.RTCustomerID6TextUnit }.Select(b => b.Text)));
+                        Assert.Equal(2, form.ComboBox1.Items.Count);
+                        Assert.Equal(3, form.ComboBox2.Items.Count);
+                        Assert.Equal("28.0", form.RTBlackBoxTRUVoltsText.Text);
+                        Assert.Equal("1300: Undefined Error", Cell(form.DataGridView3, 3, 118));
+                        form.ComboBox1.SelectedIndex = 1;
+                        Assert.Equal("27.5", form.RTBlackBoxTRUVoltsText.Text);
+                        Assert.Equal("00:00:01:00", form.RealTimeRunTimeText.Text);
+                        form.ComboBox2.SelectedIndex = 0;
+                        Assert.Equal(new[] { 50.0, 25, 16.7, 8.3 }, form.Chart2.Series[0].Points.Select(p => Math.Round(p.YValues[0], 1)));
+                        Assert.True(form.ProgressBar1.Value > 0);
+                        Assert.False(form.ProgressBar1.Visible);
+                    });
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void LiveDataComesEachTickUntilTheUnitGoesAway()
+        {
+            var unit = new UnitStandIn(Ui.Data("Form_1400/unit.regs"));
+            var form = Connect(unit, 3);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Assert.Equal("Time Stamp", Cell(form.DataGridView3, 16, 220));
+                    Assert.Equal("0", Cell(form.DataGridView3, 0, 221));
+                    Assert.Equal("1", Cell(form.DataGridView3, 0, 222));
+                    Assert.Equal("300.0", Cell(form.DataGridView3, 10, 221));
+                    Assert.Equal("100: Output On", form.LastValueUnitMode.Text);
+                    Assert.Equal("1400: 28VDC Single Output, Adjust", form.LiveUnitDescriptionText.Text);
+                    Assert.Equal("28.0", form.RealTimeBlackBoxTRUVoltsText.Text);
+                    Assert.Equal("300.0", form.RealTimeBlackBoxTRUCurrText.Text);
+                    Assert.Equal("9.8", form.RealTimeBlackBoxDCVoltsRippleText.Text);
+                });
+                unit.Dispose();
+                Assert.Equal("Connection Lost", Ui.CloseMessageBox(() => { }));
+                Ui.Run(() =>
+                {
+                    Assert.False(form.GetRealTimeData.Enabled);
+                    int rows = form.DataGridView3.RowCount;
+                    Assert.Equal(Enumerable.Range(0, rows - 221).Select(i => i.ToString()), Enumerable.Range(221, rows - 221).Select(r => Cell(form.DataGridView3, 0, r)));
+                    Assert.Equal("Time", Cell(form.DataGridView3, 0, 220));
+                    Assert.Equal("REALTIME DATA", Cell(form.DataGridView3, 0, 219));
+                });
+            }
+            finally
+            {
+                unit.Dispose();
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void LiveGraphAndItsButtonsWork()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_1400/unit.regs")))
+            {
+                var form = Connect(unit, 5);
+                string jpeg = Ui.TempFile(".Jpeg"), csv = Ui.TempFile(".csv");
+                try
+                {
+                    Ui.Run(() => form.UnitConnectData.SelectedIndex = 1);
+                    Ui.WaitFor(() => form.RealTimeGraph.Series[1].Points.Count >= 5, "the live graph");
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("Output Voltage", form.RealTimeGraph.Series[0].Name);
+                        Assert.Equal("Output Current", form.RealTimeGraph.Series[1].Name);
+                        form.ComboBox5.SelectedIndex = 1;
+                        Assert.Equal("DC Link Voltage", form.RealTimeGraph.Series[0].Name);
+                        Assert.Equal(599.8, form.RealTimeGraph.Series[0].Points[0].YValues[0]);
+                        Assert.Equal(700, form.RealTimeGraph.ChartAreas[0].AxisY2.Maximum);
+
+                        form.PauseGraphButton.PerformClick();
+                        Assert.Equal("Restart Graph", form.PauseGraphButton.Text);
+                        form.PauseDataButton.PerformClick();
+                        Assert.Equal("Restart Data", form.PauseDataButton.Text);
+                        Assert.False(form.GetRealTimeData.Enabled);
+                    });
+
+                    Ui.Post(() => form.ResetDataButton.PerformClick());
+                    Form box = null;
+                    Ui.WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, "the reset question");
+                    Ui.Run(() => box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick());
+                    Ui.WaitFor(() => form.DataGridView3.RowCount == 221, "the live rows to go");
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("0", form.DataPointQty.Text);
+                        Assert.False(form.GetRealTimeData.Enabled);
+                        form.PauseDataButton.PerformClick();
+                        form.PauseGraphButton.PerformClick();
+                        Assert.Equal("Pause Data", form.PauseDataButton.Text);
+                    });
+                    Ui.WaitFor(() => form.DataGridView3.RowCount >= 223, "live data to come again");
+                    Ui.Run(() => Assert.Equal("0", Cell(form.DataGridView3, 0, 221)));
+
+                    Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveChartLiveData.PerformClick(), jpeg);
+                    Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(jpeg).Take(2));
+                    Ui.Run(() => form.UnitConnectData.SelectedIndex = 6);
+                    Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveCSVLiveData.PerformClick(), csv);
+                    string[] lines = File.ReadAllLines(csv);
+                    Assert.StartsWith("Time;Control Mode;", lines[221]);
+                    Assert.StartsWith("0;100: Output On;30: On;8: Activated;599.8;", lines[222]);
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void SaveUserValuesWritesTheSetUpAndShowsItReadBack()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_1400/unit.regs")))
+            {
+                var form = Connect(unit);
+                try
+                {
+                    Ui.Run(() =>
+                    {
+                        form.UnitConnectData.SelectedIndex = 2;
+                        form.RTARUVoltsTextUnit.SelectedItem = 28.5m;
+                        form.RTPlugTempTextUnit.SelectedIndex = 1;
+                        form.RTIPAddress4TextUnit.SelectedIndex = 60;
+                        form.SaveUserValues.PerformClick();
+                    });
+                    var writes = unit.Writes.Where(w => w.Register != 0x0224).ToList();
+                    Assert.Equal(new[] { (0x0200, 0x04C0), (0x0212, 726), (0x0271, 1 | 60 << 8) }, writes);
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("28.5", form.RTARUVoltsTextUnit.Text);
+                        Assert.Equal("Normally Closed", form.RTPlugTempTextUnit.Text);
+                        Assert.Equal("60", form.RTIPAddress4TextUnit.Text);
+                        // Values left as read are not written again, so saving twice writes nothing.
+                        form.SaveUserValues.PerformClick();
+                    });
+                    Assert.Equal(3, unit.Writes.Count(w => w.Register != 0x0224));
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
             }
         }
 
