@@ -400,7 +400,7 @@ namespace ServiceToolTestPlatform
 			for (i = 118; i <= 217; i++) {
 				// This reads columns 9 and 10 as they stand after the two loops above, so it has
 				// to stay after them.
-				Module1.DataTextFileTable.Rows[i][11] = Strings.FormatNumber(checked(Conversions.ToInteger(Module1.DataTextFileTable.Rows[i][9]) * Conversions.ToInteger(Module1.DataTextFileTable.Rows[i][10])) / 1000d, 1);
+				Module1.DataTextFileTable.Rows[i][11] = Strings.FormatNumber(Conversions.ToDouble(Module1.DataTextFileTable.Rows[i][9]) * Conversions.ToDouble(Module1.DataTextFileTable.Rows[i][10]) / 1000d, 1);
 			}
 			Module1.DataTextFileTable.Rows[117][12] = "Interlock Volts";
 			for (i = 118; i <= 217; i++) {

@@ -97,8 +97,29 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("00:01:01:01", form.BlackBoxRunTimeText.Text);
                     Assert.Equal("01:01:01:01", form.BlackBoxTotalRunTimeText.Text);
                     form.ComboBox4.SelectedIndex = 1;
-                    Assert.Equal("27.5", form.BlackBoxOutVoltAText.Text);
+                    Assert.Equal("27.4", form.BlackBoxOutVoltAText.Text);
+                    Assert.Equal("900.0", form.BlackBoxOutCurrAText.Text);
                     Assert.Equal("0.1 kWh", form.BlackBoxPowerUsedText.Text);
+                });
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void LogOutputPowerIsTheProductOfTheShownVoltageAndCurrent()
+        {
+            // 27.4 V at 900.0 A is 24.7 kW; multiplying whole volts and amps gave 24.3 kW.
+            var form = OpenLog();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Assert.Equal("24.7", Cell(form.DataGridView4, 11, 119));
+                    form.ComboBox4.SelectedIndex = 1;
+                    Assert.Equal("24.7", form.BlackBoxAppPowerAText.Text);
                 });
             }
             finally
@@ -252,7 +273,7 @@ namespace ServiceToolTestPlatform.Tests
                         Assert.Equal("28.0", form.RTBlackBoxTRUVoltsText.Text);
                         Assert.Equal("1300: Undefined Error", Cell(form.DataGridView3, 3, 118));
                         form.ComboBox1.SelectedIndex = 1;
-                        Assert.Equal("27.5", form.RTBlackBoxTRUVoltsText.Text);
+                        Assert.Equal("27.4", form.RTBlackBoxTRUVoltsText.Text);
                         Assert.Equal("00:00:01:00", form.RealTimeRunTimeText.Text);
                         form.ComboBox2.SelectedIndex = 0;
                         Assert.Equal(new[] { 50.0, 25, 16.7, 8.3 }, form.Chart2.Series[0].Points.Select(p => Math.Round(p.YValues[0], 1)));
