@@ -144,11 +144,10 @@ namespace ServiceToolTestPlatform
                 row[6] = Strings.FormatNumber(BlackBox[i, 15] / 2.731, 1);
                 row[7] = Strings.FormatNumber(BlackBox[i, 16] / 2.731, 1);
                 row[8] = Strings.FormatNumber(BlackBox[i, 17] / 2.731, 1);
-                double volts = BlackBox[i, 19] / 25.46;
-                double amps = BlackBox[i, 20] / 4.74;
-                row[9] = Strings.FormatNumber(volts, 1);
-                row[10] = Strings.FormatNumber(amps, 1);
-                row[11] = Strings.FormatNumber(volts * amps / 1000, 1);
+                row[9] = Strings.FormatNumber(BlackBox[i, 19] / 25.46, 1);
+                row[10] = Strings.FormatNumber(BlackBox[i, 20] / 4.74, 1);
+                // Output power is the product of the shown voltage and current, as in the log.
+                row[11] = Strings.FormatNumber(Conversions.ToDouble(row[9]) * Conversions.ToDouble(row[10]) / 1000, 1);
                 row[12] = Strings.FormatNumber(BlackBox[i, 23] / 34.174, 1);
                 if (Module1.MeasureIndex == 0)
                     row[13] = Strings.FormatNumber(BlackBox[i, 24] / 10.0, 0);

@@ -424,11 +424,10 @@ namespace ServiceToolTestPlatform
             row[6] = Strings.FormatNumber(words[12] / 2.731, 1);
             row[7] = Strings.FormatNumber(words[13] / 2.731, 1);
             row[8] = Strings.FormatNumber(words[14] / 2.731, 1);
-            double volts = words[16] / 25.46;
-            double amps = words[24] / 4.74;
-            row[9] = Strings.FormatNumber(volts, 1);
-            row[10] = Strings.FormatNumber(amps, 1);
-            row[11] = Strings.FormatNumber(volts * amps / 1000, 1);
+            row[9] = Strings.FormatNumber(words[16] / 25.46, 1);
+            row[10] = Strings.FormatNumber(words[24] / 4.74, 1);
+            // Output power is the product of the shown voltage and current, as in the log.
+            row[11] = Strings.FormatNumber(Conversions.ToDouble(row[9]) * Conversions.ToDouble(row[10]) / 1000, 1);
             row[12] = Strings.FormatNumber(words[40] / 34.174, 1);
             if (Module1.MeasureIndex == 0)
                 row[13] = Strings.FormatNumber(words[44] / 10.0, 0);
