@@ -25,6 +25,7 @@ namespace ServiceToolTestPlatform
             ("4400", () => MyProject.Forms.Form_4400),
             ("7400 SoldeRo", () => MyProject.Forms.Form_7400_SoldeRo),
             ("6400", () => MyProject.Forms.Form_6400),
+            ("1400", () => MyProject.Forms.Form_1400),
             ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
             ("2400", () => MyProject.Forms.Form_2400),
             ("7400 180kVA", () => MyProject.Forms.Form_7400_180),

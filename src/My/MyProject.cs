@@ -24,6 +24,8 @@ namespace ServiceToolTestPlatform.My
 
             private static Form_2400_180KVA _Form_2400_180KVA;
             public static Form_2400_180KVA Form_2400_180KVA => Instance(ref _Form_2400_180KVA);
+            private static Form_1400 _Form_1400;
+            public static Form_1400 Form_1400 => Instance(ref _Form_1400);
 
             private static Form_VDGS_Simulator _Form_VDGS_Simulator;
             public static Form_VDGS_Simulator Form_VDGS_Simulator => Instance(ref _Form_VDGS_Simulator);
