@@ -21,6 +21,7 @@ namespace ServiceToolTestPlatform
             ("ACR", () => MyProject.Forms.Form_ACR),
             ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
             ("2400", () => MyProject.Forms.Form_2400),
+            ("5400", () => MyProject.Forms.Form_5400),
         };
 
         // Units that only work with a connected unit, and units that need neither unit nor file.

@@ -1,14 +1,10 @@
-using NationalInstruments.DAQmx;
-using ServiceToolSetup;
 using System;
 using System.IO.Ports;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using WebSPI_COMLibrary;
 
 namespace ServiceToolTestPlatform
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_5400 : Form
     {
         internal virtual TextBox BlackBoxOutCurrAText { get; set; }

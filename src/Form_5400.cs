@@ -9,13 +9,9 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 namespace ServiceToolTestPlatform
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_5400 : Form
     {
 		#region "Windows Form Designer generated code"
-
-		private ComboBox _ComboBox5;
-		private Button _SaveCSVLiveData;
 
 		internal virtual Label Label89 { get; set; }
 		internal virtual Panel Panel35 { get; set; }

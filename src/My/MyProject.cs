@@ -30,6 +30,9 @@ namespace ServiceToolTestPlatform.My
 
             private static Form_2400 _Form_2400;
             public static Form_2400 Form_2400 => Instance(ref _Form_2400);
+
+            private static Form_5400 _Form_5400;
+            public static Form_5400 Form_5400 => Instance(ref _Form_5400);
         }
 
         internal static class Application
