@@ -11,6 +11,19 @@ namespace ServiceToolTestPlatform
     {
         private void BackgroundWorker2_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
+            DecodeLogTable();
+            DataLoaded = true;
+        }
+
+        /// <summary>
+        /// Decodes Module1.DataTextFileTable, laid out as a log file (row 0 the configuration
+        /// registers, row 1 the set-up registers, row 2 the power-log header, rows 3-102 the power
+        /// log, row 103 the black-box header, rows 104-203 the black box, one register a column),
+        /// in place into the unit configuration and set-up rows 0-9, the power log (rows 13-114)
+        /// and the black box (rows 116-217).
+        /// </summary>
+        private void DecodeLogTable()
+        {
             MaxPowerLog = Convert.ToInt32(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[2][3])));
             MaxBlackBox = Convert.ToInt32(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[103][3])));
             if (MaxPowerLog > 100)
@@ -964,8 +977,6 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Columns.Remove("Column127");
                 Module1.DataTextFileTable.Columns.Remove("Column128");
             }
-
-            DataLoaded = true;
         }
     }
 }

@@ -42,6 +42,42 @@ namespace ServiceToolTestPlatform
 
             try
             {
+                FillLiveRow(pointer);
+                Module1.DataTextFileTable.Rows[pointer][45] = DateAndTime.Now.ToString("HH:mm:ss.f");
+
+                if (NewDataCounter == 1)
+                {
+                    ComboBox1.SelectedIndex = 0;
+                }
+
+                UpdateRealTimeScreen(pointer);
+
+                DataPointQty.Text = Conversions.ToString(NewDataCounter);
+                TotalDataPoints2.Text = Conversions.ToString(NewDataCounter);
+
+                if ((NewDataCounter % 4) == 0 & LiveGraphPaused == false)
+                {
+                    IndexChangedSub();
+                }
+
+            }
+
+            catch (System.Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+
+                ProjectData.ClearProjectError();
+            }
+
+            NewDataCounter += 1;
+        }
+
+        /// <summary>
+        /// Decodes the live registers in GlobalParameters into columns 1-44 of table row pointer
+        /// (the runtime decoder uses it for a file's samples too).
+        /// </summary>
+        private void FillLiveRow(int pointer)
+        {
                 switch (GlobalParameters[4])
                 {
                     case 10:
@@ -397,33 +433,6 @@ namespace ServiceToolTestPlatform
                 i64TotRunTime *= 65536;
                 i64TotRunTime += GlobalParameters[52];
                 Module1.DataTextFileTable.Rows[pointer][44] = Conversions.ToString(i64TotRunTime / 10d) + " kWh";
-                Module1.DataTextFileTable.Rows[pointer][45] = DateAndTime.Now.ToString("HH:mm:ss.f");
-
-                if (NewDataCounter == 1)
-                {
-                    ComboBox1.SelectedIndex = 0;
-                }
-
-                UpdateRealTimeScreen(pointer);
-
-                DataPointQty.Text = Conversions.ToString(NewDataCounter);
-                TotalDataPoints2.Text = Conversions.ToString(NewDataCounter);
-
-                if ((NewDataCounter % 4) == 0 & LiveGraphPaused == false)
-                {
-                    IndexChangedSub();
-                }
-
-            }
-
-            catch (System.Exception ex)
-            {
-                ProjectData.SetProjectError(ex);
-
-                ProjectData.ClearProjectError();
-            }
-
-            NewDataCounter += 1;
         }
     }
 }

@@ -1,0 +1,221 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ServiceToolTestPlatform.Tests
+{
+    public class Form_5400Tests
+    {
+        private static Form_5400 OpenRuntime()
+        {
+            var form = Ui.OpenUnit<Form_5400>("5400", "runtime", Ui.Data("Form_5400/runtime.csv"));
+            Ui.WaitFor(() => form.Tabs5400Data.Visible, "the runtime file to be shown");
+            return form;
+        }
+
+        private static Form_5400 OpenLog()
+        {
+            var form = Ui.OpenUnit<Form_5400>("5400", "log", Ui.Data("Form_5400/log.csv"));
+            Ui.WaitFor(() => form.Tabs5400Logs.Visible, "the log file to be shown");
+            return form;
+        }
+
+        [Fact]
+        public void RuntimeFileShowsSetupAndSamples()
+        {
+            var form = OpenRuntime();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Assert.Equal("24PS1234", form.SerialNumberText.Text);
+                    Assert.Equal("123.5 Hours", form.EngineHoursText.Text);
+                    Assert.Equal("115.1 V", form.OutVoltsSetText.Text);
+                    Assert.Equal("0.500", form.OutVoltsTextB.Text);
+                    Assert.Equal("Active", form.InterlockStatusText.Text);
+                    Assert.Equal("Bypassed", form.NinetySwitchText.Text);
+                    Assert.Equal("Normally Closed", form.PlugTempText.Text);
+                    Assert.Equal("0.750", form.TRUCurrCalText.Text);
+                    Assert.Equal("600 A", form.TRUCurrLimitText.Text);
+                    Assert.Equal("Bypassed", form.TRUInterlockText.Text);
+                    Assert.Equal(46, form.DataGridView1.ColumnCount);
+                    Assert.Equal("12/15/26", form.DataGridView1[1, 1].Value);
+                    Assert.Equal("05401A", form.DataGridView1[1, 4].Value);
+                    Assert.Equal("Voltage A", form.DataGridView1[17, 12].Value);
+                    Assert.Equal("90: AC Run", form.DataGridView1[1, 13].Value);
+                    Assert.Equal("12: Engine At Rated Speed", form.DataGridView1[5, 13].Value);
+                    Assert.Equal("115.2", form.DataGridView1[17, 14].Value);
+                    Assert.Equal("90", form.DataGridView1[9, 13].Value);
+                    Assert.Equal("00:01:02:05", form.DataGridView1[43, 13].Value);
+                });
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void RuntimeGraphViewsPlotTheirColumns()
+        {
+            var form = OpenRuntime();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var series = form.Chart3.Series;
+                    form.GraphTypeSelectDropDown.SelectedIndex = 0;
+                    Assert.Equal(new[] { "Engine Temperature", "Register 0x045E" }, new[] { series[0].Name, series[7].Name });
+                    Assert.Equal(8, series[0].Points.Count);
+                    Assert.Equal(500.0, series[4].Points[0].YValues[0]);
+                    Assert.Equal(7.0, form.Chart3.ChartAreas[0].AxisX.Maximum);
+                    form.GraphTypeSelectDropDown.SelectedIndex = 1;
+                    Assert.Equal("28VDC Volts", series[2].Name);
+                    Assert.Equal(28.0, series[2].Points[0].YValues[0]);
+                    form.GraphTypeSelectDropDown.SelectedIndex = 2;
+                    Assert.Equal("Apparent Power B", series[4].Name);
+                    Assert.Equal(20.0, series[4].Points[0].YValues[0]);
+                    form.GraphTypeSelectDropDown.SelectedIndex = 3;
+                    Assert.Equal("IGBT1 Temperature", series[3].Name);
+                    Assert.Equal(45.0, series[3].Points[0].YValues[0]);
+                    form.GraphTypeSelectDropDown.SelectedIndex = 4;
+                    Assert.Equal("Supply Voltage", series[1].Name);
+                    Assert.Equal(24.0, series[1].Points[0].YValues[0]);
+                    Assert.False(series[6].IsVisibleInLegend);
+                });
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void RuntimeTableAndChartAreSaved()
+        {
+            var form = OpenRuntime();
+            string csv = Ui.TempFile(".csv"), jpeg = Ui.TempFile(".jpeg");
+            try
+            {
+                Ui.Run(() => form.Tabs5400Data.SelectedIndex = 2);
+                Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveRuntimeToCSV.PerformClick(), csv);
+                string[] lines = File.ReadAllLines(csv);
+                Assert.StartsWith("Column1;Column2;", lines[0]);
+                Assert.StartsWith("Time;Unit Status;Output 1 Status;", lines[13]);
+                Assert.Equal(22, lines.Length);
+
+                Ui.Run(() => form.Tabs5400Data.SelectedIndex = 1);
+                Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.Button5400SaveChart.PerformClick(), jpeg);
+                Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(jpeg).Take(2).ToArray());
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void LogShowsConfigurationPowerLogAndBlackBox()
+        {
+            var form = OpenLog();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Assert.Equal("5400: Single 400Hz Output with TRU", form.DataGridView4[1, 1].Value);
+                    Assert.Equal("24PS1234", form.BBSerialNumberText.Text);
+                    Assert.Equal("123.5 Hours", form.BBEngineHoursText.Text);
+                    Assert.Equal("115.1 V", form.BBOutVoltsSetText.Text);
+                    Assert.Equal("Bypassed", form.BBNinetySwitchText.Text);
+                    Assert.Equal("Active", form.BBTowbarInterlockStatusText.Text);
+                    Assert.Equal("2.0 V/600A", form.BBTRUCompensationText.Text);
+                    Assert.Equal("192.168.1.10", form.DataGridView4[13, 2].Value);
+                    Assert.Equal("ABC123", form.DataGridView4[1, 4].Value);
+                    Assert.Equal(3, form.ComboBox3.Items.Count);
+                    Assert.Equal(2, form.ComboBox4.Items.Count);
+                    Assert.Equal("1 of 2    12/01/26    9:30:00 AM    0: None", form.ComboBox4.Items[0]);
+                    Assert.Equal("5400: Single 400Hz Output with TRU", form.PowerLogUnitTypeText.Text);
+                    Assert.Equal("00:19:34:21", form.PowerLogRunTimeText.Text);
+                    Assert.Equal("123.4 kWh", form.PowerLogPowerUsedText.Text);
+                });
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void PickedLogRecordsAreShown()
+        {
+            var form = OpenLog();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    form.ComboBox3.SelectedIndex = 1;
+                    Assert.Equal(new[] { 50.0, 25.0 }, form.PowerLogGraph.Series[0].Points.Take(2).Select(p => p.YValues[0]));
+                    form.ComboBox4.SelectedIndex = 1;
+                    Assert.Equal("1305: Undefined Error", form.DataGridView4[3, 119].Value);
+                    Assert.Equal("500.0", form.BlackBoxDCVoltsText.Text);
+                    Assert.Equal("10.0", form.BlackBoxActPowerAText.Text);
+                    Assert.Equal("5.0", form.BlackBoxReacPowerBText.Text);
+                    Assert.Equal("20.0", form.BlackBoxAppPowerCText.Text);
+                    Assert.Equal("0.85", form.BlackBoxPowerFactorText.Text);
+                    Assert.Equal("45", form.BlackBoxIGBT1TempText.Text);
+                    Assert.Equal("65", form.BlackBoxGenTempText.Text);
+                    Assert.Equal("90", form.BlackBoxEngineTempText.Text);
+                    Assert.Equal("800", form.BlackBoxResVoltsText.Text);
+                    Assert.Equal("28.0", form.BlackBoxTRUVoltsText.Text);
+                    Assert.Equal("75", form.BlackBoxDutyCycleText.Text);
+                    Assert.Equal("1800", form.BlackBoxEngineRPMText.Text);
+                    Assert.Equal("80", form.BlackBoxFuelLevelText.Text);
+                });
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void LogTableIsSavedAsCsv()
+        {
+            var form = OpenLog();
+            string csv = Ui.TempFile(".csv");
+            try
+            {
+                Ui.Run(() => form.Tabs5400Logs.SelectedIndex = 3);
+                Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveBlackBoxToCSV.PerformClick(), csv);
+                string[] lines = File.ReadAllLines(csv);
+                Assert.Equal(219, lines.Length);
+                Assert.StartsWith("BLACK BOX LOG;;Record Count;2;", lines[117]);
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void ClosingBringsBackUnitSelectAndTheFormOpensInAnotherMode()
+        {
+            var form = OpenLog();
+            Ui.CloseUnit(form);
+            Assert.Same(form, OpenRuntime());
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Assert.False(form.Tabs5400Logs.Visible);
+                    Assert.Equal("24PS1234", form.SerialNumberText.Text);
+                });
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+    }
+}
