@@ -419,7 +419,7 @@ namespace ServiceToolTestPlatform
                 int num20 = 118;
                 do
                 {
-                    Module1.DataTextFileTable.Rows[num20][0] = num20 - 104;
+                    Module1.DataTextFileTable.Rows[num20][0] = num20 - 117;
                     num20++;
                 }
                 while (num20 <= 217);

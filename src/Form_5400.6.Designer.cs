@@ -246,21 +246,21 @@ namespace ServiceToolTestPlatform
                         }
                 }
 
-                switch (GlobalParameters[4])
+                switch (GlobalParameters[8])
                 {
                     case 10:
                         {
-                            Module1.DataTextFileTable.Rows[pointer][4] = Conversions.ToString(GlobalParameters[4]) + ": Off";
+                            Module1.DataTextFileTable.Rows[pointer][4] = Conversions.ToString(GlobalParameters[8]) + ": Off";
                             break;
                         }
                     case 20:
                         {
-                            Module1.DataTextFileTable.Rows[pointer][4] = Conversions.ToString(GlobalParameters[4]) + ": Softstart";
+                            Module1.DataTextFileTable.Rows[pointer][4] = Conversions.ToString(GlobalParameters[8]) + ": Softstart";
                             break;
                         }
                     case 30:
                         {
-                            Module1.DataTextFileTable.Rows[pointer][4] = Conversions.ToString(GlobalParameters[4]) + ": On";
+                            Module1.DataTextFileTable.Rows[pointer][4] = Conversions.ToString(GlobalParameters[8]) + ": On";
                             break;
                         }
                 }
@@ -402,9 +402,9 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[pointer][20] = Strings.FormatNumber(Conversion.Val(GlobalParameters[24]) / 2.08, 0);
                 Module1.DataTextFileTable.Rows[pointer][21] = Strings.FormatNumber(Conversion.Val(GlobalParameters[25]) / 2.08, 0);
                 Module1.DataTextFileTable.Rows[pointer][22] = Strings.FormatNumber(Conversion.Val(GlobalParameters[26]) / 2.08, 0);
-                Module1.DataTextFileTable.Rows[pointer][23] = Strings.FormatNumber(Conversion.Val(GlobalParameters[28]) / 77400d, 1);
-                Module1.DataTextFileTable.Rows[pointer][24] = Strings.FormatNumber(Conversion.Val(GlobalParameters[29]) / 77400d, 1);
-                Module1.DataTextFileTable.Rows[pointer][25] = Strings.FormatNumber(Conversion.Val(GlobalParameters[30]) / 77400d, 1);
+                Module1.DataTextFileTable.Rows[pointer][23] = Strings.FormatNumber(Conversion.Val(GlobalParameters[28]) / 77.4, 1);
+                Module1.DataTextFileTable.Rows[pointer][24] = Strings.FormatNumber(Conversion.Val(GlobalParameters[29]) / 77.4, 1);
+                Module1.DataTextFileTable.Rows[pointer][25] = Strings.FormatNumber(Conversion.Val(GlobalParameters[30]) / 77.4, 1);
                 Module1.DataTextFileTable.Rows[pointer][26] = Strings.FormatNumber(Conversion.Val(GlobalParameters[32]) / 82.56, 1);
                 Module1.DataTextFileTable.Rows[pointer][27] = Strings.FormatNumber(Conversion.Val(GlobalParameters[33]) / 82.56, 1);
                 Module1.DataTextFileTable.Rows[pointer][28] = Strings.FormatNumber(Conversion.Val(GlobalParameters[34]) / 82.56, 1);

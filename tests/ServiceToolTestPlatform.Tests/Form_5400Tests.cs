@@ -57,6 +57,26 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
+        public void SamplesShowTheAvrModeAndActivePowerOfTheirOwnRegisters()
+        {
+            // Register 8 holds the AVR mode (the unit status, register 4, is 90 here) and the
+            // active power is scaled as the black box scales it.
+            var form = OpenRuntime();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Assert.Equal("30: On", form.DataGridView1[4, 13].Value);
+                    Assert.Equal("10.0", form.DataGridView1[23, 13].Value);
+                });
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
         public void RuntimeGraphViewsPlotTheirColumns()
         {
             var form = OpenRuntime();
@@ -138,6 +158,25 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("5400: Single 400Hz Output with TRU", form.PowerLogUnitTypeText.Text);
                     Assert.Equal("00:19:34:21", form.PowerLogRunTimeText.Text);
                     Assert.Equal("123.4 kWh", form.PowerLogPowerUsedText.Text);
+                });
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void BlackBoxRecordsAreNumberedFromOne()
+        {
+            var form = OpenLog();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Assert.Equal("Record Number", form.DataGridView4[0, 117].Value);
+                    Assert.Equal("1", form.DataGridView4[0, 118].Value);
+                    Assert.Equal("100", form.DataGridView4[0, 217].Value);
                 });
             }
             finally
