@@ -38,6 +38,7 @@ namespace ServiceToolTestPlatform
                 GetRealTimeData.Enabled = false;
                 Interaction.MsgBox("Connection Lost");
                 ProjectData.ClearProjectError();
+                return;
             }
 
             try

@@ -267,8 +267,44 @@ namespace ServiceToolTestPlatform
         internal virtual System.Windows.Forms.TextBox BBOutCurrTextB { get { return _BBOutCurrTextB; } set { _BBOutCurrTextB = value; } }
         internal virtual System.Windows.Forms.TextBox BBOutCompensationText1 { get { return _BBOutCompensationText1; } set { _BBOutCompensationText1 = value; } }
         internal virtual System.Windows.Forms.TextBox BBOutCompensationText2 { get { return _BBOutCompensationText2; } set { _BBOutCompensationText2 = value; } }
-        internal virtual System.Windows.Forms.Timer Timer4 { get { return _Timer4; } set { _Timer4 = value; } }
-        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker3 { get { return _BackgroundWorker3; } set { _BackgroundWorker3 = value; } }
+        internal virtual System.Windows.Forms.Timer Timer4
+        {
+            get { return _Timer4; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler handler = Timer4_Tick;
+                if (_Timer4 != null)
+                {
+                    _Timer4.Tick -= handler;
+                }
+                _Timer4 = value;
+                if (_Timer4 != null)
+                {
+                    _Timer4.Tick += handler;
+                }
+            }
+        }
+
+        internal virtual System.ComponentModel.BackgroundWorker BackgroundWorker3
+        {
+            get { return _BackgroundWorker3; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.ComponentModel.DoWorkEventHandler handler = BackgroundWorker3_DoWork;
+                if (_BackgroundWorker3 != null)
+                {
+                    _BackgroundWorker3.DoWork -= handler;
+                }
+                _BackgroundWorker3 = value;
+                if (_BackgroundWorker3 != null)
+                {
+                    _BackgroundWorker3.DoWork += handler;
+                }
+            }
+        }
+
         internal virtual System.Windows.Forms.Timer GetRealTimeData
         {
             get { return _GetRealTimeData; }
@@ -323,9 +359,215 @@ namespace ServiceToolTestPlatform
         internal virtual System.Windows.Forms.TextBox LastValueFuelLevelText { get { return _LastValueFuelLevelText; } set { _LastValueFuelLevelText = value; } }
         internal virtual System.Windows.Forms.TextBox LastValueDutyCycleText { get { return _LastValueDutyCycleText; } set { _LastValueDutyCycleText = value; } }
         internal virtual System.Windows.Forms.TextBox LastValueEngineTempText { get { return _LastValueEngineTempText; } set { _LastValueEngineTempText = value; } }
+        internal virtual System.Windows.Forms.Button PauseGraphButton
+        {
+            get { return _PauseGraphButton; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler handler = PauseGraphButton_Click;
+                if (_PauseGraphButton != null)
+                {
+                    _PauseGraphButton.Click -= handler;
+                }
+                _PauseGraphButton = value;
+                if (_PauseGraphButton != null)
+                {
+                    _PauseGraphButton.Click += handler;
+                }
+            }
+        }
+
         internal virtual System.Windows.Forms.TextBox DataPointQty { get { return _DataPointQty; } set { _DataPointQty = value; } }
-        internal virtual System.Windows.Forms.ComboBox ComboBox1 { get { return _ComboBox1; } set { _ComboBox1 = value; } }
+        internal virtual System.Windows.Forms.Button PauseDataButton
+        {
+            get { return _PauseDataButton; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler handler = PauseDataButton_Click;
+                if (_PauseDataButton != null)
+                {
+                    _PauseDataButton.Click -= handler;
+                }
+                _PauseDataButton = value;
+                if (_PauseDataButton != null)
+                {
+                    _PauseDataButton.Click += handler;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Button ResetDataButton
+        {
+            get { return _ResetDataButton; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler handler = ResetDataButton_Click;
+                if (_ResetDataButton != null)
+                {
+                    _ResetDataButton.Click -= handler;
+                }
+                _ResetDataButton = value;
+                if (_ResetDataButton != null)
+                {
+                    _ResetDataButton.Click += handler;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.Button SaveChartLiveData
+        {
+            get { return _SaveChartLiveData; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler handler = SaveChartLiveData_Click;
+                if (_SaveChartLiveData != null)
+                {
+                    _SaveChartLiveData.Click -= handler;
+                }
+                _SaveChartLiveData = value;
+                if (_SaveChartLiveData != null)
+                {
+                    _SaveChartLiveData.Click += handler;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.ComboBox ComboBox1
+        {
+            get { return _ComboBox1; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler handler = ComboBox1_SelectedIndexChanged;
+                if (_ComboBox1 != null)
+                {
+                    _ComboBox1.SelectedIndexChanged -= handler;
+                }
+                _ComboBox1 = value;
+                if (_ComboBox1 != null)
+                {
+                    _ComboBox1.SelectedIndexChanged += handler;
+                }
+            }
+        }
+
         internal virtual System.Windows.Forms.DataVisualization.Charting.Chart RealTimeGraph { get { return _RealTimeGraph; } set { _RealTimeGraph = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTARUInterlockTextUnit { get { return _RTARUInterlockTextUnit; } set { _RTARUInterlockTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTARUCurrentLimitTextUnit { get { return _RTARUCurrentLimitTextUnit; } set { _RTARUCurrentLimitTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTARUCompTextUnit { get { return _RTARUCompTextUnit; } set { _RTARUCompTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTARUVoltsTextUnit { get { return _RTARUVoltsTextUnit; } set { _RTARUVoltsTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTOut2CompTextUnit { get { return _RTOut2CompTextUnit; } set { _RTOut2CompTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTOut1CompTextUnit { get { return _RTOut1CompTextUnit; } set { _RTOut1CompTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTVoltSetTextUnit { get { return _RTVoltSetTextUnit; } set { _RTVoltSetTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTInterlockBypassedTextUnit { get { return _RTInterlockBypassedTextUnit; } set { _RTInterlockBypassedTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTAutoShutdownTextUnit { get { return _RTAutoShutdownTextUnit; } set { _RTAutoShutdownTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTInterlockDelayTextUnit { get { return _RTInterlockDelayTextUnit; } set { _RTInterlockDelayTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTOutModeTextUnit { get { return _RTOutModeTextUnit; } set { _RTOutModeTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTPlugTempTextUnit { get { return _RTPlugTempTextUnit; } set { _RTPlugTempTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTACInsertionTextUnit { get { return _RTACInsertionTextUnit; } set { _RTACInsertionTextUnit = value; } }
+        internal virtual System.Windows.Forms.Button SaveUserValues
+        {
+            get { return _SaveUserValues; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler handler = SaveUserValues_Click;
+                if (_SaveUserValues != null)
+                {
+                    _SaveUserValues.Click -= handler;
+                }
+                _SaveUserValues = value;
+                if (_SaveUserValues != null)
+                {
+                    _SaveUserValues.Click += handler;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.ComboBox RTCustomerID6TextUnit { get { return _RTCustomerID6TextUnit; } set { _RTCustomerID6TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTCustomerID5TextUnit { get { return _RTCustomerID5TextUnit; } set { _RTCustomerID5TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTCustomerID4TextUnit { get { return _RTCustomerID4TextUnit; } set { _RTCustomerID4TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTCustomerID3TextUnit { get { return _RTCustomerID3TextUnit; } set { _RTCustomerID3TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTCustomerID2TextUnit { get { return _RTCustomerID2TextUnit; } set { _RTCustomerID2TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTCustomerID1TextUnit { get { return _RTCustomerID1TextUnit; } set { _RTCustomerID1TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPDNSServer4TextUnit { get { return _RTIPDNSServer4TextUnit; } set { _RTIPDNSServer4TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPDNSServer3TextUnit { get { return _RTIPDNSServer3TextUnit; } set { _RTIPDNSServer3TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPDNSServer2TextUnit { get { return _RTIPDNSServer2TextUnit; } set { _RTIPDNSServer2TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPDNSServer1TextUnit { get { return _RTIPDNSServer1TextUnit; } set { _RTIPDNSServer1TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPGateway4TextUnit { get { return _RTIPGateway4TextUnit; } set { _RTIPGateway4TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPGateway3TextUnit { get { return _RTIPGateway3TextUnit; } set { _RTIPGateway3TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPGateway2TextUnit { get { return _RTIPGateway2TextUnit; } set { _RTIPGateway2TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPGateway1TextUnit { get { return _RTIPGateway1TextUnit; } set { _RTIPGateway1TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPNetmask4TextUnit { get { return _RTIPNetmask4TextUnit; } set { _RTIPNetmask4TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPNetmask3TextUnit { get { return _RTIPNetmask3TextUnit; } set { _RTIPNetmask3TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPNetmask2TextUnit { get { return _RTIPNetmask2TextUnit; } set { _RTIPNetmask2TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPNetmask1TextUnit { get { return _RTIPNetmask1TextUnit; } set { _RTIPNetmask1TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPAddress4TextUnit { get { return _RTIPAddress4TextUnit; } set { _RTIPAddress4TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPAddress3TextUnit { get { return _RTIPAddress3TextUnit; } set { _RTIPAddress3TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPAddress2TextUnit { get { return _RTIPAddress2TextUnit; } set { _RTIPAddress2TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTIPAddress1TextUnit { get { return _RTIPAddress1TextUnit; } set { _RTIPAddress1TextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTSlaveAddressTextUnit { get { return _RTSlaveAddressTextUnit; } set { _RTSlaveAddressTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTEthernetModeTextUnit { get { return _RTEthernetModeTextUnit; } set { _RTEthernetModeTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTARUCurrentTextUnit { get { return _RTARUCurrentTextUnit; } set { _RTARUCurrentTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTARUVoltageCalTextUnit { get { return _RTARUVoltageCalTextUnit; } set { _RTARUVoltageCalTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTCurrCTextUnit { get { return _RTCurrCTextUnit; } set { _RTCurrCTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTVoltsCTextUnit { get { return _RTVoltsCTextUnit; } set { _RTVoltsCTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTCurrBTextUnit { get { return _RTCurrBTextUnit; } set { _RTCurrBTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTCurrATextUnit { get { return _RTCurrATextUnit; } set { _RTCurrATextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTVoltsBTextUnit { get { return _RTVoltsBTextUnit; } set { _RTVoltsBTextUnit = value; } }
+        internal virtual System.Windows.Forms.ComboBox RTVoltsATextUnit { get { return _RTVoltsATextUnit; } set { _RTVoltsATextUnit = value; } }
+        internal virtual System.Windows.Forms.TextBox RTUnitDescriptionText { get { return _RTUnitDescriptionText; } set { _RTUnitDescriptionText = value; } }
+        internal virtual System.Windows.Forms.TextBox RTEngineHoursText { get { return _RTEngineHoursText; } set { _RTEngineHoursText = value; } }
+        internal virtual System.Windows.Forms.TextBox RTSerialNumberText { get { return _RTSerialNumberText; } set { _RTSerialNumberText = value; } }
+        internal virtual System.Windows.Forms.ComboBox ComboBox2
+        {
+            get { return _ComboBox2; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler handler = ComboBox2_SelectedIndexChanged;
+                if (_ComboBox2 != null)
+                {
+                    _ComboBox2.SelectedIndexChanged -= handler;
+                }
+                _ComboBox2 = value;
+                if (_ComboBox2 != null)
+                {
+                    _ComboBox2.SelectedIndexChanged += handler;
+                }
+            }
+        }
+
+        internal virtual System.Windows.Forms.TextBox RealTimeOutVoltAText { get { return _RealTimeOutVoltAText; } set { _RealTimeOutVoltAText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeOutVoltBText { get { return _RealTimeOutVoltBText; } set { _RealTimeOutVoltBText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeOutVoltCText { get { return _RealTimeOutVoltCText; } set { _RealTimeOutVoltCText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeOutCurrAText { get { return _RealTimeOutCurrAText; } set { _RealTimeOutCurrAText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeReacPowerCText { get { return _RealTimeReacPowerCText; } set { _RealTimeReacPowerCText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeOutCurrBText { get { return _RealTimeOutCurrBText; } set { _RealTimeOutCurrBText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeReacPowerBText { get { return _RealTimeReacPowerBText; } set { _RealTimeReacPowerBText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeOutCurrCText { get { return _RealTimeOutCurrCText; } set { _RealTimeOutCurrCText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeReacPowerAText { get { return _RealTimeReacPowerAText; } set { _RealTimeReacPowerAText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimePowerFactorText { get { return _RealTimePowerFactorText; } set { _RealTimePowerFactorText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeActPowerCText { get { return _RealTimeActPowerCText; } set { _RealTimeActPowerCText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeActPowerBText { get { return _RealTimeActPowerBText; } set { _RealTimeActPowerBText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeActPowerAText { get { return _RealTimeActPowerAText; } set { _RealTimeActPowerAText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeAppPowerAText { get { return _RealTimeAppPowerAText; } set { _RealTimeAppPowerAText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeAppPowerBText { get { return _RealTimeAppPowerBText; } set { _RealTimeAppPowerBText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeAppPowerCText { get { return _RealTimeAppPowerCText; } set { _RealTimeAppPowerCText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeEF1VoltsText { get { return _RealTimeEF1VoltsText; } set { _RealTimeEF1VoltsText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeEF2VoltsText { get { return _RealTimeEF2VoltsText; } set { _RealTimeEF2VoltsText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeTRUVoltsText { get { return _RealTimeTRUVoltsText; } set { _RealTimeTRUVoltsText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeTRUCurrText { get { return _RealTimeTRUCurrText; } set { _RealTimeTRUCurrText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeSupplyVoltsText { get { return _RealTimeSupplyVoltsText; } set { _RealTimeSupplyVoltsText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeEngineFaultText { get { return _RealTimeEngineFaultText; } set { _RealTimeEngineFaultText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeEngineRPMText { get { return _RealTimeEngineRPMText; } set { _RealTimeEngineRPMText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeFuelLevelText { get { return _RealTimeFuelLevelText; } set { _RealTimeFuelLevelText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeDutyCycleText { get { return _RealTimeDutyCycleText; } set { _RealTimeDutyCycleText = value; } }
+        internal virtual System.Windows.Forms.TextBox RealTimeEngineTempText { get { return _RealTimeEngineTempText; } set { _RealTimeEngineTempText = value; } }
         internal virtual System.Windows.Forms.TextBox RTPowerLogSerialNumberText { get { return _RTPowerLogSerialNumberText; } set { _RTPowerLogSerialNumberText = value; } }
         internal virtual System.Windows.Forms.TextBox RTUnitTypePowerLog { get { return _RTUnitTypePowerLog; } set { _RTUnitTypePowerLog = value; } }
         internal virtual System.Windows.Forms.RadioButton RealTimeInputStatus14 { get { return _RealTimeInputStatus14; } set { _RealTimeInputStatus14 = value; } }
@@ -337,6 +579,24 @@ namespace ServiceToolTestPlatform
         internal virtual System.Windows.Forms.TextBox PowerLogRunTimeText { get { return _PowerLogRunTimeText; } set { _PowerLogRunTimeText = value; } }
         internal virtual System.Windows.Forms.TextBox PowerLogPowerUsedText { get { return _PowerLogPowerUsedText; } set { _PowerLogPowerUsedText = value; } }
         internal virtual System.Windows.Forms.ProgressBar ProgressBar1 { get { return _ProgressBar1; } set { _ProgressBar1 = value; } }
-        internal virtual System.Windows.Forms.Timer StatusTimer { get { return _StatusTimer; } set { _StatusTimer = value; } }
+        internal virtual System.Windows.Forms.Timer StatusTimer
+        {
+            get { return _StatusTimer; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler handler = StatusTimer_Tick;
+                if (_StatusTimer != null)
+                {
+                    _StatusTimer.Tick -= handler;
+                }
+                _StatusTimer = value;
+                if (_StatusTimer != null)
+                {
+                    _StatusTimer.Tick += handler;
+                }
+            }
+        }
+
     }
 }

@@ -21,6 +21,13 @@ namespace ServiceToolTestPlatform.Tests
             return form;
         }
 
+        private static Form_5400 Connect(UnitStandIn unit)
+        {
+            var form = Ui.OpenUnit<Form_5400>("5400", "connect", unit.Address);
+            Ui.WaitFor(() => form.UnitConnectData.Visible, "the unit to be read", 60000);
+            return form;
+        }
+
         [Fact]
         public void RuntimeFileShowsSetupAndSamples()
         {
@@ -234,6 +241,156 @@ namespace ServiceToolTestPlatform.Tests
             finally
             {
                 Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void ConnectedUnitIsReadAndShown()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_5400/unit.regs")))
+            {
+                var form = Connect(unit);
+                try
+                {
+                    Ui.WaitFor(() => unit.Writes.Contains((0x0224, 0xBD97)), "the clear-alarm write");
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("5400: Single 400Hz Output with ARU", form.RTUnitDescriptionText.Text);
+                        Assert.Equal("24PS1234", form.RTSerialNumberText.Text);
+                        Assert.Equal("123.5 Hours", form.RTEngineHoursText.Text);
+                        Assert.Equal("115.1 V", form.RTVoltSetTextUnit.Text);
+                        Assert.Equal("0.500", form.RTVoltsBTextUnit.Text);
+                        Assert.Equal("Single Use", form.RTOutModeTextUnit.Text);
+                        Assert.Equal("Bypassed", form.RTACInsertionTextUnit.Text);
+                        Assert.Equal("Bypassed", form.RTARUInterlockTextUnit.Text);
+                        Assert.Equal("Manual", form.RTEthernetModeTextUnit.Text);
+                        Assert.Equal("10", form.RTIPAddress4TextUnit.Text);
+                        Assert.Equal("C", form.RTCustomerID3TextUnit.Text);
+                        Assert.Equal(2, form.ComboBox2.Items.Count);
+                        form.ComboBox2.SelectedIndex = 1;
+                        Assert.Equal("10.0", form.RealTimeActPowerAText.Text);
+                        Assert.Equal("1800", form.RealTimeEngineRPMText.Text);
+                        form.ComboBox5.SelectedIndex = 2;
+                        Assert.Equal(50.0, form.Chart2.Series[0].Points[0].YValues[0]);
+                        Assert.Equal("24PS1234", form.RTPowerLogSerialNumberText.Text);
+                    });
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void LiveDataIsShownAndConnectionLossIsTold()
+        {
+            var unit = new UnitStandIn(Ui.Data("Form_5400/unit.regs"));
+            var form = Connect(unit);
+            try
+            {
+                Ui.WaitFor(() => form.DataGridView3.RowCount >= 223, "two live samples");
+                Ui.Run(() =>
+                {
+                    Assert.Equal("90: AC Run", form.LastValueUnitMode.Text);
+                    Assert.Equal("12: Engine At Rated Speed", form.LastValueEngineStatus.Text);
+                    Assert.Equal("115.1", form.LastValueOutVoltAText.Text);
+                    Assert.Equal("1800", form.LastValueEngineRPMText.Text);
+                    Assert.Equal("90", form.LastValueEngineTempText.Text);
+                    Assert.Equal("800.0", form.LastValueReservoirVoltsText.Text);
+                    Assert.Equal("00:01:02:05", form.LastValueTotalRunTimeText.Text);
+                    Assert.True(form.RealTimeInputStatus1.Checked && form.RealTimeInputStatus3.Checked);
+                    Assert.False(form.RealTimeInputStatus2.Checked);
+                    Assert.Equal("1", form.DataGridView3[0, 222].Value);
+                });
+                string text = Ui.CloseMessageBox(() => unit.Dispose());
+                Assert.Equal("Connection Lost", text);
+                // The tick that showed the box goes on once the box has closed.
+                System.Threading.Thread.Sleep(500);
+                Ui.Run(() =>
+                {
+                    Assert.Equal("UNIT CONFIGURATION", form.DataGridView3[0, 0].Value);
+                    Assert.Equal("SAFETY", form.DataGridView3[6, 0].Value);
+                    Assert.Equal("Time", form.DataGridView3[0, 220].Value);
+                    Assert.False(form.GetRealTimeData.Enabled);
+                });
+            }
+            finally
+            {
+                unit.Dispose();
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void LiveGraphViewsAndButtonsWork()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_5400/unit.regs")))
+            {
+                var form = Connect(unit);
+                string csv = Ui.TempFile(".csv"), jpeg = Ui.TempFile(".jpeg");
+                try
+                {
+                    Ui.WaitFor(() => form.DataGridView3.RowCount >= 225, "four live samples");
+                    Ui.Run(() =>
+                    {
+                        form.UnitConnectData.SelectedIndex = 1;
+                        string[] names = Enumerable.Range(0, 5).Select(i => { form.ComboBox1.SelectedIndex = i; return form.RealTimeGraph.Series[0].Name; }).ToArray();
+                        Assert.Equal(new[] { "Engine Temperature", "Reactive Power A", "Engine Mode", "Generator Duty Cycle", "Fault" }, names);
+                        Assert.Equal(24.0, form.RealTimeGraph.Series[1].Points[0].YValues[0]);
+                        form.PauseGraphButton.PerformClick();
+                        Assert.Equal("Restart Graph", form.PauseGraphButton.Text);
+                        form.PauseDataButton.PerformClick();
+                        Assert.False(form.GetRealTimeData.Enabled);
+                    });
+                    Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveChartLiveData.PerformClick(), jpeg);
+                    Assert.True(new FileInfo(jpeg).Length > 0);
+                    Ui.Run(() => form.UnitConnectData.SelectedIndex = 2);
+                    Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveCSVLiveData.PerformClick(), csv);
+                    Assert.StartsWith("Time;Unit Status;Output 1 Status;", File.ReadAllLines(csv)[221]);
+
+                    Ui.Run(() => form.UnitConnectData.SelectedIndex = 1);
+                    Assert.StartsWith("Warning", Ui.CloseMessageBox(() => form.ResetDataButton.PerformClick(), "Yes"));
+                    Ui.WaitFor(() => form.DataGridView3.RowCount == 221 && form.DataPointQty.Text == "0", "the reset");
+                    Ui.Run(() => form.PauseDataButton.PerformClick());
+                    Ui.WaitFor(() => form.DataGridView3.RowCount > 221, "live samples again");
+                    Ui.Run(() => Assert.Equal("0", form.DataGridView3[0, 221].Value));
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void SaveUserValuesWritesChangedValuesAndShowsThemReadBack()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_5400/unit.regs")))
+            {
+                var form = Connect(unit);
+                try
+                {
+                    Ui.Run(() =>
+                    {
+                        form.UnitConnectData.SelectedIndex = 3;
+                        form.RTVoltSetTextUnit.Text = "120.0";
+                        form.RTOutModeTextUnit.SelectedIndex = 0;
+                        form.RTTowbarInterlockTextUnit.SelectedIndex = 1;
+                        form.RTIPAddress4TextUnit.Text = "20";
+                        form.SaveUserValues.PerformClick();
+                        Assert.Equal("120.0 V", form.RTVoltSetTextUnit.Text);
+                        Assert.Equal("Simultaneous Use", form.RTOutModeTextUnit.Text);
+                        Assert.Equal("Bypassed", form.RTTowbarInterlockTextUnit.Text);
+                    });
+                    Ui.WaitFor(() => unit.Writes.Count == 4, "the three writes");
+                    var writes = unit.Writes.Where(w => w.Register != 0x0224).ToList();
+                    Assert.Equal(new[] { (0x0200, 6664 - 4096 + 8192), (0x0207, 1220), (0x0218, 1 + 20 * 256) }, writes);
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
             }
         }
 
