@@ -38,10 +38,47 @@ namespace ServiceToolTestPlatform
                 GetRealTimeData.Enabled = false;
                 Interaction.MsgBox("Connection Lost");
                 ProjectData.ClearProjectError();
+                return;
             }
 
             try
             {
+                FillLiveRow(pointer);
+                Module1.DataTextFileTable.Rows[pointer][45] = DateAndTime.Now.ToString("HH:mm:ss.f");
+
+                if (NewDataCounter == 1)
+                {
+                    ComboBox1.SelectedIndex = 0;
+                }
+
+                UpdateRealTimeScreen(pointer);
+
+                DataPointQty.Text = Conversions.ToString(NewDataCounter);
+                TotalDataPoints2.Text = Conversions.ToString(NewDataCounter);
+
+                if ((NewDataCounter % 4) == 0 & LiveGraphPaused == false)
+                {
+                    IndexChangedSub();
+                }
+
+            }
+
+            catch (System.Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+
+                ProjectData.ClearProjectError();
+            }
+
+            NewDataCounter += 1;
+        }
+
+        /// <summary>
+        /// Decodes the live registers in GlobalParameters into columns 1-44 of table row pointer
+        /// (the runtime decoder uses it for a file's samples too).
+        /// </summary>
+        private void FillLiveRow(int pointer)
+        {
                 switch (GlobalParameters[4])
                 {
                     case 10:
@@ -210,21 +247,21 @@ namespace ServiceToolTestPlatform
                         }
                 }
 
-                switch (GlobalParameters[4])
+                switch (GlobalParameters[8])
                 {
                     case 10:
                         {
-                            Module1.DataTextFileTable.Rows[pointer][4] = Conversions.ToString(GlobalParameters[4]) + ": Off";
+                            Module1.DataTextFileTable.Rows[pointer][4] = Conversions.ToString(GlobalParameters[8]) + ": Off";
                             break;
                         }
                     case 20:
                         {
-                            Module1.DataTextFileTable.Rows[pointer][4] = Conversions.ToString(GlobalParameters[4]) + ": Softstart";
+                            Module1.DataTextFileTable.Rows[pointer][4] = Conversions.ToString(GlobalParameters[8]) + ": Softstart";
                             break;
                         }
                     case 30:
                         {
-                            Module1.DataTextFileTable.Rows[pointer][4] = Conversions.ToString(GlobalParameters[4]) + ": On";
+                            Module1.DataTextFileTable.Rows[pointer][4] = Conversions.ToString(GlobalParameters[8]) + ": On";
                             break;
                         }
                 }
@@ -366,9 +403,9 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[pointer][20] = Strings.FormatNumber(Conversion.Val(GlobalParameters[24]) / 2.08, 0);
                 Module1.DataTextFileTable.Rows[pointer][21] = Strings.FormatNumber(Conversion.Val(GlobalParameters[25]) / 2.08, 0);
                 Module1.DataTextFileTable.Rows[pointer][22] = Strings.FormatNumber(Conversion.Val(GlobalParameters[26]) / 2.08, 0);
-                Module1.DataTextFileTable.Rows[pointer][23] = Strings.FormatNumber(Conversion.Val(GlobalParameters[28]) / 77400d, 1);
-                Module1.DataTextFileTable.Rows[pointer][24] = Strings.FormatNumber(Conversion.Val(GlobalParameters[29]) / 77400d, 1);
-                Module1.DataTextFileTable.Rows[pointer][25] = Strings.FormatNumber(Conversion.Val(GlobalParameters[30]) / 77400d, 1);
+                Module1.DataTextFileTable.Rows[pointer][23] = Strings.FormatNumber(Conversion.Val(GlobalParameters[28]) / 77.4, 1);
+                Module1.DataTextFileTable.Rows[pointer][24] = Strings.FormatNumber(Conversion.Val(GlobalParameters[29]) / 77.4, 1);
+                Module1.DataTextFileTable.Rows[pointer][25] = Strings.FormatNumber(Conversion.Val(GlobalParameters[30]) / 77.4, 1);
                 Module1.DataTextFileTable.Rows[pointer][26] = Strings.FormatNumber(Conversion.Val(GlobalParameters[32]) / 82.56, 1);
                 Module1.DataTextFileTable.Rows[pointer][27] = Strings.FormatNumber(Conversion.Val(GlobalParameters[33]) / 82.56, 1);
                 Module1.DataTextFileTable.Rows[pointer][28] = Strings.FormatNumber(Conversion.Val(GlobalParameters[34]) / 82.56, 1);
@@ -397,33 +434,6 @@ namespace ServiceToolTestPlatform
                 i64TotRunTime *= 65536;
                 i64TotRunTime += GlobalParameters[52];
                 Module1.DataTextFileTable.Rows[pointer][44] = Conversions.ToString(i64TotRunTime / 10d) + " kWh";
-                Module1.DataTextFileTable.Rows[pointer][45] = DateAndTime.Now.ToString("HH:mm:ss.f");
-
-                if (NewDataCounter == 1)
-                {
-                    ComboBox1.SelectedIndex = 0;
-                }
-
-                UpdateRealTimeScreen(pointer);
-
-                DataPointQty.Text = Conversions.ToString(NewDataCounter);
-                TotalDataPoints2.Text = Conversions.ToString(NewDataCounter);
-
-                if ((NewDataCounter % 4) == 0 & LiveGraphPaused == false)
-                {
-                    IndexChangedSub();
-                }
-
-            }
-
-            catch (System.Exception ex)
-            {
-                ProjectData.SetProjectError(ex);
-
-                ProjectData.ClearProjectError();
-            }
-
-            NewDataCounter += 1;
         }
     }
 }

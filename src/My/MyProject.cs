@@ -48,6 +48,9 @@ namespace ServiceToolTestPlatform.My
             public static Form_7400_SoldeRo Form_7400_SoldeRo => Instance(ref _Form_7400_SoldeRo);
             private static Form_6400 _Form_6400;
             public static Form_6400 Form_6400 => Instance(ref _Form_6400);
+
+            private static Form_5400 _Form_5400;
+            public static Form_5400 Form_5400 => Instance(ref _Form_5400);
         }
 
         internal static class Application
