@@ -19,6 +19,8 @@ namespace ServiceToolTestPlatform
         private static readonly (string Unit, Func<Form> Form)[] Units =
         {
             ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
+            ("3400", () => MyProject.Forms.Form_3400),
+            ("3500", () => MyProject.Forms.Form_3400),
         };
 
         // Units that only work with a connected unit, and units that need neither unit nor file.

@@ -312,7 +312,7 @@ namespace ServiceToolTestPlatform
             DataRow TempDataRow;
             string[] TempDataFields;
             int SeriesCounter;
-            AFTValueFile = @"C:\Program Files (x86)\ITWGSE Service Tool\WELNEZO_AFS_Settings_Default.csv";
+            AFTValueFile = System.IO.Path.Combine(Application.StartupPath, "WELNEZO_AFS_Settings_Default.csv");
             TempUserTextFileTable = null;
             try
             {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 namespace ServiceToolTestPlatform
 {
-    [DesignerGenerated()]
     public partial class Form_3400 : Form
     {
         internal virtual ComboBox ComboBox2

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 
 namespace ServiceToolTestPlatform
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_3400 : Form
     {
-        private Button _SaveBlackBoxToCSV;
 
         internal virtual Label AirBMSLabelUnit { get; set; }
 

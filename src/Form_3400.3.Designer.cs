@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 namespace ServiceToolTestPlatform
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class Form_3400 : System.Windows.Forms.Form
 	{
 		internal virtual System.Windows.Forms.Label Label238 {

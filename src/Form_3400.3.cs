@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using ServiceToolTestPlatform.ScreenIndicators;
-using ServiceToolTestPlatform.my;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 namespace ServiceToolTestPlatform

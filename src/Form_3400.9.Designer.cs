@@ -1,5 +1,4 @@
 namespace ServiceToolTestPlatform{
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form_3400: System.Windows.Forms.Form {
         private void UpdateBlackBoxScreenRT()
         {

@@ -24,6 +24,9 @@ namespace ServiceToolTestPlatform.My
 
             private static Form_VDGS_Simulator _Form_VDGS_Simulator;
             public static Form_VDGS_Simulator Form_VDGS_Simulator => Instance(ref _Form_VDGS_Simulator);
+
+            private static Form_3400 _Form_3400;
+            public static Form_3400 Form_3400 => Instance(ref _Form_3400);
         }
 
         internal static class Application
