@@ -116,7 +116,9 @@ namespace ServiceToolTestPlatform
             }
             Module1.ClientSocket?.Close();
             Module1.ClientSocket = null;
-            var client = new TcpClient();
+            // A fixed receive buffer: the forms read up to ReceiveBufferSize bytes into InStream, which
+            // is made that size, and Linux would otherwise grow the buffer past it as data comes in.
+            var client = new TcpClient { ReceiveBufferSize = 8192 };
             try
             {
                 if (!client.ConnectAsync(address, port).Wait(5000))
