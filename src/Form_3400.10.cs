@@ -11,7 +11,7 @@ namespace ServiceToolTestPlatform {
             if (DataLoaded == true)
             {
                 DataLoaded = false;
-                Timer1.Enabled = false;
+                Timer4.Enabled = false;
 
                 //load data tables and assign to DataGridView
                 DataGridView3.SuspendLayout();
@@ -23,7 +23,7 @@ namespace ServiceToolTestPlatform {
                 DataGridView2.ResumeLayout();
 
                 //format grid
-                for (int i = 0; i <= DataGridView1.ColumnCount - 1; i++)
+                for (int i = 0; i <= DataGridView3.ColumnCount - 1; i++)
                 {
                     DataGridView3.Columns[i].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     DataGridView3.Columns[i].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
