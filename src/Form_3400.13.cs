@@ -296,7 +296,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 6:
+                    case 4:
                         {
                             if (Module1.MeasureIndex == 0)
                             {
@@ -321,7 +321,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 7:
+                    case 5:
                         {
                             if (Module1.MeasureIndex == 0)
                             {
@@ -338,7 +338,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 8:
+                    case 6:
                         {
                             if (Module1.MeasureIndex == 0)
                             {
@@ -355,7 +355,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 9:
+                    case 7:
                         {
                             PlotGraphRealTime(3, new[] { 30, 38, 46 }, new[] { 29, 37, 45 });
                             if (Module1.MeasureIndex == 0)
@@ -401,7 +401,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 10:
+                    case 8:
                         {
                             if (Module1.MeasureIndex == 0)
                             {
@@ -522,7 +522,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 6:
+                    case 5:
                         {
                             if (Module1.MeasureIndex == 0)
                             {
@@ -547,7 +547,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 7:
+                    case 6:
                         {
                             if (Module1.MeasureIndex == 0)
                             {
@@ -564,7 +564,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 8:
+                    case 7:
                         {
                             if (Module1.MeasureIndex == 0)
                             {
@@ -581,7 +581,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 9:
+                    case 8:
                         {
                             PlotGraphRealTime(4, new[] { 30, 38, 46, 54 }, new[] { 29, 37, 45, 53 });
                             if (Module1.MeasureIndex == 0)
@@ -629,7 +629,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 10:
+                    case 9:
                         {
                             if (Module1.MeasureIndex == 0)
                             {
@@ -980,7 +980,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 5:
+                    case 4:
                         {
                             if (Module1.MeasureIndex == 0)
                             {
@@ -997,7 +997,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 6:
+                    case 5:
                         {
                             if (Module1.MeasureIndex == 0)
                             {
@@ -1022,7 +1022,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 7:
+                    case 6:
                         {
                             if (Module1.MeasureIndex == 0)
                             {
@@ -1039,7 +1039,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 8:
+                    case 7:
                         {
                             if (Module1.MeasureIndex == 0)
                             {
@@ -1056,7 +1056,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 9:
+                    case 8:
                         {
                             PlotGraphRealTime(4, new[] { 30, 38, 46, 62 }, new[] { 29, 37, 45, 61 });
                             if (Module1.MeasureIndex == 0)
@@ -1104,7 +1104,7 @@ namespace ServiceToolTestPlatform
                             break;
                         }
 
-                    case 10:
+                    case 9:
                         {
                             if (Module1.MeasureIndex == 0)
                             {
