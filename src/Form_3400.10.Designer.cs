@@ -39,6 +39,7 @@ namespace ServiceToolTestPlatform
             {
                 GetRealTimeData.Enabled = false;
                 Interaction.MsgBox("Connection Lost", MsgBoxStyle.OkOnly);
+                return;
             }
 
             UnitCurrentMode = Convert.ToUInt32(GlobalParameters[3]);
