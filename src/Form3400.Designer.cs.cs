@@ -189,9 +189,10 @@ namespace ServiceToolTestPlatform
                             break;
                     }
 
-                    AircraftMfrText[k] = Conversions.ToString(row.Cells[14].Value);
+                    // The sort keys "ZZZ" and "Z999" read back as "Other" and "0" again.
+                    AircraftMfrText[k] = Conversions.ToString(row.Cells[14].Value) == "ZZZ" ? "Other" : Conversions.ToString(row.Cells[14].Value);
                     AircraftVisibleBool[k] = (Conversions.ToByte(Operators.AndObject(row.Cells[15].Value, 255)) & 1) == 1;
-                    AircraftTypeText[k] = Conversions.ToString(row.Cells[17].Value);
+                    AircraftTypeText[k] = Conversions.ToString(row.Cells[17].Value) == "Z999" ? "0" : Conversions.ToString(row.Cells[17].Value);
                 }
 
                 LoadValuesIntoTabPage(checked((short)AFSPageNumber));
