@@ -6,6 +6,8 @@ namespace ServiceToolTestPlatform
     {
         private void LoadValuesIntoTabPage(short PageNumber)
         {
+            // Showing a page's values is no edit: the dual-airflow warnings stay quiet.
+            IgnoreIndexChanges = true;
             this.AFSPageNumberText.Text = "Page " + Conversions.ToString((int)PageNumber) + " of " + Conversions.ToString((uint)this.AFSMaxPages);
             this.AFSIATACodeText1.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 1)];
             this.AFSIATACodeText2.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 2)];
@@ -791,6 +793,7 @@ namespace ServiceToolTestPlatform
                 this.AFSDualAirflowText16.Visible = false;
                 this.DualACAirFlowUnitsLabel16.Visible = false;
             }
+            IgnoreIndexChanges = false;
         }
     }
 }
