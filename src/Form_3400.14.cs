@@ -312,7 +312,7 @@ namespace ServiceToolTestPlatform
             DataRow TempDataRow;
             string[] TempDataFields;
             int SeriesCounter;
-            AFTValueFile = System.IO.Path.Combine(Application.StartupPath, "WELNEZO_AFS_Settings_Default.csv");
+            AFTValueFile = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WELNEZO_AFS_Settings_Default.csv");
             TempUserTextFileTable = null;
             try
             {

@@ -123,19 +123,29 @@ namespace ServiceToolTestPlatform
             }
         }
 
+        // The record pickers show the picked record; clearing a list (a new load) picks none.
         private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateBlackBoxScreenRT();
+            if (ComboBox1.SelectedIndex >= 0)
+            {
+                UpdateBlackBoxScreenRT();
+            }
         }
 
         private void ComboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateBlackBoxScreen();
+            if (ComboBox2.SelectedIndex >= 0)
+            {
+                UpdateBlackBoxScreen();
+            }
         }
 
         private void ComboBox3_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdatePowerLogScreen();
+            if (ComboBox3.SelectedIndex >= 0)
+            {
+                UpdatePowerLogScreen();
+            }
         }
 
         /// <summary>
