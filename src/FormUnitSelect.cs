@@ -30,6 +30,8 @@ namespace ServiceToolTestPlatform
             ("2400", () => MyProject.Forms.Form_2400),
             ("7400 180kVA", () => MyProject.Forms.Form_7400_180),
             ("5400", () => MyProject.Forms.Form_5400),
+            ("3400", () => MyProject.Forms.Form_3400),
+            ("3500", () => MyProject.Forms.Form_3400),
         };
 
         // Units that only work with a connected unit, and units that need neither unit nor file.

@@ -51,6 +51,8 @@ namespace ServiceToolTestPlatform.My
 
             private static Form_5400 _Form_5400;
             public static Form_5400 Form_5400 => Instance(ref _Form_5400);
+            private static Form_3400 _Form_3400;
+            public static Form_3400 Form_3400 => Instance(ref _Form_3400);
         }
 
         internal static class Application
