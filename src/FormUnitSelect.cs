@@ -18,20 +18,20 @@ namespace ServiceToolTestPlatform
         // The units offered, each with its form.
         private static readonly (string Unit, Func<Form> Form)[] Units =
         {
-            ("ACR", () => MyProject.Forms.Form_ACR),
-            ("7400 Mk1", () => MyProject.Forms.Form_7400_Mk1),
-            ("2400 180kVA", () => MyProject.Forms.Form_2400_180KVA),
-            ("7400 MK2", () => MyProject.Forms.Form_7400_MK2),
-            ("4400", () => MyProject.Forms.Form_4400),
-            ("7400 SoldeRo", () => MyProject.Forms.Form_7400_SoldeRo),
-            ("6400", () => MyProject.Forms.Form_6400),
             ("1400", () => MyProject.Forms.Form_1400),
-            ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
             ("2400", () => MyProject.Forms.Form_2400),
-            ("7400 180kVA", () => MyProject.Forms.Form_7400_180),
-            ("5400", () => MyProject.Forms.Form_5400),
+            ("2400 180kVA", () => MyProject.Forms.Form_2400_180KVA),
             ("3400", () => MyProject.Forms.Form_3400),
             ("3500", () => MyProject.Forms.Form_3400),
+            ("4400", () => MyProject.Forms.Form_4400),
+            ("5400", () => MyProject.Forms.Form_5400),
+            ("6400", () => MyProject.Forms.Form_6400),
+            ("7400 180kVA", () => MyProject.Forms.Form_7400_180),
+            ("7400 MK2", () => MyProject.Forms.Form_7400_MK2),
+            ("7400 Mk1", () => MyProject.Forms.Form_7400_Mk1),
+            ("7400 SoldeRo", () => MyProject.Forms.Form_7400_SoldeRo),
+            ("ACR", () => MyProject.Forms.Form_ACR),
+            ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
         };
 
         // Units that only work with a connected unit, and units that need neither unit nor file.

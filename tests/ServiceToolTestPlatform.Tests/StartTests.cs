@@ -68,6 +68,16 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
+        public void UnreadableOrEmptyFileIsToldAndOpensNothing()
+        {
+            string empty = Ui.TempFile(".csv");
+            File.WriteAllText(empty, "");
+            Assert.Contains("holds no data", Ui.CloseMessageBox(() => Ui.OpenUnitNoWait("1400", "log", empty)));
+            Assert.StartsWith("Unable to read", Ui.CloseMessageBox(() => Ui.OpenUnitNoWait("1400", "runtime", empty + ".missing")));
+            Assert.True(Ui.Run(() => MyProject.Forms.FormUnitSelect.Visible && !MyProject.Forms.Form_1400.Visible));
+        }
+
+        [Fact]
         public void LoaderMakesStringColumnsAndOneRowALine()
         {
             string path = Ui.TempFile(".csv");
