@@ -26,6 +26,7 @@ namespace ServiceToolTestPlatform
             ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
             ("2400", () => MyProject.Forms.Form_2400),
             ("7400 180kVA", () => MyProject.Forms.Form_7400_180),
+            ("Aircraft Selection", () => MyProject.Forms.Form_AircraftSelection),
         };
 
         // Units that only work with a connected unit, and units that need neither unit nor file.

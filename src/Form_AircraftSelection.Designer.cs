@@ -15,28 +15,6 @@ namespace ServiceToolTestPlatform
 
         #region "Windows Form Designer generated code "
 
-        [System.Diagnostics.DebuggerNonUserCode()]
-        public Form_AircraftSelection() : base()
-        {
-
-            //This call is required by the Windows Form Designer.
-            InitializeComponent();
-
-        }
-
-        //Form overrides dispose to clean up the component list.
-        [System.Diagnostics.DebuggerNonUserCode()]
-        protected override void Dispose(bool Disposing)
-        {
-            if (Disposing)
-            {
-                if (components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            base.Dispose(Disposing);
-        }
 
         //Required by the Windows Form Designer
         private System.ComponentModel.IContainer components;

@@ -41,6 +41,8 @@ namespace ServiceToolTestPlatform.My
             public static Form_7400_180 Form_7400_180 => Instance(ref _Form_7400_180);
             private static Form_4400 _Form_4400;
             public static Form_4400 Form_4400 => Instance(ref _Form_4400);
+            private static Form_AircraftSelection _Form_AircraftSelection;
+            public static Form_AircraftSelection Form_AircraftSelection => Instance(ref _Form_AircraftSelection);
         }
 
         internal static class Application
