@@ -305,7 +305,7 @@ namespace ServiceToolTestPlatform
 		/// </summary>
 		private void LoadAFTDefaultValuesSub(int SaveWhere)
 		{
-			string DefaultFilename = System.IO.Path.Combine(Application.StartupPath, "WELNEZO_AFS_Settings_Default.csv");
+			string DefaultFilename = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WELNEZO_AFS_Settings_Default.csv");
 			DataColumn TempColumnItem;
 			DataRow TempRowItem;
 			// Starting from null means the table is rebuilt from this file's rows only. It also
