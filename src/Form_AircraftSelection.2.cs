@@ -310,9 +310,9 @@ namespace ServiceToolTestPlatform
                             break;
                     }
 
-                    // The manufacturer read back here may be "ZZZ" for rows that were "Other"; the
-                    // second table's switch maps unknown names to code 0, the same as "Other".
+                    // The "ZZZ" sort key is read back as "Other" again.
                     AircraftMfrText[IndexA] = Conversions.ToString(DataGridView2.Rows[IndexA].Cells[14].Value);
+                    if (AircraftMfrText[IndexA] == "ZZZ") AircraftMfrText[IndexA] = "Other";
 
                     // Only bit 0 of cell 15 carries visibility; the other bits are reserved.
                     if ((Conversions.ToByte(Operators.AndObject(DataGridView2.Rows[IndexA].Cells[15].Value, 255)) & 1) == 1)
@@ -324,9 +324,9 @@ namespace ServiceToolTestPlatform
                         AircraftVisibleBool[IndexA] = false;
                     }
 
-                    // A type read back as "Z999" stays "Z999" in the array until the second table
-                    // converts it back to "0".
+                    // The "Z999" sort key is read back as "0" again.
                     AircraftTypeText[IndexA] = Conversions.ToString(DataGridView2.Rows[IndexA].Cells[17].Value);
+                    if (AircraftTypeText[IndexA] == "Z999") AircraftTypeText[IndexA] = "0";
 
 
                 }

@@ -15,9 +15,10 @@ namespace ServiceToolTestPlatform
 		/// </summary>
 		void LoadDefaultValueArrays()
 		{
-			// Starts at the full table size. It is lowered only when an all-zero code row is
-			// found.
+			// Starts at the full table size and its 13 pages. It is lowered only when an all-zero
+			// code row is found.
 			AFSMaxDefaultRecords = 208;
+			AFSMaxDefaultPages = 13;
 			// Any exception stops loading without a message. Arrays keep what was written up to
 			// the failing row.
 			try
@@ -37,8 +38,7 @@ namespace ServiceToolTestPlatform
 						// end row at 40 gives a count of 40.
 						AFSMaxDefaultRecords = (ushort)c;
 						// Pages hold 16 records each, so this gives ceil(count / 16). Example: 40
-						// gives 3 pages and 208 gives 13. Page counts are set only when an end row
-						// is found.
+						// gives 3 pages and 208 gives 13.
 						if (AFSMaxDefaultRecords <= 16)
 						{
 							AFSMaxDefaultPages = 1;
@@ -235,6 +235,7 @@ namespace ServiceToolTestPlatform
 		void LoadValueArrays()
 		{
 			AFSMaxRecords = 208;
+			AFSMaxPages = 13;
 			AFSPageNumber = 1;
 			// On any exception the page is not refreshed and the reinstall message is shown
 			// instead.
