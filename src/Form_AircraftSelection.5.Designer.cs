@@ -213,6 +213,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText1);
             AFSACTypeText1.Location = new System.Drawing.Point(66, 10);
             AFSACTypeText1.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText1.UseMnemonic = false;
             Controls.Add(AFSACTypeText1);
             AFSManufacturerText1.Location = new System.Drawing.Point(302, 10);
             AFSManufacturerText1.Size = new System.Drawing.Size(130, 20);
@@ -251,6 +252,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText2);
             AFSACTypeText2.Location = new System.Drawing.Point(66, 36);
             AFSACTypeText2.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText2.UseMnemonic = false;
             Controls.Add(AFSACTypeText2);
             AFSManufacturerText2.Location = new System.Drawing.Point(302, 36);
             AFSManufacturerText2.Size = new System.Drawing.Size(130, 20);
@@ -289,6 +291,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText3);
             AFSACTypeText3.Location = new System.Drawing.Point(66, 62);
             AFSACTypeText3.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText3.UseMnemonic = false;
             Controls.Add(AFSACTypeText3);
             AFSManufacturerText3.Location = new System.Drawing.Point(302, 62);
             AFSManufacturerText3.Size = new System.Drawing.Size(130, 20);
@@ -327,6 +330,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText4);
             AFSACTypeText4.Location = new System.Drawing.Point(66, 88);
             AFSACTypeText4.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText4.UseMnemonic = false;
             Controls.Add(AFSACTypeText4);
             AFSManufacturerText4.Location = new System.Drawing.Point(302, 88);
             AFSManufacturerText4.Size = new System.Drawing.Size(130, 20);
@@ -365,6 +369,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText5);
             AFSACTypeText5.Location = new System.Drawing.Point(66, 114);
             AFSACTypeText5.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText5.UseMnemonic = false;
             Controls.Add(AFSACTypeText5);
             AFSManufacturerText5.Location = new System.Drawing.Point(302, 114);
             AFSManufacturerText5.Size = new System.Drawing.Size(130, 20);
@@ -403,6 +408,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText6);
             AFSACTypeText6.Location = new System.Drawing.Point(66, 140);
             AFSACTypeText6.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText6.UseMnemonic = false;
             Controls.Add(AFSACTypeText6);
             AFSManufacturerText6.Location = new System.Drawing.Point(302, 140);
             AFSManufacturerText6.Size = new System.Drawing.Size(130, 20);
@@ -441,6 +447,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText7);
             AFSACTypeText7.Location = new System.Drawing.Point(66, 166);
             AFSACTypeText7.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText7.UseMnemonic = false;
             Controls.Add(AFSACTypeText7);
             AFSManufacturerText7.Location = new System.Drawing.Point(302, 166);
             AFSManufacturerText7.Size = new System.Drawing.Size(130, 20);
@@ -479,6 +486,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText8);
             AFSACTypeText8.Location = new System.Drawing.Point(66, 192);
             AFSACTypeText8.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText8.UseMnemonic = false;
             Controls.Add(AFSACTypeText8);
             AFSManufacturerText8.Location = new System.Drawing.Point(302, 192);
             AFSManufacturerText8.Size = new System.Drawing.Size(130, 20);
@@ -517,6 +525,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText9);
             AFSACTypeText9.Location = new System.Drawing.Point(66, 218);
             AFSACTypeText9.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText9.UseMnemonic = false;
             Controls.Add(AFSACTypeText9);
             AFSManufacturerText9.Location = new System.Drawing.Point(302, 218);
             AFSManufacturerText9.Size = new System.Drawing.Size(130, 20);
@@ -555,6 +564,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText10);
             AFSACTypeText10.Location = new System.Drawing.Point(66, 244);
             AFSACTypeText10.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText10.UseMnemonic = false;
             Controls.Add(AFSACTypeText10);
             AFSManufacturerText10.Location = new System.Drawing.Point(302, 244);
             AFSManufacturerText10.Size = new System.Drawing.Size(130, 20);
@@ -593,6 +603,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText11);
             AFSACTypeText11.Location = new System.Drawing.Point(66, 270);
             AFSACTypeText11.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText11.UseMnemonic = false;
             Controls.Add(AFSACTypeText11);
             AFSManufacturerText11.Location = new System.Drawing.Point(302, 270);
             AFSManufacturerText11.Size = new System.Drawing.Size(130, 20);
@@ -631,6 +642,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText12);
             AFSACTypeText12.Location = new System.Drawing.Point(66, 296);
             AFSACTypeText12.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText12.UseMnemonic = false;
             Controls.Add(AFSACTypeText12);
             AFSManufacturerText12.Location = new System.Drawing.Point(302, 296);
             AFSManufacturerText12.Size = new System.Drawing.Size(130, 20);
@@ -669,6 +681,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText13);
             AFSACTypeText13.Location = new System.Drawing.Point(66, 322);
             AFSACTypeText13.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText13.UseMnemonic = false;
             Controls.Add(AFSACTypeText13);
             AFSManufacturerText13.Location = new System.Drawing.Point(302, 322);
             AFSManufacturerText13.Size = new System.Drawing.Size(130, 20);
@@ -707,6 +720,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText14);
             AFSACTypeText14.Location = new System.Drawing.Point(66, 348);
             AFSACTypeText14.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText14.UseMnemonic = false;
             Controls.Add(AFSACTypeText14);
             AFSManufacturerText14.Location = new System.Drawing.Point(302, 348);
             AFSManufacturerText14.Size = new System.Drawing.Size(130, 20);
@@ -745,6 +759,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText15);
             AFSACTypeText15.Location = new System.Drawing.Point(66, 374);
             AFSACTypeText15.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText15.UseMnemonic = false;
             Controls.Add(AFSACTypeText15);
             AFSManufacturerText15.Location = new System.Drawing.Point(302, 374);
             AFSManufacturerText15.Size = new System.Drawing.Size(130, 20);
@@ -783,6 +798,7 @@ namespace ServiceToolTestPlatform
             Controls.Add(AFSIATACodeText16);
             AFSACTypeText16.Location = new System.Drawing.Point(66, 400);
             AFSACTypeText16.Size = new System.Drawing.Size(230, 20);
+            AFSACTypeText16.UseMnemonic = false;
             Controls.Add(AFSACTypeText16);
             AFSManufacturerText16.Location = new System.Drawing.Point(302, 400);
             AFSManufacturerText16.Size = new System.Drawing.Size(130, 20);
