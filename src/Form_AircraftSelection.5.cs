@@ -326,7 +326,8 @@ namespace ServiceToolTestPlatform
             }
         }
 
-
+        // The other edits of a row keep the record's new value at once, as UpdateValuesfromTabPage
+        // does for the whole page.
         private void AFSSingleAirflowText1_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (IgnoreIndexChanges) return;
