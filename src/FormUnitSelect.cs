@@ -31,8 +31,8 @@ namespace ServiceToolTestPlatform
             ("7400 Mk1", () => MyProject.Forms.Form_7400_Mk1),
             ("7400 SoldeRo", () => MyProject.Forms.Form_7400_SoldeRo),
             ("ACR", () => MyProject.Forms.Form_ACR),
-            ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
             ("Aircraft Selection", () => MyProject.Forms.Form_AircraftSelection),
+            ("VDGS Simulator", () => MyProject.Forms.Form_VDGS_Simulator),
         };
 
         // Units that only work with a connected unit, and units that need neither unit nor file.

@@ -58,20 +58,11 @@ namespace ServiceToolTestPlatform.My
             private static Form_ACR _Form_ACR;
             public static Form_ACR Form_ACR => Instance(ref _Form_ACR);
 
-            private static Form_VDGS_Simulator _Form_VDGS_Simulator;
-            public static Form_VDGS_Simulator Form_VDGS_Simulator => Instance(ref _Form_VDGS_Simulator);
-            private static Form_2400 _Form_2400;
-            public static Form_2400 Form_2400 => Instance(ref _Form_2400);
-            private static Form_7400_Mk1 _Form_7400_Mk1;
-            public static Form_7400_Mk1 Form_7400_Mk1 => Instance(ref _Form_7400_Mk1);
-            private static Form_7400_MK2 _Form_7400_MK2;
-            public static Form_7400_MK2 Form_7400_MK2 => Instance(ref _Form_7400_MK2);
-            private static Form_7400_180 _Form_7400_180;
-            public static Form_7400_180 Form_7400_180 => Instance(ref _Form_7400_180);
-            private static Form_4400 _Form_4400;
-            public static Form_4400 Form_4400 => Instance(ref _Form_4400);
             private static Form_AircraftSelection _Form_AircraftSelection;
             public static Form_AircraftSelection Form_AircraftSelection => Instance(ref _Form_AircraftSelection);
+
+            private static Form_VDGS_Simulator _Form_VDGS_Simulator;
+            public static Form_VDGS_Simulator Form_VDGS_Simulator => Instance(ref _Form_VDGS_Simulator);
         }
 
         internal static class Application

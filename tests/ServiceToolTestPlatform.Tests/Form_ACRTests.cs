@@ -118,7 +118,7 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal(rows, Ui.Run(() => Module1.DataTextFileTable.Rows.Count));
 
                     Ui.CloseMessageBox(() => form.ResetDataButton.PerformClick(), "Yes");
-                    Assert.Equal(0, Ui.Run(() => Module1.DataTextFileTable.Rows.Count));
+                    Ui.WaitFor(() => Module1.DataTextFileTable.Rows.Count == 0, "the table to be cleared");
                     Assert.Equal("0", Ui.Run(() => form.DataPointQty.Text));
 
                     string path = Ui.TempFile(".Jpeg");

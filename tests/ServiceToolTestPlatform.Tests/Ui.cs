@@ -127,7 +127,7 @@ namespace ServiceToolTestPlatform.Tests
             Post(action);
             Form box = null;
             WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, "a message box");
-            return Run(() =>
+            string result = Run(() =>
             {
                 string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
                 if (button == null)
@@ -140,6 +140,9 @@ namespace ServiceToolTestPlatform.Tests
                 }
                 return text;
             });
+            WaitFor(() => !box.Visible, "the message box to close");
+            Run(() => { });
+            return result;
         }
 
         /// <summary>Does the action, which opens the file dialog, and answers it with the path (null: Cancel).</summary>
