@@ -161,6 +161,7 @@ namespace ServiceToolTestPlatform
         internal static DataTable LoadDataFile(string path, int minimumColumns)
         {
             var table = new DataTable("TextFileTable");
+            AddColumns(table, minimumColumns);
             using (var parser = new TextFieldParser(path))
             {
                 parser.TextFieldType = FieldType.Delimited;
@@ -168,23 +169,20 @@ namespace ServiceToolTestPlatform
                 while (!parser.EndOfData)
                 {
                     string[] fields = parser.ReadFields();
-                    while (table.Columns.Count < Math.Max(fields.Length, minimumColumns))
-                    {
-                        table.Columns.Add("Column" + table.Columns.Count, typeof(string));
-                    }
-                    DataRow row = table.NewRow();
-                    for (int i = 0; i < fields.Length; i++)
-                    {
-                        row[i] = fields[i];
-                    }
-                    table.Rows.Add(row);
+                    AddColumns(table, fields.Length);
+                    // The fields of a short line fill the first columns; the rest stay DBNull.
+                    table.Rows.Add(fields);
                 }
             }
-            while (table.Columns.Count < minimumColumns)
+            return table;
+        }
+
+        private static void AddColumns(DataTable table, int count)
+        {
+            while (table.Columns.Count < count)
             {
                 table.Columns.Add("Column" + table.Columns.Count, typeof(string));
             }
-            return table;
         }
     }
 }

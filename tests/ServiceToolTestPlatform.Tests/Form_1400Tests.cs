@@ -352,10 +352,7 @@ namespace ServiceToolTestPlatform.Tests
                         Assert.False(form.GetRealTimeData.Enabled);
                     });
 
-                    Ui.Post(() => form.ResetDataButton.PerformClick());
-                    Form box = null;
-                    Ui.WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, "the reset question");
-                    Ui.Run(() => box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick());
+                    Ui.CloseMessageBox(() => form.ResetDataButton.PerformClick(), "Yes");
                     Ui.WaitFor(() => form.DataGridView3.RowCount == 221, "the live rows to go");
                     Ui.Run(() =>
                     {

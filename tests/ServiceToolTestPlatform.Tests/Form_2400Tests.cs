@@ -312,12 +312,11 @@ namespace ServiceToolTestPlatform.Tests
                     Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveCSVLiveData.PerformClick(), csv);
                     Assert.StartsWith("Time;Control Mode;Inverter Mode;", File.ReadAllLines(csv)[221]);
 
-                    Ui.Post(() =>
+                    Ui.CloseMessageBox(() =>
                     {
                         form.UnitConnectData.SelectedIndex = 1;
                         form.ResetDataButton.PerformClick();
-                    });
-                    Ui.WaitFor(() => ClickMessageBoxButton("Yes"), "the reset question");
+                    }, "Yes");
                     Ui.WaitFor(() => form.DataGridView3.RowCount == 221 || form.DataPointQty.Text == "0", "the reset");
                     Ui.Run(() => Assert.False(form.GetRealTimeData.Enabled));
                     Ui.Run(() => form.PauseDataButton.PerformClick());
@@ -380,14 +379,6 @@ namespace ServiceToolTestPlatform.Tests
             {
                 Ui.CloseUnit(form);
             }
-        }
-
-        private static bool ClickMessageBoxButton(string text)
-        {
-            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
-            var button = box?.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == text);
-            button?.PerformClick();
-            return button != null;
         }
     }
 }

@@ -412,7 +412,7 @@ namespace ServiceToolTestPlatform.Tests
                         form.PauseDataButton.PerformClick();
                         Assert.True(form.GetRealTimeData.Enabled);
                     });
-                    AnswerYes(() => form.ResetDataButton.PerformClick());
+                    Ui.CloseMessageBox(() => form.ResetDataButton.PerformClick(), "Yes");
                     Ui.Run(() =>
                     {
                         Assert.Equal("0", form.DataPointQty.Text);
@@ -498,13 +498,5 @@ namespace ServiceToolTestPlatform.Tests
                 .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
 
         /// <summary>Does the action, which asks a Yes/No question, and answers Yes.</summary>
-        private static void AnswerYes(Action action)
-        {
-            Ui.Post(action);
-            Form box = null;
-            Ui.WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, "the question");
-            Ui.Run(() => box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick());
-            Ui.WaitFor(() => !box.Visible, "the question to close");
-        }
     }
 }

@@ -94,13 +94,6 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         /// <summary>Does the action, which asks a yes/no question, and answers Yes.</summary>
-        private static void AnswerYes(Action action)
-        {
-            Ui.Post(action);
-            Form box = null;
-            Ui.WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, "a message box");
-            Ui.Run(() => box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick());
-        }
 
         [Fact]
         public void R1_RuntimeFileIsDecodedAndShown()
@@ -336,7 +329,7 @@ namespace ServiceToolTestPlatform.Tests
                 Assert.StartsWith("0;90: PCA Run;", lines[222]);
 
                 ShowPageOf(form.ResetDataButton);
-                AnswerYes(() => form.ResetDataButton.PerformClick());
+                Ui.CloseMessageBox(() => form.ResetDataButton.PerformClick(), "Yes");
                 Ui.WaitFor(() => form.DataGridView3.RowCount == 221 && form.DataPointQty.Text == "0", "the live rows to go");
                 Ui.Run(() => form.PauseDataButton.PerformClick());
                 Ui.WaitFor(() => form.DataGridView3.RowCount > 221, "a new live row");

@@ -400,7 +400,7 @@ namespace ServiceToolTestPlatform.Tests
                     Ui.Run(() => form.PauseDataButton.PerformClick());
                     Assert.Equal("Restart Data", Ui.Run(() => form.PauseDataButton.Text));
                     Assert.False(Ui.Run(() => form.GetRealTimeData.Enabled));
-                    AnswerYes(() => form.ResetDataButton.PerformClick());
+                    Ui.CloseMessageBox(() => form.ResetDataButton.PerformClick(), "Yes");
                     Ui.WaitFor(() => form.DataGridView3.RowCount == 221 && form.DataPointQty.Text == "0", "the live rows cleared");
                 }
                 finally
@@ -470,12 +470,5 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         /// <summary>Does the action, which asks a Yes/No question, and answers Yes.</summary>
-        private static void AnswerYes(Action action)
-        {
-            Ui.Post(action);
-            Form box = null;
-            Ui.WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, "the question");
-            Ui.Run(() => box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick());
-        }
     }
 }

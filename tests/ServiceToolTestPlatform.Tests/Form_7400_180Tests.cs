@@ -381,9 +381,7 @@ namespace ServiceToolTestPlatform.Tests
 
                     // Reset, with the data paused so that no tick follows it.
                     Click(form.PauseDataButton);
-                    Ui.Post(() => form.ResetDataButton.PerformClick());
-                    Ui.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)
-                        ?.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Yes") is Button yes && Answer(yes), "the reset question");
+                    Ui.CloseMessageBox(() => form.ResetDataButton.PerformClick(), "Yes");
                     Ui.WaitFor(() => form.DataGridView3.RowCount == 221, "the reset");
                     Assert.Equal("0", Ui.Run(() => form.DataPointQty.Text));
                     Click(form.PauseDataButton);
@@ -391,12 +389,6 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("0", Cell(form.DataGridView3, 221, 0));
                 });
             }
-        }
-
-        private static bool Answer(Button button)
-        {
-            button.PerformClick();
-            return true;
         }
 
         [Fact]

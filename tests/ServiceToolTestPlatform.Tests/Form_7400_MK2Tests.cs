@@ -43,13 +43,6 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         // Clicks Yes in the message box the action shows.
-        private static void AnswerYes(Action action)
-        {
-            Ui.Post(action);
-            Form box = null;
-            Ui.WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, "a message box");
-            Ui.Run(() => box.Controls.OfType<Button>().Single(b => b.Text.Contains("Yes")).PerformClick());
-        }
 
         [Fact]
         public void RuntimeFileIsDecodedIntoTheDataAndSetUpTabs()
@@ -422,7 +415,7 @@ namespace ServiceToolTestPlatform.Tests
                     byte[] image = File.ReadAllBytes(SaveWith(form.SaveFileDialog1, () => { form.UnitConnectData.SelectedIndex = 4; form.SaveChartLiveData.PerformClick(); }, ".Jpeg"));
                     Assert.Equal(new byte[] { 0xFF, 0xD8 }, image.Take(2));
 
-                    AnswerYes(() => { form.UnitConnectData.SelectedIndex = 4; form.ResetDataButton.PerformClick(); });
+                    Ui.CloseMessageBox(() => { form.UnitConnectData.SelectedIndex = 4; form.ResetDataButton.PerformClick(); }, "Yes");
                     Ui.WaitFor(() => form.DataGridView3.RowCount == 221, "the live rows to go");
                     Assert.Equal("0", Ui.Run(() => form.DataPointQty.Text));
                     Ui.Run(() => form.PauseDataButton.PerformClick());

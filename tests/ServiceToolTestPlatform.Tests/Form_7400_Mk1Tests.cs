@@ -348,9 +348,7 @@ namespace ServiceToolTestPlatform.Tests
                     Ui.AnswerFileDialog(form.SaveFileDialog1, () => form.SaveChartLiveData.PerformClick(), jpeg);
                     Assert.True(new FileInfo(jpeg).Length > 0);
 
-                    Ui.Post(() => form.ResetDataButton.PerformClick());
-                    Ui.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm" && f.Visible), "the reset question");
-                    Ui.Run(() => Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "MessageBoxForm").Controls.OfType<Button>().First(b => b.Text == "Yes").PerformClick());
+                    Ui.CloseMessageBox(() => form.ResetDataButton.PerformClick(), "Yes");
                     Ui.WaitFor(() => form.DataGridView3.RowCount == 221, "the live rows to go");
                     Ui.Run(() =>
                     {
