@@ -152,6 +152,9 @@ namespace ServiceToolTestPlatform
                     {
                         r[7 + k] = Scaled(r[13 + k], 3.12, 0);
                         r[10 + k] = Scaled(r[17 + k], 10.163, 1);
+                    }
+                    for (int k = 0; k < 3; k++)
+                    {
                         r[13 + k] = Scaled(r[25 + k], 3.12, 0);
                         r[16 + k] = Scaled(r[29 + k], 116.12, 1);
                         r[19 + k] = Scaled(r[33 + k], 0.9375, 1);

@@ -62,6 +62,20 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
+        public void RuntimeOutputVoltageCIsReadBeforeReactivePowerAIsWrittenOverIt()
+        {
+            var form = OpenRuntime();
+            try
+            {
+                Ui.Run(() => Assert.Equal("120.0", form.DataGridView1[12, 13].Value));
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
         public void RuntimeGraphViewsPlotTheirColumns()
         {
             var form = OpenRuntime();
