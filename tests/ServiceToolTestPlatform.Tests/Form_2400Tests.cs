@@ -49,25 +49,13 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("Output Voltage A", form.DataGridView1[10, 12].Value);
                     Assert.Equal("90: AC Run", form.DataGridView1[1, 13].Value);
                     Assert.Equal("115.2", form.DataGridView1[10, 14].Value);
+                    // Output Voltage C (register 18) is read before Reactive Power A is written over it
+                    Assert.Equal("120.0", form.DataGridView1[12, 13].Value);
                     Assert.Equal("9.6", form.DataGridView1[19, 13].Value);
                     Assert.Equal("20.0", form.DataGridView1[22, 13].Value);
                     Assert.Equal("45", form.DataGridView1[27, 13].Value);
                     Assert.Equal("270.0", form.DataGridView1[36, 13].Value);
                 });
-            }
-            finally
-            {
-                Ui.CloseUnit(form);
-            }
-        }
-
-        [Fact]
-        public void RuntimeOutputVoltageCIsReadBeforeReactivePowerAIsWrittenOverIt()
-        {
-            var form = OpenRuntime();
-            try
-            {
-                Ui.Run(() => Assert.Equal("120.0", form.DataGridView1[12, 13].Value));
             }
             finally
             {
