@@ -204,7 +204,7 @@ namespace ServiceToolTestPlatform
                 row[column + 1] = Strings.FormatNumber(b[register + 1] / 2.0, 1);
                 row[column + 2] = Strings.FormatNumber(b[register + 3] / 10.0, 1);
                 row[column + 3] = GetBatteryModeText(b[register + 5]);
-                row[column + 4] = b[register + 6];
+                row[column + 4] = b[register + 4];
                 row[column + 5] = Strings.FormatNumber(Module1.MeasureIndex == 0 ? b[register + 7] / 2.0 : b[register + 7] * 0.9 + 32.0, 0);
                 row[column + 6] = Strings.FormatNumber(((long)l[log + 7] << 16) + l[log + 6], 0);
                 row[column + 7] = Strings.FormatNumber((((long)l[log + 9] << 16) + l[log + 8]) / 8.0, 0);

@@ -331,6 +331,29 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
+        public void LiveBatteryStatusIsTakenFromEachBatterysStatusRegister()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_7400_MK2/unit.regs")))
+            {
+                var form = Connect(unit, 2);
+                try
+                {
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("30: Battery CAN", form.RealTimeBattStatusText1.Text);
+                        Assert.Equal("128: Relay", form.RealTimeBattStatusText2.Text);
+                        Assert.True(form.RealTimeBattStatusRadio21.Checked);
+                        Assert.True(form.RealTimeBattStatusPack21.Checked);
+                    });
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
         public void LivePollGoesOnPastTheFirstSecondsOfData()
         {
             using (var unit = new UnitStandIn(Ui.Data("Form_7400_MK2/unit.regs")))
