@@ -304,6 +304,11 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("10.0 kW", form.RealTimeActiveAText.Text);
                     Assert.Equal("350.0 V", form.RealTimeBlackBoxBattVoltsText1.Text);
                     Assert.Equal("2: Discharging", form.RealTimeBlackBoxBattModeText1.Text);
+                    // each battery's status comes from its status register, not its error code
+                    Assert.Equal("30: Battery CAN", form.RealTimeBattStatusText1.Text);
+                    Assert.Equal("128: Relay", form.RealTimeBattStatusText2.Text);
+                    Assert.True(form.RealTimeBattStatusRadio21.Checked);
+                    Assert.True(form.RealTimeBattStatusPack21.Checked);
                     Assert.Equal("28.0 V", form.RealTimeBlackBox28VoltsText.Text);
                     Assert.Equal("270.0 V", form.RealTimeBlackBox270VoltsText.Text);
                     Assert.Equal("40: Engine Running", form.RealTimeEngineModeText.Text);
@@ -327,29 +332,6 @@ namespace ServiceToolTestPlatform.Tests
             {
                 unit.Dispose();
                 if (form != null) Ui.CloseUnit(form);
-            }
-        }
-
-        [Fact]
-        public void LiveBatteryStatusIsTakenFromEachBatterysStatusRegister()
-        {
-            using (var unit = new UnitStandIn(Ui.Data("Form_7400_MK2/unit.regs")))
-            {
-                var form = Connect(unit, 2);
-                try
-                {
-                    Ui.Run(() =>
-                    {
-                        Assert.Equal("30: Battery CAN", form.RealTimeBattStatusText1.Text);
-                        Assert.Equal("128: Relay", form.RealTimeBattStatusText2.Text);
-                        Assert.True(form.RealTimeBattStatusRadio21.Checked);
-                        Assert.True(form.RealTimeBattStatusPack21.Checked);
-                    });
-                }
-                finally
-                {
-                    Ui.CloseUnit(form);
-                }
             }
         }
 
