@@ -304,6 +304,11 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("10.0 kW", form.RealTimeActiveAText.Text);
                     Assert.Equal("350.0 V", form.RealTimeBlackBoxBattVoltsText1.Text);
                     Assert.Equal("2: Discharging", form.RealTimeBlackBoxBattModeText1.Text);
+                    // each battery's status comes from its status register, not its error code
+                    Assert.Equal("30: Battery CAN", form.RealTimeBattStatusText1.Text);
+                    Assert.Equal("128: Relay", form.RealTimeBattStatusText2.Text);
+                    Assert.True(form.RealTimeBattStatusRadio21.Checked);
+                    Assert.True(form.RealTimeBattStatusPack21.Checked);
                     Assert.Equal("28.0 V", form.RealTimeBlackBox28VoltsText.Text);
                     Assert.Equal("270.0 V", form.RealTimeBlackBox270VoltsText.Text);
                     Assert.Equal("40: Engine Running", form.RealTimeEngineModeText.Text);
