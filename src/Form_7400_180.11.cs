@@ -266,7 +266,8 @@ namespace ServiceToolTestPlatform
         /// (BMSParameters) and 0x0800-0x08C0 (BMSLogParameters) are read and added as a row under
         /// the live header (row 220). Which register holds which value is read off this form's
         /// runtime-data decoder (BackgroundWorker1), whose file column k holds GlobalParameters[k - 1]
-        /// and BMSParameters[k - 129]; columns that no decoder of this unit names stay empty.
+        /// and BMSParameters[k - 129]; the fault, run time and used power are those of the 7400
+        /// family's poll (words 23, 32-33 and 34-35). Columns that no decoder of this unit names stay empty.
         /// </summary>
         private void GetRealTimeData_Tick(object sender, EventArgs e)
         {
@@ -318,6 +319,11 @@ namespace ServiceToolTestPlatform
             };
             Func<int, string> batteryTemperature = raw => Module1.MeasureIndex == 0 ? Strings.FormatNumber(raw / 2m, 0) : Strings.FormatNumber(raw * 0.9 + 32d, 0);
             Func<int, long> longValue = first => ((long)BMSLogParameters[first + 1] << 16) + BMSLogParameters[first];
+            Func<long, string> days = seconds =>
+            {
+                TimeSpan span = new TimeSpan(10000000L * seconds);
+                return span.Days.ToString("00") + ":" + span.Hours.ToString("00") + ":" + span.Minutes.ToString("00") + ":" + span.Seconds.ToString("00");
+            };
 
             row[0] = NewDataCounter;
             row[1] = CodeText(GlobalParameters[3], ControlModeTexts);
@@ -336,9 +342,12 @@ namespace ServiceToolTestPlatform
             row[23] = scaled(GlobalParameters[42], 34.174, 1);
             row[24] = igbtTemperature(GlobalParameters[44]);
             row[25] = igbtTemperature(GlobalParameters[45]);
+            row[26] = GetFaultText(Conversions.ToString(GlobalParameters[23]));
             row[27] = scaled(GlobalParameters[67], 64.57, 1);
             row[28] = (long)GlobalParameters[61] * 65536 + GlobalParameters[60];
             row[29] = (long)GlobalParameters[63] * 65536 + GlobalParameters[62];
+            row[30] = days(((long)GlobalParameters[33] << 16) + GlobalParameters[32]);
+            row[31] = Conversions.ToString((((long)GlobalParameters[35] << 16) + GlobalParameters[34]) / 10d) + " kWh";
             row[32] = scaled(BMSParameters[12], 2, 1);
             row[33] = scaled(BMSParameters[13], 2, 1);
             row[34] = scaled(BMSParameters[10], 10, 1);
@@ -358,8 +367,7 @@ namespace ServiceToolTestPlatform
                 row[column + 5] = batteryTemperature(BMSParameters[field + 7]);
                 row[column + 6] = Strings.FormatNumber(longValue(log + 6), 0);
                 row[column + 7] = Strings.FormatNumber(longValue(log + 8) / 8d, 0);
-                TimeSpan used = new TimeSpan(10000000L * longValue(log + 18));
-                row[column + 8] = used.Days.ToString("00") + ":" + used.Hours.ToString("00") + ":" + used.Minutes.ToString("00") + ":" + used.Seconds.ToString("00");
+                row[column + 8] = days(longValue(log + 18));
                 row[column + 9] = Strings.FormatNumber(longValue(log + 20) / 4d, 0);
                 row[column + 10] = longValue(log + 46) > 0 ? Strings.FormatNumber(decimal.Divide(longValue(log + 44), longValue(log + 46)), 0) : "0";
             }

@@ -333,6 +333,26 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
+        public void LiveFaultRunTimeAndUsedPowerReadTheirWords()
+        {
+            // Live word 23 is the fault, words 32-33 the run time (s) and 34-35 the used power (0.1 kWh).
+            using (var unit = new UnitStandIn(UnitRegisters))
+            {
+                With("connect", unit.Address, form =>
+                {
+                    Ui.WaitFor(() => form.DataGridView3.RowCount >= 222, "a live row");
+                    Assert.Equal("400: Emergency Stop Activated", Cell(form.DataGridView3, 221, 26));
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("400: Emergency Stop Activated", form.LastValueFault.Text);
+                        Assert.Equal("01:13:25:33", form.RealTimeTotalRunTimeText.Text);
+                        Assert.Equal("6677.1 kWh", form.RealTimeTotalPowerUsedText.Text);
+                    });
+                });
+            }
+        }
+
+        [Fact]
         public void LiveGraphViewsAndPauses()
         {
             using (var unit = new UnitStandIn(UnitRegisters))
