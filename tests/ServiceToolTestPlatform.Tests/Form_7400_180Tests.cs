@@ -304,11 +304,16 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("116.0", Cell(grid, 221, 10));
                     Assert.Equal("130", Cell(grid, 221, 44));
                     Assert.Equal("01:01:01:01", Cell(grid, 221, 48));
+                    // Live word 23 is the fault, words 32-33 the run time (s) and 34-35 the used power (0.1 kWh).
+                    Assert.Equal("400: Emergency Stop Activated", Cell(grid, 221, 26));
                     Ui.Run(() =>
                     {
                         Assert.Equal("7400: 400 Hz-Single Output, 180 kVA", form.LiveUnitDescriptionText.Text);
                         Assert.Equal("100: Output On", form.LastValueUnitMode.Text);
                         Assert.Equal("2: Ready for Use", form.LastValueOut2Status.Text);
+                        Assert.Equal("400: Emergency Stop Activated", form.LastValueFault.Text);
+                        Assert.Equal("01:13:25:33", form.RealTimeTotalRunTimeText.Text);
+                        Assert.Equal("6677.1 kWh", form.RealTimeTotalPowerUsedText.Text);
                         Assert.Equal("116.0 V", form.RealTimeVoltageAText.Text);
                         Assert.Equal("-10 °C", form.RealTimeBlackBoxIGBT2TempText.Text);
                         Assert.Equal("3: Charging", form.RealTimeBlackBoxBattModeText2.Text);
@@ -328,26 +333,6 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.False(Ui.Run(() => form.GetRealTimeData.Enabled));
                     Assert.Equal("UNIT CONFIGURATION", Cell(grid, 0, 0));
                     Assert.Equal("Time", Cell(grid, 220, 0));
-                });
-            }
-        }
-
-        [Fact]
-        public void LiveFaultRunTimeAndUsedPowerReadTheirWords()
-        {
-            // Live word 23 is the fault, words 32-33 the run time (s) and 34-35 the used power (0.1 kWh).
-            using (var unit = new UnitStandIn(UnitRegisters))
-            {
-                With("connect", unit.Address, form =>
-                {
-                    Ui.WaitFor(() => form.DataGridView3.RowCount >= 222, "a live row");
-                    Assert.Equal("400: Emergency Stop Activated", Cell(form.DataGridView3, 221, 26));
-                    Ui.Run(() =>
-                    {
-                        Assert.Equal("400: Emergency Stop Activated", form.LastValueFault.Text);
-                        Assert.Equal("01:13:25:33", form.RealTimeTotalRunTimeText.Text);
-                        Assert.Equal("6677.1 kWh", form.RealTimeTotalPowerUsedText.Text);
-                    });
                 });
             }
         }
