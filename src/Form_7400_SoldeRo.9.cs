@@ -370,7 +370,7 @@ namespace ServiceToolTestPlatform
             DataRow setupRow = rows[11];
             Func<int, int> setup = register => Conversions.ToInteger(setupRow[register + 1]);
             for (int row = 7; row <= 10; row++)
-                rows[row].ItemArray = new object[table.Columns.Count];
+                rows[row].ItemArray = Enumerable.Repeat<object>(DBNull.Value, table.Columns.Count).ToArray();
 
             rows[0][0] = "UNIT INFORMATION";
             rows[1][0] = "Date";

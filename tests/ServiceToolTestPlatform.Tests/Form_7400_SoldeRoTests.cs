@@ -53,6 +53,9 @@ namespace ServiceToolTestPlatform.Tests
                 Assert.Equal("21/03/24", Cell(form.DataGridView1, 1, 1));
                 Assert.Equal("12345", Cell(form.DataGridView1, 1, 3));
                 Assert.Equal("075203A", Cell(form.DataGridView1, 1, 4));
+                Assert.Equal("", Cell(form.DataGridView1, 0, 7));
+                Assert.Equal("", Cell(form.DataGridView1, 2, 8));
+                Assert.Equal("", Cell(form.DataGridView1, 1, 9));
                 Assert.Equal("28.0 V", Cell(form.DataGridView1, 7, 1));
                 Assert.Equal("Bypassed", Cell(form.DataGridView1, 7, 6));
                 Assert.Equal("TRU Volts", Cell(form.DataGridView1, 5, 12));
