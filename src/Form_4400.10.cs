@@ -451,6 +451,9 @@ namespace ServiceToolTestPlatform
             }
         }
 
+        /// <summary>The set-up tab's register values as ShowUserValues left them; saving writes those the user changed since.</summary>
+        private System.Collections.Generic.SortedDictionary<int, int> ShownValues;
+
         /// <summary>
         /// The set-up tab of a connected unit from SetupParameters: each box lists the values it
         /// may take and selects the unit's.
@@ -498,6 +501,7 @@ namespace ServiceToolTestPlatform
                 }
                 customerID[i].SelectedIndex = Module1.GetIndexvalue(0m, 37m, 1m, Conversions.ToString(setup[120 + i / 2] >> (i % 2 * 8) & 255));
             }
+            ShownValues = UserValues();
         }
 
         /// <summary>The address boxes in register order: address, netmask, gateway, DNS, each low byte first.</summary>
@@ -529,11 +533,8 @@ namespace ServiceToolTestPlatform
             box.SelectedIndex = Math.Max(0, Math.Min(options.Length - 1, selected));
         }
 
-        /// <summary>
-        /// Writes the set-up tab's values to the registers they were read from (FC 6, one register
-        /// each), then reads the set-up block back and shows it.
-        /// </summary>
-        private void SaveUserValues_Click(object sender, EventArgs e)
+        /// <summary>The set-up tab's values as the registers they are written to.</summary>
+        private System.Collections.Generic.SortedDictionary<int, int> UserValues()
         {
             int[] setup = SetupParameters;
             int flags = setup[0] & ~(0x0010 | 0x0200 | 0x0800 | 0x1000 | 0x2000);
@@ -573,11 +574,24 @@ namespace ServiceToolTestPlatform
             {
                 values[120 + i] = customerID[2 * i].SelectedIndex | customerID[2 * i + 1].SelectedIndex << 8;
             }
+            return values;
+        }
+
+        /// <summary>
+        /// Writes each set-up value changed since the unit's were shown to the register it was read
+        /// from (FC 6, one register each), then reads the set-up block back and shows it.
+        /// </summary>
+        private void SaveUserValues_Click(object sender, EventArgs e)
+        {
+            var values = UserValues();
             try
             {
                 foreach (var value in values)
                 {
-                    SendRequest(6, 0x0200 + value.Key, value.Value & 0xFFFF);
+                    if (value.Value != ShownValues[value.Key])
+                    {
+                        SendRequest(6, 0x0200 + value.Key, value.Value & 0xFFFF);
+                    }
                 }
                 SendRequest(3, 0x0200, 64);
                 StoreDataLower(2, 0);

@@ -518,6 +518,9 @@ namespace ServiceToolTestPlatform
             SaveChart(RealTimeGraph);
         }
 
+        /// <summary>The set-up tab's register values as ShowUserValues left them; saving writes those the user changed since.</summary>
+        private System.Collections.Generic.SortedDictionary<int, int> ShownValues;
+
         /// <summary>
         /// The set-up tab of a connected unit from SetupParameters: each box lists the values it
         /// may take and selects the unit's. Engine idle, diagnostic mode and power rating have no
@@ -545,6 +548,7 @@ namespace ServiceToolTestPlatform
             {
                 FillValues(addresses[i], 0m, 255m, 1m, setup[23 + i / 2] >> (i % 2 * 8) & 255);
             }
+            ShownValues = UserValues();
         }
 
         /// <summary>The address boxes in register order: address, netmask, gateway, DNS, each low byte first.</summary>
@@ -576,11 +580,8 @@ namespace ServiceToolTestPlatform
             box.SelectedIndex = Math.Max(0, Math.Min(options.Length - 1, selected));
         }
 
-        /// <summary>
-        /// Writes the set-up tab's values to the registers they were read from (FC 6, one register
-        /// each), then reads the set-up block back and shows it.
-        /// </summary>
-        private void SaveUserValues_Click(object sender, EventArgs e)
+        /// <summary>The set-up tab's values as the registers they are written to.</summary>
+        private System.Collections.Generic.SortedDictionary<int, int> UserValues()
         {
             int[] setup = SetupParameters;
             int flags = setup[0] & ~(0x0200 | 0x0800 | 0x2000) | RTACInsertionTextUnit.SelectedIndex << 9 | RTPlugTempTextUnit.SelectedIndex << 11
@@ -605,11 +606,24 @@ namespace ServiceToolTestPlatform
             {
                 values[23 + i] = Scaled(addresses[2 * i], 1) | Scaled(addresses[2 * i + 1], 1) << 8;
             }
+            return values;
+        }
+
+        /// <summary>
+        /// Writes each set-up value changed since the unit's were shown to the register it was read
+        /// from (FC 6, one register each), then reads the set-up block back and shows it.
+        /// </summary>
+        private void SaveUserValues_Click(object sender, EventArgs e)
+        {
+            var values = UserValues();
             try
             {
                 foreach (var value in values)
                 {
-                    SendRequest(6, 0x0200 + value.Key, value.Value & 0xFFFF);
+                    if (value.Value != ShownValues[value.Key])
+                    {
+                        SendRequest(6, 0x0200 + value.Key, value.Value & 0xFFFF);
+                    }
                 }
                 SendRequest(3, 0x0200, 64);
                 StoreDataLower(2, 0);

@@ -431,7 +431,6 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Contains((0x0200, 0x1810), unit.Writes);
                     Assert.Contains((0x0218, 0x1401), unit.Writes);
                     Assert.Contains((0x0210, 36045), unit.Writes);
-                    Assert.Contains((0x0208, 20), unit.Writes);
                     Ui.Run(() =>
                     {
                         Assert.Equal("120.0", form.RTVoltSetTextUnit.Text);
@@ -439,6 +438,30 @@ namespace ServiceToolTestPlatform.Tests
                         Assert.Equal("20", form.RTIPAddress4TextUnit.Text);
                         Assert.Equal("1.100", form.RTVoltsBTextUnit.Text);
                     });
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void SaveUserValuesLeavesTheUntouchedValuesAsTheUnitHoldsThem()
+        {
+            // 0x020C holds 10950, off the current limit list's step: 600 A is 10944.
+            using (var unit = new UnitStandIn(Ui.Data("Form_4400/unit.regs")))
+            {
+                var form = OpenConnected(unit);
+                try
+                {
+                    Ui.Run(() =>
+                    {
+                        form.UnitConnectData.SelectedIndex = 1;
+                        form.SaveUserValues.PerformClick();
+                        Assert.Equal("600", form.RTARUCurrentLimitTextUnit.Text);
+                    });
+                    Assert.Equal(new[] { (0x0224, 0xBD97) }, unit.Writes);
                 }
                 finally
                 {
