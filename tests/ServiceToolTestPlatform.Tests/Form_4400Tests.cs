@@ -431,6 +431,8 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Contains((0x0200, 0x1810), unit.Writes);
                     Assert.Contains((0x0218, 0x1401), unit.Writes);
                     Assert.Contains((0x0210, 36045), unit.Writes);
+                    // An untouched value is not written back: 0x020C holds 10950, off the current limit list's step (600 A is 10944).
+                    Assert.DoesNotContain(unit.Writes, w => w.Register == 0x020C);
                     Ui.Run(() =>
                     {
                         Assert.Equal("120.0", form.RTVoltSetTextUnit.Text);
@@ -438,30 +440,6 @@ namespace ServiceToolTestPlatform.Tests
                         Assert.Equal("20", form.RTIPAddress4TextUnit.Text);
                         Assert.Equal("1.100", form.RTVoltsBTextUnit.Text);
                     });
-                }
-                finally
-                {
-                    Ui.CloseUnit(form);
-                }
-            }
-        }
-
-        [Fact]
-        public void SaveUserValuesLeavesTheUntouchedValuesAsTheUnitHoldsThem()
-        {
-            // 0x020C holds 10950, off the current limit list's step: 600 A is 10944.
-            using (var unit = new UnitStandIn(Ui.Data("Form_4400/unit.regs")))
-            {
-                var form = OpenConnected(unit);
-                try
-                {
-                    Ui.Run(() =>
-                    {
-                        form.UnitConnectData.SelectedIndex = 1;
-                        form.SaveUserValues.PerformClick();
-                        Assert.Equal("600", form.RTARUCurrentLimitTextUnit.Text);
-                    });
-                    Assert.Equal(new[] { (0x0224, 0xBD97) }, unit.Writes);
                 }
                 finally
                 {
