@@ -431,7 +431,8 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Contains((0x0200, 0x1810), unit.Writes);
                     Assert.Contains((0x0218, 0x1401), unit.Writes);
                     Assert.Contains((0x0210, 36045), unit.Writes);
-                    Assert.Contains((0x0208, 20), unit.Writes);
+                    // An untouched value is not written back: 0x020C holds 10950, off the current limit list's step (600 A is 10944).
+                    Assert.DoesNotContain(unit.Writes, w => w.Register == 0x020C);
                     Ui.Run(() =>
                     {
                         Assert.Equal("120.0", form.RTVoltSetTextUnit.Text);
