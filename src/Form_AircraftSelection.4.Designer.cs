@@ -9,6 +9,7 @@ namespace ServiceToolTestPlatform
 
         private void LoadValuesIntoTabPage(short PageNumber)
         {
+            IgnoreIndexChanges = true;
             AFSPageNumberText.Text = "Page " + Conversions.ToString(PageNumber) + " of " + Conversions.ToString(AFSMaxPages);
 
             AFSIATACodeText1.Text = IATACodeText[(int)((PageNumber - 1) * 16 + 1)];
@@ -803,6 +804,7 @@ namespace ServiceToolTestPlatform
                 AFSDualAirflowText16.Visible = false;
                 DualACAirFlowUnitsLabel16.Visible = false;
             }
+            IgnoreIndexChanges = false;
         }
     }
 }

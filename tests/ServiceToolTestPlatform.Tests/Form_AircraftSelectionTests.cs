@@ -1,4 +1,6 @@
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using ServiceToolTestPlatform.My;
 using Xunit;
 
@@ -132,6 +134,14 @@ namespace ServiceToolTestPlatform.Tests
                 Ui.Run(() => Assert.True(form.AFSDualAirflowText8.Visible));
                 Assert.Equal("Using a Dual Airflow of 5000 can result in an airflow that exceed the maximum of 9000 that is specified for the Airbus, A310.",
                     Ui.CloseMessageBox(() => form.AFSDualAirflowText8.SelectedIndex = 50));
+                Ui.Run(() => form.ShowNextTabPage.PerformClick());
+                Ui.Post(() => form.ShowPreviousTabPage.PerformClick());
+                Ui.Run(() =>
+                {
+                    // Paging back shows the value again without warning of it again.
+                    Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                    Assert.Equal("5000", form.AFSDualAirflowText8.Text);
+                });
             }
             finally
             {
