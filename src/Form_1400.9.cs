@@ -140,7 +140,6 @@ namespace ServiceToolTestPlatform
                 for (int point = 0; point < 4; point++)
                     series.Points[point].YValues = new double[1];
             }
-            chart.Invalidate();
             serialNumber.Text = Convert.ToString(Module1.DataTextFileTable.Rows[3][1]);
             unitType.Text = Convert.ToString(Module1.DataTextFileTable.Rows[1][1]);
             if (runTime != null)
@@ -385,7 +384,6 @@ namespace ServiceToolTestPlatform
                 }
                 series.IsVisibleInLegend = true;
             }
-            ChartMain.Invalidate();
         }
 
         private void SaveRuntime(object sender, EventArgs e)

@@ -169,7 +169,6 @@ namespace ServiceToolTestPlatform
                 double share = total > 0 ? Conversion.Val(Conversions.ToString(record[point + 5])) / total * 100 : 0;
                 chart.Series[0].Points[point].YValues = new double[] { share };
             }
-            chart.Invalidate();
         }
 
         private void UpdatePowerLogScreen()

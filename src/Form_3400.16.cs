@@ -161,7 +161,6 @@ namespace ServiceToolTestPlatform
                 double share = totalTime > 0m ? Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(record[point + 5])) / totalTime * 100m) : 0d;
                 PowerLogGraph.Series[0].Points[point].YValues = new double[] { share };
             }
-            PowerLogGraph.Invalidate();
 
             PowerLogSerialNumberText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[1][1]);
             PowerLogUnitTypeText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[2][1]);

@@ -209,7 +209,6 @@ namespace ServiceToolTestPlatform
                     }
                 }
             }
-            chart.Invalidate();
         }
 
         /// <summary>Writes a grid to a ';'-separated file that the user picks: the headers, then each row.</summary>
@@ -272,7 +271,6 @@ namespace ServiceToolTestPlatform
                 double share = total > 0 ? Conversion.Val(Conversions.ToString(record[point + 5])) / total * 100 : 0;
                 chart.Series[0].Points[point].YValues = new double[] { share };
             }
-            chart.Invalidate();
         }
 
         /// <summary>

@@ -4,6 +4,8 @@
 // line (or columns or a pie where its ChartType says so) scaled to its chart area's axes, the
 // legend's series names and the titles. Dragging over a chart area whose cursor allows
 // selection zooms that axis view and raises AxisViewChanged; a right click resets the view.
+// While it shows, it redraws itself five times a second, so that a change of what it draws
+// (points, series, axes) is seen as the library, which redraws on a change, shows it.
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -139,11 +141,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
         private static readonly Color[] Colors = { Color.Blue, Color.Red, Color.Green, Color.Orange, Color.Purple,
             Color.Teal, Color.Brown, Color.Magenta, Color.Olive, Color.Gray, Color.Navy, Color.DarkCyan };
         private Point? selectionStart;
+        private readonly Timer redraw = new Timer { Interval = 200, Enabled = true };
 
         public Chart()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
             BackColor = Color.White;
+            redraw.Tick += (sender, e) => { if (IsDisposed) redraw.Dispose(); else if (Visible) Invalidate(); };
         }
 
         public Collection<ChartArea> ChartAreas { get; } = new Collection<ChartArea>();
