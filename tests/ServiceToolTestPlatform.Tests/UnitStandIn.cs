@@ -49,11 +49,19 @@ namespace ServiceToolTestPlatform.Tests
             }
         }
 
-        /// <summary>The writes the stand-in printed: (register, value).</summary>
+        /// <summary>The writes the stand-in printed: (register, value), once its output has come in.</summary>
         public List<(int Register, int Value)> Writes
         {
             get
             {
+                // The printed lines reach this process a little after the unit has answered the write.
+                int count;
+                do
+                {
+                    lock (output) count = output.Count;
+                    Thread.Sleep(100);
+                }
+                while (count != output.Count);
                 lock (output)
                 {
                     return output.Where(l => l.StartsWith("write "))
