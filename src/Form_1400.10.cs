@@ -57,8 +57,8 @@ namespace ServiceToolTestPlatform
             {
                 GetRealTimeData.Enabled = false;
                 // The first 221 rows (unit data and the live headings) stay; every live row goes.
-                while (DataGridView3.RowCount > 221)
-                    DataGridView3.Rows.RemoveAt(221);
+                while (Module1.DataTextFileTable.Rows.Count > 221)
+                    Module1.DataTextFileTable.Rows.RemoveAt(221);
                 NewDataCounter = 0;
                 DataPointQty.Text = Conversions.ToString(NewDataCounter);
                 TotalDataPoints2.Text = Conversions.ToString(NewDataCounter);

@@ -258,9 +258,9 @@ namespace ServiceToolTestPlatform
             if (Interaction.MsgBox("Warning. This will clear all current data.\r\nDo you wish to continue?", MsgBoxStyle.YesNo) == MsgBoxResult.Yes)
             {
                 GetRealTimeData.Enabled = false;
-                while (DataGridView3.RowCount > 221)
+                while (Module1.DataTextFileTable.Rows.Count > 221)
                 {
-                    DataGridView3.Rows.RemoveAt(221);
+                    Module1.DataTextFileTable.Rows.RemoveAt(221);
                 }
                 NewDataCounter = 0;
                 DataPointQty.Text = Conversions.ToString(NewDataCounter);

@@ -62,10 +62,10 @@ namespace ServiceToolTestPlatform
                 // Collection stops while rows are removed and the counter is reset, then restarts
                 // only if the user had not paused it, so a reset never un-pauses data.
                 GetRealTimeData.Enabled = false;
-                // The first 221 rows are kept and every row after them is removed; a grid with 221
+                // The first 221 rows are kept and every row after them is removed; a table with 221
                 // rows or fewer is left as it is.
-                while (DataGridView3.RowCount > 221)
-                    DataGridView3.Rows.RemoveAt(221);
+                while (Module1.DataTextFileTable.Rows.Count > 221)
+                    Module1.DataTextFileTable.Rows.RemoveAt(221);
                 // The counter and both count labels are set to zero together so that they agree.
                 NewDataCounter = 0;
                 DataPointQty.Text = Conversions.ToString(NewDataCounter);

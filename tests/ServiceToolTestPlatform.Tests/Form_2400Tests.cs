@@ -331,6 +331,36 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
+        public void ResetOnTheLiveGraphTabLeavesOnlyLaterRowsInTheLiveTable()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_2400/unit.regs")))
+            {
+                var form = Connect(unit);
+                try
+                {
+                    Ui.Run(() => form.UnitConnectData.SelectedIndex = 1);
+                    Ui.WaitFor(() => int.TryParse(form.DataPointQty.Text, out int n) && n >= 4, "five live samples");
+                    Ui.Run(() => form.PauseDataButton.PerformClick());
+                    Ui.CloseMessageBox(() => form.ResetDataButton.PerformClick(), "Yes");
+                    Ui.WaitFor(() => form.DataPointQty.Text == "0", "the reset");
+                    Ui.Run(() => form.PauseDataButton.PerformClick());
+                    Ui.WaitFor(() => int.Parse(form.DataPointQty.Text) >= 2, "three samples after the reset");
+                    Ui.Run(() => form.UnitConnectData.SelectedIndex = 2);
+                    Ui.Run(() =>
+                    {
+                        int count = form.DataGridView3.RowCount - 221;
+                        var times = Enumerable.Range(221, count).Select(i => form.DataGridView3[0, i].Value.ToString());
+                        Assert.Equal(Enumerable.Range(0, count).Select(i => i.ToString()), times);
+                    });
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
         public void SaveUserValuesWritesChangedValuesAndShowsThemReadBack()
         {
             using (var unit = new UnitStandIn(Ui.Data("Form_2400/unit.regs")))
