@@ -222,7 +222,7 @@ namespace ServiceToolTestPlatform
 						ChartMain.ChartAreas[0].AxisY.Maximum = 150;
 					}
 					
-					PlotGraph(8, new int[8], new int[]{19, 17, 31, 39, 47, 55, 63, 76});
+					PlotGraph(8, new int[8], new int[]{19, 17, 31, 39, 47, 55, 63, 75});
 					break;
 				
 				case 8:
@@ -318,7 +318,7 @@ namespace ServiceToolTestPlatform
 					ChartMain.Series[5].YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Secondary;
 					ChartMain.Series[5].BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
 					
-					PlotGraph(6, new int[8], new int[]{19, 17, 66, 8, 9, 6});
+					PlotGraph(6, new int[8], new int[]{19, 17, 75, 8, 9, 6});
 					break;
 				
 			}

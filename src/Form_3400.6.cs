@@ -1436,7 +1436,7 @@ namespace ServiceToolTestPlatform
 			{
 				try
 				{
-					compressorSum = decimal.Add(decimal.Add(decimal.Add(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][41])), Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][39]))), Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][47]))), Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][55])));
+					compressorSum = decimal.Add(decimal.Add(decimal.Add(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][31])), Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][39]))), Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][47]))), Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][55])));
 					Module1.DataTextFileTable.Rows[rowIndex][75] = Strings.FormatNumber(decimal.Divide(decimal.Divide(compressorSum, 4m), 0.75m), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 
 					if (Module1.MeasureIndex == 0)
@@ -1457,8 +1457,8 @@ namespace ServiceToolTestPlatform
 						pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][54])));
 						Module1.DataTextFileTable.Rows[rowIndex][79] = Strings.FormatNumber(new decimal(temperature - (0.016 * pressure * pressure * pressure - 0.5691 * pressure * pressure + 9.5783 * pressure - 44.595)), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 
-						temperature = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][68])));
-						pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][63])));
+						temperature = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][67])));
+						pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][62])));
 						Module1.DataTextFileTable.Rows[rowIndex][80] = Strings.FormatNumber(new decimal(temperature - (0.016 * pressure * pressure * pressure - 0.5691 * pressure * pressure + 9.5783 * pressure - 44.595)), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 
 						temperature = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][33])));
@@ -1477,8 +1477,8 @@ namespace ServiceToolTestPlatform
 						pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][53])));
 						Module1.DataTextFileTable.Rows[rowIndex][84] = Strings.FormatNumber(new decimal(0.00046 * pressure * pressure * pressure - 0.0608 * pressure * pressure + 3.8146 * pressure - 21.1 - temperature), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 
-						temperature = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][66])));
-						pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][62])));
+						temperature = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][65])));
+						pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][61])));
 						Module1.DataTextFileTable.Rows[rowIndex][85] = Strings.FormatNumber(new decimal(0.00046 * pressure * pressure * pressure - 0.0608 * pressure * pressure + 3.8146 * pressure - 21.1 - temperature), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 					}
 					else
@@ -1499,8 +1499,8 @@ namespace ServiceToolTestPlatform
 						pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[rowIndex][54]) * 0.068948;
 						Module1.DataTextFileTable.Rows[rowIndex][79] = Strings.FormatNumber(Convert.ToDouble(new decimal(temperature - (0.016 * pressure * pressure * pressure - 0.5691 * pressure * pressure + 9.5783 * pressure - 44.595))) * 1.8 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 
-						temperature = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[rowIndex][68]) - 32.0) * 0.5555555555555556;
-						pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[rowIndex][63]) * 0.068948;
+						temperature = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[rowIndex][67]) - 32.0) * 0.5555555555555556;
+						pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[rowIndex][62]) * 0.068948;
 						Module1.DataTextFileTable.Rows[rowIndex][80] = Strings.FormatNumber(Convert.ToDouble(new decimal(temperature - (0.016 * pressure * pressure * pressure - 0.5691 * pressure * pressure + 9.5783 * pressure - 44.595))) * 1.8 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 
 						temperature = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[rowIndex][33]) - 32.0) * 0.5555555555555556;
@@ -1519,8 +1519,8 @@ namespace ServiceToolTestPlatform
 						pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[rowIndex][53]) * 0.068948;
 						Module1.DataTextFileTable.Rows[rowIndex][84] = Strings.FormatNumber(Convert.ToDouble(new decimal(0.00046 * pressure * pressure * pressure - 0.0608 * pressure * pressure + 3.8146 * pressure - 21.1 - temperature)) * 1.8 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 
-						temperature = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[rowIndex][66]) - 32.0) * 0.5555555555555556;
-						pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[rowIndex][62]) * 0.068948;
+						temperature = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[rowIndex][65]) - 32.0) * 0.5555555555555556;
+						pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[rowIndex][61]) * 0.068948;
 						Module1.DataTextFileTable.Rows[rowIndex][85] = Strings.FormatNumber(Convert.ToDouble(new decimal(0.00046 * pressure * pressure * pressure - 0.0608 * pressure * pressure + 3.8146 * pressure - 21.1 - temperature)) * 1.8 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 					}
 				}

@@ -299,9 +299,9 @@ namespace ServiceToolTestPlatform
 			//Display Setup Table
 			Module1.DataTextFileTable.Rows[0][3] = "SETUP VALUES";
 			Module1.DataTextFileTable.Rows[1][3] = "Selectable Modes";
-			Module1.DataTextFileTable.Rows[1][4] = RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[11][24]);
+			Module1.DataTextFileTable.Rows[1][4] = RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[11][22]);
 			Module1.DataTextFileTable.Rows[2][3] = "Selectable Aircraft";
-			Module1.DataTextFileTable.Rows[2][4] = RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[11][25]);
+			Module1.DataTextFileTable.Rows[2][4] = RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[11][23]);
 			if (Module1.MeasureIndex == 0)
 			{
 				Module1.DataTextFileTable.Rows[3][3] = "Outlet Cooling Temp";

@@ -166,6 +166,22 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
+        public void RuntimeColumnsGraphViewsAndLogSetupReadTheirOwnValues()
+        {
+            Using(OpenRuntime(), form => Ui.Run(() =>
+            {
+                // CM1-4 at 50 Hz; CM5 from its own suction and condenser values.
+                Assert.Equal(new object[] { "66.7", "28.3", "10.3" }, new[] { form.DataGridView1[75, 14].Value, form.DataGridView1[80, 14].Value, form.DataGridView1[85, 14].Value });
+                form.GraphTypeSelectDropDown.SelectedIndex = 7;
+                Assert.Equal("Compressor Percentage", form.ChartMain.Series[7].Name);
+                form.GraphTypeSelectDropDown.SelectedIndex = 10;
+                Assert.Equal("Compressor Percentage", form.ChartMain.Series[2].Name);
+            }));
+            Using(OpenLog(), form => Ui.Run(() =>
+                Assert.Equal(new[] { "9", "545" }, new[] { Convert.ToString(form.DataGridAllData[4, 1].Value), Convert.ToString(form.DataGridAllData[4, 2].Value) })));
+        }
+
+        [Fact]
         public void L1_LogFileIsDecodedAndShown()
         {
             Using(OpenLog(), form => Ui.Run(() =>
