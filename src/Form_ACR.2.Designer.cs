@@ -1343,9 +1343,6 @@ namespace ServiceToolTestPlatform
             // 
             UnitConnectData.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
             UnitConnectData.Appearance = System.Windows.Forms.TabAppearance.Buttons;
-            UnitConnectData.Controls.Add(TabPage5);
-            UnitConnectData.Controls.Add(TabPage6);
-            UnitConnectData.Controls.Add(TabPage4);
             UnitConnectData.Font = new System.Drawing.Font("Arial Narrow", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             UnitConnectData.ItemSize = new System.Drawing.Size(300, 32);
             UnitConnectData.Location = new System.Drawing.Point(3, 0);
@@ -1355,6 +1352,9 @@ namespace ServiceToolTestPlatform
             UnitConnectData.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
             UnitConnectData.TabIndex = 48;
             UnitConnectData.Visible = false;
+            UnitConnectData.Controls.Add(TabPage5);
+            UnitConnectData.Controls.Add(TabPage6);
+            UnitConnectData.Controls.Add(TabPage4);
             // 
             // TabPage5
             // 

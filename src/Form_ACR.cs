@@ -72,6 +72,7 @@ namespace ServiceToolTestPlatform
                     LiveUnitDescriptionText.Text = Conversions.ToString(IDParameters[7]) + ": Unknown";
                     break;
             }
+            RealTimeGraph.Titles[0].Text = LiveUnitDescriptionText.Text;
             UnitConnectData.Visible = true;
             CYNEZAIcon.Visible = false;
             GetRealTimeData.Enabled = true;

@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace ServiceToolTestPlatform.Tests
@@ -34,6 +35,32 @@ namespace ServiceToolTestPlatform.Tests
                         Assert.False(form.RealTimeInputStatus2.Checked || form.RealTimeInputStatus18.Checked);
                         Assert.True(form.RealTimeOutStatus1.Checked && form.RealTimeOutStatus16.Checked);
                         Assert.False(form.RealTimeOutStatus2.Checked || form.RealTimeOutStatus17.Checked);
+                    });
+                }
+                finally
+                {
+                    Ui.CloseUnit(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void GraphAndDataTabsFitTheWindowAndTheGraphIsTitledWithTheUnit()
+        {
+            using (var unit = new UnitStandIn(Ui.Data("Form_ACR/unit.regs")))
+            {
+                var form = Open(unit);
+                try
+                {
+                    Ui.Run(() =>
+                    {
+                        Assert.Equal("2400: 400 Hz-Single Output, ACR", form.RealTimeGraph.Titles[0].Text);
+                        Rectangle window = form.RectangleToScreen(form.ClientRectangle);
+                        foreach (Control control in new Control[] { form.RealTimeGraph, form.PauseGraphButton, form.PauseDataButton, form.ResetDataButton, form.SaveChartLiveData, form.DataPointQty, form.DataGridView3, form.SaveCSVLiveData })
+                        {
+                            form.UnitConnectData.SelectedTab = (TabPage)control.Parent;
+                            Assert.True(window.Contains(control.RectangleToScreen(control.ClientRectangle)), control.Name + " lies outside the window");
+                        }
                     });
                 }
                 finally
