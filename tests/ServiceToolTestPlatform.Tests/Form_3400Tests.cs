@@ -437,7 +437,7 @@ namespace ServiceToolTestPlatform.Tests
                 Ui.Run(() =>
                 {
                     // Paging back shows the values again without warning of them again.
-                    Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                    Assert.Null(Ui.ShowingMessageBox());
                     Assert.Equal("Page 1 of 13", form.AFSPageNumberText.Text);
                     Assert.Equal("3000", form.AFSSingleAirflowText2.Text);
                     Assert.False(form.AFSVisibleCheckBox2.Checked);

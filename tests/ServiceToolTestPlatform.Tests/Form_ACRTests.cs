@@ -78,7 +78,7 @@ namespace ServiceToolTestPlatform.Tests
             try
             {
                 unit.Dispose();
-                Ui.WaitFor(() => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Any(f => f.GetType().Name == "MessageBoxForm" && f.Visible), "the Connection Lost box");
+                Ui.WaitFor(() => Ui.ShowingMessageBox() != null, "the Connection Lost box");
                 Assert.Equal("Connection Lost", Ui.CloseMessageBox(() => { }));
                 int rows = Ui.Run(() => Module1.DataTextFileTable.Rows.Count);
                 System.Threading.Thread.Sleep(600);

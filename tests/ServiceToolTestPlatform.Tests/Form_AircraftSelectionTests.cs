@@ -1,6 +1,4 @@
 using System.IO;
-using System.Linq;
-using System.Windows.Forms;
 using ServiceToolTestPlatform.My;
 using Xunit;
 
@@ -139,7 +137,7 @@ namespace ServiceToolTestPlatform.Tests
                 Ui.Run(() =>
                 {
                     // Paging back shows the value again without warning of it again.
-                    Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                    Assert.Null(Ui.ShowingMessageBox());
                     Assert.Equal("5000", form.AFSDualAirflowText8.Text);
                 });
             }

@@ -126,7 +126,7 @@ namespace ServiceToolTestPlatform.Tests
         {
             Post(action);
             Form box = null;
-            WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, "a message box");
+            WaitFor(() => (box = ShowingMessageBox()) != null, "a message box");
             string result = Run(() =>
             {
                 string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
@@ -144,6 +144,9 @@ namespace ServiceToolTestPlatform.Tests
             Run(() => { });
             return result;
         }
+
+        /// <summary>The message box that is showing, or null (on the UI thread).</summary>
+        public static Form ShowingMessageBox() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
 
         /// <summary>Does the action, which opens the file dialog, and answers it with the path (null: Cancel).</summary>
         public static void AnswerFileDialog(FileDialog dialog, Action action, string path)
