@@ -273,26 +273,26 @@ namespace ServiceToolTestPlatform
 				// Pressure list construction
 				for (var i = 4000; i <= 12000; i += 50)
 				{
-					// Imperial pressure entries divide each metric step by 0.249089 and round to
-					// whole numbers. For example, 4000 gives about 16059. Strings.FormatNumber
-					// uses the regional settings, so the text may contain a digit-grouping
-					// separator.
-					AFSSinglePressureText1.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
-					AFSSinglePressureText2.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
-					AFSSinglePressureText3.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
-					AFSSinglePressureText4.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
-					AFSSinglePressureText5.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
-					AFSSinglePressureText6.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
-					AFSSinglePressureText7.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
-					AFSSinglePressureText8.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
-					AFSSinglePressureText9.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
-					AFSSinglePressureText10.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
-					AFSSinglePressureText11.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
-					AFSSinglePressureText12.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
-					AFSSinglePressureText13.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
-					AFSSinglePressureText14.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
-					AFSSinglePressureText15.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
-					AFSSinglePressureText16.Items.Add(Strings.FormatNumber(i / 0.249089, 0));
+					// Imperial pressure entries divide each metric step by 249.089 (Pa to inH₂O)
+					// and show one decimal, as the steps lie 0.2 inH₂O apart. For example, 4000
+					// gives 16.1. Strings.FormatNumber uses the regional settings, so the text
+					// may contain a digit-grouping separator.
+					AFSSinglePressureText1.Items.Add(Strings.FormatNumber(i / 249.089, 1));
+					AFSSinglePressureText2.Items.Add(Strings.FormatNumber(i / 249.089, 1));
+					AFSSinglePressureText3.Items.Add(Strings.FormatNumber(i / 249.089, 1));
+					AFSSinglePressureText4.Items.Add(Strings.FormatNumber(i / 249.089, 1));
+					AFSSinglePressureText5.Items.Add(Strings.FormatNumber(i / 249.089, 1));
+					AFSSinglePressureText6.Items.Add(Strings.FormatNumber(i / 249.089, 1));
+					AFSSinglePressureText7.Items.Add(Strings.FormatNumber(i / 249.089, 1));
+					AFSSinglePressureText8.Items.Add(Strings.FormatNumber(i / 249.089, 1));
+					AFSSinglePressureText9.Items.Add(Strings.FormatNumber(i / 249.089, 1));
+					AFSSinglePressureText10.Items.Add(Strings.FormatNumber(i / 249.089, 1));
+					AFSSinglePressureText11.Items.Add(Strings.FormatNumber(i / 249.089, 1));
+					AFSSinglePressureText12.Items.Add(Strings.FormatNumber(i / 249.089, 1));
+					AFSSinglePressureText13.Items.Add(Strings.FormatNumber(i / 249.089, 1));
+					AFSSinglePressureText14.Items.Add(Strings.FormatNumber(i / 249.089, 1));
+					AFSSinglePressureText15.Items.Add(Strings.FormatNumber(i / 249.089, 1));
+					AFSSinglePressureText16.Items.Add(Strings.FormatNumber(i / 249.089, 1));
 				}
 			}
 		}

@@ -59,7 +59,7 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("114.8", form.AFSSingleAirflowText1.Text);
                     Assert.Equal("lbs/min", form.SingleACAirFlowUnitsLabel1.Text);
                     Assert.Equal("inH₂O", form.DualACMaxPressUnitsLabel1.Text);
-                    Assert.Equal("16,059", form.AFSSinglePressureText1.Text);
+                    Assert.Equal("16.1", form.AFSSinglePressureText1.Text);
                 });
             }
             finally
