@@ -645,22 +645,22 @@ namespace ServiceToolTestPlatform
                 }
                 for (int pressure = 4000; pressure <= 12000; pressure += 50)
                 {
-                    AFSSinglePressureText1.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
-                    AFSSinglePressureText2.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
-                    AFSSinglePressureText3.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
-                    AFSSinglePressureText4.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
-                    AFSSinglePressureText5.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
-                    AFSSinglePressureText6.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
-                    AFSSinglePressureText7.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
-                    AFSSinglePressureText8.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
-                    AFSSinglePressureText9.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
-                    AFSSinglePressureText10.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
-                    AFSSinglePressureText11.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
-                    AFSSinglePressureText12.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
-                    AFSSinglePressureText13.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
-                    AFSSinglePressureText14.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
-                    AFSSinglePressureText15.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
-                    AFSSinglePressureText16.Items.Add(Strings.FormatNumber((double)pressure / 0.249089, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText1.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText2.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText3.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText4.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText5.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText6.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText7.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText8.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText9.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText10.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText11.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText12.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText13.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText14.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText15.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
+                    AFSSinglePressureText16.Items.Add(Strings.FormatNumber((double)pressure / 249.089, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault));
                 }
             }
         }

@@ -53,9 +53,9 @@ namespace ServiceToolTestPlatform.Tests
             return form;
         }
 
-        private static Form_3400 Connect(UnitStandIn unit)
+        private static Form_3400 Connect(UnitStandIn unit, int measure = 0)
         {
-            var form = Ui.OpenUnit<Form_3400>("3400", "connect", unit.Address);
+            var form = Ui.OpenUnit<Form_3400>("3400", "connect", unit.Address, measure);
             Ui.WaitFor(() => form.TabControl1.Visible, "the unit's data", 60000);
             return form;
         }
@@ -383,6 +383,15 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("30", form.RTIPAddress4TextUnit.Text);
                 });
             });
+        }
+
+        [Fact]
+        public void C1_ImperialAircraftPressuresAreInInH2O()
+        {
+            using (var unit = new UnitStandIn(UnitRegs()))
+            {
+                Using(Connect(unit, 1), form => Ui.Run(() => Assert.Equal("16.1", form.AFSSinglePressureText1.Text)));
+            }
         }
 
         [Fact]
