@@ -6,9 +6,9 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 namespace ServiceToolTestPlatform
 {
-    // The properties of the controls that the form's code uses and Form_1400.3.cs does not hold.
-    // A control whose event a handler of this form answers attaches it in its setter, as the
-    // properties of Form_1400.3.cs do.
+    // The properties of the controls that the form's code uses and
+    // Form_1400.ConnectedTabsControlProperties.cs does not hold. A control whose event a handler of
+    // this form answers attaches it in its setter, as the properties of that file do.
     public partial class Form_1400 : Form
     {
         internal virtual DataGridView DataGridView1 { get => _DataGridView1; set => _DataGridView1 = value; }
