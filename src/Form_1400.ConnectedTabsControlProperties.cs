@@ -225,15 +225,15 @@ namespace ServiceToolTestPlatform{
             [MethodImpl(MethodImplOptions.Synchronized)]
             set {
                 // The live graph view is redrawn when the selection changes.
-                EventHandler value2 = new EventHandler(this.ComboBox5_SelectedIndexChanged);
+                EventHandler handler = new EventHandler(this.ComboBox5_SelectedIndexChanged);
                 ComboBox comboBox5 = this._ComboBox5;
                 if (comboBox5 != null) {
-                    comboBox5.SelectedIndexChanged -= value2;
+                    comboBox5.SelectedIndexChanged -= handler;
                 }
                 this._ComboBox5 = value;
                 comboBox5 = this._ComboBox5;
                 if (comboBox5 != null) {
-                    comboBox5.SelectedIndexChanged += value2;
+                    comboBox5.SelectedIndexChanged += handler;
                 }
             }
         }
@@ -252,14 +252,14 @@ namespace ServiceToolTestPlatform{
                 // A fresh delegate is built on every set. Removing it from the old button still
                 // works, because EventHandler equality compares target and method rather than the
                 // delegate instance.
-                EventHandler value2 = new EventHandler(this.PauseGraphButton_Click);
+                EventHandler handler = new EventHandler(this.PauseGraphButton_Click);
                 Button pauseGraphButton = this._PauseGraphButton;
                 // The first assignment finds a null field, so nothing is unhooked. Without this
                 // check the removal would throw a NullReferenceException.
                 if (pauseGraphButton != null) {
                     // Unhooking before the field changes means a button swapped out of the form no
                     // longer raises the pause handler.
-                    pauseGraphButton.Click -= value2;
+                    pauseGraphButton.Click -= handler;
                 }
                 // Assigning null clears the field and leaves no button wired. The null check that
                 // follows then skips the attach.
@@ -270,7 +270,7 @@ namespace ServiceToolTestPlatform{
                 if (pauseGraphButton != null) {
                     // The setter unhooks the previous button first, so assigning the same Button
                     // twice still leaves a single subscription, not two.
-                    pauseGraphButton.Click += value2;
+                    pauseGraphButton.Click += handler;
                 }
             }
         }
@@ -307,17 +307,17 @@ namespace ServiceToolTestPlatform{
             set {
                 // Removal of this new delegate from the previous button succeeds by method and
                 // target equality, not by identity.
-                EventHandler value2 = new EventHandler(this.PauseDataButton_Click);
+                EventHandler handler = new EventHandler(this.PauseDataButton_Click);
                 Button pauseDataButton = this._PauseDataButton;
                 if (pauseDataButton != null) {
                     // Runs only when a button was stored before. On the first assignment the field
                     // is still null.
-                    pauseDataButton.Click -= value2;
+                    pauseDataButton.Click -= handler;
                 }
                 this._PauseDataButton = value;
                 pauseDataButton = this._PauseDataButton;
                 if (pauseDataButton != null) {
-                    pauseDataButton.Click += value2;
+                    pauseDataButton.Click += handler;
                 }
             }
         }
@@ -334,17 +334,17 @@ namespace ServiceToolTestPlatform{
             set {
                 // A matching delegate is rebuilt here so the handler can be removed from the
                 // outgoing button.
-                EventHandler value2 = new EventHandler(this.ResetDataButton_Click);
+                EventHandler handler = new EventHandler(this.ResetDataButton_Click);
                 Button resetDataButton = this._ResetDataButton;
                 if (resetDataButton != null) {
-                    resetDataButton.Click -= value2;
+                    resetDataButton.Click -= handler;
                 }
                 this._ResetDataButton = value;
                 resetDataButton = this._ResetDataButton;
                 if (resetDataButton != null) {
                     // Reassigning the same instance gives one handler, not a duplicate, because it
                     // was removed just above.
-                    resetDataButton.Click += value2;
+                    resetDataButton.Click += handler;
                 }
             }
         }
@@ -361,15 +361,15 @@ namespace ServiceToolTestPlatform{
             set {
                 // Equality on target and method lets this new delegate unhook the one added on a
                 // previous set.
-                EventHandler value2 = new EventHandler(this.SaveChartLiveData_Click);
+                EventHandler handler = new EventHandler(this.SaveChartLiveData_Click);
                 Button saveChartLiveData = this._SaveChartLiveData;
                 if (saveChartLiveData != null) {
-                    saveChartLiveData.Click -= value2;
+                    saveChartLiveData.Click -= handler;
                 }
                 this._SaveChartLiveData = value;
                 saveChartLiveData = this._SaveChartLiveData;
                 if (saveChartLiveData != null) {
-                    saveChartLiveData.Click += value2;
+                    saveChartLiveData.Click += handler;
                 }
             }
         }
@@ -410,19 +410,19 @@ namespace ServiceToolTestPlatform{
             set {
                 // Built fresh each time; removal from the previous button depends on delegate
                 // equality, not on keeping this instance.
-                EventHandler value2 = new EventHandler(this.SaveUserValues_Click);
+                EventHandler handler = new EventHandler(this.SaveUserValues_Click);
                 Button saveUserValues = this._SaveUserValues;
                 if (saveUserValues != null) {
                     // Skipped while the field is null, which is always the case on the first
                     // assignment.
-                    saveUserValues.Click -= value2;
+                    saveUserValues.Click -= handler;
                 }
                 this._SaveUserValues = value;
                 saveUserValues = this._SaveUserValues;
                 if (saveUserValues != null) {
                     // Attaching after the removal keeps exactly one subscription per button, even
                     // when the same instance is assigned again.
-                    saveUserValues.Click += value2;
+                    saveUserValues.Click += handler;
                 }
             }
         }

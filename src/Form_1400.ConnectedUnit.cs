@@ -247,7 +247,7 @@ namespace ServiceToolTestPlatform
         /// </summary>
         private void GetRealTimeData_Tick(object sender, EventArgs e)
         {
-            int num;
+            int rowIndex;
             DataRow row;
             try
             {
@@ -255,9 +255,9 @@ namespace ServiceToolTestPlatform
                 StoreDataLower(1, 0);
                 ReadRegisters(0x0440, 64);
                 StoreDataUpper(1, 0);
-                num = 221 + NewDataCounter;
+                rowIndex = 221 + NewDataCounter;
                 row = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.InsertAt(row, num);
+                Module1.DataTextFileTable.Rows.InsertAt(row, rowIndex);
                 row[0] = NewDataCounter;
             }
             catch (Exception ex)
@@ -272,7 +272,7 @@ namespace ServiceToolTestPlatform
             row[16] = DateAndTime.Now.ToString("HH:mm:ss.f");
             if (NewDataCounter == 1)
                 ComboBox5.SelectedIndex = 0;
-            UpdateRealTimeScreen(num);
+            UpdateRealTimeScreen(rowIndex);
             DataPointQty.Text = Conversions.ToString(NewDataCounter);
             TotalDataPoints2.Text = Conversions.ToString(NewDataCounter);
             if (NewDataCounter % 4 == 0 && !LiveGraphPaused)

@@ -19,31 +19,31 @@ namespace ServiceToolTestPlatform
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
 
-                var s = 0;
-                int amount;
-                int temp;
+                var wordIndex = 0;
+                int replyByte;
+                int word;
 
                 // Parameter words start at reply byte 9. The loop reads 65 words, from bytes 9 to
                 // 138, into GlobalParameters[0..64]. The array holds 131 entries, so these indexes
                 // stay in range.
-                amount = 9;
-                s = 0;
+                replyByte = 9;
+                wordIndex = 0;
                 do
                 {
                     // Each parameter is a big-endian 16-bit word built from two reply bytes, high
                     // byte first. For example, bytes 1 and 44 give 1 * 256 + 44 = 300.
-                    temp = (int)(Module1.InStream[amount] * 256 + Module1.InStream[amount + 1]);
-                    amount += 2;
-                    GlobalParameters[s] = temp;
-                    s++;
-                } while (s <= 64);
+                    word = (int)(Module1.InStream[replyByte] * 256 + Module1.InStream[replyByte + 1]);
+                    replyByte += 2;
+                    GlobalParameters[wordIndex] = word;
+                    wordIndex++;
+                } while (wordIndex <= 64);
 
                 // Update status text
                 AllowACChange = false;
                 // The unit's operating state is word 3 of the reply, which is built from reply
                 // bytes 15 and 16.
-                var st = Conversion.Int(GlobalParameters[3]);
-                switch (st)
+                var state = Conversion.Int(GlobalParameters[3]);
+                switch (state)
                 {
                     case 10:
                         Status3400Text.Text = Conversions.ToString(GlobalParameters[3]) + ": Initializing";
