@@ -132,7 +132,7 @@ namespace ServiceToolTestPlatform {
 
             // Row 220 holds the item names, not data, so it is used only for the legend text.
             RealTimeGraph.Series[0].Name = Conversions.ToString(DataGridView3[ItemNumberY[0], 220].Value);
-            var loopTo1 = (int)(DataGridView3.RowCount - 1);
+            var loopTo1 = DataGridView3.RowCount - 1;
             for (int j = LoopStart; j <= loopTo1; j++)
             {
                 try
@@ -155,7 +155,7 @@ namespace ServiceToolTestPlatform {
             if (ItemQty > 1)
             {
                 RealTimeGraph.Series[1].Name = Conversions.ToString(DataGridView3[ItemNumberY[1], 220].Value);
-                var loopTo2 = (int)(DataGridView3.RowCount - 1);
+                var loopTo2 = DataGridView3.RowCount - 1;
                 for (int j = LoopStart; j <= loopTo2; j++)
                 {
                     try
@@ -176,7 +176,7 @@ namespace ServiceToolTestPlatform {
             if (ItemQty > 2)
             {
                 RealTimeGraph.Series[2].Name = Conversions.ToString(DataGridView3[ItemNumberY[2], 220].Value);
-                var loopTo3 = (int)(DataGridView3.RowCount - 1);
+                var loopTo3 = DataGridView3.RowCount - 1;
                 for (int j = LoopStart; j <= loopTo3; j++)
                 {
                     try
@@ -197,7 +197,7 @@ namespace ServiceToolTestPlatform {
             if (ItemQty > 3)
             {
                 RealTimeGraph.Series[3].Name = Conversions.ToString(DataGridView3[ItemNumberY[3], 220].Value);
-                var loopTo4 = (int)(DataGridView3.RowCount - 1);
+                var loopTo4 = DataGridView3.RowCount - 1;
                 for (int j = LoopStart; j <= loopTo4; j++)
                 {
                     try
@@ -218,7 +218,7 @@ namespace ServiceToolTestPlatform {
             if (ItemQty > 4)
             {
                 RealTimeGraph.Series[4].Name = Conversions.ToString(DataGridView3[ItemNumberY[4], 220].Value);
-                var loopTo5 = (int)(DataGridView3.RowCount - 1);
+                var loopTo5 = DataGridView3.RowCount - 1;
                 for (int j = LoopStart; j <= loopTo5; j++)
                 {
                     try
@@ -239,7 +239,7 @@ namespace ServiceToolTestPlatform {
             if (ItemQty > 5)
             {
                 RealTimeGraph.Series[5].Name = Conversions.ToString(DataGridView3[ItemNumberY[5], 220].Value);
-                var loopTo6 = (int)(DataGridView3.RowCount - 1);
+                var loopTo6 = DataGridView3.RowCount - 1;
                 for (int j = LoopStart; j <= loopTo6; j++)
                 {
                     try
@@ -260,7 +260,7 @@ namespace ServiceToolTestPlatform {
             if (ItemQty > 6)
             {
                 RealTimeGraph.Series[6].Name = Conversions.ToString(DataGridView3[ItemNumberY[6], 220].Value);
-                var loopTo7 = (int)(DataGridView3.RowCount - 1);
+                var loopTo7 = DataGridView3.RowCount - 1;
                 for (int j = LoopStart; j <= loopTo7; j++)
                 {
                     try
@@ -281,7 +281,7 @@ namespace ServiceToolTestPlatform {
             if (ItemQty > 7)
             {
                 RealTimeGraph.Series[7].Name = Conversions.ToString(DataGridView3[ItemNumberY[7], 220].Value);
-                var loopTo8 = (int)(DataGridView3.RowCount - 1);
+                var loopTo8 = DataGridView3.RowCount - 1;
                 for (int j = LoopStart; j <= loopTo8; j++)
                 {
                     try
@@ -302,7 +302,7 @@ namespace ServiceToolTestPlatform {
             if (ItemQty > 8)
             {
                 RealTimeGraph.Series[8].Name = Conversions.ToString(DataGridView3[ItemNumberY[8], 220].Value);
-                var loopTo9 = (int)(DataGridView3.RowCount - 1);
+                var loopTo9 = DataGridView3.RowCount - 1;
                 for (int j = LoopStart; j <= loopTo9; j++)
                 {
                     try
@@ -324,7 +324,7 @@ namespace ServiceToolTestPlatform {
             if (ItemQty > 9)
             {
                 RealTimeGraph.Series[9].Name = Conversions.ToString(DataGridView3[ItemNumberY[9], 220].Value);
-                var loopTo10 = (int)(DataGridView3.RowCount - 1);
+                var loopTo10 = DataGridView3.RowCount - 1;
                 for (int j = LoopStart; j <= loopTo10; j++)
                 {
                     try

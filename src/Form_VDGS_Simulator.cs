@@ -32,7 +32,7 @@ namespace ServiceToolTestPlatform
                 {
                     // Each parameter is a big-endian 16-bit word built from two reply bytes, high
                     // byte first. For example, bytes 1 and 44 give 1 * 256 + 44 = 300.
-                    word = (int)(Module1.InStream[replyByte] * 256 + Module1.InStream[replyByte + 1]);
+                    word = Module1.InStream[replyByte] * 256 + Module1.InStream[replyByte + 1];
                     replyByte += 2;
                     GlobalParameters[wordIndex] = word;
                     wordIndex++;
