@@ -65,7 +65,7 @@ namespace ServiceToolTestPlatform
         public Form_VDGS_Simulator()
         {
             this.VisibleChanged += new EventHandler(Form_VDGS_Simulator_Load);
-            this.FormClosing += new FormClosingEventHandler(Form_AircrafSelectionClosing);
+            this.FormClosing += new FormClosingEventHandler(Form_VDGS_SimulatorClosing);
             SingleACLoop = true;
             RUNACLoop = false;
             AllowACChange = true;

@@ -448,7 +448,7 @@ namespace ServiceToolTestPlatform
         /// The timer is stopped first so no tick touches the stream or hidden controls after
         /// closing. The unit selection form is then shown in this form's place.
         /// </summary>
-        private void Form_AircrafSelectionClosing(object sender, FormClosingEventArgs e)
+        private void Form_VDGS_SimulatorClosing(object sender, FormClosingEventArgs e)
         {
             VGDSTransmissionHandler.Enabled = false;
             MyProject.Forms.FormUnitSelect.Show();
