@@ -89,8 +89,7 @@ namespace ServiceToolTestPlatform
         /// </summary>
         private string GetFaultText(string FaultNumber)
         {
-            int val = checked((int)Math.Round(Conversion.Val(FaultNumber)));
-            if (val == 0) return "0: None";
+            if (checked((int)Math.Round(Conversion.Val(FaultNumber))) == 0) return "0: None";
             else return FaultNumber + ": Undefined Error";
         }
 

@@ -42,8 +42,7 @@ namespace ServiceToolTestPlatform
                 AllowACChange = false;
                 // The unit's operating state is word 3 of the reply, which is built from reply
                 // bytes 15 and 16.
-                var state = Conversion.Int(GlobalParameters[3]);
-                switch (state)
+                switch (Conversion.Int(GlobalParameters[3]))
                 {
                     case 10:
                         Status3400Text.Text = Conversions.ToString(GlobalParameters[3]) + ": Initializing";
