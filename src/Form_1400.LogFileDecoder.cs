@@ -37,8 +37,8 @@ namespace ServiceToolTestPlatform
 			// Data Layout Parameters
 			DataRow NewRow;
 			int i, j;
-			byte dataHL, dataLL;
-			long totalRuntime;
+			byte optionsHighByte, optionsLowByte;
+			long total;
 			TimeSpan t;
 			// config section
 			for (i = 1; i <= 10; i++) {
@@ -119,27 +119,27 @@ namespace ServiceToolTestPlatform
 				Module1.DataTextFileTable.Rows[6][4] = "Disabled";
 			}
 			// optional test parameters
-			dataLL = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][0], 0xFF));
+			optionsLowByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][0], 0xFF));
 			// The low and high bytes of one 16-bit option word are split here. The three options
 			// below each test a single bit of that word.
-			dataHL = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8), 0xFF));
+			optionsHighByte = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8), 0xFF));
 			// acinsertdet
 			Module1.DataTextFileTable.Rows[7][3] = "Aircraft Connector Insertion";
-			if ((dataLL & 0x40) == 0x40) {
+			if ((optionsLowByte & 0x40) == 0x40) {
 				Module1.DataTextFileTable.Rows[7][4] = "Disabled";
 			} else {
 				Module1.DataTextFileTable.Rows[7][4] = "Enabled";
 			}
 			// tempdet
 			Module1.DataTextFileTable.Rows[8][3] = "Plug Temp";
-			if ((dataLL & 0x80) == 0x80) {
+			if ((optionsLowByte & 0x80) == 0x80) {
 				Module1.DataTextFileTable.Rows[8][4] = "Normally Closed";
 			} else {
 				Module1.DataTextFileTable.Rows[8][4] = "Normally Open";
 			}
 			// comptype
 			Module1.DataTextFileTable.Rows[9][3] = "Compensation Type";
-			if ((dataHL & 0x04) == 0x04) {
+			if ((optionsHighByte & 0x04) == 0x04) {
 				Module1.DataTextFileTable.Rows[9][4] = "Interlock Feedback";
 			} else {
 				Module1.DataTextFileTable.Rows[9][4] = "Manual";
@@ -186,17 +186,17 @@ namespace ServiceToolTestPlatform
 			// in column 7. A TimeSpan tick is 100 ns, hence the factor 10,000,000 per second.
 			// Example: high 1 and low 0 give 65536 s, shown as 00:18:12:16. Days above 99 print
 			// with more digits.
-			totalRuntime = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
-			totalRuntime <<= 16;
-			totalRuntime = Conversions.ToLong(Operators.AddObject(totalRuntime, Module1.DataTextFileTable.Rows[14][6]));
-			t = new TimeSpan(checked(10000000L * totalRuntime));
+			total = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
+			total <<= 16;
+			total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[14][6]));
+			t = new TimeSpan(checked(10000000L * total));
 			Module1.DataTextFileTable.Rows[13][6] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 			Module1.DataTextFileTable.Rows[13][7] = "Total Power Used";
-			totalRuntime = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
-			totalRuntime <<= 16;
-			totalRuntime = Conversions.ToLong(Operators.AddObject(totalRuntime, Module1.DataTextFileTable.Rows[14][8]));
+			total = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
+			total <<= 16;
+			total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[14][8]));
 			// Total power is stored in tenths of a kWh, so 12345 shows as 1234.5 kWh.
-			Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString(totalRuntime / 10d) + " kWh";
+			Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString(total / 10d) + " kWh";
 			// number power log rows, 1 thru 100
 			for (i = 15; i <= 114; i++) {
 				// All 100 record rows are numbered even when the record count is lower.
@@ -442,18 +442,18 @@ namespace ServiceToolTestPlatform
 			for (i = 118; i <= 217; i++) {
 				// The running totals use the same 32-bit split as the power log header: high words
 				// in columns 33 and 35, low words in 32 and 34.
-				totalRuntime = Conversions.ToLong(Module1.DataTextFileTable.Rows[i][33]);
-				totalRuntime <<= 16;
-				totalRuntime = Conversions.ToLong(Operators.AddObject(totalRuntime, Module1.DataTextFileTable.Rows[i][32]));
-				t = new TimeSpan(checked(10000000L * totalRuntime));
+				total = Conversions.ToLong(Module1.DataTextFileTable.Rows[i][33]);
+				total <<= 16;
+				total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[i][32]));
+				t = new TimeSpan(checked(10000000L * total));
 				Module1.DataTextFileTable.Rows[i][17] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 			}
 			Module1.DataTextFileTable.Rows[117][18] = "Total Power Used";
 			for (i = 118; i <= 217; i++) {
-				totalRuntime = Conversions.ToLong(Module1.DataTextFileTable.Rows[i][35]);
-				totalRuntime <<= 16;
-				totalRuntime = Conversions.ToLong(Operators.AddObject(totalRuntime, Module1.DataTextFileTable.Rows[i][34]));
-				Module1.DataTextFileTable.Rows[i][18] = Conversions.ToString(totalRuntime / 10d) + " kWh";
+				total = Conversions.ToLong(Module1.DataTextFileTable.Rows[i][35]);
+				total <<= 16;
+				total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[i][34]));
+				Module1.DataTextFileTable.Rows[i][18] = Conversions.ToString(total / 10d) + " kWh";
 			}
 			// remove extra columns
 			Module1.DataTextFileTable.Columns.Remove("Column20");
