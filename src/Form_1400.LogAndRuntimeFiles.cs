@@ -309,7 +309,7 @@ namespace ServiceToolTestPlatform
         /// Draws the chosen view of the runtime table on ChartMain: the same two views as the live
         /// graph (IndexChangedSub), over the whole file.
         /// </summary>
-        private void GraphTypeSelectDropDown_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void GraphTypeSelectDropDown_SelectedIndexChanged(object sender, EventArgs e)
         {
             ChartArea area = ChartMain.ChartAreas[0];
             area.AxisX.Minimum = 0.0;

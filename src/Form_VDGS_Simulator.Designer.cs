@@ -405,7 +405,7 @@ namespace ServiceToolTestPlatform
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler tempEventHandler = new EventHandler(this.StartLoop_Click_1);
+                EventHandler tempEventHandler = new EventHandler(this.StartLoop_Click);
                 if (this._StartLoop != null)
                 {
                     this._StartLoop.Click -= tempEventHandler;
@@ -425,7 +425,7 @@ namespace ServiceToolTestPlatform
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler tempEventHandler = new EventHandler(this.StopLoop_Click_1);
+                EventHandler tempEventHandler = new EventHandler(this.StopLoop_Click);
                 if (this._StopLoop != null)
                 {
                     this._StopLoop.Click -= tempEventHandler;
@@ -445,7 +445,7 @@ namespace ServiceToolTestPlatform
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler tempEventHandler = new EventHandler(this.SkipToNextAC_Click_1);
+                EventHandler tempEventHandler = new EventHandler(this.SkipToNextAC_Click);
                 if (this._SkipToNextAC != null)
                 {
                     this._SkipToNextAC.Click -= tempEventHandler;

@@ -381,7 +381,7 @@ namespace ServiceToolTestPlatform
         /// <summary>
         /// The tick handler reads RUNACLoop, so the loop starts on the next timer tick, not here.
         /// </summary>
-        private void StartLoop_Click_1(object sender, EventArgs e)
+        private void StartLoop_Click(object sender, EventArgs e)
         {
             RUNACLoop = true;
             // The menu choice is locked while the loop runs. The tick handler keeps setting the
@@ -405,7 +405,7 @@ namespace ServiceToolTestPlatform
         /// Stopping leaves CounterTimer, VDGSCycleCount and the shown panel as they are. Start Loop
         /// carries on from the same point.
         /// </summary>
-        private void StopLoop_Click_1(object sender, EventArgs e)
+        private void StopLoop_Click(object sender, EventArgs e)
         {
             RUNACLoop = false;
             LoopTypeSelect.Enabled = true;
@@ -415,7 +415,7 @@ namespace ServiceToolTestPlatform
             SkipToNextAC.Visible = true;
         }
 
-        private void SkipToNextAC_Click_1(object sender, EventArgs e)
+        private void SkipToNextAC_Click(object sender, EventArgs e)
         {
             // Restarting the counter gives the new aircraft a full period before the cycle-mode
             // timeout.
