@@ -250,11 +250,11 @@ namespace ServiceToolTestPlatform
 
         private void StoreDataLower(int SelectData, int ArrayLocation)
         {
-            int Counter = 9;
+            int replyByte = 9;
             for (int Looper = 0; Looper <= 64; Looper++)
             {
-                int InData = Module1.InStream[Counter] * 256 + Module1.InStream[Counter + 1];
-                Counter = Counter + 2;
+                int InData = Module1.InStream[replyByte] * 256 + Module1.InStream[replyByte + 1];
+                replyByte = replyByte + 2;
                 switch (SelectData)
                 {
                     case 1:
@@ -278,11 +278,11 @@ namespace ServiceToolTestPlatform
 
         private void StoreDataUpper(int SelectData, int ArrayLocation)
         {
-            int Counter = 9;
+            int replyByte = 9;
             for (int Looper = 0; Looper <= 64; Looper++)
             {
-                int InData = Module1.InStream[Counter] * 256 + Module1.InStream[Counter + 1];
-                Counter = Counter + 2;
+                int InData = Module1.InStream[replyByte] * 256 + Module1.InStream[replyByte + 1];
+                replyByte = replyByte + 2;
                 switch (SelectData)
                 {
                     case 1:
