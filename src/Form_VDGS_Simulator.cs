@@ -19,31 +19,30 @@ namespace ServiceToolTestPlatform
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
 
-                var s = 0;
-                int amount;
-                int temp;
+                var wordIndex = 0;
+                int replyByte;
+                int word;
 
                 // Parameter words start at reply byte 9. The loop reads 65 words, from bytes 9 to
                 // 138, into GlobalParameters[0..64]. The array holds 131 entries, so these indexes
                 // stay in range.
-                amount = 9;
-                s = 0;
+                replyByte = 9;
+                wordIndex = 0;
                 do
                 {
                     // Each parameter is a big-endian 16-bit word built from two reply bytes, high
                     // byte first. For example, bytes 1 and 44 give 1 * 256 + 44 = 300.
-                    temp = (int)(Module1.InStream[amount] * 256 + Module1.InStream[amount + 1]);
-                    amount += 2;
-                    GlobalParameters[s] = temp;
-                    s++;
-                } while (s <= 64);
+                    word = Module1.InStream[replyByte] * 256 + Module1.InStream[replyByte + 1];
+                    replyByte += 2;
+                    GlobalParameters[wordIndex] = word;
+                    wordIndex++;
+                } while (wordIndex <= 64);
 
                 // Update status text
                 AllowACChange = false;
                 // The unit's operating state is word 3 of the reply, which is built from reply
                 // bytes 15 and 16.
-                var st = Conversion.Int(GlobalParameters[3]);
-                switch (st)
+                switch (Conversion.Int(GlobalParameters[3]))
                 {
                     case 10:
                         Status3400Text.Text = Conversions.ToString(GlobalParameters[3]) + ": Initializing";
@@ -382,7 +381,7 @@ namespace ServiceToolTestPlatform
         /// <summary>
         /// The tick handler reads RUNACLoop, so the loop starts on the next timer tick, not here.
         /// </summary>
-        private void StartLoop_Click_1(object sender, EventArgs e)
+        private void StartLoop_Click(object sender, EventArgs e)
         {
             RUNACLoop = true;
             // The menu choice is locked while the loop runs. The tick handler keeps setting the
@@ -406,7 +405,7 @@ namespace ServiceToolTestPlatform
         /// Stopping leaves CounterTimer, VDGSCycleCount and the shown panel as they are. Start Loop
         /// carries on from the same point.
         /// </summary>
-        private void StopLoop_Click_1(object sender, EventArgs e)
+        private void StopLoop_Click(object sender, EventArgs e)
         {
             RUNACLoop = false;
             LoopTypeSelect.Enabled = true;
@@ -416,7 +415,7 @@ namespace ServiceToolTestPlatform
             SkipToNextAC.Visible = true;
         }
 
-        private void SkipToNextAC_Click_1(object sender, EventArgs e)
+        private void SkipToNextAC_Click(object sender, EventArgs e)
         {
             // Restarting the counter gives the new aircraft a full period before the cycle-mode
             // timeout.
@@ -448,7 +447,7 @@ namespace ServiceToolTestPlatform
         /// The timer is stopped first so no tick touches the stream or hidden controls after
         /// closing. The unit selection form is then shown in this form's place.
         /// </summary>
-        private void Form_AircrafSelectionClosing(object sender, FormClosingEventArgs e)
+        private void Form_VDGS_SimulatorClosing(object sender, FormClosingEventArgs e)
         {
             VGDSTransmissionHandler.Enabled = false;
             MyProject.Forms.FormUnitSelect.Show();
