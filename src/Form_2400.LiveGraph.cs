@@ -101,7 +101,7 @@ namespace ServiceToolTestPlatform
                 RealTimeGraph.Series[i].Points.Clear();
             }
 
-            RealTimeGraph.Series[0].Name = (string)(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[0], 220].Value));
+            RealTimeGraph.Series[0].Name = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[0], 220].Value);
             for (var i = LoopStart; (i <= (DataGridView3.RowCount - 1)); i = (i + 1))
             {
                 try
@@ -115,9 +115,9 @@ namespace ServiceToolTestPlatform
             }
 
             RealTimeGraph.Series[0].IsVisibleInLegend = true;
-            if ((int)(ItemQty) > 1)
+            if (ItemQty > 1)
             {
-                RealTimeGraph.Series[1].Name = (string)(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[1], 220].Value));
+                RealTimeGraph.Series[1].Name = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[1], 220].Value);
                 for (var i = LoopStart; (i <= (DataGridView3.RowCount - 1)); i = (i + 1))
                 {
                     try
@@ -137,9 +137,9 @@ namespace ServiceToolTestPlatform
                 RealTimeGraph.Series[1].IsVisibleInLegend = false;
             }
 
-            if ((int)(ItemQty) > 2)
+            if (ItemQty > 2)
             {
-                RealTimeGraph.Series[2].Name = (string)(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[2], 220].Value));
+                RealTimeGraph.Series[2].Name = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[2], 220].Value);
                 for (var i = LoopStart; (i <= (DataGridView3.RowCount - 1)); i = (i + 1))
                 {
                     try
@@ -159,9 +159,9 @@ namespace ServiceToolTestPlatform
                 RealTimeGraph.Series[2].IsVisibleInLegend = false;
             }
 
-            if ((int)(ItemQty) > 3)
+            if (ItemQty > 3)
             {
-                RealTimeGraph.Series[3].Name = (string)(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[3], 220].Value));
+                RealTimeGraph.Series[3].Name = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[3], 220].Value);
                 for (var i = LoopStart; (i <= (DataGridView3.RowCount - 1)); i = (i + 1))
                 {
                     try
@@ -181,9 +181,9 @@ namespace ServiceToolTestPlatform
                 RealTimeGraph.Series[3].IsVisibleInLegend = false;
             }
 
-            if ((int)(ItemQty) > 4)
+            if (ItemQty > 4)
             {
-                RealTimeGraph.Series[4].Name = (string)(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[4], 220].Value));
+                RealTimeGraph.Series[4].Name = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[4], 220].Value);
                 for (var i = LoopStart; (i <= (DataGridView3.RowCount - 1)); i = (i + 1))
                 {
                     try
@@ -203,9 +203,9 @@ namespace ServiceToolTestPlatform
                 RealTimeGraph.Series[4].IsVisibleInLegend = false;
             }
 
-            if ((int)(ItemQty) > 5)
+            if (ItemQty > 5)
             {
-                RealTimeGraph.Series[5].Name = (string)(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[5], 220].Value));
+                RealTimeGraph.Series[5].Name = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[5], 220].Value);
                 for (var i = LoopStart; (i <= (DataGridView3.RowCount - 1)); i = (i + 1))
                 {
                     try
@@ -225,9 +225,9 @@ namespace ServiceToolTestPlatform
                 RealTimeGraph.Series[5].IsVisibleInLegend = false;
             }
 
-            if ((int)(ItemQty) > 6)
+            if (ItemQty > 6)
             {
-                RealTimeGraph.Series[6].Name = (string)(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[6], 220].Value));
+                RealTimeGraph.Series[6].Name = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[6], 220].Value);
                 for (var i = LoopStart; (i <= (DataGridView3.RowCount - 1)); i = (i + 1))
                 {
                     try
@@ -247,9 +247,9 @@ namespace ServiceToolTestPlatform
                 RealTimeGraph.Series[6].IsVisibleInLegend = false;
             }
 
-            if ((int)(ItemQty) > 7)
+            if (ItemQty > 7)
             {
-                RealTimeGraph.Series[7].Name = (string)(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[7], 220].Value));
+                RealTimeGraph.Series[7].Name = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[7], 220].Value);
                 for (var i = LoopStart; (i <= (DataGridView3.RowCount - 1)); i = (i + 1))
                 {
                     try
@@ -269,9 +269,9 @@ namespace ServiceToolTestPlatform
                 RealTimeGraph.Series[7].IsVisibleInLegend = false;
             }
 
-            if ((int)(ItemQty) > 8)
+            if (ItemQty > 8)
             {
-                RealTimeGraph.Series[8].Name = (string)(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[8], 220].Value));
+                RealTimeGraph.Series[8].Name = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[8], 220].Value);
                 for (var i = LoopStart; (i <= (DataGridView3.RowCount - 1)); i = (i + 1))
                 {
                     try
@@ -291,9 +291,9 @@ namespace ServiceToolTestPlatform
                 RealTimeGraph.Series[8].IsVisibleInLegend = false;
             }
 
-            if ((int)(ItemQty) > 9)
+            if (ItemQty > 9)
             {
-                RealTimeGraph.Series[9].Name = (string)(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[9], 220].Value));
+                RealTimeGraph.Series[9].Name = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView3[ItemNumberY[9], 220].Value);
                 for (var i = LoopStart; (i <= (DataGridView3.RowCount - 1)); i = (i + 1))
                 {
                     try
