@@ -32,7 +32,7 @@ namespace ServiceToolTestPlatform
 					};
 					Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
 					Module1.ServerStream.Flush();
-					int num2 = Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
+					Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
 					StoreDataLower(1, 0);
 					Module1.OutStream = new byte[12]
 					{
@@ -51,19 +51,17 @@ namespace ServiceToolTestPlatform
 					};
 					Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
 					Module1.ServerStream.Flush();
-					int num3 = Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
+					Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
 					StoreDataUpper(1, 0);
 					num = 221 + NewDataCounter;
-					DataRow dataRow = Module1.DataTextFileTable.NewRow();
-					Module1.DataTextFileTable.Rows.InsertAt(dataRow, num);
+					Module1.DataTextFileTable.Rows.InsertAt(Module1.DataTextFileTable.NewRow(), num);
 					Module1.DataTextFileTable.Rows[num][0] = NewDataCounter;
 				}
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
 					GetRealTimeData.Enabled = false;
-					int num4 = (int)Interaction.MsgBox((object)"Connection Lost");
+					Interaction.MsgBox((object)"Connection Lost");
 					ProjectData.ClearProjectError();
 					return;
 				}

@@ -13,7 +13,6 @@ namespace ServiceToolTestPlatform
             if (DataLoaded)
             {
                 DataLoaded = false;
-                Timer Timer1 = this.Timer1;
                 Timer1.Enabled = false;
                 DataGridView DataGridView1 = this.DataGridView1;
                 DataGridView1.SuspendLayout();
@@ -377,8 +376,7 @@ namespace ServiceToolTestPlatform
             SaveFileDialog1.Filter = "(*.Jpeg)|*.Jpeg";
             SaveFileDialog1.FileName = "";
             SaveFileDialog1.ShowDialog();
-            bool flag = SaveFileDialog1.FileName != "";
-            if (flag)
+            if (SaveFileDialog1.FileName != "")
             {
                 ChartMain.SaveImage(SaveFileDialog1.FileName, global::System.Drawing.Imaging.ImageFormat.Jpeg);
                 SaveFileDialog1.Filter = "(*.csv)|*.csv";

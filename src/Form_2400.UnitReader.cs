@@ -118,7 +118,6 @@ namespace ServiceToolTestPlatform
             catch (global::System.Exception ex)
             {
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                var exception = ex;
                 Interaction.MsgBox("Unable to receive data");
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
@@ -835,7 +834,6 @@ namespace ServiceToolTestPlatform
                     catch (global::System.Exception ex)
                     {
                         global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                        var exception = ex;
                         Module1.DataTextFileTable.Rows[row1][28] = 0;
                         global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
                     }
@@ -845,10 +843,9 @@ namespace ServiceToolTestPlatform
             for (int row1 = 118, loopTo47 = 217; row1 <= loopTo47; row1++)
             {
                 {
-                    var withBlock1 = BlackBox;
                     // This column has no try/catch. A conversion failure here propagates out of
                     // DoWork.
-                    Module1.DataTextFileTable.Rows[row1][29] = Module1.GetValueFromText(withBlock1[row1 - 118, 59].ToString());
+                    Module1.DataTextFileTable.Rows[row1][29] = Module1.GetValueFromText(BlackBox[row1 - 118, 59].ToString());
                 }
             }
             Module1.DataTextFileTable.Rows[117][30] = "28VDC Voltage";
