@@ -114,14 +114,14 @@ namespace ServiceToolTestPlatform
                 // The handler is held in one local so the same delegate is used for both the
                 // unsubscribe and the subscribe. Unsubscribing only takes effect when the delegate
                 // matches the one that was added.
-                EventHandler value2 = ComboBox4_SelectedIndexChanged;
+                EventHandler handler = ComboBox4_SelectedIndexChanged;
                 var comboBox = _ComboBox4;
                 if (comboBox != null)
                 {
                     // Detach from the outgoing combo box first. Otherwise the old control keeps
                     // calling ComboBox4_SelectedIndexChanged after it has been replaced, and the
                     // form stays referenced by it.
-                    comboBox.SelectedIndexChanged -= value2;
+                    comboBox.SelectedIndexChanged -= handler;
                 }
 
                 // The backing field must be updated before re-reading it, so the subscription
@@ -138,7 +138,7 @@ namespace ServiceToolTestPlatform
                     // Any code that sets this property gets selection-change handling wired
                     // automatically. Adding the handler elsewhere as well would make it run twice
                     // per change.
-                    comboBox.SelectedIndexChanged += value2;
+                    comboBox.SelectedIndexChanged += handler;
                 }
             }
         }
@@ -241,13 +241,13 @@ namespace ServiceToolTestPlatform
                 // ComboBox3_SelectedIndexChanged. The old control must be unsubscribed before the
                 // field is overwritten, or its reference to the handler is lost and can no longer
                 // be removed.
-                EventHandler value2 = ComboBox3_SelectedIndexChanged;
+                EventHandler handler = ComboBox3_SelectedIndexChanged;
                 var comboBox = _ComboBox3;
                 if (comboBox != null)
                 {
                     // Skipping this when replacing the control would leave the previous combo box
                     // still raising selection changes into this form.
-                    comboBox.SelectedIndexChanged -= value2;
+                    comboBox.SelectedIndexChanged -= handler;
                 }
 
                 _ComboBox3 = value;
@@ -257,7 +257,7 @@ namespace ServiceToolTestPlatform
                     // Once this runs, changing the selected item on the new control invokes
                     // ComboBox3_SelectedIndexChanged. Nothing else in the shown code subscribes
                     // it, so this is the only place it gets wired.
-                    comboBox.SelectedIndexChanged += value2;
+                    comboBox.SelectedIndexChanged += handler;
                 }
             }
         }

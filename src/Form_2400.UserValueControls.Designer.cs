@@ -53,13 +53,13 @@ namespace ServiceToolTestPlatform
 			{
 				// One delegate instance serves for both the removal and the addition, because -=
 				// only detaches a handler that equals one already on the event.
-				EventHandler value2 = SaveUserValues_Click;
+				EventHandler handler = SaveUserValues_Click;
 				Button saveUserValues = this._SaveUserValues;
 				// Null is allowed on either side: clearing the property with null only unhooks the
 				// old control, and the first assignment has no old control to unhook.
 				if (saveUserValues != null)
 				{
-					saveUserValues.Click -= value2;
+					saveUserValues.Click -= handler;
 				}
 				// The backing field must change before the second hookup, because the handler is
 				// then attached to whatever the field now holds.
@@ -67,7 +67,7 @@ namespace ServiceToolTestPlatform
 				saveUserValues = this._SaveUserValues;
 				if (saveUserValues != null)
 				{
-					saveUserValues.Click += value2;
+					saveUserValues.Click += handler;
 				}
 			}
 		}
@@ -88,17 +88,17 @@ namespace ServiceToolTestPlatform
 				// The old combo box is read before the field is overwritten; without this local,
 				// the old control would keep raising RT270InterlockText_SelectedIndexChanged after
 				// being replaced.
-				EventHandler value2 = RT270InterlockText_SelectedIndexChanged;
+				EventHandler handler = RT270InterlockText_SelectedIndexChanged;
 				ComboBox rT270InterlockText = this._RT270InterlockText;
 				if (rT270InterlockText != null)
 				{
-					rT270InterlockText.SelectedIndexChanged -= value2;
+					rT270InterlockText.SelectedIndexChanged -= handler;
 				}
 				this._RT270InterlockText = value;
 				rT270InterlockText = this._RT270InterlockText;
 				if (rT270InterlockText != null)
 				{
-					rT270InterlockText.SelectedIndexChanged += value2;
+					rT270InterlockText.SelectedIndexChanged += handler;
 				}
 			}
 		}
@@ -121,11 +121,11 @@ namespace ServiceToolTestPlatform
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = RTARUInterlockTextUnit_SelectedIndexChanged;
+				EventHandler handler = RTARUInterlockTextUnit_SelectedIndexChanged;
 				ComboBox rTARUInterlockTextUnit = this._RTARUInterlockTextUnit;
 				if (rTARUInterlockTextUnit != null)
 				{
-					rTARUInterlockTextUnit.SelectedIndexChanged -= value2;
+					rTARUInterlockTextUnit.SelectedIndexChanged -= handler;
 				}
 				// Assigning the same instance again is harmless: it is unhooked and hooked once
 				// more, which still leaves a single subscription.
@@ -133,7 +133,7 @@ namespace ServiceToolTestPlatform
 				rTARUInterlockTextUnit = this._RTARUInterlockTextUnit;
 				if (rTARUInterlockTextUnit != null)
 				{
-					rTARUInterlockTextUnit.SelectedIndexChanged += value2;
+					rTARUInterlockTextUnit.SelectedIndexChanged += handler;
 				}
 			}
 		}
