@@ -21,8 +21,8 @@ namespace ServiceToolTestPlatform
                 if (!LoadedData)
                 {
                     LoadedData = true;
-                    int num = DataGridView1.ColumnCount - 1;
-                    for (int i = 0; i <= num; i = checked(i + 1))
+                    int lastColumn = DataGridView1.ColumnCount - 1;
+                    for (int i = 0; i <= lastColumn; i = checked(i + 1))
                     {
                         DataGridView1.Columns[i].HeaderCell.Style.Alignment = global::System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
                         DataGridView1.Columns[i].DefaultCellStyle.Alignment = global::System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
@@ -126,17 +126,17 @@ namespace ServiceToolTestPlatform
         private void PlotGraph(int ItemQty, int[] ItemNumberX, int[] ItemNumberY)
         {
             Chart ChartMain = this.ChartMain;
-            int num = 0;
+            int series = 0;
             do
             {
-                ChartMain.Series[num].Name = "Series" + Conversions.ToString(num);
-                ChartMain.Series[num].Points.Clear();
+                ChartMain.Series[series].Name = "Series" + Conversions.ToString(series);
+                ChartMain.Series[series].Points.Clear();
                 checked
                 {
-                    num++;
+                    series++;
                 }
             }
-            while (num <= 9);
+            while (series <= 9);
             SeriesCollection Series = ChartMain.Series;
             Series[0].Name = Conversions.ToString(DataGridView1[ItemNumberY[0], 12].Value);
             int num2 = DataGridView1.RowCount - 1;
