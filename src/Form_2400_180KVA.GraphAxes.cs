@@ -75,10 +75,10 @@ namespace ServiceToolTestPlatform
 			}
 			else
 			{
-				double d = ChartMain.ChartAreas[0].AxisY.Maximum - ChartMain.ChartAreas[0].AxisY.Minimum;
-				short num = checked((short)(YSecondaryMax - YSecondaryMin));
-				ChartMain.ChartAreas[0].AxisY2.Minimum = checked((int)Math.Round((ChartMain.ChartAreas[0].AxisY.ScaleView.ViewMinimum - ChartMain.ChartAreas[0].AxisY.Minimum) / d * num) + YSecondaryMin);
-				ChartMain.ChartAreas[0].AxisY2.Maximum = checked((int)Math.Round((ChartMain.ChartAreas[0].AxisY.ScaleView.ViewMaximum - ChartMain.ChartAreas[0].AxisY.Minimum) / d * num) + YSecondaryMin);
+				double yRange = ChartMain.ChartAreas[0].AxisY.Maximum - ChartMain.ChartAreas[0].AxisY.Minimum;
+				short ySecondaryRange = checked((short)(YSecondaryMax - YSecondaryMin));
+				ChartMain.ChartAreas[0].AxisY2.Minimum = checked((int)Math.Round((ChartMain.ChartAreas[0].AxisY.ScaleView.ViewMinimum - ChartMain.ChartAreas[0].AxisY.Minimum) / yRange * ySecondaryRange) + YSecondaryMin);
+				ChartMain.ChartAreas[0].AxisY2.Maximum = checked((int)Math.Round((ChartMain.ChartAreas[0].AxisY.ScaleView.ViewMaximum - ChartMain.ChartAreas[0].AxisY.Minimum) / yRange * ySecondaryRange) + YSecondaryMin);
 			}
 		}
 

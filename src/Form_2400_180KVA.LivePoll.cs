@@ -39,8 +39,8 @@ namespace ServiceToolTestPlatform
         {
             int CurrentLocation = 0;
             
-            long tmpvalue64;
-            TimeSpan ts;
+            long total;
+            TimeSpan runTime;
             DataRow row;
 
             try
@@ -448,15 +448,15 @@ namespace ServiceToolTestPlatform
 
 
             Module1.DataTextFileTable.Rows[CurrentLocation][50] = Module1.GetValueFromText(Conversions.ToString(GlobalParameters[125]));
-            tmpvalue64 = GlobalParameters[117];
-            tmpvalue64 <<= 16;
-            tmpvalue64 += GlobalParameters[116];
-            ts = new TimeSpan(Convert.ToInt64((10000000)) * tmpvalue64);
-            Module1.DataTextFileTable.Rows[CurrentLocation][51] = ts.Days.ToString("00") + ":" + ts.Hours.ToString("00") + ":" + ts.Minutes.ToString("00") + ":" + ts.Seconds.ToString("00");
-            tmpvalue64 = GlobalParameters[119];
-            tmpvalue64 <<= 16;
-            tmpvalue64 += GlobalParameters[118];
-            Module1.DataTextFileTable.Rows[CurrentLocation][52] = Conversions.ToString((tmpvalue64 / 10d)) + " kWh";
+            total = GlobalParameters[117];
+            total <<= 16;
+            total += GlobalParameters[116];
+            runTime = new TimeSpan(Convert.ToInt64((10000000)) * total);
+            Module1.DataTextFileTable.Rows[CurrentLocation][51] = runTime.Days.ToString("00") + ":" + runTime.Hours.ToString("00") + ":" + runTime.Minutes.ToString("00") + ":" + runTime.Seconds.ToString("00");
+            total = GlobalParameters[119];
+            total <<= 16;
+            total += GlobalParameters[118];
+            Module1.DataTextFileTable.Rows[CurrentLocation][52] = Conversions.ToString((total / 10d)) + " kWh";
 
             Module1.DataTextFileTable.Rows[CurrentLocation][53] = DateAndTime.Now.ToString("HH:mm:ss.f");
             if(NewDataCounter == 1)

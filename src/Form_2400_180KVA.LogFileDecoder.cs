@@ -38,12 +38,12 @@ namespace ServiceToolTestPlatform
             // Adds two empty rows between unit config and power log
 
             {
-                var withBlock = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.InsertAt(withBlock, 12);
+                var emptyRow = Module1.DataTextFileTable.NewRow();
+                Module1.DataTextFileTable.Rows.InsertAt(emptyRow, 12);
             }
             {
-                var withBlock = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.InsertAt(withBlock, 12);
+                var emptyRow = Module1.DataTextFileTable.NewRow();
+                Module1.DataTextFileTable.Rows.InsertAt(emptyRow, 12);
             }
 
             // Populates cells.
@@ -57,19 +57,19 @@ namespace ServiceToolTestPlatform
                 UnitTypeValue = Conversions.ToInteger(withBlock.Rows[10][7]);
 
                 // Checks if unit is 400Hz single output or 400Hz dual output.
-                var while_switch = withBlock.Rows[10][7];
-                if (Operators.ConditionalCompareObjectEqual(while_switch, 81, false))
+                var unitType = withBlock.Rows[10][7];
+                if (Operators.ConditionalCompareObjectEqual(unitType, 81, false))
                 {
                     withBlock.Rows[2][1] = "2400: 400 Hz-" + "Single Output";
                 }
-                else if (Operators.ConditionalCompareObjectEqual(while_switch, 82, false))
+                else if (Operators.ConditionalCompareObjectEqual(unitType, 82, false))
                 {
                     withBlock.Rows[2][1] = "2400: 400 Hz-" + "Dual Output";
                 }
 
                 // Checks size of unit.
-                var while_switch1 = withBlock.Rows[10][8];
-                if (Operators.ConditionalCompareObjectEqual(while_switch1, 5, false))
+                var unitSize = withBlock.Rows[10][8];
+                if (Operators.ConditionalCompareObjectEqual(unitSize, 5, false))
                 {
                     withBlock.Rows[2][1] = Operators.ConcatenateObject(withBlock.Rows[2][1], ", 100kVA");
                     PowerRating1 = "0 - 33.3 kVA";
@@ -77,7 +77,7 @@ namespace ServiceToolTestPlatform
                     PowerRating3 = "66.7 - 100 kVA";
                     PowerRating4 = "> 100 kVA";
                 }
-                else if (Operators.ConditionalCompareObjectEqual(while_switch1, 6, false))
+                else if (Operators.ConditionalCompareObjectEqual(unitSize, 6, false))
                 {
                     withBlock.Rows[2][1] = Operators.ConcatenateObject(withBlock.Rows[2][1], ", 120kVA");
                     PowerRating1 = "0 - 40 kVA";
@@ -85,7 +85,7 @@ namespace ServiceToolTestPlatform
                     PowerRating3 = "80 - 120 kVA";
                     PowerRating4 = "> 120 kVA";
                 }
-                else if (Operators.ConditionalCompareObjectEqual(while_switch1, 7, false))
+                else if (Operators.ConditionalCompareObjectEqual(unitSize, 7, false))
                 {
                     withBlock.Rows[2][1] = Operators.ConcatenateObject(withBlock.Rows[2][1], ", 140kVA");
                     PowerRating1 = "0 - 50 kVA";
@@ -93,7 +93,7 @@ namespace ServiceToolTestPlatform
                     PowerRating3 = "100 - 150 kVA";
                     PowerRating4 = "> 150 kVA";
                 }
-                else if (Operators.ConditionalCompareObjectEqual(while_switch1, 8, false))
+                else if (Operators.ConditionalCompareObjectEqual(unitSize, 8, false))
                 {
                     withBlock.Rows[2][1] = Operators.ConcatenateObject(withBlock.Rows[2][1], ", 180kVA");
                     PowerRating1 = "0 - 60 kVA";
@@ -112,10 +112,10 @@ namespace ServiceToolTestPlatform
                 withBlock.Rows[6][1] = Module1.CustAddressFromDecimal(Conversions.ToDecimal(withBlock.Rows[10][10])) + ":" + Module1.CustAddressFromDecimal(Conversions.ToDecimal(withBlock.Rows[10][11])) + ":" + Module1.CustAddressFromDecimal(Conversions.ToDecimal(withBlock.Rows[10][12]));
 
                 withBlock.Rows[0][3] = "SETUP VALUES";
-                byte A_18 = Conversions.ToByte(Operators.AndObject(withBlock.Rows[11][0], 255));
-                byte B_18 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(withBlock.Rows[11][0], 8), 255));
+                byte setupLow = Conversions.ToByte(Operators.AndObject(withBlock.Rows[11][0], 255));
+                byte setupHigh = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(withBlock.Rows[11][0], 8), 255));
                 withBlock.Rows[1][3] = "Interlock Bypassed";
-                if ((A_18 & 16) == 16)
+                if ((setupLow & 16) == 16)
                 {
                     withBlock.Rows[1][4] = "Yes";
                 }
@@ -125,7 +125,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 withBlock.Rows[2][3] = "GPU Enabled";
-                if ((B_18 & 1) == 1)
+                if ((setupHigh & 1) == 1)
                 {
                     withBlock.Rows[2][4] = "Yes";
                 }
@@ -135,7 +135,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 withBlock.Rows[3][3] = "Aircraft Connector Insertion";
-                if ((B_18 & 2) == 2)
+                if ((setupHigh & 2) == 2)
                 {
                     withBlock.Rows[3][4] = "Disabled";
                 }
@@ -145,7 +145,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 withBlock.Rows[4][3] = "Plug Temp";
-                if ((B_18 & 8) == 8)
+                if ((setupHigh & 8) == 8)
                 {
                     withBlock.Rows[4][4] = "Normally Closed";
                 }
@@ -155,7 +155,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 withBlock.Rows[5][3] = "Output Mode";
-                if ((B_18 & 16) == 16)
+                if ((setupHigh & 16) == 16)
                 {
                     withBlock.Rows[5][4] = "Single Use";
                 }
@@ -169,7 +169,7 @@ namespace ServiceToolTestPlatform
                 withBlock.Rows[7][3] = "Interlock Ripple Level";
                 withBlock.Rows[7][4] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(withBlock.Rows[11][35])) / 34.174, 1) + " V";
                 withBlock.Rows[8][3] = "Remote Stop";
-                if ((A_18 & 128) == 128)
+                if ((setupLow & 128) == 128)
                 {
                     withBlock.Rows[8][4] = "Normally Closed";
                 }
@@ -234,16 +234,16 @@ namespace ServiceToolTestPlatform
                 withBlock.Rows[7][13] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(withBlock.Rows[11][32])) / 0.4, 0) + " mS";
                 withBlock.Rows[0][15] = "NETWORK";
                 withBlock.Rows[1][15] = "IP Mode";
-                var while_switch2 = withBlock.Rows[11][13];
-                if (Operators.ConditionalCompareObjectEqual(while_switch2, 0, false))
+                var ipMode = withBlock.Rows[11][13];
+                if (Operators.ConditionalCompareObjectEqual(ipMode, 0, false))
                 {
                     withBlock.Rows[1][16] = "Disabled";
                 }
-                else if (Operators.ConditionalCompareObjectEqual(while_switch2, 1, false))
+                else if (Operators.ConditionalCompareObjectEqual(ipMode, 1, false))
                 {
                     withBlock.Rows[1][16] = "Manual";
                 }
-                else if (Operators.ConditionalCompareObjectEqual(while_switch2, 2, false))
+                else if (Operators.ConditionalCompareObjectEqual(ipMode, 2, false))
                 {
                     withBlock.Rows[1][16] = "DHCP";
                 }
@@ -280,14 +280,14 @@ namespace ServiceToolTestPlatform
                 withBlock.Rows[11][9] = "";
                 withBlock.Rows[11][10] = "";
 
-                int i_2 = 9;
+                int column = 9;
                 do
                 {
-                    withBlock.Rows[10][i_2] = "";
-                    withBlock.Rows[11][i_2] = "";
-                    checked { i_2 += 1; }
+                    withBlock.Rows[10][column] = "";
+                    withBlock.Rows[11][column] = "";
+                    checked { column += 1; }
                 }
-                while (i_2 <= 127);
+                while (column <= 127);
             }
 
             // POWER LOG
@@ -300,8 +300,8 @@ namespace ServiceToolTestPlatform
                 long tempLog = Conversions.ToLong(withBlock1.Rows[14][7]);
                 tempLog <<= 16;
                 tempLog = Conversions.ToLong(Operators.AddObject(tempLog, withBlock1.Rows[14][6]));
-                var logt = new TimeSpan(checked(10000000L * tempLog));
-                withBlock1.Rows[13][6] = logt.Days.ToString("00") + ":" + logt.Hours.ToString("00") + ":" + logt.Minutes.ToString("00") + ":" + logt.Seconds.ToString("00");
+                var runTime = new TimeSpan(checked(10000000L * tempLog));
+                withBlock1.Rows[13][6] = runTime.Days.ToString("00") + ":" + runTime.Hours.ToString("00") + ":" + runTime.Minutes.ToString("00") + ":" + runTime.Seconds.ToString("00");
                 withBlock1.Rows[13][7] = "Total Power Used";
                 tempLog = Conversions.ToLong(withBlock1.Rows[14][9]);
                 tempLog <<= 16;
@@ -312,13 +312,13 @@ namespace ServiceToolTestPlatform
                 PowerLogRunTimeText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[13][6]);
 
                 // Populates record numbers.
-                int _i = 15;
+                int recordRow = 15;
                 do
                 {
-                    Module1.DataTextFileTable.Rows[_i][0] = _i - 14;
-                    checked { _i += 1; }
+                    Module1.DataTextFileTable.Rows[recordRow][0] = recordRow - 14;
+                    checked { recordRow += 1; }
                 }
-                while (_i <= 114);
+                while (recordRow <= 114);
 
                 {
                     var withBlock2 = Module1.DataTextFileTable;
@@ -420,32 +420,32 @@ namespace ServiceToolTestPlatform
 
 
                     // Deletes extra rows (bodge to make sure all cells get deleted).
-                    int j10 = 9;
-                    int i4;
+                    int column = 9;
+                    int row;
                     do
                     {
-                        i4 = 13;
+                        row = 13;
                         do
                         {
-                            withBlock2.Rows[i4][j10] = "";
-                            checked { i4 += 1; }
+                            withBlock2.Rows[row][column] = "";
+                            checked { row += 1; }
                         }
-                        while (i4 <= 114);
-                        checked { j10 += 1; }
+                        while (row <= 114);
+                        checked { column += 1; }
                     }
-                    while (j10 <= 127);
+                    while (column <= 127);
 
                 }
 
                 // Adds two empty rows between power log and black box
                 {
-                    var withBlock = Module1.DataTextFileTable.NewRow();
-                    Module1.DataTextFileTable.Rows.InsertAt(withBlock, 115);
+                    var emptyRow = Module1.DataTextFileTable.NewRow();
+                    Module1.DataTextFileTable.Rows.InsertAt(emptyRow, 115);
                 }
 
                 {
-                    var withBlock = Module1.DataTextFileTable.NewRow();
-                    Module1.DataTextFileTable.Rows.InsertAt(withBlock, 115);
+                    var emptyRow = Module1.DataTextFileTable.NewRow();
+                    Module1.DataTextFileTable.Rows.InsertAt(emptyRow, 115);
                 }
 
                 // BLACK BOX LOG.
@@ -931,8 +931,8 @@ namespace ServiceToolTestPlatform
                     int sas_j = 118;
                     do
                     {
-                        TimeSpan sas_t = new TimeSpan(Conversions.ToLong(Operators.MultiplyObject(10000000L, withBlock3.Rows[sas_j][52])));
-                        withBlock3.Rows[sas_j][49] = sas_t.Days.ToString("00") + ":" + sas_t.Hours.ToString("00") + ":" + sas_t.Minutes.ToString("00") + ":" + sas_t.Seconds.ToString("00");
+                        TimeSpan recordRunTime = new TimeSpan(Conversions.ToLong(Operators.MultiplyObject(10000000L, withBlock3.Rows[sas_j][52])));
+                        withBlock3.Rows[sas_j][49] = recordRunTime.Days.ToString("00") + ":" + recordRunTime.Hours.ToString("00") + ":" + recordRunTime.Minutes.ToString("00") + ":" + recordRunTime.Seconds.ToString("00");
                         checked { sas_j += 1; }
                     }
                     while (sas_j <= 217);
