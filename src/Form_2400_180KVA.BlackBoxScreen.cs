@@ -102,7 +102,6 @@ namespace ServiceToolTestPlatform
 				myByte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 8), 0xFF));
 			} catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 myByte2 = 0;
                 ProjectData.ClearProjectError();
 			}
@@ -111,7 +110,6 @@ namespace ServiceToolTestPlatform
 				myByte3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 16), 0xFF));
 			} catch (Exception ex3) {
                 ProjectData.SetProjectError(ex3);
-                Exception ex4 = ex3;
                 myByte3 = 0;
                 ProjectData.ClearProjectError();
 			}
@@ -120,7 +118,6 @@ namespace ServiceToolTestPlatform
 				myByte4 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 24), 0xFF));
 			} catch (Exception ex5) {
                 ProjectData.SetProjectError(ex5);
-                Exception ex6 = ex5;
                 myByte4 = 0;
                 ProjectData.ClearProjectError();
 			}
@@ -291,7 +288,6 @@ namespace ServiceToolTestPlatform
 				myByte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 8), 0xFF));
 			} catch (Exception ex7) {
                 ProjectData.SetProjectError(ex7);
-                Exception ex8 = ex7;
                 myByte2 = 0;
                 ProjectData.ClearProjectError();
 			}
@@ -299,7 +295,6 @@ namespace ServiceToolTestPlatform
 				myByte3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 16), 0xFF));
 			} catch (Exception ex9) {
                 ProjectData.SetProjectError(ex9);
-                Exception ex10 = ex9;
                 myByte3 = 0;
                 ProjectData.ClearProjectError();
 			}
@@ -307,7 +302,6 @@ namespace ServiceToolTestPlatform
 				myByte4 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 24), 0xFF));
 			} catch (Exception ex11) {
                 ProjectData.SetProjectError(ex11);
-                Exception ex12 = ex11;
                 myByte4 = 0;
                 ProjectData.ClearProjectError();
 			}

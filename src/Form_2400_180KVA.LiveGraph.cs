@@ -128,7 +128,6 @@ namespace ServiceToolTestPlatform
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var DataGridViewErr = ex;
                     ProjectData.ClearProjectError();
                 }
             }
@@ -148,7 +147,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var DataGridViewErr = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -174,7 +172,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var DataGridViewErr = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -200,7 +197,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var DataGridViewErr = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -226,7 +222,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var DataGridViewErr = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -252,7 +247,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var DataGridViewErr = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -278,7 +272,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var DataGridViewErr = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -304,7 +297,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var DataGridViewErr = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -330,7 +322,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var DataGridViewErr = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -356,7 +347,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var DataGridViewErr = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
