@@ -96,7 +96,7 @@ namespace ServiceToolTestPlatform.Tests
         /// <summary>Does the action, which asks a yes/no question, and answers Yes.</summary>
 
         [Fact]
-        public void R1_RuntimeFileIsDecodedAndShown()
+        public void RuntimeFileIsDecodedAndShown()
         {
             Using(OpenRuntime(), form => Ui.Run(() =>
             {
@@ -114,7 +114,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void R2_EachGraphViewIsDrawnFromTheTable()
+        public void EachRuntimeGraphViewIsDrawnFromTheTable()
         {
             Using(OpenRuntime(), form => Ui.Run(() =>
             {
@@ -139,7 +139,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void R3_RuntimeTableIsSavedAsCsv()
+        public void RuntimeTableIsSavedAsCsv()
         {
             string path = Ui.TempFile(".csv");
             Using(OpenRuntime(), form =>
@@ -154,7 +154,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void R4_ChartIsSavedAsJpeg()
+        public void RuntimeChartIsSavedAsJpeg()
         {
             string path = Ui.TempFile(".Jpeg");
             Using(OpenRuntime(), form =>
@@ -182,7 +182,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void L1_LogFileIsDecodedAndShown()
+        public void LogFileIsDecodedAndShown()
         {
             Using(OpenLog(), form => Ui.Run(() =>
             {
@@ -198,7 +198,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void L2_PickingRecordsShowsThem()
+        public void PickingLogRecordsShowsThem()
         {
             Using(OpenLog(), form =>
             {
@@ -224,7 +224,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void L3_LogTableIsSavedAsCsv()
+        public void LogTableIsSavedAsCsv()
         {
             string path = Ui.TempFile(".csv");
             Using(OpenLog(), form =>
@@ -244,7 +244,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void C1_UnitIsReadAndShown()
+        public void UnitIsReadAndShown()
         {
             WithUnit((form, unit) =>
             {
@@ -272,7 +272,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void C2_LiveDataEachTickAndConnectionLost()
+        public void LiveDataEachTickAndConnectionLost()
         {
             WithUnit((form, unit) =>
             {
@@ -300,7 +300,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void C3_LiveGraphViewsFollowTheMenu()
+        public void LiveGraphViewsFollowTheMenu()
         {
             WithUnit((form, unit) =>
             {
@@ -321,7 +321,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void C3_LiveButtonsPauseResetAndSave()
+        public void LiveButtonsPauseResetAndSave()
         {
             string chart = Ui.TempFile(".Jpeg");
             string table = Ui.TempFile(".csv");
@@ -353,7 +353,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void C4_SaveUserValuesWritesTheSetupAndReadsItBack()
+        public void SaveUserValuesWritesTheSetupAndReadsItBack()
         {
             WithUnit((form, unit) =>
             {
@@ -386,7 +386,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void C1_ImperialAircraftPressuresAreInInH2O()
+        public void ImperialAircraftPressuresAreInInH2O()
         {
             using (var unit = new UnitStandIn(UnitRegs()))
             {
@@ -409,7 +409,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void A1_PagesThroughTheAircraft()
+        public void PagesThroughTheAircraft()
         {
             WithUnit((form, unit) => Ui.Run(() =>
             {
@@ -427,7 +427,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void A2_EditingARecordKeepsItAndWarnsOfTooMuchDualAirflow()
+        public void EditingARecordKeepsItAndWarnsOfTooMuchDualAirflow()
         {
             WithUnit((form, unit) =>
             {
@@ -456,7 +456,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void A3_SortByManufacturerOrSize()
+        public void AircraftSortByManufacturerOrSize()
         {
             WithUnit((form, unit) => Ui.Run(() =>
             {
@@ -470,7 +470,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void A4_LoadDefaultsShowsTheShippedList()
+        public void LoadDefaultsShowsTheShippedList()
         {
             WithUnit((form, unit) =>
             {
@@ -487,7 +487,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void A5_ListIsSavedToAnActFile()
+        public void AircraftListIsSavedToAnActFile()
         {
             string path = Ui.TempFile(".ACT");
             WithUnit((form, unit) =>
@@ -510,7 +510,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void A6_ListIsLoadedFromAnActFile()
+        public void AircraftListIsLoadedFromAnActFile()
         {
             string other = Ui.TempFile(".ACT");
             File.WriteAllText(other, "AIRCRAFTDATA;1\n");
@@ -530,7 +530,7 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
-        public void A7_ListIsUploadedToTheUnit()
+        public void AircraftListIsUploadedToTheUnit()
         {
             WithUnit((form, unit) =>
             {
