@@ -514,128 +514,128 @@ namespace ServiceToolTestPlatform
 			Module1.DataTextFileTable.Rows[11][5] = "";
 			Module1.DataTextFileTable.Rows[10][8] = "";
 			Module1.DataTextFileTable.Rows[11][8] = "";
-			int i2 = 11;
+			int column = 11;
 			do
 			{
-				Module1.DataTextFileTable.Rows[10][i2] = "";
-				Module1.DataTextFileTable.Rows[11][i2] = "";
-				i2 = checked(i2 + 1);
+				Module1.DataTextFileTable.Rows[10][column] = "";
+				Module1.DataTextFileTable.Rows[11][column] = "";
+				column = checked(column + 1);
 			}
-			while (i2 <= 127);
+			while (column <= 127);
 			Module1.DataTextFileTable.Rows[13][0] = "POWER LOG";
 			Module1.DataTextFileTable.Rows[13][2] = "Record Count";
 			Module1.DataTextFileTable.Rows[13][3] = MaxPowerLog;
-			int i3 = 15;
+			int powerLogRow = 15;
 			do
 			{
-				Module1.DataTextFileTable.Rows[i3][0] = checked(i3 - 14);
-				i3 = checked(i3 + 1);
+				Module1.DataTextFileTable.Rows[powerLogRow][0] = checked(powerLogRow - 14);
+				powerLogRow = checked(powerLogRow + 1);
 			}
-			while (i3 <= 114);
+			while (powerLogRow <= 114);
 			Module1.DataTextFileTable.Rows[14][0] = "Record Number";
 			Module1.DataTextFileTable.Rows[14][1] = "Date";
 			if (Module1.TimeDateIndex == 0)
 			{
-				i3 = 15;
+				powerLogRow = 15;
 				do
 				{
-					Module1.DataTextFileTable.Rows[i3][1] = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[i3][4], "/"), Module1.DataTextFileTable.Rows[i3][5].ToString().PadLeft(2, '0')), "/"), Module1.DataTextFileTable.Rows[i3][3].ToString().PadLeft(2, '0'));
-					i3 = checked(i3 + 1);
+					Module1.DataTextFileTable.Rows[powerLogRow][1] = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[powerLogRow][4], "/"), Module1.DataTextFileTable.Rows[powerLogRow][5].ToString().PadLeft(2, '0')), "/"), Module1.DataTextFileTable.Rows[powerLogRow][3].ToString().PadLeft(2, '0'));
+					powerLogRow = checked(powerLogRow + 1);
 				}
-				while (i3 <= 114);
+				while (powerLogRow <= 114);
 			}
 			else
 			{
-				i3 = 15;
+				powerLogRow = 15;
 				do
 				{
-					Module1.DataTextFileTable.Rows[i3][1] = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[i3][5], "/"), Module1.DataTextFileTable.Rows[i3][4].ToString().PadLeft(2, '0')), "/"), Module1.DataTextFileTable.Rows[i3][3].ToString().PadLeft(2, '0'));
-					i3 = checked(i3 + 1);
+					Module1.DataTextFileTable.Rows[powerLogRow][1] = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[powerLogRow][5], "/"), Module1.DataTextFileTable.Rows[powerLogRow][4].ToString().PadLeft(2, '0')), "/"), Module1.DataTextFileTable.Rows[powerLogRow][3].ToString().PadLeft(2, '0'));
+					powerLogRow = checked(powerLogRow + 1);
 				}
-				while (i3 <= 114);
+				while (powerLogRow <= 114);
 			}
 			Module1.DataTextFileTable.Rows[14][2] = "Time";
 			if (Module1.TimeDateIndex == 0)
 			{
-				i3 = 15;
+				powerLogRow = 15;
 				do
 				{
-					Module1.DataTextFileTable.Rows[i3][2] = RuntimeHelpers.GetObjectValue(Module1.ConvertAMPM(Conversions.ToString(Module1.DataTextFileTable.Rows[i3][6]), Module1.DataTextFileTable.Rows[i3][7].ToString().PadLeft(2, '0'), Module1.DataTextFileTable.Rows[i3][8].ToString().PadLeft(2, '0')));
-					i3 = checked(i3 + 1);
+					Module1.DataTextFileTable.Rows[powerLogRow][2] = RuntimeHelpers.GetObjectValue(Module1.ConvertAMPM(Conversions.ToString(Module1.DataTextFileTable.Rows[powerLogRow][6]), Module1.DataTextFileTable.Rows[powerLogRow][7].ToString().PadLeft(2, '0'), Module1.DataTextFileTable.Rows[powerLogRow][8].ToString().PadLeft(2, '0')));
+					powerLogRow = checked(powerLogRow + 1);
 				}
-				while (i3 <= 114);
+				while (powerLogRow <= 114);
 			}
 			else
 			{
-				i3 = 15;
+				powerLogRow = 15;
 				do
 				{
-					Module1.DataTextFileTable.Rows[i3][2] = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[i3][6], ":"), Module1.DataTextFileTable.Rows[i3][7].ToString().PadLeft(2, '0')), ":"), Module1.DataTextFileTable.Rows[i3][8].ToString().PadLeft(2, '0'));
-					i3 = checked(i3 + 1);
+					Module1.DataTextFileTable.Rows[powerLogRow][2] = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[powerLogRow][6], ":"), Module1.DataTextFileTable.Rows[powerLogRow][7].ToString().PadLeft(2, '0')), ":"), Module1.DataTextFileTable.Rows[powerLogRow][8].ToString().PadLeft(2, '0'));
+					powerLogRow = checked(powerLogRow + 1);
 				}
-				while (i3 <= 114);
+				while (powerLogRow <= 114);
 			}
 			Module1.DataTextFileTable.Rows[14][4] = "Total Time (s)";
-			i3 = 15;
+			powerLogRow = 15;
 			do
 			{
-				Module1.DataTextFileTable.Rows[i3][4] = RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[i3][10]);
-				i3 = checked(i3 + 1);
+				Module1.DataTextFileTable.Rows[powerLogRow][4] = RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[powerLogRow][10]);
+				powerLogRow = checked(powerLogRow + 1);
 			}
-			while (i3 <= 114);
+			while (powerLogRow <= 114);
 			Module1.DataTextFileTable.Rows[14][3] = "Total Power (kWh)";
-			i3 = 15;
+			powerLogRow = 15;
 			do
 			{
-				Module1.DataTextFileTable.Rows[i3][3] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i3][12]), 10m), 1);
-				i3 = checked(i3 + 1);
+				Module1.DataTextFileTable.Rows[powerLogRow][3] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[powerLogRow][12]), 10m), 1);
+				powerLogRow = checked(powerLogRow + 1);
 			}
-			while (i3 <= 114);
+			while (powerLogRow <= 114);
 			Module1.DataTextFileTable.Rows[14][5] = "0-92kW (s)";
-			i3 = 15;
+			powerLogRow = 15;
 			do
 			{
-				Module1.DataTextFileTable.Rows[i3][5] = RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[i3][14]);
-				i3 = checked(i3 + 1);
+				Module1.DataTextFileTable.Rows[powerLogRow][5] = RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[powerLogRow][14]);
+				powerLogRow = checked(powerLogRow + 1);
 			}
-			while (i3 <= 114);
+			while (powerLogRow <= 114);
 			Module1.DataTextFileTable.Rows[14][6] = "93-184kW (s)";
-			i3 = 15;
+			powerLogRow = 15;
 			do
 			{
-				Module1.DataTextFileTable.Rows[i3][6] = RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[i3][16]);
-				i3 = checked(i3 + 1);
+				Module1.DataTextFileTable.Rows[powerLogRow][6] = RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[powerLogRow][16]);
+				powerLogRow = checked(powerLogRow + 1);
 			}
-			while (i3 <= 114);
+			while (powerLogRow <= 114);
 			Module1.DataTextFileTable.Rows[14][7] = "185-276kW (s)";
-			i3 = 15;
+			powerLogRow = 15;
 			do
 			{
-				Module1.DataTextFileTable.Rows[i3][7] = RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[i3][18]);
-				i3 = checked(i3 + 1);
+				Module1.DataTextFileTable.Rows[powerLogRow][7] = RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[powerLogRow][18]);
+				powerLogRow = checked(powerLogRow + 1);
 			}
-			while (i3 <= 114);
+			while (powerLogRow <= 114);
 			Module1.DataTextFileTable.Rows[14][8] = ">276kW (s)";
-			i3 = 15;
+			powerLogRow = 15;
 			do
 			{
-				Module1.DataTextFileTable.Rows[i3][8] = RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[i3][20]);
-				i3 = checked(i3 + 1);
+				Module1.DataTextFileTable.Rows[powerLogRow][8] = RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[powerLogRow][20]);
+				powerLogRow = checked(powerLogRow + 1);
 			}
-			while (i3 <= 114);
-			int i4 = 9;
+			while (powerLogRow <= 114);
+			int powerLogColumn = 9;
 			do
 			{
-				int i5 = 13;
+				int row = 13;
 				do
 				{
-					Module1.DataTextFileTable.Rows[i5][i4] = "";
-					i5 = checked(i5 + 1);
+					Module1.DataTextFileTable.Rows[row][powerLogColumn] = "";
+					row = checked(row + 1);
 				}
-				while (i5 <= 114);
-				i4 = checked(i4 + 1);
+				while (row <= 114);
+				powerLogColumn = checked(powerLogColumn + 1);
 			}
-			while (i4 <= 127);
+			while (powerLogColumn <= 127);
 			//Insert 2 new rows after POWER LOG
 			nrow = Module1.DataTextFileTable.NewRow();
 			Module1.DataTextFileTable.Rows.InsertAt(nrow, 115);

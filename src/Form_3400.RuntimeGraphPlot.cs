@@ -23,8 +23,8 @@ namespace ServiceToolTestPlatform
 				// 序列 1
 				ChartMain.Series[0].Name = Conversions.ToString(DataGridView1[ItemNumberY[0], 13].Value);
 
-				int i = DataGridView1.RowCount - 1;
-				for (int row = 13; row <= i; row++)
+				int lastDataRow = DataGridView1.RowCount - 1;
+				for (int row = 13; row <= lastDataRow; row++)
 				{
 					try
 					{
@@ -42,8 +42,8 @@ namespace ServiceToolTestPlatform
 				{
 					ChartMain.Series[1].Name = Conversions.ToString(DataGridView1[ItemNumberY[1], 13].Value);
 
-					System.Int32 j = DataGridView1.RowCount - 1;
-					for (System.Int32 Row = 13; Row <= j; Row++)
+					System.Int32 lastRow = DataGridView1.RowCount - 1;
+					for (System.Int32 Row = 13; Row <= lastRow; Row++)
 					{
 						try
 						{
@@ -67,8 +67,8 @@ namespace ServiceToolTestPlatform
 				{
 					ChartMain.Series[2].Name = Conversions.ToString(DataGridView1[ItemNumberY[2], 13].Value);
 
-					System.Int32 k = DataGridView1.RowCount - 1;
-					for (System.Int32 Row = 13; Row <= k; Row++)
+					System.Int32 lastRow = DataGridView1.RowCount - 1;
+					for (System.Int32 Row = 13; Row <= lastRow; Row++)
 					{
 						try
 						{
@@ -92,8 +92,8 @@ namespace ServiceToolTestPlatform
 				{
 					ChartMain.Series[3].Name = Conversions.ToString(DataGridView1[ItemNumberY[3], 13].Value);
 
-					System.Int32 l = DataGridView1.RowCount - 1;
-					for (System.Int32 Row = 13; Row <= l; Row++)
+					System.Int32 lastRow = DataGridView1.RowCount - 1;
+					for (System.Int32 Row = 13; Row <= lastRow; Row++)
 					{
 						try
 						{
@@ -116,8 +116,8 @@ namespace ServiceToolTestPlatform
 				{
 					ChartMain.Series[4].Name = Conversions.ToString(DataGridView1[ItemNumberY[4], 13].Value);
 
-					System.Int32 m = DataGridView1.RowCount - 1;
-					for (System.Int32 Row = 13; Row <= m; Row++)
+					System.Int32 lastRow = DataGridView1.RowCount - 1;
+					for (System.Int32 Row = 13; Row <= lastRow; Row++)
 					{
 						try
 						{
@@ -141,8 +141,8 @@ namespace ServiceToolTestPlatform
 				{
 					ChartMain.Series[5].Name = Conversions.ToString(DataGridView1[ItemNumberY[5], 13].Value);
 
-					System.Int32 n = DataGridView1.RowCount - 1;
-					for (System.Int32 Row = 13; Row <= n; Row++)
+					System.Int32 lastRow = DataGridView1.RowCount - 1;
+					for (System.Int32 Row = 13; Row <= lastRow; Row++)
 					{
 						try
 						{
@@ -166,8 +166,8 @@ namespace ServiceToolTestPlatform
 				{
 					ChartMain.Series[6].Name = Conversions.ToString(DataGridView1[ItemNumberY[6], 13].Value);
 
-					System.Int32 num = DataGridView1.RowCount - 1;
-					for (System.Int32 Row = 13; Row <= num; Row++)
+					System.Int32 lastRow = DataGridView1.RowCount - 1;
+					for (System.Int32 Row = 13; Row <= lastRow; Row++)
 					{
 						try
 						{
@@ -190,8 +190,8 @@ namespace ServiceToolTestPlatform
 				{
 					ChartMain.Series[7].Name = Conversions.ToString(DataGridView1[ItemNumberY[7], 13].Value);
 
-					System.Int32 num1 = DataGridView1.RowCount - 1;
-					for (System.Int32 Row = 13; Row <= num1; Row++)
+					System.Int32 lastRow = DataGridView1.RowCount - 1;
+					for (System.Int32 Row = 13; Row <= lastRow; Row++)
 					{
 						try
 						{
@@ -215,8 +215,8 @@ namespace ServiceToolTestPlatform
 				{
 					ChartMain.Series[8].Name = Conversions.ToString(DataGridView1[ItemNumberY[8], 13].Value);
 
-					System.Int32 num2 = DataGridView1.RowCount - 1;
-					for (System.Int32 Row = 13; Row <= num2; Row++)
+					System.Int32 lastRow = DataGridView1.RowCount - 1;
+					for (System.Int32 Row = 13; Row <= lastRow; Row++)
 					{
 						try
 						{
@@ -240,8 +240,8 @@ namespace ServiceToolTestPlatform
 				{
 					ChartMain.Series[9].Name = Conversions.ToString(DataGridView1[ItemNumberY[9], 13].Value);
 
-					System.Int32 num3 = DataGridView1.RowCount - 1;
-					for (System.Int32 Row = 13; Row <= num3; Row++)
+					System.Int32 lastRow = DataGridView1.RowCount - 1;
+					for (System.Int32 Row = 13; Row <= lastRow; Row++)
 					{
 						try
 						{
