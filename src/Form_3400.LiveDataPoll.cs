@@ -44,8 +44,7 @@ namespace ServiceToolTestPlatform
 
             UnitCurrentMode = Convert.ToUInt32(GlobalParameters[3]);
 
-            int select0 = GlobalParameters[3];
-            switch (select0)
+            switch (GlobalParameters[3])
             {
                 case 10:
                     Module1.DataTextFileTable.Rows[Index4][1] = Conversions.ToString(GlobalParameters[3]) + ": Initializing";
@@ -161,8 +160,7 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[Index4][2] = Conversions.ToString(GlobalParameters[4]) + ": Unknown";
             }
 
-            int select2 = GlobalParameters[6];
-            switch (select2)
+            switch (GlobalParameters[6])
             {
                 case 1:
                     Module1.DataTextFileTable.Rows[Index4][3] = Conversions.ToString(GlobalParameters[6]) + ": Disabled";
@@ -385,8 +383,7 @@ namespace ServiceToolTestPlatform
                 }
 
 
-                int select3 = GlobalParameters[46];
-                switch (select3)
+                switch (GlobalParameters[46])
                 {
                     case 1:
                         Module1.DataTextFileTable.Rows[Index4][21] = "1: Category C";
@@ -438,8 +435,7 @@ namespace ServiceToolTestPlatform
                         break;
                 }
 
-                int select4 = GlobalParameters[47];
-                switch (select4)
+                switch (GlobalParameters[47])
                 {
                     case 0:
                         Module1.DataTextFileTable.Rows[Index4][22] = "0: No Mode";
