@@ -114,43 +114,43 @@ namespace ServiceToolTestPlatform
                     break;
             }
 
-            double select1 = Conversion.Val(GlobalParameters[4]);
-            if (select1 == 0)
+            double warningStatus = Conversion.Val(GlobalParameters[4]);
+            if (warningStatus == 0)
             {
                 Module1.DataTextFileTable.Rows[Index4][2] = Conversions.ToString(GlobalParameters[4]) + ": None";
             }
 
-            else if (select1 == 1)
+            else if (warningStatus == 1)
             {
                 Module1.DataTextFileTable.Rows[Index4][2] = Conversions.ToString(GlobalParameters[4]) + " : Module 1 Defective";
             }
 
-            else if (select1 == 2)
+            else if (warningStatus == 2)
             {
                 Module1.DataTextFileTable.Rows[Index4][2] = Conversions.ToString(GlobalParameters[4]) + ": Module 2 Defective";
             }
 
-            else if (select1 == 4)
+            else if (warningStatus == 4)
             {
                 Module1.DataTextFileTable.Rows[Index4][2] = Conversions.ToString(GlobalParameters[4]) + " Module 3 Defective";
             }
 
-            else if (select1 == 8)
+            else if (warningStatus == 8)
             {
                 Module1.DataTextFileTable.Rows[Index4][2] = Conversions.ToString(GlobalParameters[4]) + ": Module 4 Defective";
             }
 
-            else if (select1 == 16)
+            else if (warningStatus == 16)
             {
                 Module1.DataTextFileTable.Rows[Index4][2] = Conversions.ToString(GlobalParameters[4]) + ": Air Filter Clogged";
             }
 
-            else if (select1 == 32)
+            else if (warningStatus == 32)
             {
                 Module1.DataTextFileTable.Rows[Index4][2] = Conversions.ToString(GlobalParameters[4]) + ": Pump";
             }
 
-            else if (select1 == 64)
+            else if (warningStatus == 64)
             {
                 Module1.DataTextFileTable.Rows[Index4][2] = Conversions.ToString(GlobalParameters[4]) + ": Current Limit";
             }
