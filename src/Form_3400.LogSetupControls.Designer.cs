@@ -18,18 +18,18 @@ namespace ServiceToolTestPlatform
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = ComboBox2_SelectedIndexChanged;
+                EventHandler handler = ComboBox2_SelectedIndexChanged;
                 var withBlock = _ComboBox2;
                 if (withBlock != null)
                 {
-                    withBlock.SelectedIndexChanged -= obj;
+                    withBlock.SelectedIndexChanged -= handler;
                 }
 
                 _ComboBox2 = value;
                 withBlock = _ComboBox2;
                 if (withBlock != null)
                 {
-                    withBlock.SelectedIndexChanged += obj;
+                    withBlock.SelectedIndexChanged += handler;
                 }
             }
         }
@@ -58,18 +58,18 @@ namespace ServiceToolTestPlatform
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = ComboBox3_SelectedIndexChanged;
+                EventHandler handler = ComboBox3_SelectedIndexChanged;
                 var withBlock = _ComboBox3;
                 if (withBlock != null)
                 {
-                    withBlock.SelectedIndexChanged -= obj;
+                    withBlock.SelectedIndexChanged -= handler;
                 }
 
                 _ComboBox3 = value;
                 withBlock = _ComboBox3;
                 if (withBlock != null)
                 {
-                    withBlock.SelectedIndexChanged += obj;
+                    withBlock.SelectedIndexChanged += handler;
                 }
             }
         }
