@@ -381,7 +381,7 @@ namespace ServiceToolTestPlatform
             if ((highByte & 8) == 8) RTSelBridgeSemiAutoRadioUnit.Checked = true; else RTSelBridgeSemiAutoRadioUnit.Checked = false;
 
             // IP address registers (packed bytes)
-            var bytes112 = BitConverter.GetBytes((int)SetupParameters[112]);
+            var bytes112 = BitConverter.GetBytes(SetupParameters[112]);
             byte b1;
             byte b2;
             b2 = bytes112[1];
@@ -389,52 +389,52 @@ namespace ServiceToolTestPlatform
             RTIPAddress1TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
             RTIPAddress2TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
 
-            var bytes113 = BitConverter.GetBytes((int)SetupParameters[113]);
+            var bytes113 = BitConverter.GetBytes(SetupParameters[113]);
             b2 = bytes113[1]; b1 = bytes113[0];
             RTIPAddress3TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
             RTIPAddress4TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
 
-            var bytes114 = BitConverter.GetBytes((int)SetupParameters[114]);
+            var bytes114 = BitConverter.GetBytes(SetupParameters[114]);
             b2 = bytes114[1]; b1 = bytes114[0];
             RTIPNetmask1TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
             RTIPNetmask2TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
 
-            var bytes115 = BitConverter.GetBytes((int)SetupParameters[115]);
+            var bytes115 = BitConverter.GetBytes(SetupParameters[115]);
             b2 = bytes115[1]; b1 = bytes115[0];
             RTIPNetmask3TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
             RTIPNetmask4TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
 
-            var bytes116 = BitConverter.GetBytes((int)SetupParameters[116]);
+            var bytes116 = BitConverter.GetBytes(SetupParameters[116]);
             b2 = bytes116[1]; b1 = bytes116[0];
             RTIPGateway1TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
             RTIPGateway2TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
 
-            var bytes117 = BitConverter.GetBytes((int)SetupParameters[117]);
+            var bytes117 = BitConverter.GetBytes(SetupParameters[117]);
             b2 = bytes117[1]; b1 = bytes117[0];
             RTIPGateway3TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
             RTIPGateway4TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
 
-            var bytes118 = BitConverter.GetBytes((int)SetupParameters[118]);
+            var bytes118 = BitConverter.GetBytes(SetupParameters[118]);
             b2 = bytes118[1]; b1 = bytes118[0];
             RTIPDNSServer1TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
             RTIPDNSServer2TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
 
-            var bytes119 = BitConverter.GetBytes((int)SetupParameters[119]);
+            var bytes119 = BitConverter.GetBytes(SetupParameters[119]);
             b2 = bytes119[1]; b1 = bytes119[0];
             RTIPDNSServer3TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
             RTIPDNSServer4TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
 
-            var bytes120 = BitConverter.GetBytes((int)SetupParameters[120]);
+            var bytes120 = BitConverter.GetBytes(SetupParameters[120]);
             b2 = bytes120[1]; b1 = bytes120[0];
             RTCustomerID1TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(b1));
             RTCustomerID2TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(b2));
 
-            var bytes121 = BitConverter.GetBytes((int)SetupParameters[121]);
+            var bytes121 = BitConverter.GetBytes(SetupParameters[121]);
             b2 = bytes121[1]; b1 = bytes121[0];
             RTCustomerID3TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(b1));
             RTCustomerID4TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(b2));
 
-            var bytes122 = BitConverter.GetBytes((int)SetupParameters[122]);
+            var bytes122 = BitConverter.GetBytes(SetupParameters[122]);
             b2 = bytes122[1]; b1 = bytes122[0];
             RTCustomerID5TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(b1));
             RTCustomerID6TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(b2));
@@ -469,11 +469,11 @@ namespace ServiceToolTestPlatform
 
             // MAC addresses (packed as low/high bytes)
             RTMACAdd1.SelectedIndex = (IDParameters[10] & 255);
-            RTMACAdd2.SelectedIndex = (int)(IDParameters[10] >> 8);
+            RTMACAdd2.SelectedIndex = (IDParameters[10] >> 8);
             RTMACAdd3.SelectedIndex = (IDParameters[11] & 255);
-            RTMACAdd4.SelectedIndex = (int)(IDParameters[11] >> 8);
+            RTMACAdd4.SelectedIndex = (IDParameters[11] >> 8);
             RTMACAdd5.SelectedIndex = (IDParameters[12] & 255);
-            RTMACAdd6.SelectedIndex = (int)(IDParameters[12] >> 8);
+            RTMACAdd6.SelectedIndex = (IDParameters[12] >> 8);
 
             // AFS Setup tab
             AFSSingleAirflowText1.Items.Clear(); AFSSingleAirflowText2.Items.Clear();
