@@ -316,17 +316,17 @@ namespace ServiceToolTestPlatform
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = AFSDualAirflowText15_SelectedIndexChanged;
+				EventHandler handler = AFSDualAirflowText15_SelectedIndexChanged;
 				ComboBox comboBox = _AFSDualAirflowText15;
 				if (comboBox != null)
 				{
-					comboBox.SelectedIndexChanged -= value2;
+					comboBox.SelectedIndexChanged -= handler;
 				}
 				_AFSDualAirflowText15 = value;
 				comboBox = _AFSDualAirflowText15;
 				if (comboBox != null)
 				{
-					comboBox.SelectedIndexChanged += value2;
+					comboBox.SelectedIndexChanged += handler;
 				}
 			}
 		}
@@ -353,17 +353,17 @@ namespace ServiceToolTestPlatform
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = AFSDualAirflowText14_SelectedIndexChanged;
+				EventHandler handler = AFSDualAirflowText14_SelectedIndexChanged;
 				ComboBox comboBox = _AFSDualAirflowText14;
 				if (comboBox != null)
 				{
-					comboBox.SelectedIndexChanged -= value2;
+					comboBox.SelectedIndexChanged -= handler;
 				}
 				_AFSDualAirflowText14 = value;
 				comboBox = _AFSDualAirflowText14;
 				if (comboBox != null)
 				{
-					comboBox.SelectedIndexChanged += value2;
+					comboBox.SelectedIndexChanged += handler;
 				}
 			}
 		}
@@ -390,17 +390,17 @@ namespace ServiceToolTestPlatform
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = AFSDualAirflowText13_SelectedIndexChanged;
+				EventHandler handler = AFSDualAirflowText13_SelectedIndexChanged;
 				ComboBox comboBox = _AFSDualAirflowText13;
 				if (comboBox != null)
 				{
-					comboBox.SelectedIndexChanged -= value2;
+					comboBox.SelectedIndexChanged -= handler;
 				}
 				_AFSDualAirflowText13 = value;
 				comboBox = _AFSDualAirflowText13;
 				if (comboBox != null)
 				{
-					comboBox.SelectedIndexChanged += value2;
+					comboBox.SelectedIndexChanged += handler;
 				}
 			}
 		}
@@ -427,17 +427,17 @@ namespace ServiceToolTestPlatform
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = AFSDualAirflowText12_SelectedIndexChanged;
+				EventHandler handler = AFSDualAirflowText12_SelectedIndexChanged;
 				ComboBox comboBox = _AFSDualAirflowText12;
 				if (comboBox != null)
 				{
-					comboBox.SelectedIndexChanged -= value2;
+					comboBox.SelectedIndexChanged -= handler;
 				}
 				_AFSDualAirflowText12 = value;
 				comboBox = _AFSDualAirflowText12;
 				if (comboBox != null)
 				{
-					comboBox.SelectedIndexChanged += value2;
+					comboBox.SelectedIndexChanged += handler;
 				}
 			}
 		}
@@ -464,17 +464,17 @@ namespace ServiceToolTestPlatform
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = AFSDualAirflowText11_SelectedIndexChanged;
+				EventHandler handler = AFSDualAirflowText11_SelectedIndexChanged;
 				ComboBox comboBox = _AFSDualAirflowText11;
 				if (comboBox != null)
 				{
-					comboBox.SelectedIndexChanged -= value2;
+					comboBox.SelectedIndexChanged -= handler;
 				}
 				_AFSDualAirflowText11 = value;
 				comboBox = _AFSDualAirflowText11;
 				if (comboBox != null)
 				{
-					comboBox.SelectedIndexChanged += value2;
+					comboBox.SelectedIndexChanged += handler;
 				}
 			}
 		}
@@ -501,17 +501,17 @@ namespace ServiceToolTestPlatform
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = AFSDualAirflowText10_SelectedIndexChanged;
+				EventHandler handler = AFSDualAirflowText10_SelectedIndexChanged;
 				ComboBox comboBox = _AFSDualAirflowText10;
 				if (comboBox != null)
 				{
-					comboBox.SelectedIndexChanged -= value2;
+					comboBox.SelectedIndexChanged -= handler;
 				}
 				_AFSDualAirflowText10 = value;
 				comboBox = _AFSDualAirflowText10;
 				if (comboBox != null)
 				{
-					comboBox.SelectedIndexChanged += value2;
+					comboBox.SelectedIndexChanged += handler;
 				}
 			}
 		}

@@ -179,17 +179,17 @@ namespace ServiceToolTestPlatform
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				global::System.EventHandler value2 = this.GraphTypeSelectDropDown_SelectedIndexChanged_1;
-				var selectedIndexChangedEventHandler = this._GraphTypeSelectDropDown;
-				if ((selectedIndexChangedEventHandler != null))
+				global::System.EventHandler handler = this.GraphTypeSelectDropDown_SelectedIndexChanged_1;
+				var control = this._GraphTypeSelectDropDown;
+				if ((control != null))
 				{
-					selectedIndexChangedEventHandler.SelectedIndexChanged -= value2;
+					control.SelectedIndexChanged -= handler;
 				}
 				this._GraphTypeSelectDropDown = value;
-				selectedIndexChangedEventHandler = this._GraphTypeSelectDropDown;
-				if ((selectedIndexChangedEventHandler != null))
+				control = this._GraphTypeSelectDropDown;
+				if ((control != null))
 				{
-					selectedIndexChangedEventHandler.SelectedIndexChanged += value2;
+					control.SelectedIndexChanged += handler;
 				}
 			}
 		}
@@ -201,17 +201,17 @@ namespace ServiceToolTestPlatform
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				global::System.EventHandler<global::System.Windows.Forms.DataVisualization.Charting.ViewEventArgs> value2 = this.RangeModified;
-				var axisViewChangedEventHandler = this._ChartMain;
-				if ((object)axisViewChangedEventHandler != null)
+				global::System.EventHandler<global::System.Windows.Forms.DataVisualization.Charting.ViewEventArgs> handler = this.RangeModified;
+				var control = this._ChartMain;
+				if ((object)control != null)
 				{
-					axisViewChangedEventHandler.AxisViewChanged -= value2;
+					control.AxisViewChanged -= handler;
 				}
 				this._ChartMain = value;
-				axisViewChangedEventHandler = this._ChartMain;
-				if ((object)axisViewChangedEventHandler != null)
+				control = this._ChartMain;
+				if ((object)control != null)
 				{
-					axisViewChangedEventHandler.AxisViewChanged += value2;
+					control.AxisViewChanged += handler;
 				}
 			}
 		}
@@ -423,17 +423,17 @@ namespace ServiceToolTestPlatform
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				global::System.EventHandler value2 = this.AFSSizeCheckBox_CheckedChanged;
-				var checkedChangedEventHandler = this._AFSSizeCheckBox;
-				if ((checkedChangedEventHandler != null))
+				global::System.EventHandler handler = this.AFSSizeCheckBox_CheckedChanged;
+				var control = this._AFSSizeCheckBox;
+				if ((control != null))
 				{
-					checkedChangedEventHandler.CheckedChanged -= value2;
+					control.CheckedChanged -= handler;
 				}
 				this._AFSSizeCheckBox = value;
-				checkedChangedEventHandler = this._AFSSizeCheckBox;
-				if ((checkedChangedEventHandler != null))
+				control = this._AFSSizeCheckBox;
+				if ((control != null))
 				{
-					checkedChangedEventHandler.CheckedChanged += value2;
+					control.CheckedChanged += handler;
 				}
 			}
 		}
