@@ -179,7 +179,7 @@ namespace ServiceToolTestPlatform
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				global::System.EventHandler handler = this.GraphTypeSelectDropDown_SelectedIndexChanged_1;
+				global::System.EventHandler handler = this.GraphTypeSelectDropDown_SelectedIndexChanged;
 				var control = this._GraphTypeSelectDropDown;
 				if ((control != null))
 				{

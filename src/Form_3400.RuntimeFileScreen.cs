@@ -73,7 +73,7 @@ namespace ServiceToolTestPlatform
 			}
 		}
 		
-		private void GraphTypeSelectDropDown_SelectedIndexChanged_1(object sender, EventArgs e)
+		private void GraphTypeSelectDropDown_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			//Reset Graph
 			ChartMain.ChartAreas[0].AxisX.Minimum = 0;
