@@ -25,9 +25,9 @@ namespace ServiceToolTestPlatform
 			int column;
 			byte LSB;
 			byte MSB;
-			bool DataReceived;
-			int Index1;
-			int Index2;
+			bool lowerHalfRead;
+			int pageOffset;
+			int addressHighByte;
 			int i;
 			int j;
 			int k;
@@ -708,28 +708,28 @@ namespace ServiceToolTestPlatform
 			Module1.DataTextFileTable.Rows[13][0] = "POWER LOG";
 			Module1.DataTextFileTable.Rows[13][2] = "Record Count";
 			Module1.DataTextFileTable.Rows[13][3] = MaxPowerLog;
-			DataReceived = false;
-			Index1 = 0;
+			lowerHalfRead = false;
+			pageOffset = 0;
 			for (i = 0; i <= 99; i++)
 			{
 			    StatusBarValue = 10 + i;
 				//---- fix word 127 bug ----
-				if (DataReceived == false)
+				if (lowerHalfRead == false)
 				{
 					LSB = 0;
 					if (i > 0)
 					{
-						 Index1++;
+						 pageOffset++;
 					}
-					DataReceived = true;
+					lowerHalfRead = true;
 				}
 				else
 				{
 					LSB = 128;
-					DataReceived = false;
+					lowerHalfRead = false;
 				}
-				Index2 = 80 + Index1;
-				Module1.OutStream = new byte[] {0, 0, 0, 0, 0, 6, 0, 3, (byte)Index2, LSB, 0, (byte)64};
+				addressHighByte = 80 + pageOffset;
+				Module1.OutStream = new byte[] {0, 0, 0, 0, 0, 6, 0, 3, (byte)addressHighByte, LSB, 0, (byte)64};
 				Module1.ServerStream.Write(Module1.OutStream,0,Module1.OutStream.Length);
 				Module1.ServerStream.Flush();
 				Module1.ServerStream.Read(Module1.InStream,0,Module1.ClientSocket.ReceiveBufferSize);
@@ -804,34 +804,34 @@ namespace ServiceToolTestPlatform
 			//---- start reading black box logs ----
 			Module1.DataTextFileTable.Rows[116][0] = "BLACK BOX LOG";
 			Module1.DataTextFileTable.Rows[116][2] = "Record Count";
-			DataReceived = false;
-			Index1 = 0;
+			lowerHalfRead = false;
+			pageOffset = 0;
 			for (i = 0; i <= 99; i++)
 			{
 			    StatusBarValue = 110 + i;
 				//---- fix word 127 bug ----
-				if (DataReceived == false)
+				if (lowerHalfRead == false)
 				{
 					LSB = 0;
 					if (i > 0)
 					{
-						Index1++;
+						pageOffset++;
 					}
-					DataReceived = true;
+					lowerHalfRead = true;
 				}
 				else
 				{
 					LSB = 128;
-					DataReceived = false;
+					lowerHalfRead = false;
 				}
-				Index2 = 16 + Index1;
-				Module1.OutStream = new byte[] {0, 0, 0, 0, 0, 6, 0, 3, (byte)Index2, (byte)LSB, 0, (byte)64};
+				addressHighByte = 16 + pageOffset;
+				Module1.OutStream = new byte[] {0, 0, 0, 0, 0, 6, 0, 3, (byte)addressHighByte, (byte)LSB, 0, (byte)64};
 				Module1.ServerStream.Write(Module1.OutStream,0,Module1.OutStream.Length);
 				Module1.ServerStream.Flush();
 				Module1.ServerStream.Read(Module1.InStream,0,Module1.ClientSocket.ReceiveBufferSize);
 				StoreDataLower(5,i);
 				LSB += 64;
-				Module1.OutStream = new byte[] {0, 0, 0, 0, 0, 6, 0, 3, (byte)Index2, (byte)LSB, 0, (byte)64};
+				Module1.OutStream = new byte[] {0, 0, 0, 0, 0, 6, 0, 3, (byte)addressHighByte, (byte)LSB, 0, (byte)64};
 				Module1.ServerStream.Write(Module1.OutStream,0,Module1.OutStream.Length);
 				Module1.ServerStream.Flush();
 				Module1.ServerStream.Read(Module1.InStream,0,Module1.ClientSocket.ReceiveBufferSize);
