@@ -825,13 +825,13 @@ namespace ServiceToolTestPlatform
 					lowerHalfRead = false;
 				}
 				addressHighByte = 16 + pageOffset;
-				Module1.OutStream = new byte[] {0, 0, 0, 0, 0, 6, 0, 3, (byte)addressHighByte, (byte)LSB, 0, (byte)64};
+				Module1.OutStream = new byte[] {0, 0, 0, 0, 0, 6, 0, 3, (byte)addressHighByte, LSB, 0, (byte)64};
 				Module1.ServerStream.Write(Module1.OutStream,0,Module1.OutStream.Length);
 				Module1.ServerStream.Flush();
 				Module1.ServerStream.Read(Module1.InStream,0,Module1.ClientSocket.ReceiveBufferSize);
 				StoreDataLower(5,i);
 				LSB += 64;
-				Module1.OutStream = new byte[] {0, 0, 0, 0, 0, 6, 0, 3, (byte)addressHighByte, (byte)LSB, 0, (byte)64};
+				Module1.OutStream = new byte[] {0, 0, 0, 0, 0, 6, 0, 3, (byte)addressHighByte, LSB, 0, (byte)64};
 				Module1.ServerStream.Write(Module1.OutStream,0,Module1.OutStream.Length);
 				Module1.ServerStream.Flush();
 				Module1.ServerStream.Read(Module1.InStream,0,Module1.ClientSocket.ReceiveBufferSize);
@@ -2058,7 +2058,7 @@ namespace ServiceToolTestPlatform
 			for (j = 1; j <= 208; j = j + 4)
 			{
 			    StatusBarValue = 424 + j;
-				Module1.OutStream = new byte[] {0, 0, 0, 0, 0, 6, 0, 3, (byte)LSB, (byte)MSB, 0, (byte)64};
+				Module1.OutStream = new byte[] {0, 0, 0, 0, 0, 6, 0, 3, LSB, MSB, 0, (byte)64};
 				Module1.ServerStream.Write(Module1.OutStream,0,Module1.OutStream.Length);
 				Module1.ServerStream.Flush();
 				Module1.ServerStream.Read(Module1.InStream,0,Module1.ClientSocket.ReceiveBufferSize);
