@@ -34,12 +34,12 @@ namespace ServiceToolTestPlatform
 		{
 			int iData;
 			int i = 0;
-			int Loop = 9;
+			int byteOffset = 9;
 
 			for (i = 0; i <= 64; i++)
 			{
-				iData = Convert.ToInt32((Module1.InStream[Loop] * 256) + Module1.InStream[Loop + 1]);
-				Loop = Loop + 2;
+				iData = Convert.ToInt32((Module1.InStream[byteOffset] * 256) + Module1.InStream[byteOffset + 1]);
+				byteOffset = byteOffset + 2;
 
 				switch (SelectData)
 				{
@@ -69,12 +69,12 @@ namespace ServiceToolTestPlatform
 		{
 			int iData;
 			int i = 0;
-			int Loop = 9;
+			int byteOffset = 9;
 
 			for (i = 0; i <= 64; i++)
 			{
-				iData = Convert.ToInt32((Module1.InStream[Loop] * 256) + Module1.InStream[Loop + 1]);
-				Loop = Loop + 2;
+				iData = Convert.ToInt32((Module1.InStream[byteOffset] * 256) + Module1.InStream[byteOffset + 1]);
+				byteOffset = byteOffset + 2;
 				switch (SelectData)
 				{
 					case 1:

@@ -21,7 +21,7 @@ namespace ServiceToolTestPlatform
 			ShowModule3 = false;
 			DataColumn c;
 			DataRow row;
-			DataRow s;
+			DataRow newRow;
 			int column;
 			byte LSB;
 			byte MSB;
@@ -102,8 +102,8 @@ namespace ServiceToolTestPlatform
 			    Module1.DataTextFileTable.Columns.Add("Column" + Conversions.ToString(i), typeof(string));
 			for (j = 1; j <= 220; j++)
 			{
-				s = Module1.DataTextFileTable.NewRow();
-				Module1.DataTextFileTable.Rows.InsertAt(s,0);
+				newRow = Module1.DataTextFileTable.NewRow();
+				Module1.DataTextFileTable.Rows.InsertAt(newRow,0);
 			}
 			//---- unit configuration ----
 			StatusBarValue = 8;
@@ -2039,8 +2039,8 @@ namespace ServiceToolTestPlatform
 				for (j = 1; j <= 209; j++)
 				{
 					StatusBarValue = 215 + j;
-					s = AFSUnitDataFileTable.NewRow();
-					AFSUnitDataFileTable.Rows.InsertAt(s,0);
+					newRow = AFSUnitDataFileTable.NewRow();
+					AFSUnitDataFileTable.Rows.InsertAt(newRow,0);
 				}
 			}
 			catch (Microsoft.VisualBasic.FileIO.MalformedLineException ex)
