@@ -70,8 +70,8 @@ namespace ServiceToolTestPlatform
                 TempUserTextFileTable.Rows[k][9] = nC & 255;
                 TempUserTextFileTable.Rows[k][10] = nC >> 8;
 
-                TempUserTextFileTable.Rows[k][11] = AirFlowDualMaxIndex[k] & 255;
-                TempUserTextFileTable.Rows[k][12] = (ushort)(AirFlowDualMaxIndex[k] >> 8);
+                TempUserTextFileTable.Rows[k][11] = AirFlowDualMax[k] & 255;
+                TempUserTextFileTable.Rows[k][12] = (ushort)(AirFlowDualMax[k] >> 8);
 
                 // Aircraft Category
                 string s = AircraftCategoryText[k];
@@ -155,7 +155,7 @@ namespace ServiceToolTestPlatform
                         Conversions.ToString(Operators.AddObject(row.Cells[5].Value, Operators.MultiplyObject(row.Cells[6].Value, 256)))));
                     AirFlowDualIndex[k] = checked((ushort)Module1.GetIndexvalue(new decimal(2500L), new decimal(10000L), new decimal(50L),
                         Conversions.ToString(Operators.AddObject(row.Cells[7].Value, Operators.MultiplyObject(row.Cells[8].Value, 256)))));
-                    AirFlowDualMaxIndex[k] = Conversions.ToUShort(Operators.AddObject(row.Cells[11].Value, Operators.MultiplyObject(row.Cells[12].Value, 256)));
+                    AirFlowDualMax[k] = Conversions.ToUShort(Operators.AddObject(row.Cells[11].Value, Operators.MultiplyObject(row.Cells[12].Value, 256)));
                     PressureSingleIndex[k] = checked((ushort)Module1.GetIndexvalue(new decimal(4000L), new decimal(10000L), new decimal(50L),
                         Conversions.ToString(Operators.AddObject(row.Cells[9].Value, Operators.MultiplyObject(row.Cells[10].Value, 256)))));
 
@@ -266,8 +266,8 @@ namespace ServiceToolTestPlatform
                 TempUserTextFileTable.Rows[k][9] = nC & 255;
                 TempUserTextFileTable.Rows[k][10] = nC >> 8;
 
-                TempUserTextFileTable.Rows[k][11] = AirFlowDualMaxIndex[k] & 255;
-                TempUserTextFileTable.Rows[k][12] = (ushort)(AirFlowDualMaxIndex[k] >> 8);
+                TempUserTextFileTable.Rows[k][11] = AirFlowDualMax[k] & 255;
+                TempUserTextFileTable.Rows[k][12] = (ushort)(AirFlowDualMax[k] >> 8);
 
                 // Aircraft Category
                 string s = AircraftCategoryText[k];

@@ -2068,7 +2068,7 @@ namespace ServiceToolTestPlatform
         private ushort[] AircraftBodyTypeIndex;
         private ushort[] AirFlowSingleIndex;
         private ushort[] AirFlowDualIndex;
-        private ushort[] AirFlowDualMaxIndex;
+        private ushort[] AirFlowDualMax;
         private ushort[] PressureSingleIndex;
         private ushort AFSPageNumber;
         private ushort AFSMaxPages;
@@ -2082,7 +2082,7 @@ namespace ServiceToolTestPlatform
         private ushort[] AircraftBodyTypeDefaultIndex;
         private ushort[] AirFlowSingleDefaultIndex;
         private ushort[] AirFlowDualDefaultIndex;
-        private ushort[] AirFlowDualMaxDefaultIndex;
+        private ushort[] AirFlowDualMaxDefault;
         private ushort[] PressureSingleDefaultIndex;
         private ushort AFSMaxDefaultPages;
         private ushort AFSMaxDefaultRecords;

@@ -589,7 +589,7 @@ namespace ServiceToolTestPlatform
             AFSPageNumber = 1;
             try
             {
-                AFSMaxRecords = DecodeAircraftTable(table, IATACodeText, AircraftTypeText, AircraftMfrText, AircraftCategoryText, AircraftVisibleBool, AircraftBodyTypeIndex, AirFlowSingleIndex, AirFlowDualIndex, AirFlowDualMaxIndex, PressureSingleIndex);
+                AFSMaxRecords = DecodeAircraftTable(table, IATACodeText, AircraftTypeText, AircraftMfrText, AircraftCategoryText, AircraftVisibleBool, AircraftBodyTypeIndex, AirFlowSingleIndex, AirFlowDualIndex, AirFlowDualMax, PressureSingleIndex);
                 if (AFSMaxRecords < 208)
                 {
                     AFSMaxPages = (ushort)((AFSMaxRecords + 15) / 16);
@@ -610,7 +610,7 @@ namespace ServiceToolTestPlatform
             AFSMaxDefaultRecords = 208;
             try
             {
-                AFSMaxDefaultRecords = DecodeAircraftTable(TempUserTextFileTable, IATACodeDefaultText, AircraftTypeDefaultText, AircraftMfrDefaultText, AircraftCategoryDefaultText, AircraftVisibleDefaultBool, AircraftBodyTypeDefaultIndex, AirFlowSingleDefaultIndex, AirFlowDualDefaultIndex, AirFlowDualMaxDefaultIndex, PressureSingleDefaultIndex);
+                AFSMaxDefaultRecords = DecodeAircraftTable(TempUserTextFileTable, IATACodeDefaultText, AircraftTypeDefaultText, AircraftMfrDefaultText, AircraftCategoryDefaultText, AircraftVisibleDefaultBool, AircraftBodyTypeDefaultIndex, AirFlowSingleDefaultIndex, AirFlowDualDefaultIndex, AirFlowDualMaxDefault, PressureSingleDefaultIndex);
                 if (AFSMaxDefaultRecords < 208)
                 {
                     AFSMaxDefaultPages = (ushort)((AFSMaxDefaultRecords + 15) / 16);
@@ -683,7 +683,7 @@ namespace ServiceToolTestPlatform
                             AircraftBodyTypeIndex[AFSMaxRecords] = AircraftBodyTypeDefaultIndex[y];
                             AirFlowSingleIndex[AFSMaxRecords] = AirFlowSingleDefaultIndex[y];
                             AirFlowDualIndex[AFSMaxRecords] = AirFlowDualDefaultIndex[y];
-                            AirFlowDualMaxIndex[AFSMaxRecords] = AirFlowDualMaxDefaultIndex[y];
+                            AirFlowDualMax[AFSMaxRecords] = AirFlowDualMaxDefault[y];
                             PressureSingleIndex[AFSMaxRecords] = PressureSingleDefaultIndex[y];
                             AFSMaxPages = AFSMaxDefaultPages;
                             if (Operators.CompareString(AircraftTypeDefaultText[y], "0", false) != 0)

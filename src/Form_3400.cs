@@ -34,7 +34,7 @@ namespace ServiceToolTestPlatform
             AircraftBodyTypeIndex = new ushort[209];
             AirFlowSingleIndex = new ushort[209];
             AirFlowDualIndex = new ushort[209];
-            AirFlowDualMaxIndex = new ushort[209];
+            AirFlowDualMax = new ushort[209];
             PressureSingleIndex = new ushort[209];
             IATACodeDefaultText = new string[209];
             AircraftTypeDefaultText = new string[209];
@@ -45,7 +45,7 @@ namespace ServiceToolTestPlatform
             AircraftBodyTypeDefaultIndex = new ushort[209];
             AirFlowSingleDefaultIndex = new ushort[209];
             AirFlowDualDefaultIndex = new ushort[209];
-            AirFlowDualMaxDefaultIndex = new ushort[209];
+            AirFlowDualMaxDefault = new ushort[209];
             PressureSingleDefaultIndex = new ushort[209];
             AFSUnitDataFileTable = null;
             StatusBarValue = 0;
