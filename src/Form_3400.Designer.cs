@@ -86,7 +86,7 @@ namespace ServiceToolTestPlatform
         private Timer _Timer1;
         private bool ModifyMainGraph;
         private bool DataLoaded;
-        private bool LoadedData;
+        private bool GridColumnsFormatted;
         private short YSecondaryMin;
         private short YSecondaryMax;
         private int MaxBlackBox;

@@ -27,9 +27,9 @@ namespace ServiceToolTestPlatform
 				DataGridView1.SuspendLayout();
 				DataGridView1.DataSource = Module1.DataTextFileTable;
 				DataGridView1.ResumeLayout();
-				if (LoadedData == false)
+				if (GridColumnsFormatted == false)
 				{
-					LoadedData = true;
+					GridColumnsFormatted = true;
 					int q = DataGridView1.ColumnCount - 1;
 					for (int i = 0; i <= q; i++)
 					{

@@ -16,7 +16,7 @@ namespace ServiceToolTestPlatform
             TempUserTextFileTable = null;
             ModifyMainGraph = true;
             DataLoaded = false;
-            LoadedData = false;
+            GridColumnsFormatted = false;
             YSecondaryMin = 0;
             YSecondaryMax = 8000;
             GlobalParameters = new int[131];
