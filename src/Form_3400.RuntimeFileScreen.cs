@@ -27,9 +27,9 @@ namespace ServiceToolTestPlatform
 				DataGridView1.SuspendLayout();
 				DataGridView1.DataSource = Module1.DataTextFileTable;
 				DataGridView1.ResumeLayout();
-				if (LoadedData == false)
+				if (GridColumnsFormatted == false)
 				{
-					LoadedData = true;
+					GridColumnsFormatted = true;
 					int q = DataGridView1.ColumnCount - 1;
 					for (int i = 0; i <= q; i++)
 					{
@@ -73,7 +73,7 @@ namespace ServiceToolTestPlatform
 			}
 		}
 		
-		private void GraphTypeSelectDropDown_SelectedIndexChanged_1(object sender, EventArgs e)
+		private void GraphTypeSelectDropDown_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			//Reset Graph
 			ChartMain.ChartAreas[0].AxisX.Minimum = 0;
