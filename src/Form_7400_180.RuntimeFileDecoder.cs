@@ -17,8 +17,8 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     byte UVCheckLow;
     byte UVCheckHigh;
     System.TimeSpan Span;
-    long num;
-    long num2;
+    long value;
+    long denominator;
 
     for (i = 1; i <= 7; i++)
     {
@@ -294,37 +294,37 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     Module1.DataTextFileTable.Rows[1][12] = "Serial Number";
     Module1.DataTextFileTable.Rows[1][13] = Module1.GetBatterySerialNumber(BMSLogParameters[49], BMSLogParameters[50], BMSLogParameters[51], BMSLogParameters[52], BMSLogParameters[53]);
     Module1.DataTextFileTable.Rows[2][12] = "Charge Time";
-    num = BMSLogParameters[7];
-    num <<= 16;
-    num += BMSLogParameters[6];
-    Module1.DataTextFileTable.Rows[2][13] = Strings.FormatNumber(Convert.ToDouble(num) / 1d, 0);
+    value = BMSLogParameters[7];
+    value <<= 16;
+    value += BMSLogParameters[6];
+    Module1.DataTextFileTable.Rows[2][13] = Strings.FormatNumber(Convert.ToDouble(value) / 1d, 0);
     Module1.DataTextFileTable.Rows[3][12] = "Charge Power";
-    num = BMSLogParameters[9];
-    num <<= 16;
-    num += BMSLogParameters[8];
-    Module1.DataTextFileTable.Rows[3][13] = Strings.FormatNumber(Convert.ToDouble(num) / 8d, 0);
+    value = BMSLogParameters[9];
+    value <<= 16;
+    value += BMSLogParameters[8];
+    Module1.DataTextFileTable.Rows[3][13] = Strings.FormatNumber(Convert.ToDouble(value) / 8d, 0);
     Module1.DataTextFileTable.Rows[4][12] = "Time Used";
-    num = BMSLogParameters[19];
-    num <<= 16;
-    num += BMSLogParameters[18];
-    Span = new System.TimeSpan(checked(10000000L * num));
+    value = BMSLogParameters[19];
+    value <<= 16;
+    value += BMSLogParameters[18];
+    Span = new System.TimeSpan(checked(10000000L * value));
     Module1.DataTextFileTable.Rows[4][13] = Span.Days.ToString("00") + ":" + Span.Hours.ToString("00") + ":" + Span.Minutes.ToString("00") + ":" + Span.Seconds.ToString("00");
     Module1.DataTextFileTable.Rows[5][12] = "Power Used";
-    num = BMSLogParameters[21];
-    num <<= 16;
-    num += BMSLogParameters[20];
-    Module1.DataTextFileTable.Rows[5][13] = Strings.FormatNumber(Convert.ToDouble(num) / 4d, 0);
+    value = BMSLogParameters[21];
+    value <<= 16;
+    value += BMSLogParameters[20];
+    Module1.DataTextFileTable.Rows[5][13] = Strings.FormatNumber(Convert.ToDouble(value) / 4d, 0);
     Module1.DataTextFileTable.Rows[6][12] = "Average Temp";
-    num = BMSLogParameters[45];
-    num <<= 16;
-    num += BMSLogParameters[44];
-    num2 = BMSLogParameters[47];
-    num2 <<= 16;
-    num2 += BMSLogParameters[46];
+    value = BMSLogParameters[45];
+    value <<= 16;
+    value += BMSLogParameters[44];
+    denominator = BMSLogParameters[47];
+    denominator <<= 16;
+    denominator += BMSLogParameters[46];
 
-    if (num2 != 0L)
+    if (denominator != 0L)
     {
-        Module1.DataTextFileTable.Rows[6][13] = Strings.FormatNumber(decimal.Divide(num, num2), 0);
+        Module1.DataTextFileTable.Rows[6][13] = Strings.FormatNumber(decimal.Divide(value, denominator), 0);
     }
     else
     {
@@ -335,37 +335,37 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     Module1.DataTextFileTable.Rows[1][15] = "Serial Number";
     Module1.DataTextFileTable.Rows[1][16] = Module1.GetBatterySerialNumber(BMSLogParameters[97], BMSLogParameters[98], BMSLogParameters[99], BMSLogParameters[100], BMSLogParameters[101]);
     Module1.DataTextFileTable.Rows[2][15] = "Charge Time";
-    num = BMSLogParameters[55];
-    num <<= 16;
-    num += BMSLogParameters[54];
-    Module1.DataTextFileTable.Rows[2][16] = Strings.FormatNumber(Convert.ToDouble(num) / 1d, 0);
+    value = BMSLogParameters[55];
+    value <<= 16;
+    value += BMSLogParameters[54];
+    Module1.DataTextFileTable.Rows[2][16] = Strings.FormatNumber(Convert.ToDouble(value) / 1d, 0);
     Module1.DataTextFileTable.Rows[3][15] = "Charge Power";
-    num = BMSLogParameters[57];
-    num <<= 16;
-    num += BMSLogParameters[56];
-    Module1.DataTextFileTable.Rows[3][16] = Strings.FormatNumber(Convert.ToDouble(num) / 8d, 0);
+    value = BMSLogParameters[57];
+    value <<= 16;
+    value += BMSLogParameters[56];
+    Module1.DataTextFileTable.Rows[3][16] = Strings.FormatNumber(Convert.ToDouble(value) / 8d, 0);
     Module1.DataTextFileTable.Rows[4][15] = "Time Used";
-    num = BMSLogParameters[67];
-    num <<= 16;
-    num += BMSLogParameters[66];
-    Span = new System.TimeSpan(checked(10000000L * num));
+    value = BMSLogParameters[67];
+    value <<= 16;
+    value += BMSLogParameters[66];
+    Span = new System.TimeSpan(checked(10000000L * value));
     Module1.DataTextFileTable.Rows[4][16] = Span.Days.ToString("00") + ":" + Span.Hours.ToString("00") + ":" + Span.Minutes.ToString("00") + ":" + Span.Seconds.ToString("00");
     Module1.DataTextFileTable.Rows[5][15] = "Power Used";
-    num = BMSLogParameters[69];
-    num <<= 16;
-    num += BMSLogParameters[68];
-    Module1.DataTextFileTable.Rows[5][16] = Strings.FormatNumber(Convert.ToDouble(num) / 4d, 0);
+    value = BMSLogParameters[69];
+    value <<= 16;
+    value += BMSLogParameters[68];
+    Module1.DataTextFileTable.Rows[5][16] = Strings.FormatNumber(Convert.ToDouble(value) / 4d, 0);
     Module1.DataTextFileTable.Rows[6][15] = "Average Temp";
-    num = BMSLogParameters[93];
-    num <<= 16;
-    num += BMSLogParameters[92];
-    num2 = BMSLogParameters[95];
-    num2 <<= 16;
-    num2 += BMSLogParameters[94];
+    value = BMSLogParameters[93];
+    value <<= 16;
+    value += BMSLogParameters[92];
+    denominator = BMSLogParameters[95];
+    denominator <<= 16;
+    denominator += BMSLogParameters[94];
 
-    if (num2 != 0L)
+    if (denominator != 0L)
     {
-        Module1.DataTextFileTable.Rows[6][16] = Strings.FormatNumber(decimal.Divide(num, num2), 0);
+        Module1.DataTextFileTable.Rows[6][16] = Strings.FormatNumber(decimal.Divide(value, denominator), 0);
     }
     else
     {
@@ -376,37 +376,37 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     Module1.DataTextFileTable.Rows[1][18] = "Serial Number";
     Module1.DataTextFileTable.Rows[1][19] = Module1.GetBatterySerialNumber(BMSLogParameters[145], BMSLogParameters[146], BMSLogParameters[147], BMSLogParameters[148], BMSLogParameters[149]);
     Module1.DataTextFileTable.Rows[2][18] = "Charge Time";
-    num = BMSLogParameters[103];
-    num <<= 16;
-    num += BMSLogParameters[102];
-    Module1.DataTextFileTable.Rows[2][19] = Strings.FormatNumber(Convert.ToDouble(num) / 1d, 0);
+    value = BMSLogParameters[103];
+    value <<= 16;
+    value += BMSLogParameters[102];
+    Module1.DataTextFileTable.Rows[2][19] = Strings.FormatNumber(Convert.ToDouble(value) / 1d, 0);
     Module1.DataTextFileTable.Rows[3][18] = "Charge Power";
-    num = BMSLogParameters[105];
-    num <<= 16;
-    num += BMSLogParameters[104];
-    Module1.DataTextFileTable.Rows[3][19] = Strings.FormatNumber(Convert.ToDouble(num) / 8d, 0);
+    value = BMSLogParameters[105];
+    value <<= 16;
+    value += BMSLogParameters[104];
+    Module1.DataTextFileTable.Rows[3][19] = Strings.FormatNumber(Convert.ToDouble(value) / 8d, 0);
     Module1.DataTextFileTable.Rows[4][18] = "Time Used";
-    num = BMSLogParameters[115];
-    num <<= 16;
-    num += BMSLogParameters[114];
-    Span = new System.TimeSpan(checked(10000000L * num));
+    value = BMSLogParameters[115];
+    value <<= 16;
+    value += BMSLogParameters[114];
+    Span = new System.TimeSpan(checked(10000000L * value));
     Module1.DataTextFileTable.Rows[4][19] = Span.Days.ToString("00") + ":" + Span.Hours.ToString("00") + ":" + Span.Minutes.ToString("00") + ":" + Span.Seconds.ToString("00");
     Module1.DataTextFileTable.Rows[5][18] = "Power Used";
-    num = BMSLogParameters[117];
-    num <<= 16;
-    num += BMSLogParameters[116];
-    Module1.DataTextFileTable.Rows[5][19] = Strings.FormatNumber(Convert.ToDouble(num) / 4d, 0);
+    value = BMSLogParameters[117];
+    value <<= 16;
+    value += BMSLogParameters[116];
+    Module1.DataTextFileTable.Rows[5][19] = Strings.FormatNumber(Convert.ToDouble(value) / 4d, 0);
     Module1.DataTextFileTable.Rows[6][18] = "Average Temp";
-    num = BMSLogParameters[141];
-    num <<= 16;
-    num += BMSLogParameters[140];
-    num2 = BMSLogParameters[143];
-    num2 <<= 16;
-    num2 += BMSLogParameters[142];
+    value = BMSLogParameters[141];
+    value <<= 16;
+    value += BMSLogParameters[140];
+    denominator = BMSLogParameters[143];
+    denominator <<= 16;
+    denominator += BMSLogParameters[142];
 
-    if (num2 != 0L)
+    if (denominator != 0L)
     {
-        Module1.DataTextFileTable.Rows[6][19] = Strings.FormatNumber(decimal.Divide(num, num2), 0);
+        Module1.DataTextFileTable.Rows[6][19] = Strings.FormatNumber(decimal.Divide(value, denominator), 0);
     }
     else
     {
@@ -417,37 +417,37 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     Module1.DataTextFileTable.Rows[1][21] = "Serial Number";
     Module1.DataTextFileTable.Rows[1][22] = Module1.GetBatterySerialNumber(BMSLogParameters[193], BMSLogParameters[194], BMSLogParameters[195], BMSLogParameters[196], BMSLogParameters[197]);
     Module1.DataTextFileTable.Rows[2][21] = "Charge Time";
-    num = BMSLogParameters[151];
-    num <<= 16;
-    num += BMSLogParameters[150];
-    Module1.DataTextFileTable.Rows[2][22] = Strings.FormatNumber(Convert.ToDouble(num) / 1d, 0);
+    value = BMSLogParameters[151];
+    value <<= 16;
+    value += BMSLogParameters[150];
+    Module1.DataTextFileTable.Rows[2][22] = Strings.FormatNumber(Convert.ToDouble(value) / 1d, 0);
     Module1.DataTextFileTable.Rows[3][21] = "Charge Power";
-    num = BMSLogParameters[153];
-    num <<= 16;
-    num += BMSLogParameters[152];
-    Module1.DataTextFileTable.Rows[3][22] = Strings.FormatNumber(Convert.ToDouble(num) / 8d, 0);
+    value = BMSLogParameters[153];
+    value <<= 16;
+    value += BMSLogParameters[152];
+    Module1.DataTextFileTable.Rows[3][22] = Strings.FormatNumber(Convert.ToDouble(value) / 8d, 0);
     Module1.DataTextFileTable.Rows[4][21] = "Time Used";
-    num = BMSLogParameters[163];
-    num <<= 16;
-    num += BMSLogParameters[162];
-    Span = new System.TimeSpan(checked(10000000L * num));
+    value = BMSLogParameters[163];
+    value <<= 16;
+    value += BMSLogParameters[162];
+    Span = new System.TimeSpan(checked(10000000L * value));
     Module1.DataTextFileTable.Rows[4][22] = Span.Days.ToString("00") + ":" + Span.Hours.ToString("00") + ":" + Span.Minutes.ToString("00") + ":" + Span.Seconds.ToString("00");
     Module1.DataTextFileTable.Rows[5][21] = "Power Used";
-    num = BMSLogParameters[165];
-    num <<= 16;
-    num += BMSLogParameters[164];
-    Module1.DataTextFileTable.Rows[5][22] = Strings.FormatNumber(Convert.ToDouble(num) / 4d, 0);
+    value = BMSLogParameters[165];
+    value <<= 16;
+    value += BMSLogParameters[164];
+    Module1.DataTextFileTable.Rows[5][22] = Strings.FormatNumber(Convert.ToDouble(value) / 4d, 0);
     Module1.DataTextFileTable.Rows[6][21] = "Average Temp";
-    num = BMSLogParameters[189];
-    num <<= 16;
-    num += BMSLogParameters[188];
-    num2 = BMSLogParameters[191];
-    num2 <<= 16;
-    num2 += BMSLogParameters[190];
+    value = BMSLogParameters[189];
+    value <<= 16;
+    value += BMSLogParameters[188];
+    denominator = BMSLogParameters[191];
+    denominator <<= 16;
+    denominator += BMSLogParameters[190];
 
-    if (num2 != 0L)
+    if (denominator != 0L)
     {
-        Module1.DataTextFileTable.Rows[6][22] = Strings.FormatNumber(decimal.Divide(num, num2), 0);
+        Module1.DataTextFileTable.Rows[6][22] = Strings.FormatNumber(decimal.Divide(value, denominator), 0);
     }
     else
     {
@@ -458,37 +458,37 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     Module1.DataTextFileTable.Rows[1][24] = "Serial Number";
     Module1.DataTextFileTable.Rows[1][25] = Module1.GetBatterySerialNumber(BMSLogParameters[241], BMSLogParameters[242], BMSLogParameters[243], BMSLogParameters[244], BMSLogParameters[245]);
     Module1.DataTextFileTable.Rows[2][24] = "Charge Time";
-    num = BMSLogParameters[199];
-    num <<= 16;
-    num += BMSLogParameters[198];
-    Module1.DataTextFileTable.Rows[2][25] = Strings.FormatNumber(Convert.ToDouble(num) / 1d, 0);
+    value = BMSLogParameters[199];
+    value <<= 16;
+    value += BMSLogParameters[198];
+    Module1.DataTextFileTable.Rows[2][25] = Strings.FormatNumber(Convert.ToDouble(value) / 1d, 0);
     Module1.DataTextFileTable.Rows[3][24] = "Charge Power";
-    num = BMSLogParameters[201];
-    num <<= 16;
-    num += BMSLogParameters[200];
-    Module1.DataTextFileTable.Rows[3][25] = Strings.FormatNumber(Convert.ToDouble(num) / 8d, 0);
+    value = BMSLogParameters[201];
+    value <<= 16;
+    value += BMSLogParameters[200];
+    Module1.DataTextFileTable.Rows[3][25] = Strings.FormatNumber(Convert.ToDouble(value) / 8d, 0);
     Module1.DataTextFileTable.Rows[4][24] = "Time Used";
-    num = BMSLogParameters[211];
-    num <<= 16;
-    num += BMSLogParameters[210];
-    Span = new System.TimeSpan(checked(10000000L * num));
+    value = BMSLogParameters[211];
+    value <<= 16;
+    value += BMSLogParameters[210];
+    Span = new System.TimeSpan(checked(10000000L * value));
     Module1.DataTextFileTable.Rows[4][25] = Span.Days.ToString("00") + ":" + Span.Hours.ToString("00") + ":" + Span.Minutes.ToString("00") + ":" + Span.Seconds.ToString("00");
     Module1.DataTextFileTable.Rows[5][24] = "Power Used";
-    num = BMSLogParameters[213];
-    num <<= 16;
-    num += BMSLogParameters[212];
-    Module1.DataTextFileTable.Rows[5][25] = Strings.FormatNumber(Convert.ToDouble(num) / 4d, 0);
+    value = BMSLogParameters[213];
+    value <<= 16;
+    value += BMSLogParameters[212];
+    Module1.DataTextFileTable.Rows[5][25] = Strings.FormatNumber(Convert.ToDouble(value) / 4d, 0);
     Module1.DataTextFileTable.Rows[6][24] = "Average Temp";
-    num = BMSLogParameters[237];
-    num <<= 16;
-    num += BMSLogParameters[236];
-    num2 = BMSLogParameters[239];
-    num2 <<= 16;
-    num2 += BMSLogParameters[238];
+    value = BMSLogParameters[237];
+    value <<= 16;
+    value += BMSLogParameters[236];
+    denominator = BMSLogParameters[239];
+    denominator <<= 16;
+    denominator += BMSLogParameters[238];
 
-    if (num2 != 0L)
+    if (denominator != 0L)
     {
-        Module1.DataTextFileTable.Rows[6][25] = Strings.FormatNumber(decimal.Divide(num, num2), 0);
+        Module1.DataTextFileTable.Rows[6][25] = Strings.FormatNumber(decimal.Divide(value, denominator), 0);
     }
     else
     {
