@@ -428,9 +428,9 @@ namespace ServiceToolTestPlatform
             get { return _Button7400SaveChart; }
             set
             {
-                if (_Button7400SaveChart != null) _Button7400SaveChart.Click -= Button5400SaveChart_Click;
+                if (_Button7400SaveChart != null) _Button7400SaveChart.Click -= Button7400SaveChart_Click;
                 _Button7400SaveChart = value;
-                if (_Button7400SaveChart != null) _Button7400SaveChart.Click += Button5400SaveChart_Click;
+                if (_Button7400SaveChart != null) _Button7400SaveChart.Click += Button7400SaveChart_Click;
             }
         }
 

@@ -416,7 +416,7 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private void Button5400SaveChart_Click(object sender, EventArgs e)
+        private void Button7400SaveChart_Click(object sender, EventArgs e)
         {
             // 
             // Save last test chart to JPEG

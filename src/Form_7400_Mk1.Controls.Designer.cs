@@ -216,13 +216,13 @@ namespace ServiceToolTestPlatform
             {
                 if (_Button7400SaveChart != null)
                 {
-                    _Button7400SaveChart.Click -= Button5400SaveChart_Click;
+                    _Button7400SaveChart.Click -= Button7400SaveChart_Click;
                 }
 
                 _Button7400SaveChart = value;
                 if (_Button7400SaveChart != null)
                 {
-                    _Button7400SaveChart.Click += Button5400SaveChart_Click;
+                    _Button7400SaveChart.Click += Button7400SaveChart_Click;
                 }
             }
         }

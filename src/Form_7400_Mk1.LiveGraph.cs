@@ -7,7 +7,7 @@ namespace ServiceToolTestPlatform
 {
     public partial class Form_7400_Mk1 : System.Windows.Forms.Form
     {
-        private void ComboBox5_SelectedIndexChanged_1(object sender, System.EventArgs e)
+        private void ComboBox5_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             IndexChangedSub();
         }

@@ -383,7 +383,7 @@ namespace ServiceToolTestPlatform {
             }
         }
 
-        private void Button5400SaveChart_Click(object sender, System.EventArgs e) {
+        private void Button7400SaveChart_Click(object sender, System.EventArgs e) {
             SaveFileDialog1.Filter = "(*.Jpeg)|*.Jpeg";
             SaveFileDialog1.FileName = "";
             SaveFileDialog1.ShowDialog();

@@ -57,13 +57,13 @@ namespace ServiceToolTestPlatform
             {
                 if (_ComboBox5 != null)
                 {
-                    _ComboBox5.SelectedIndexChanged -= ComboBox5_SelectedIndexChanged_1;
+                    _ComboBox5.SelectedIndexChanged -= ComboBox5_SelectedIndexChanged;
                 }
 
                 _ComboBox5 = value;
                 if (_ComboBox5 != null)
                 {
-                    _ComboBox5.SelectedIndexChanged += ComboBox5_SelectedIndexChanged_1;
+                    _ComboBox5.SelectedIndexChanged += ComboBox5_SelectedIndexChanged;
                 }
             }
         }
