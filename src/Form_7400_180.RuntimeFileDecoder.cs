@@ -13,7 +13,7 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     int i;
     System.Data.DataRow DR;
     int m;
-    string vbHex;
+    string serviceTimeHex;
     byte UVCheckLow;
     byte UVCheckHigh;
     System.TimeSpan Span;
@@ -188,9 +188,9 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     Module1.DataTextFileTable.Rows[2][10] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][23])) / 32768d, 3);
     Module1.DataTextFileTable.Rows[3][9] = "Next Service Time";
 
-    vbHex = Microsoft.VisualBasic.Conversion.Hex(Module1.DataTextFileTable.Rows[11][48]);
+    serviceTimeHex = Microsoft.VisualBasic.Conversion.Hex(Module1.DataTextFileTable.Rows[11][48]);
 
-    switch (vbHex.Last())
+    switch (serviceTimeHex.Last())
     {
         case '1':
             {
@@ -265,23 +265,23 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
             }
     }
 
-    switch (Strings.Len(vbHex))
+    switch (Strings.Len(serviceTimeHex))
     {
         case 2:
             {
-                Module1.DataTextFileTable.Rows[3][10] = Module1.DataTextFileTable.Rows[3][10] + " " + Conversions.ToDecimal("&H" + vbHex.Substring(0, 1));
+                Module1.DataTextFileTable.Rows[3][10] = Module1.DataTextFileTable.Rows[3][10] + " " + Conversions.ToDecimal("&H" + serviceTimeHex.Substring(0, 1));
                 break;
             }
 
         case 3:
             {
-                Module1.DataTextFileTable.Rows[3][10] = Module1.DataTextFileTable.Rows[3][10] + " " + Conversions.ToDecimal("&H" + vbHex.Substring(0, 2));
+                Module1.DataTextFileTable.Rows[3][10] = Module1.DataTextFileTable.Rows[3][10] + " " + Conversions.ToDecimal("&H" + serviceTimeHex.Substring(0, 2));
                 break;
             }
 
         case 4:
             {
-                Module1.DataTextFileTable.Rows[3][10] = Module1.DataTextFileTable.Rows[3][10] + " " + Conversions.ToDecimal("&H" + vbHex.Substring(0, 3));
+                Module1.DataTextFileTable.Rows[3][10] = Module1.DataTextFileTable.Rows[3][10] + " " + Conversions.ToDecimal("&H" + serviceTimeHex.Substring(0, 3));
                 break;
             }
     }

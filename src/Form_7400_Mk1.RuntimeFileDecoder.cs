@@ -162,9 +162,9 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[2][13] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][23])) / 32768, 3);    // Battery Voltage Calibration
 
             Module1.DataTextFileTable.Rows[3][12] = "Next Service Time";
-            string TempString2 = Conversion.Hex(Module1.DataTextFileTable.Rows[11][48]);
+            string serviceTimeHex = Conversion.Hex(Module1.DataTextFileTable.Rows[11][48]);
 
-            switch (TempString2.Last())
+            switch (serviceTimeHex.Last())
             {
                 case '1':
                     {
@@ -247,7 +247,7 @@ namespace ServiceToolTestPlatform
 
             int gg;
 
-            gg = Strings.Len(TempString2);
+            gg = Strings.Len(serviceTimeHex);
             switch (gg)
             {
                 // 1# hex digit is month 1-9: 1199
@@ -255,19 +255,19 @@ namespace ServiceToolTestPlatform
                 // 3# hex digits are month & 2# of the year: A100-C25 
                 case 2:
                     {
-                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + TempString2.Substring(0, 1));
+                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + serviceTimeHex.Substring(0, 1));
                         break;
                     }
 
                 case 3:
                     {
-                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + TempString2.Substring(0, 2));
+                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + serviceTimeHex.Substring(0, 2));
                         break;
                     }
 
                 case 4:
                     {
-                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + TempString2.Substring(0, 3));
+                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + serviceTimeHex.Substring(0, 3));
                         break;
                     }
 
@@ -304,10 +304,10 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[10][5] = "";
             Module1.DataTextFileTable.Rows[10][8] = "";
 
-            int gg2;
+            int column;
             var loopTo1 = 100;
-            for (gg2 = 11; gg2 <= loopTo1; gg2++)
-                Module1.DataTextFileTable.Rows[10][gg2] = "";
+            for (column = 11; column <= loopTo1; column++)
+                Module1.DataTextFileTable.Rows[10][column] = "";
 
             Module1.DataTextFileTable.Rows.Remove(Module1.DataTextFileTable.Rows[11]);
             Module1.DataTextFileTable.Rows[11][0] = "RUNTIME DATA";
