@@ -245,10 +245,7 @@ namespace ServiceToolTestPlatform
                     }
             }
 
-            int gg;
-
-            gg = Strings.Len(serviceTimeHex);
-            switch (gg)
+            switch (Strings.Len(serviceTimeHex))
             {
                 // 1# hex digit is month 1-9: 1199
                 // 2# hex digits are month & 1# of the year: A20-C20
