@@ -69,7 +69,6 @@ namespace ServiceToolTestPlatform
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     byte1 = 0;
                     ProjectData.ClearProjectError();
                 }
@@ -80,7 +79,6 @@ namespace ServiceToolTestPlatform
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     byte2 = 0;
                     ProjectData.ClearProjectError();
                 }
@@ -92,7 +90,6 @@ namespace ServiceToolTestPlatform
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     byte3 = 0;
                     ProjectData.ClearProjectError();
                 }
@@ -365,7 +362,6 @@ namespace ServiceToolTestPlatform
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     byte1 = 0;
                     ProjectData.ClearProjectError();
                 }
@@ -376,7 +372,6 @@ namespace ServiceToolTestPlatform
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     byte2 = 0;
                     ProjectData.ClearProjectError();
                 }
@@ -387,7 +382,6 @@ namespace ServiceToolTestPlatform
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     byte3 = 0;
                     ProjectData.ClearProjectError();
                 }
@@ -1779,7 +1773,6 @@ namespace ServiceToolTestPlatform
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
                 ProjectData.ClearProjectError();
             }
         }

@@ -150,7 +150,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var ex1 = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -172,7 +171,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -202,7 +200,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -230,7 +227,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -258,7 +254,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -286,7 +281,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -314,7 +308,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -342,7 +335,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -370,7 +362,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -398,7 +389,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
