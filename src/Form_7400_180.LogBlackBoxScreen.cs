@@ -61,10 +61,10 @@ namespace ServiceToolTestPlatform
                 byte byte1;
                 byte byte2;
                 byte byte3;
-                byte0 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 255)));
+                byte0 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 255)));
                 try
                 {
-                    byte1 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 8), 255)));
+                    byte1 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 8), 255)));
                 }
                 catch (Exception ex)
                 {
@@ -74,7 +74,7 @@ namespace ServiceToolTestPlatform
                 }
                 try
                 {
-                    byte2 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 16), 255)));
+                    byte2 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 16), 255)));
                 }
                 catch (Exception ex)
                 {
@@ -85,7 +85,7 @@ namespace ServiceToolTestPlatform
 
                 try
                 {
-                    byte3 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 24), 255)));
+                    byte3 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 24), 255)));
                 }
                 catch (Exception ex)
                 {
@@ -354,10 +354,10 @@ namespace ServiceToolTestPlatform
                     InStatus32.Checked = false;
                 }
 
-                byte0 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 255)));
+                byte0 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 255)));
                 try
                 {
-                    byte1 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 8), 255)));
+                    byte1 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 8), 255)));
                 }
                 catch (Exception ex)
                 {
@@ -367,7 +367,7 @@ namespace ServiceToolTestPlatform
                 }
                 try
                 {
-                    byte2 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 16), 255)));
+                    byte2 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 16), 255)));
                 }
                 catch (Exception ex)
                 {
@@ -377,7 +377,7 @@ namespace ServiceToolTestPlatform
                 }
                 try
                 {
-                    byte3 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 24), 255)));
+                    byte3 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 24), 255)));
                 }
                 catch (Exception ex)
                 {

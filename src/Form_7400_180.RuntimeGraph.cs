@@ -54,9 +54,9 @@ namespace ServiceToolTestPlatform
             // Primarily, this configures min/max based on last row available
 
             ChartMain.ChartAreas[0].AxisX.Minimum = 0d;
-            ChartMain.ChartAreas[0].AxisX.Maximum = (double)Conversions.ToDouble(DataGridView1[0, DataGridView1.RowCount - 1].Value);
+            ChartMain.ChartAreas[0].AxisX.Maximum = Conversions.ToDouble(DataGridView1[0, DataGridView1.RowCount - 1].Value);
             ChartMain.ChartAreas[0].AxisX2.Minimum = 0d;
-            ChartMain.ChartAreas[0].AxisX2.Maximum = (double)Conversions.ToDouble(DataGridView1[0, DataGridView1.RowCount - 1].Value);
+            ChartMain.ChartAreas[0].AxisX2.Maximum = Conversions.ToDouble(DataGridView1[0, DataGridView1.RowCount - 1].Value);
             ChartMain.Series[0].XAxisType = AxisType.Primary;
             ChartMain.Series[0].YAxisType = AxisType.Primary;
             ChartMain.Series[0].BorderDashStyle = ChartDashStyle.Solid;
