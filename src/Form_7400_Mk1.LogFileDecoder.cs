@@ -356,7 +356,7 @@ namespace ServiceToolTestPlatform {
             MyValue1 = BMSLogParameters[19];
             MyValue1 <<= 16;
             MyValue1 = MyValue1 + BMSLogParameters[18];
-            var myTimeSpan = new TimeSpan((long)(10000000 * MyValue1));
+            var myTimeSpan = new TimeSpan(10000000 * MyValue1);
             Module1.DataTextFileTable.Rows[1][22] = myTimeSpan.Days.ToString("00") + ":" + myTimeSpan.Hours.ToString("00") + ":" + myTimeSpan.Minutes.ToString("00") + ":" + myTimeSpan.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[0][23] = "Power Used";
             MyValue1 = BMSLogParameters[21];
@@ -388,7 +388,7 @@ namespace ServiceToolTestPlatform {
             MyValue1 = BMSLogParameters[67];
             MyValue1 <<= 16;
             MyValue1 = MyValue1 + BMSLogParameters[66];
-            myTimeSpan = new TimeSpan((long)(10000000 * MyValue1));
+            myTimeSpan = new TimeSpan(10000000 * MyValue1);
             Module1.DataTextFileTable.Rows[2][22] = myTimeSpan.Days.ToString("00") + ":" + myTimeSpan.Hours.ToString("00") + ":" + myTimeSpan.Minutes.ToString("00") + ":" + myTimeSpan.Seconds.ToString("00");
             MyValue1 = BMSLogParameters[69];
             MyValue1 <<= 16;
@@ -418,7 +418,7 @@ namespace ServiceToolTestPlatform {
             MyValue1 = BMSLogParameters[115];
             MyValue1 <<= 16;
             MyValue1 = MyValue1 + BMSLogParameters[114];
-            myTimeSpan = new TimeSpan((long)(10000000 * MyValue1));
+            myTimeSpan = new TimeSpan(10000000 * MyValue1);
             Module1.DataTextFileTable.Rows[3][22] = myTimeSpan.Days.ToString("00") + ":" + myTimeSpan.Hours.ToString("00") + ":" + myTimeSpan.Minutes.ToString("00") + ":" + myTimeSpan.Seconds.ToString("00");
             MyValue1 = BMSLogParameters[117];
             MyValue1 <<= 16;
@@ -448,7 +448,7 @@ namespace ServiceToolTestPlatform {
             MyValue1 = BMSLogParameters[163];
             MyValue1 <<= 16;
             MyValue1 = MyValue1 + BMSLogParameters[162];
-            myTimeSpan = new TimeSpan((long)(10000000 * MyValue1));
+            myTimeSpan = new TimeSpan(10000000 * MyValue1);
             Module1.DataTextFileTable.Rows[4][22] = myTimeSpan.Days.ToString("00") + ":" + myTimeSpan.Hours.ToString("00") + ":" + myTimeSpan.Minutes.ToString("00") + ":" + myTimeSpan.Seconds.ToString("00");
             MyValue1 = BMSLogParameters[165];
             MyValue1 <<= 16;
@@ -496,7 +496,7 @@ namespace ServiceToolTestPlatform {
             MyValue1 = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
             MyValue1 <<= 16;
             MyValue1 = Conversions.ToLong(Operators.AddObject(MyValue1, Module1.DataTextFileTable.Rows[14][6]));
-            myTimeSpan = new TimeSpan((long)(10000000 * MyValue1));
+            myTimeSpan = new TimeSpan(10000000 * MyValue1);
             Module1.DataTextFileTable.Rows[13][6] = myTimeSpan.Days.ToString("00") + ":" + myTimeSpan.Hours.ToString("00") + ":" + myTimeSpan.Minutes.ToString("00") + ":" + myTimeSpan.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[13][7] = "Total Power Used";
             MyValue1 = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);

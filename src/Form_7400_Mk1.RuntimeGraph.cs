@@ -67,7 +67,7 @@ namespace ServiceToolTestPlatform {
                 DataGridView1.SuspendLayout();
                 DataGridView1.DataSource = Module1.DataTextFileTable;
                 DataGridView1.ResumeLayout();
-                for (int i = 0, loopTo = checked((int)DataGridView1.ColumnCount - 1); i <= loopTo; i += 1) {
+                for (int i = 0, loopTo = checked(DataGridView1.ColumnCount - 1); i <= loopTo; i += 1) {
                     DataGridView1.Columns[i].HeaderCell.Style.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
                     DataGridView1.Columns[i].DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
                     DataGridView1.Columns[i].ReadOnly = true;
@@ -84,9 +84,9 @@ namespace ServiceToolTestPlatform {
 
         private void GraphTypeSelectDropDown_SelectedIndexChanged(object sender, System.EventArgs e) {
             ChartMain.ChartAreas[0].AxisX.Minimum = (double)0;
-            ChartMain.ChartAreas[0].AxisX.Maximum = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[0, checked((int)DataGridView1.RowCount - 1)].Value);
+            ChartMain.ChartAreas[0].AxisX.Maximum = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[0, checked(DataGridView1.RowCount - 1)].Value);
             ChartMain.ChartAreas[0].AxisX2.Minimum = (double)0;
-            ChartMain.ChartAreas[0].AxisX2.Maximum = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[0, checked((int)DataGridView1.RowCount - 1)].Value);
+            ChartMain.ChartAreas[0].AxisX2.Maximum = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[0, checked(DataGridView1.RowCount - 1)].Value);
             {
                 var withBlock = ChartMain.Series[0];
                 withBlock.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
