@@ -1026,10 +1026,10 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[117][32] = "Battery 1 Status";
             for (int R = 118, loopTo43 = 217; R <= loopTo43; R++) {
                 try {
-                    int newvalue;
-                    newvalue = Conversions.ToInteger(Module1.DataTextFileTable.Rows[R][76]);
-                    Module1.DataTextFileTable.Rows[R][32] = GetBatteryStatusText(ref newvalue);
-                    Module1.DataTextFileTable.Rows[R][76] = newvalue;
+                    int statusCode;
+                    statusCode = Conversions.ToInteger(Module1.DataTextFileTable.Rows[R][76]);
+                    Module1.DataTextFileTable.Rows[R][32] = GetBatteryStatusText(ref statusCode);
+                    Module1.DataTextFileTable.Rows[R][76] = statusCode;
                 }
                 catch (Exception ex) {
                 }
@@ -1084,10 +1084,10 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[117][37] = "Battery 2 Status";
             for (int R = 118, loopTo48 = 217; R <= loopTo48; R++) {
                 try {
-                    int newvalue;
-                    newvalue = Conversions.ToInteger(Module1.DataTextFileTable.Rows[R][86]);
-                    Module1.DataTextFileTable.Rows[R][37] = GetBatteryStatusText(ref newvalue);
-                    Module1.DataTextFileTable.Rows[R][86] = newvalue;
+                    int statusCode;
+                    statusCode = Conversions.ToInteger(Module1.DataTextFileTable.Rows[R][86]);
+                    Module1.DataTextFileTable.Rows[R][37] = GetBatteryStatusText(ref statusCode);
+                    Module1.DataTextFileTable.Rows[R][86] = statusCode;
                 }
                 catch (Exception ex) {
                 }
@@ -1142,10 +1142,10 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[117][42] = "Battery 3 Status";
             for (int R = 118, loopTo53 = 217; R <= loopTo53; R++) {
                 try {
-                    int newvalue;
-                    newvalue = Conversions.ToInteger(Module1.DataTextFileTable.Rows[R][96]);
-                    Module1.DataTextFileTable.Rows[R][42] = GetBatteryStatusText(ref newvalue);
-                    Module1.DataTextFileTable.Rows[R][96] = newvalue;
+                    int statusCode;
+                    statusCode = Conversions.ToInteger(Module1.DataTextFileTable.Rows[R][96]);
+                    Module1.DataTextFileTable.Rows[R][42] = GetBatteryStatusText(ref statusCode);
+                    Module1.DataTextFileTable.Rows[R][96] = statusCode;
                 }
                 catch (Exception ex) {
                 }
@@ -1200,10 +1200,10 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[117][47] = "Battery 4 Status";
             for (int R = 118; R <= 217; R++) {
                 try {
-                    int newvalue;
-                    newvalue = Conversions.ToInteger(Module1.DataTextFileTable.Rows[R][106]);
-                    Module1.DataTextFileTable.Rows[R][47] = GetBatteryStatusText(ref newvalue);
-                    Module1.DataTextFileTable.Rows[R][106] = newvalue;
+                    int statusCode;
+                    statusCode = Conversions.ToInteger(Module1.DataTextFileTable.Rows[R][106]);
+                    Module1.DataTextFileTable.Rows[R][47] = GetBatteryStatusText(ref statusCode);
+                    Module1.DataTextFileTable.Rows[R][106] = statusCode;
                 }
                 catch (Exception ex) {
                 }
