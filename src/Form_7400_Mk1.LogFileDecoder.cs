@@ -343,125 +343,125 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[4][18] = "Battery 4";
             Module1.DataTextFileTable.Rows[4][19] = Module1.GetBatterySerialNumber(BMSLogParameters[193], BMSLogParameters[194], BMSLogParameters[195], BMSLogParameters[196], BMSLogParameters[197]);
             Module1.DataTextFileTable.Rows[0][20] = "Charge Time";
-            long MyValue1 = BMSLogParameters[7];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[6];
-            Module1.DataTextFileTable.Rows[1][20] = Strings.FormatNumber(Convert.ToDouble(MyValue1) / 1, 0);
+            long value = BMSLogParameters[7];
+            value <<= 16;
+            value = value + BMSLogParameters[6];
+            Module1.DataTextFileTable.Rows[1][20] = Strings.FormatNumber(Convert.ToDouble(value) / 1, 0);
             Module1.DataTextFileTable.Rows[0][21] = "Charge Power";
-            MyValue1 = BMSLogParameters[9];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[8];
-            Module1.DataTextFileTable.Rows[1][21] = Strings.FormatNumber(Convert.ToDouble(MyValue1) / 8, 0);
+            value = BMSLogParameters[9];
+            value <<= 16;
+            value = value + BMSLogParameters[8];
+            Module1.DataTextFileTable.Rows[1][21] = Strings.FormatNumber(Convert.ToDouble(value) / 8, 0);
             Module1.DataTextFileTable.Rows[0][22] = "Time Used";
-            MyValue1 = BMSLogParameters[19];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[18];
-            var myTimeSpan = new TimeSpan(10000000 * MyValue1);
+            value = BMSLogParameters[19];
+            value <<= 16;
+            value = value + BMSLogParameters[18];
+            var myTimeSpan = new TimeSpan(10000000 * value);
             Module1.DataTextFileTable.Rows[1][22] = myTimeSpan.Days.ToString("00") + ":" + myTimeSpan.Hours.ToString("00") + ":" + myTimeSpan.Minutes.ToString("00") + ":" + myTimeSpan.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[0][23] = "Power Used";
-            MyValue1 = BMSLogParameters[21];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[20];
-            Module1.DataTextFileTable.Rows[1][23] = Strings.FormatNumber(Convert.ToDouble(MyValue1) / 4, 0);
+            value = BMSLogParameters[21];
+            value <<= 16;
+            value = value + BMSLogParameters[20];
+            Module1.DataTextFileTable.Rows[1][23] = Strings.FormatNumber(Convert.ToDouble(value) / 4, 0);
             Module1.DataTextFileTable.Rows[0][24] = "Average Temp";
-            long MyValue4 = BMSLogParameters[45];
-            MyValue4 <<= 16;
-            MyValue4 = MyValue4 + BMSLogParameters[44];
-            long MyValue5 = BMSLogParameters[47];
-            MyValue5 <<= 16;
-            MyValue5 = MyValue5 + BMSLogParameters[46];
-            if (MyValue5 > 0L) {
-                Module1.DataTextFileTable.Rows[1][24] = Strings.FormatNumber(Decimal.Divide(MyValue4, MyValue5), 0);
+            long numerator = BMSLogParameters[45];
+            numerator <<= 16;
+            numerator = numerator + BMSLogParameters[44];
+            long denominator = BMSLogParameters[47];
+            denominator <<= 16;
+            denominator = denominator + BMSLogParameters[46];
+            if (denominator > 0L) {
+                Module1.DataTextFileTable.Rows[1][24] = Strings.FormatNumber(Decimal.Divide(numerator, denominator), 0);
             }
             else {
                 Module1.DataTextFileTable.Rows[1][24] = 0;
             }
 
-            MyValue1 = BMSLogParameters[55];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[54];
-            Module1.DataTextFileTable.Rows[2][20] = Strings.FormatNumber(Convert.ToDouble(MyValue1) / 1, 0);
-            MyValue1 = BMSLogParameters[57];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[56];
-            Module1.DataTextFileTable.Rows[2][21] = Strings.FormatNumber(Convert.ToDouble(MyValue1) / 8, 0);
-            MyValue1 = BMSLogParameters[67];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[66];
-            myTimeSpan = new TimeSpan(10000000 * MyValue1);
+            value = BMSLogParameters[55];
+            value <<= 16;
+            value = value + BMSLogParameters[54];
+            Module1.DataTextFileTable.Rows[2][20] = Strings.FormatNumber(Convert.ToDouble(value) / 1, 0);
+            value = BMSLogParameters[57];
+            value <<= 16;
+            value = value + BMSLogParameters[56];
+            Module1.DataTextFileTable.Rows[2][21] = Strings.FormatNumber(Convert.ToDouble(value) / 8, 0);
+            value = BMSLogParameters[67];
+            value <<= 16;
+            value = value + BMSLogParameters[66];
+            myTimeSpan = new TimeSpan(10000000 * value);
             Module1.DataTextFileTable.Rows[2][22] = myTimeSpan.Days.ToString("00") + ":" + myTimeSpan.Hours.ToString("00") + ":" + myTimeSpan.Minutes.ToString("00") + ":" + myTimeSpan.Seconds.ToString("00");
-            MyValue1 = BMSLogParameters[69];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[68];
-            Module1.DataTextFileTable.Rows[2][23] = Strings.FormatNumber(Convert.ToDouble(MyValue1) / 4, 0);
-            MyValue4 = BMSLogParameters[93];
-            MyValue4 <<= 16;
-            MyValue4 = MyValue4 + BMSLogParameters[92];
-            MyValue5 = BMSLogParameters[95];
-            MyValue5 <<= 16;
-            MyValue5 = MyValue5 + BMSLogParameters[94];
-            if (MyValue5 > 0L) {
-                Module1.DataTextFileTable.Rows[2][24] = Strings.FormatNumber(Decimal.Divide(MyValue4, MyValue5), 0);
+            value = BMSLogParameters[69];
+            value <<= 16;
+            value = value + BMSLogParameters[68];
+            Module1.DataTextFileTable.Rows[2][23] = Strings.FormatNumber(Convert.ToDouble(value) / 4, 0);
+            numerator = BMSLogParameters[93];
+            numerator <<= 16;
+            numerator = numerator + BMSLogParameters[92];
+            denominator = BMSLogParameters[95];
+            denominator <<= 16;
+            denominator = denominator + BMSLogParameters[94];
+            if (denominator > 0L) {
+                Module1.DataTextFileTable.Rows[2][24] = Strings.FormatNumber(Decimal.Divide(numerator, denominator), 0);
             }
             else {
                 Module1.DataTextFileTable.Rows[2][24] = 0;
             }
 
-            MyValue1 = BMSLogParameters[103];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[102];
-            Module1.DataTextFileTable.Rows[3][20] = Strings.FormatNumber(Convert.ToDouble(MyValue1) / 1, 0);
-            MyValue1 = BMSLogParameters[105];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[104];
-            Module1.DataTextFileTable.Rows[3][21] = Strings.FormatNumber(Convert.ToDouble(MyValue1) / 8, 0);
-            MyValue1 = BMSLogParameters[115];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[114];
-            myTimeSpan = new TimeSpan(10000000 * MyValue1);
+            value = BMSLogParameters[103];
+            value <<= 16;
+            value = value + BMSLogParameters[102];
+            Module1.DataTextFileTable.Rows[3][20] = Strings.FormatNumber(Convert.ToDouble(value) / 1, 0);
+            value = BMSLogParameters[105];
+            value <<= 16;
+            value = value + BMSLogParameters[104];
+            Module1.DataTextFileTable.Rows[3][21] = Strings.FormatNumber(Convert.ToDouble(value) / 8, 0);
+            value = BMSLogParameters[115];
+            value <<= 16;
+            value = value + BMSLogParameters[114];
+            myTimeSpan = new TimeSpan(10000000 * value);
             Module1.DataTextFileTable.Rows[3][22] = myTimeSpan.Days.ToString("00") + ":" + myTimeSpan.Hours.ToString("00") + ":" + myTimeSpan.Minutes.ToString("00") + ":" + myTimeSpan.Seconds.ToString("00");
-            MyValue1 = BMSLogParameters[117];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[116];
-            Module1.DataTextFileTable.Rows[3][23] = Strings.FormatNumber(Convert.ToDouble(MyValue1) / 4, 0);
-            MyValue4 = BMSLogParameters[141];
-            MyValue4 <<= 16;
-            MyValue4 = MyValue4 + BMSLogParameters[140];
-            MyValue5 = BMSLogParameters[143];
-            MyValue5 <<= 16;
-            MyValue5 = MyValue5 + BMSLogParameters[142];
-            if (MyValue5 > 0L) {
-                Module1.DataTextFileTable.Rows[3][24] = Strings.FormatNumber(Decimal.Divide(MyValue4, MyValue5), 0);
+            value = BMSLogParameters[117];
+            value <<= 16;
+            value = value + BMSLogParameters[116];
+            Module1.DataTextFileTable.Rows[3][23] = Strings.FormatNumber(Convert.ToDouble(value) / 4, 0);
+            numerator = BMSLogParameters[141];
+            numerator <<= 16;
+            numerator = numerator + BMSLogParameters[140];
+            denominator = BMSLogParameters[143];
+            denominator <<= 16;
+            denominator = denominator + BMSLogParameters[142];
+            if (denominator > 0L) {
+                Module1.DataTextFileTable.Rows[3][24] = Strings.FormatNumber(Decimal.Divide(numerator, denominator), 0);
             }
             else {
                 Module1.DataTextFileTable.Rows[3][24] = 0;
             }
 
-            MyValue1 = BMSLogParameters[151];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[150];
-            Module1.DataTextFileTable.Rows[4][20] = Strings.FormatNumber(Convert.ToDouble(MyValue1) / 1, 0);
-            MyValue1 = BMSLogParameters[153];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[152];
-            Module1.DataTextFileTable.Rows[4][21] = Strings.FormatNumber(Convert.ToDouble(MyValue1) / 8, 0);
-            MyValue1 = BMSLogParameters[163];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[162];
-            myTimeSpan = new TimeSpan(10000000 * MyValue1);
+            value = BMSLogParameters[151];
+            value <<= 16;
+            value = value + BMSLogParameters[150];
+            Module1.DataTextFileTable.Rows[4][20] = Strings.FormatNumber(Convert.ToDouble(value) / 1, 0);
+            value = BMSLogParameters[153];
+            value <<= 16;
+            value = value + BMSLogParameters[152];
+            Module1.DataTextFileTable.Rows[4][21] = Strings.FormatNumber(Convert.ToDouble(value) / 8, 0);
+            value = BMSLogParameters[163];
+            value <<= 16;
+            value = value + BMSLogParameters[162];
+            myTimeSpan = new TimeSpan(10000000 * value);
             Module1.DataTextFileTable.Rows[4][22] = myTimeSpan.Days.ToString("00") + ":" + myTimeSpan.Hours.ToString("00") + ":" + myTimeSpan.Minutes.ToString("00") + ":" + myTimeSpan.Seconds.ToString("00");
-            MyValue1 = BMSLogParameters[165];
-            MyValue1 <<= 16;
-            MyValue1 = MyValue1 + BMSLogParameters[164];
-            Module1.DataTextFileTable.Rows[4][23] = Strings.FormatNumber(Convert.ToDouble(MyValue1) / 4, 0);
-            MyValue4 = BMSLogParameters[189];
-            MyValue4 <<= 16;
-            MyValue4 = MyValue4 + BMSLogParameters[188];
-            MyValue5 = BMSLogParameters[191];
-            MyValue5 <<= 16;
-            MyValue5 = MyValue5 + BMSLogParameters[190];
-            if (MyValue5 > 0L) {
-                Module1.DataTextFileTable.Rows[4][24] = Strings.FormatNumber(Decimal.Divide(MyValue4, MyValue5), 0);
+            value = BMSLogParameters[165];
+            value <<= 16;
+            value = value + BMSLogParameters[164];
+            Module1.DataTextFileTable.Rows[4][23] = Strings.FormatNumber(Convert.ToDouble(value) / 4, 0);
+            numerator = BMSLogParameters[189];
+            numerator <<= 16;
+            numerator = numerator + BMSLogParameters[188];
+            denominator = BMSLogParameters[191];
+            denominator <<= 16;
+            denominator = denominator + BMSLogParameters[190];
+            if (denominator > 0L) {
+                Module1.DataTextFileTable.Rows[4][24] = Strings.FormatNumber(Decimal.Divide(numerator, denominator), 0);
             }
             else {
                 Module1.DataTextFileTable.Rows[4][24] = 0;
@@ -493,16 +493,16 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[13][2] = "Record Count";
             Module1.DataTextFileTable.Rows[13][3] = MaxPowerLog;
             Module1.DataTextFileTable.Rows[13][5] = "Total Run Time DD:HH:MM:SS";
-            MyValue1 = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
-            MyValue1 <<= 16;
-            MyValue1 = Conversions.ToLong(Operators.AddObject(MyValue1, Module1.DataTextFileTable.Rows[14][6]));
-            myTimeSpan = new TimeSpan(10000000 * MyValue1);
+            value = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
+            value <<= 16;
+            value = Conversions.ToLong(Operators.AddObject(value, Module1.DataTextFileTable.Rows[14][6]));
+            myTimeSpan = new TimeSpan(10000000 * value);
             Module1.DataTextFileTable.Rows[13][6] = myTimeSpan.Days.ToString("00") + ":" + myTimeSpan.Hours.ToString("00") + ":" + myTimeSpan.Minutes.ToString("00") + ":" + myTimeSpan.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[13][7] = "Total Power Used";
-            MyValue1 = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
-            MyValue1 <<= 16;
-            MyValue1 = Conversions.ToLong(Operators.AddObject(MyValue1, Module1.DataTextFileTable.Rows[14][8]));
-            Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString(MyValue1 / (double)10) + " kWh";
+            value = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
+            value <<= 16;
+            value = Conversions.ToLong(Operators.AddObject(value, Module1.DataTextFileTable.Rows[14][8]));
+            Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString(value / (double)10) + " kWh";
             for (int R = 15, loopTo2 = 114; R <= loopTo2; R++)
                 Module1.DataTextFileTable.Rows[R][0] = R - 14;
             Module1.DataTextFileTable.Rows[14][0] = "Record Number";
