@@ -54,9 +54,9 @@ namespace ServiceToolTestPlatform
             // Primarily, this configures min/max based on last row available
 
             ChartMain.ChartAreas[0].AxisX.Minimum = 0d;
-            ChartMain.ChartAreas[0].AxisX.Maximum = (double)Conversions.ToDouble(DataGridView1[0, DataGridView1.RowCount - 1].Value);
+            ChartMain.ChartAreas[0].AxisX.Maximum = Conversions.ToDouble(DataGridView1[0, DataGridView1.RowCount - 1].Value);
             ChartMain.ChartAreas[0].AxisX2.Minimum = 0d;
-            ChartMain.ChartAreas[0].AxisX2.Maximum = (double)Conversions.ToDouble(DataGridView1[0, DataGridView1.RowCount - 1].Value);
+            ChartMain.ChartAreas[0].AxisX2.Maximum = Conversions.ToDouble(DataGridView1[0, DataGridView1.RowCount - 1].Value);
             ChartMain.Series[0].XAxisType = AxisType.Primary;
             ChartMain.Series[0].YAxisType = AxisType.Primary;
             ChartMain.Series[0].BorderDashStyle = ChartDashStyle.Solid;
@@ -150,7 +150,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var ex1 = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -172,7 +171,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -202,7 +200,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -230,7 +227,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -258,7 +254,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -286,7 +281,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -314,7 +308,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -342,7 +335,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -370,7 +362,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -398,7 +389,6 @@ namespace ServiceToolTestPlatform
                                 catch (Exception ex2)
                                 {
                                     ProjectData.SetProjectError(ex2);
-                                    var ex1 = ex2;
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -416,7 +406,7 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private void Button5400SaveChart_Click(object sender, EventArgs e)
+        private void Button7400SaveChart_Click(object sender, EventArgs e)
         {
             // 
             // Save last test chart to JPEG

@@ -61,38 +61,35 @@ namespace ServiceToolTestPlatform
                 byte byte1;
                 byte byte2;
                 byte byte3;
-                byte0 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 255)));
+                byte0 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 255)));
                 try
                 {
-                    byte1 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 8), 255)));
+                    byte1 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 8), 255)));
                 }
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     byte1 = 0;
                     ProjectData.ClearProjectError();
                 }
                 try
                 {
-                    byte2 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 16), 255)));
+                    byte2 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 16), 255)));
                 }
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     byte2 = 0;
                     ProjectData.ClearProjectError();
                 }
 
                 try
                 {
-                    byte3 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 24), 255)));
+                    byte3 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][23], 24), 255)));
                 }
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     byte3 = 0;
                     ProjectData.ClearProjectError();
                 }
@@ -357,37 +354,34 @@ namespace ServiceToolTestPlatform
                     InStatus32.Checked = false;
                 }
 
-                byte0 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 255)));
+                byte0 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 255)));
                 try
                 {
-                    byte1 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 8), 255)));
+                    byte1 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 8), 255)));
                 }
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     byte1 = 0;
                     ProjectData.ClearProjectError();
                 }
                 try
                 {
-                    byte2 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 16), 255)));
+                    byte2 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 16), 255)));
                 }
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     byte2 = 0;
                     ProjectData.ClearProjectError();
                 }
                 try
                 {
-                    byte3 = (byte)Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 24), 255)));
+                    byte3 = Conversions.ToByte(RuntimeHelpers.GetObjectValue(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[(checked(ComboBox4.SelectedIndex + 118))][24], 24), 255)));
                 }
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     byte3 = 0;
                     ProjectData.ClearProjectError();
                 }
@@ -1779,7 +1773,6 @@ namespace ServiceToolTestPlatform
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
                 ProjectData.ClearProjectError();
             }
         }
