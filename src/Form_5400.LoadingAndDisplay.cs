@@ -342,7 +342,7 @@ namespace ServiceToolTestPlatform
                 RealTimeInputStatus25, RealTimeInputStatus26, RealTimeInputStatus27, RealTimeInputStatus28, RealTimeInputStatus29, RealTimeInputStatus30, RealTimeInputStatus31, RealTimeInputStatus32);
         }
 
-        // The five views of GraphTypeSelectDropDown (Form_5400.4.Designer.cs) for the live graph:
+        // The five views of GraphTypeSelectDropDown (Form_5400.RuntimeGraphAndResize.cs) for the live graph:
         // the columns drawn, the Y axis (its maximum for imperial units), and the series drawn on
         // the secondary axis with that axis' maximum (-1: none).
         private static readonly (int[] Columns, double Min, double Max, double ImperialMax, int Secondary, double SecondaryMax)[] GraphViews =
