@@ -193,17 +193,17 @@ namespace ServiceToolTestPlatform
             else
             {
                 // Example: Y runs from 0 to 100, the view is 25 to 50, and the secondary span is 0
-                // to 400 (step2 = 400). That gives Y2 = 25/100*400 = 100 and 50/100*400 = 200. If
-                // Y.Maximum equals Y.Minimum, step1 is 0 and the division yields NaN or infinity,
-                // and the int cast then throws.
-                double step1 = ChartMain.ChartAreas[0].AxisY.Maximum - ChartMain.ChartAreas[0].AxisY.Minimum;
+                // to 400 (secondarySpan = 400). That gives Y2 = 25/100*400 = 100 and 50/100*400 =
+                // 200. If Y.Maximum equals Y.Minimum, primarySpan is 0 and the division yields NaN
+                // or infinity, and the int cast then throws.
+                double primarySpan = ChartMain.ChartAreas[0].AxisY.Maximum - ChartMain.ChartAreas[0].AxisY.Minimum;
                 // The span must fit in a short. A difference above 32767 makes the checked cast
                 // throw OverflowException.
-                double step2 = checked((short)(YSecondaryMax - YSecondaryMin));
+                double secondarySpan = checked((short)(YSecondaryMax - YSecondaryMin));
                 // The result is rounded to whole units, so the secondary labels snap to integers
                 // while the primary view can sit between them.
-                ChartMain.ChartAreas[0].AxisY2.Minimum = checked((int)Math.Round((ChartMain.ChartAreas[0].AxisY.ScaleView.ViewMinimum - ChartMain.ChartAreas[0].AxisY.Minimum) / step1 * step2) + YSecondaryMin);
-                ChartMain.ChartAreas[0].AxisY2.Maximum = checked((int)Math.Round((ChartMain.ChartAreas[0].AxisY.ScaleView.ViewMaximum - ChartMain.ChartAreas[0].AxisY.Minimum) / step1 * step2) + YSecondaryMin);
+                ChartMain.ChartAreas[0].AxisY2.Minimum = checked((int)Math.Round((ChartMain.ChartAreas[0].AxisY.ScaleView.ViewMinimum - ChartMain.ChartAreas[0].AxisY.Minimum) / primarySpan * secondarySpan) + YSecondaryMin);
+                ChartMain.ChartAreas[0].AxisY2.Maximum = checked((int)Math.Round((ChartMain.ChartAreas[0].AxisY.ScaleView.ViewMaximum - ChartMain.ChartAreas[0].AxisY.Minimum) / primarySpan * secondarySpan) + YSecondaryMin);
             }
         }
 
