@@ -131,9 +131,8 @@ namespace ServiceToolTestPlatform
                         this.ChartMain.Series[1].XAxisType = AxisType.Secondary;
                         this.ChartMain.Series[1].YAxisType = AxisType.Secondary;
                         this.ChartMain.Series[1].BorderDashStyle = ChartDashStyle.Dash;
-                        int[] numArray5 = new int[2];
                         // Both curves use column 0 as X and columns 0x23 and 0x24 as Y.
-                        this.PlotGraph(2, numArray5, new int[] { 0x23, 0x24 });
+                        this.PlotGraph(2, new int[2], new int[] { 0x23, 0x24 });
                         break;
                     }
                 case 2:
@@ -150,8 +149,7 @@ namespace ServiceToolTestPlatform
                         this.ChartMain.Series[6].YAxisType = AxisType.Secondary;
                         this.ChartMain.Series[6].BorderDashStyle = ChartDashStyle.Dash;
                         // Seven zeros: all curves take column 0 as X.
-                        int[] numArray4 = new int[7];
-                        this.PlotGraph(7, numArray4, new int[] { 8, 0x23, 0x26, 0x11, 0x12, 0x13, 9 });
+                        this.PlotGraph(7, new int[7], new int[] { 8, 0x23, 0x26, 0x11, 0x12, 0x13, 9 });
                         break;
                     }
             }
