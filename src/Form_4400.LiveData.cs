@@ -20,7 +20,7 @@ namespace ServiceToolTestPlatform
         private void GetRealTimeData_Tick(object sender, EventArgs e)
         {
             // Row index of the row added this tick. It is only set after both reads succeed.
-            int num = 0;
+            int rowIndex = 0;
             try
             {
                 // Read the lower register block
@@ -42,12 +42,12 @@ namespace ServiceToolTestPlatform
                 StoreDataUpper(1, 0);
 
                 // Insert a new DataRow at 221 + NewDataCounter
-                num = checked(221 + NewDataCounter);
+                rowIndex = checked(221 + NewDataCounter);
                 // Rows are inserted at an offset of 221, so the data rows come after any rows
                 // already held above that position. Column 0 stores the sample number.
                 DataRow dataRow = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.InsertAt(dataRow, num);
-                Module1.DataTextFileTable.Rows[num][0] = NewDataCounter;
+                Module1.DataTextFileTable.Rows.InsertAt(dataRow, rowIndex);
+                Module1.DataTextFileTable.Rows[rowIndex][0] = NewDataCounter;
             }
             catch (Exception ex)
             {
@@ -67,44 +67,44 @@ namespace ServiceToolTestPlatform
             // so a bad value leaves a partly filled row instead of stopping the timer.
             try
             {
-                // Populate columns 1..47 of the Module1.DataTextFileTable row at [num] from GlobalParameters[]
+                // Populate columns 1..47 of the Module1.DataTextFileTable row at [rowIndex] from GlobalParameters[]
                 int index4 = GlobalParameters[4];
                 // A status code not listed below leaves column 1 unset for this row; there is no
                 // default case. Several codes map to the same text.
                 switch (index4)
                 {
                     case 10:
-                        Module1.DataTextFileTable.Rows[num][1] = Conversions.ToString(GlobalParameters[4]) + ": Initializing";
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(GlobalParameters[4]) + ": Initializing";
                         break;
                     case 30:
-                        Module1.DataTextFileTable.Rows[num][1] = Conversions.ToString(GlobalParameters[4]) + ": Disabled";
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(GlobalParameters[4]) + ": Disabled";
                         break;
                     case 40:
-                        Module1.DataTextFileTable.Rows[num][1] = Conversions.ToString(GlobalParameters[4]) + ": Error";
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(GlobalParameters[4]) + ": Error";
                         break;
                     case 60:
-                        Module1.DataTextFileTable.Rows[num][1] = Conversions.ToString(GlobalParameters[4]) + ": Standby";
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(GlobalParameters[4]) + ": Standby";
                         break;
                     case 80:
-                        Module1.DataTextFileTable.Rows[num][1] = Conversions.ToString(GlobalParameters[4]) + ": AC Softstart";
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(GlobalParameters[4]) + ": AC Softstart";
                         break;
                     case 90:
-                        Module1.DataTextFileTable.Rows[num][1] = Conversions.ToString(GlobalParameters[4]) + ": AC Run";
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(GlobalParameters[4]) + ": AC Run";
                         break;
                     case 110:
-                        Module1.DataTextFileTable.Rows[num][1] = Conversions.ToString(GlobalParameters[4]) + ": IO AC Start";
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(GlobalParameters[4]) + ": IO AC Start";
                         break;
                     case 180:
-                        Module1.DataTextFileTable.Rows[num][1] = Conversions.ToString(GlobalParameters[4]) + ": AC Softstart";
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(GlobalParameters[4]) + ": AC Softstart";
                         break;
                     case 190:
-                        Module1.DataTextFileTable.Rows[num][1] = Conversions.ToString(GlobalParameters[4]) + ": AC Softstart";
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(GlobalParameters[4]) + ": AC Softstart";
                         break;
                     case 200:
-                        Module1.DataTextFileTable.Rows[num][1] = Conversions.ToString(GlobalParameters[4]) + ": Updating";
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(GlobalParameters[4]) + ": Updating";
                         break;
                     case 210:
-                        Module1.DataTextFileTable.Rows[num][1] = Conversions.ToString(GlobalParameters[4]) + ": Resetting";
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(GlobalParameters[4]) + ": Resetting";
                         break;
                 }
 
@@ -114,34 +114,34 @@ namespace ServiceToolTestPlatform
                 switch (index5)
                 {
                     case 1:
-                        Module1.DataTextFileTable.Rows[num][2] = Conversions.ToString(GlobalParameters[5]) + ": Disabled";
+                        Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(GlobalParameters[5]) + ": Disabled";
                         break;
                     case 2:
-                        Module1.DataTextFileTable.Rows[num][2] = Conversions.ToString(GlobalParameters[5]) + ": Ready for Use";
+                        Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(GlobalParameters[5]) + ": Ready for Use";
                         break;
                     case 4:
-                        Module1.DataTextFileTable.Rows[num][2] = Conversions.ToString(GlobalParameters[5]) + ": Initializing";
+                        Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(GlobalParameters[5]) + ": Initializing";
                         break;
                     case 8:
-                        Module1.DataTextFileTable.Rows[num][2] = Conversions.ToString(GlobalParameters[5]) + ": Activated";
+                        Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(GlobalParameters[5]) + ": Activated";
                         break;
                     case 16:
-                        Module1.DataTextFileTable.Rows[num][2] = Conversions.ToString(GlobalParameters[5]) + ": Enable Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(GlobalParameters[5]) + ": Enable Triggered";
                         break;
                     case 32:
-                        Module1.DataTextFileTable.Rows[num][2] = Conversions.ToString(GlobalParameters[5]) + ": 90% Switch Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(GlobalParameters[5]) + ": 90% Switch Triggered";
                         break;
                     case 64:
-                        Module1.DataTextFileTable.Rows[num][2] = Conversions.ToString(GlobalParameters[5]) + ": EF Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(GlobalParameters[5]) + ": EF Triggered";
                         break;
                     case 4096:
-                        Module1.DataTextFileTable.Rows[num][2] = Conversions.ToString(GlobalParameters[5]) + ": Plug Temp Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(GlobalParameters[5]) + ": Plug Temp Triggered";
                         break;
                     case 8192:
-                        Module1.DataTextFileTable.Rows[num][2] = Conversions.ToString(GlobalParameters[5]) + ": NCR Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(GlobalParameters[5]) + ": NCR Triggered";
                         break;
                     case 16384:
-                        Module1.DataTextFileTable.Rows[num][2] = Conversions.ToString(GlobalParameters[5]) + ": EF Ripple Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(GlobalParameters[5]) + ": EF Ripple Triggered";
                         break;
                 }
 
@@ -150,34 +150,34 @@ namespace ServiceToolTestPlatform
                 switch (index6)
                 {
                     case 1:
-                        Module1.DataTextFileTable.Rows[num][3] = Conversions.ToString(GlobalParameters[6]) + ": Disabled";
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(GlobalParameters[6]) + ": Disabled";
                         break;
                     case 2:
-                        Module1.DataTextFileTable.Rows[num][3] = Conversions.ToString(GlobalParameters[6]) + ": Ready for Use";
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(GlobalParameters[6]) + ": Ready for Use";
                         break;
                     case 4:
-                        Module1.DataTextFileTable.Rows[num][3] = Conversions.ToString(GlobalParameters[6]) + ": Initializing";
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(GlobalParameters[6]) + ": Initializing";
                         break;
                     case 8:
-                        Module1.DataTextFileTable.Rows[num][3] = Conversions.ToString(GlobalParameters[6]) + ": Activated";
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(GlobalParameters[6]) + ": Activated";
                         break;
                     case 16:
-                        Module1.DataTextFileTable.Rows[num][3] = Conversions.ToString(GlobalParameters[6]) + ": Enable Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(GlobalParameters[6]) + ": Enable Triggered";
                         break;
                     case 32:
-                        Module1.DataTextFileTable.Rows[num][3] = Conversions.ToString(GlobalParameters[6]) + ": 90% Switch Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(GlobalParameters[6]) + ": 90% Switch Triggered";
                         break;
                     case 64:
-                        Module1.DataTextFileTable.Rows[num][3] = Conversions.ToString(GlobalParameters[6]) + ": EF Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(GlobalParameters[6]) + ": EF Triggered";
                         break;
                     case 4096:
-                        Module1.DataTextFileTable.Rows[num][3] = Conversions.ToString(GlobalParameters[6]) + ": Plug Temp Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(GlobalParameters[6]) + ": Plug Temp Triggered";
                         break;
                     case 8192:
-                        Module1.DataTextFileTable.Rows[num][3] = Conversions.ToString(GlobalParameters[6]) + ": NCR Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(GlobalParameters[6]) + ": NCR Triggered";
                         break;
                     case 16384:
-                        Module1.DataTextFileTable.Rows[num][3] = Conversions.ToString(GlobalParameters[6]) + ": EF Ripple Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(GlobalParameters[6]) + ": EF Ripple Triggered";
                         break;
                 }
 
@@ -186,34 +186,34 @@ namespace ServiceToolTestPlatform
                 switch (index7)
                 {
                     case 1:
-                        Module1.DataTextFileTable.Rows[num][4] = Conversions.ToString(GlobalParameters[7]) + ": Disabled";
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(GlobalParameters[7]) + ": Disabled";
                         break;
                     case 2:
-                        Module1.DataTextFileTable.Rows[num][4] = Conversions.ToString(GlobalParameters[7]) + ": Ready for Use";
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(GlobalParameters[7]) + ": Ready for Use";
                         break;
                     case 4:
-                        Module1.DataTextFileTable.Rows[num][4] = Conversions.ToString(GlobalParameters[7]) + ": Initializing";
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(GlobalParameters[7]) + ": Initializing";
                         break;
                     case 8:
-                        Module1.DataTextFileTable.Rows[num][4] = Conversions.ToString(GlobalParameters[7]) + ": Activated";
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(GlobalParameters[7]) + ": Activated";
                         break;
                     case 16:
-                        Module1.DataTextFileTable.Rows[num][4] = Conversions.ToString(GlobalParameters[7]) + ": Enable Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(GlobalParameters[7]) + ": Enable Triggered";
                         break;
                     case 32:
-                        Module1.DataTextFileTable.Rows[num][4] = Conversions.ToString(GlobalParameters[7]) + ": 90% Switch Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(GlobalParameters[7]) + ": 90% Switch Triggered";
                         break;
                     case 64:
-                        Module1.DataTextFileTable.Rows[num][4] = Conversions.ToString(GlobalParameters[7]) + ": EF Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(GlobalParameters[7]) + ": EF Triggered";
                         break;
                     case 4096:
-                        Module1.DataTextFileTable.Rows[num][4] = Conversions.ToString(GlobalParameters[7]) + ": Plug Temp Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(GlobalParameters[7]) + ": Plug Temp Triggered";
                         break;
                     case 8192:
-                        Module1.DataTextFileTable.Rows[num][4] = Conversions.ToString(GlobalParameters[7]) + ": NCR Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(GlobalParameters[7]) + ": NCR Triggered";
                         break;
                     case 16384:
-                        Module1.DataTextFileTable.Rows[num][4] = Conversions.ToString(GlobalParameters[7]) + ": EF Ripple Triggered";
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(GlobalParameters[7]) + ": EF Ripple Triggered";
                         break;
                 }
 
@@ -222,13 +222,13 @@ namespace ServiceToolTestPlatform
                 switch (index8)
                 {
                     case 10:
-                        Module1.DataTextFileTable.Rows[num][5] = Conversions.ToString(GlobalParameters[8]) + ": Off";
+                        Module1.DataTextFileTable.Rows[rowIndex][5] = Conversions.ToString(GlobalParameters[8]) + ": Off";
                         break;
                     case 20:
-                        Module1.DataTextFileTable.Rows[num][5] = Conversions.ToString(GlobalParameters[8]) + ": Softstart";
+                        Module1.DataTextFileTable.Rows[rowIndex][5] = Conversions.ToString(GlobalParameters[8]) + ": Softstart";
                         break;
                     case 30:
-                        Module1.DataTextFileTable.Rows[num][5] = Conversions.ToString(GlobalParameters[8]) + ": On";
+                        Module1.DataTextFileTable.Rows[rowIndex][5] = Conversions.ToString(GlobalParameters[8]) + ": On";
                         break;
                 }
 
@@ -239,96 +239,96 @@ namespace ServiceToolTestPlatform
                 switch (index9)
                 {
                     case 1:
-                        Module1.DataTextFileTable.Rows[num][6] = "1 : Waiting to Start";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "1 : Waiting to Start";
                         break;
                     case 2:
-                        Module1.DataTextFileTable.Rows[num][6] = "2: Unable to Start";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "2: Unable to Start";
                         break;
                     case 3:
-                        Module1.DataTextFileTable.Rows[num][6] = "3: Initializing Communication";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "3: Initializing Communication";
                         break;
                     case 4:
-                        Module1.DataTextFileTable.Rows[num][6] = "4: Prestart Warmup";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "4: Prestart Warmup";
                         break;
                     case 5:
-                        Module1.DataTextFileTable.Rows[num][6] = "5: Cranking Engine";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "5: Cranking Engine";
                         break;
                     case 6:
-                        Module1.DataTextFileTable.Rows[num][6] = "6: Unable to Start";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "6: Unable to Start";
                         break;
                     case 7:
-                        Module1.DataTextFileTable.Rows[num][6] = "7: Resting Between Cranks";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "7: Resting Between Cranks";
                         break;
                     case 8:
-                        Module1.DataTextFileTable.Rows[num][6] = "8: Start Cancelled";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "8: Start Cancelled";
                         break;
                     case 9:
-                        Module1.DataTextFileTable.Rows[num][6] = "9: Ramping Up";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "9: Ramping Up";
                         break;
                     case 10:
-                        Module1.DataTextFileTable.Rows[num][6] = "10: Engine Started";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "10: Engine Started";
                         break;
                     case 11:
-                        Module1.DataTextFileTable.Rows[num][6] = "11: Engine At Idle";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "11: Engine At Idle";
                         break;
                     case 12:
-                        Module1.DataTextFileTable.Rows[num][6] = "12: Engine At Rated Speed";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "12: Engine At Rated Speed";
                         break;
                     case 13:
-                        Module1.DataTextFileTable.Rows[num][6] = "13: Engine Running (Timer active)";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "13: Engine Running (Timer active)";
                         break;
                     case 14:
-                        Module1.DataTextFileTable.Rows[num][6] = "14: Engine at Rated Speed (AVR off)";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "14: Engine at Rated Speed (AVR off)";
                         break;
                     case 15:
-                        Module1.DataTextFileTable.Rows[num][6] = "15: Engine Shutting Down";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "15: Engine Shutting Down";
                         break;
                     case 31:
-                        Module1.DataTextFileTable.Rows[num][6] = "31: Engine Diagnostic Mode";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = "31: Engine Diagnostic Mode";
                         break;
                     default:
-                        Module1.DataTextFileTable.Rows[num][6] = Conversions.ToString(GlobalParameters[9]) + ": Engine Mode Unknown";
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = Conversions.ToString(GlobalParameters[9]) + ": Engine Mode Unknown";
                         break;
                 }
 
                 // GlobalParameters[10] - Active Fault Code
-                Module1.DataTextFileTable.Rows[num][7] = GetFaultText(Conversions.ToString(GlobalParameters[10]));
+                Module1.DataTextFileTable.Rows[rowIndex][7] = GetFaultText(Conversions.ToString(GlobalParameters[10]));
 
                 // Raw count divided by 68.23 and shown to one decimal, e.g. 6823 becomes "100.0".
-                Module1.DataTextFileTable.Rows[num][8] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[11]) / 68.23, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][8] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[11]) / 68.23, 1);
 
-                Module1.DataTextFileTable.Rows[num][9] = GlobalParameters[12];
+                Module1.DataTextFileTable.Rows[rowIndex][9] = GlobalParameters[12];
 
                 // MeasureIndex 0 converts the Fahrenheit reading to Celsius, e.g. 212 gives (212 -
                 // 32) / 1.8 = "100". Any other index shows the raw value unchanged.
                 if (Module1.MeasureIndex == 0)
                 {
-                    Module1.DataTextFileTable.Rows[num][10] = Strings.FormatNumber(Convert.ToDouble(decimal.Subtract(GlobalParameters[14], 32m)) / 1.8, 0);
+                    Module1.DataTextFileTable.Rows[rowIndex][10] = Strings.FormatNumber(Convert.ToDouble(decimal.Subtract(GlobalParameters[14], 32m)) / 1.8, 0);
                 }
                 else
                 {
-                    Module1.DataTextFileTable.Rows[num][10] = Strings.FormatNumber(GlobalParameters[14], 0);
+                    Module1.DataTextFileTable.Rows[rowIndex][10] = Strings.FormatNumber(GlobalParameters[14], 0);
                 }
 
-                Module1.DataTextFileTable.Rows[num][11] = GlobalParameters[18];
+                Module1.DataTextFileTable.Rows[rowIndex][11] = GlobalParameters[18];
 
-                Module1.DataTextFileTable.Rows[num][12] = GlobalParameters[22];
+                Module1.DataTextFileTable.Rows[rowIndex][12] = GlobalParameters[22];
 
-                Module1.DataTextFileTable.Rows[num][13] = GlobalParameters[28];
+                Module1.DataTextFileTable.Rows[rowIndex][13] = GlobalParameters[28];
 
-                Module1.DataTextFileTable.Rows[num][14] = GlobalParameters[31];
+                Module1.DataTextFileTable.Rows[rowIndex][14] = GlobalParameters[31];
 
-                Module1.DataTextFileTable.Rows[num][15] = GlobalParameters[32];
+                Module1.DataTextFileTable.Rows[rowIndex][15] = GlobalParameters[32];
 
-                Module1.DataTextFileTable.Rows[num][16] = GlobalParameters[37];
+                Module1.DataTextFileTable.Rows[rowIndex][16] = GlobalParameters[37];
 
                 // Each of columns 17 to 19 is the raw count divided by 10.235, e.g. 1023 becomes
                 // "100.0".
-                Module1.DataTextFileTable.Rows[num][17] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[49]) / 10.235, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][17] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[49]) / 10.235, 1);
 
-                Module1.DataTextFileTable.Rows[num][18] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[50]) / 10.235, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][18] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[50]) / 10.235, 1);
 
-                Module1.DataTextFileTable.Rows[num][19] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[51]) / 10.235, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][19] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[51]) / 10.235, 1);
 
                 // Exceed check indices 57..72 -> set to "0.0" if > 32000
                 for (int idx = 57; idx <= 72; idx = checked(idx + 1))
@@ -344,46 +344,46 @@ namespace ServiceToolTestPlatform
 
                 // Columns 20 to 22 use a divisor of 2.353 with no decimals, e.g. 2353 becomes
                 // "1000". Indices 60, 64, 68 and 72 are range-checked above but not written here.
-                Module1.DataTextFileTable.Rows[num][20] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[57]) / 2.353, 0);
-                Module1.DataTextFileTable.Rows[num][21] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[58]) / 2.353, 0);
-                Module1.DataTextFileTable.Rows[num][22] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[59]) / 2.353, 0);
+                Module1.DataTextFileTable.Rows[rowIndex][20] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[57]) / 2.353, 0);
+                Module1.DataTextFileTable.Rows[rowIndex][21] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[58]) / 2.353, 0);
+                Module1.DataTextFileTable.Rows[rowIndex][22] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[59]) / 2.353, 0);
                 // Columns 23 to 25 divide by 88.192 and columns 26 to 31 divide by 94.072, all
                 // shown to one decimal.
-                Module1.DataTextFileTable.Rows[num][23] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[61]) / 88.192, 1);
-                Module1.DataTextFileTable.Rows[num][24] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[62]) / 88.192, 1);
-                Module1.DataTextFileTable.Rows[num][25] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[63]) / 88.192, 1);
-                Module1.DataTextFileTable.Rows[num][26] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[65]) / 94.072, 1);
-                Module1.DataTextFileTable.Rows[num][27] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[66]) / 94.072, 1);
-                Module1.DataTextFileTable.Rows[num][28] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[67]) / 94.072, 1);
-                Module1.DataTextFileTable.Rows[num][29] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[69]) / 94.072, 1);
-                Module1.DataTextFileTable.Rows[num][30] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[70]) / 94.072, 1);
-                Module1.DataTextFileTable.Rows[num][31] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[71]) / 94.072, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][23] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[61]) / 88.192, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][24] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[62]) / 88.192, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][25] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[63]) / 88.192, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][26] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[65]) / 94.072, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][27] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[66]) / 94.072, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][28] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[67]) / 94.072, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][29] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[69]) / 94.072, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][30] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[70]) / 94.072, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][31] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[71]) / 94.072, 1);
                 // This uses decimal division by 65535, so a raw value of 65535 becomes "1.0".
                 // Index 80 is outside the range-checked block.
-                Module1.DataTextFileTable.Rows[num][32] = Strings.FormatNumber((decimal)GlobalParameters[80] / (decimal)65535, 1);
-                Module1.DataTextFileTable.Rows[num][33] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[73]) / 34.174, 1);
-                Module1.DataTextFileTable.Rows[num][34] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[75]) / 34.174, 1);
-                Module1.DataTextFileTable.Rows[num][35] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[89]) / 25.46, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][32] = Strings.FormatNumber((decimal)GlobalParameters[80] / (decimal)65535, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][33] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[73]) / 34.174, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][34] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[75]) / 34.174, 1);
+                Module1.DataTextFileTable.Rows[rowIndex][35] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[89]) / 25.46, 1);
                 // Divided by 18.2436 and rounded to a whole number, e.g. 1824 becomes "100".
-                Module1.DataTextFileTable.Rows[num][36] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[90]) / 18.2436, 0);
-                Module1.DataTextFileTable.Rows[num][37] = GlobalParameters[46];
-                Module1.DataTextFileTable.Rows[num][38] = GlobalParameters[88];
-                Module1.DataTextFileTable.Rows[num][39] = GlobalParameters[100];
-                Module1.DataTextFileTable.Rows[num][40] = GlobalParameters[101];
-                Module1.DataTextFileTable.Rows[num][41] = GlobalParameters[102];
-                Module1.DataTextFileTable.Rows[num][42] = GlobalParameters[103];
-                Module1.DataTextFileTable.Rows[num][43] = GlobalParameters[104];
+                Module1.DataTextFileTable.Rows[rowIndex][36] = Strings.FormatNumber(Convert.ToDouble((decimal)GlobalParameters[90]) / 18.2436, 0);
+                Module1.DataTextFileTable.Rows[rowIndex][37] = GlobalParameters[46];
+                Module1.DataTextFileTable.Rows[rowIndex][38] = GlobalParameters[88];
+                Module1.DataTextFileTable.Rows[rowIndex][39] = GlobalParameters[100];
+                Module1.DataTextFileTable.Rows[rowIndex][40] = GlobalParameters[101];
+                Module1.DataTextFileTable.Rows[rowIndex][41] = GlobalParameters[102];
+                Module1.DataTextFileTable.Rows[rowIndex][42] = GlobalParameters[103];
+                Module1.DataTextFileTable.Rows[rowIndex][43] = GlobalParameters[104];
 
                 // Column 44 is the reverse of column 10. The raw value carries an offset of 40.
                 // MeasureIndex 0 shows raw - 40 directly; other indices convert it to Fahrenheit,
                 // e.g. raw 65 gives 25 or 25 * 1.8 + 32 = "77".
                 if (Module1.MeasureIndex == 0)
                 {
-                    Module1.DataTextFileTable.Rows[num][44] = Strings.FormatNumber(Convert.ToDouble(decimal.Subtract(GlobalParameters[39], 40m)) / 1.0, 0);
+                    Module1.DataTextFileTable.Rows[rowIndex][44] = Strings.FormatNumber(Convert.ToDouble(decimal.Subtract(GlobalParameters[39], 40m)) / 1.0, 0);
                 }
                 else
                 {
-                    Module1.DataTextFileTable.Rows[num][44] = Strings.FormatNumber(Convert.ToDouble(decimal.Subtract(GlobalParameters[39], 40m)) * 1.8 + 32.0, 0);
+                    Module1.DataTextFileTable.Rows[rowIndex][44] = Strings.FormatNumber(Convert.ToDouble(decimal.Subtract(GlobalParameters[39], 40m)) * 1.8 + 32.0, 0);
                 }
 
                 // The runtime in seconds is split across two 16-bit registers: [83] is the high
@@ -396,7 +396,7 @@ namespace ServiceToolTestPlatform
                 // "00:19:12:16". A count of 100 days or more prints the day field with more than
                 // two digits.
                 TimeSpan timeSpan = new TimeSpan(checked(TimeSpan.TicksPerSecond * timeSpanSeconds));
-                Module1.DataTextFileTable.Rows[num][45] = timeSpan.Days.ToString("00") + ":" + timeSpan.Hours.ToString("00") + ":" + timeSpan.Minutes.ToString("00") + ":" + timeSpan.Seconds.ToString("00");
+                Module1.DataTextFileTable.Rows[rowIndex][45] = timeSpan.Days.ToString("00") + ":" + timeSpan.Hours.ToString("00") + ":" + timeSpan.Minutes.ToString("00") + ":" + timeSpan.Seconds.ToString("00");
 
                 // Energy (GlobalParameters[85] << 16 + GlobalParameters[84]) / 10 displayed
                 long energyRaw = GlobalParameters[85];
@@ -405,10 +405,10 @@ namespace ServiceToolTestPlatform
                 // "13117.2 kWh".
                 energyRaw <<= 16;
                 energyRaw = checked(energyRaw + GlobalParameters[84]);
-                Module1.DataTextFileTable.Rows[num][46] = Conversions.ToString((double)energyRaw / 10.0) + " kWh";
+                Module1.DataTextFileTable.Rows[rowIndex][46] = Conversions.ToString((double)energyRaw / 10.0) + " kWh";
 
                 // Current time
-                Module1.DataTextFileTable.Rows[num][47] = DateAndTime.Now.ToString("HH:mm:ss.f");
+                Module1.DataTextFileTable.Rows[rowIndex][47] = DateAndTime.Now.ToString("HH:mm:ss.f");
 
                 // On the first sample, the combo box is pointed at its first entry so the display
                 // has a selection to show.
@@ -418,7 +418,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 // Update the form's real-time screen with data (calls the form-specific update routine)
-                UpdateRealTimeScreen(num);
+                UpdateRealTimeScreen(rowIndex);
 
                 // Update counters and series display
                 DataPointQty.Text = Conversions.ToString(NewDataCounter);

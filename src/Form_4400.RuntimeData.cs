@@ -29,8 +29,8 @@ namespace ServiceToolTestPlatform
                 this.DataGridView1.SuspendLayout();
                 this.DataGridView1.DataSource = Module1.DataTextFileTable;
                 this.DataGridView1.ResumeLayout();
-                int num3 = this.DataGridView1.ColumnCount - 1;
-                for (int i = 0; i <= num3; i++)
+                int lastColumn = this.DataGridView1.ColumnCount - 1;
+                for (int i = 0; i <= lastColumn; i++)
                 {
                     this.DataGridView1.Columns[i].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     this.DataGridView1.Columns[i].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
