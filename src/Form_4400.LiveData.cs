@@ -68,10 +68,9 @@ namespace ServiceToolTestPlatform
             try
             {
                 // Populate columns 1..47 of the Module1.DataTextFileTable row at [rowIndex] from GlobalParameters[]
-                int index4 = GlobalParameters[4];
                 // A status code not listed below leaves column 1 unset for this row; there is no
                 // default case. Several codes map to the same text.
-                switch (index4)
+                switch (GlobalParameters[4])
                 {
                     case 10:
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(GlobalParameters[4]) + ": Initializing";
@@ -110,8 +109,7 @@ namespace ServiceToolTestPlatform
 
                 // Column 2 is matched against single flag values only. A combination of flags, or
                 // any unlisted value, leaves the cell unset.
-                int index5 = GlobalParameters[5];
-                switch (index5)
+                switch (GlobalParameters[5])
                 {
                     case 1:
                         Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(GlobalParameters[5]) + ": Disabled";
@@ -146,8 +144,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 // Same text table as column 2, applied to GlobalParameters[6] for column 3.
-                int index6 = GlobalParameters[6];
-                switch (index6)
+                switch (GlobalParameters[6])
                 {
                     case 1:
                         Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(GlobalParameters[6]) + ": Disabled";
@@ -182,8 +179,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 // Same text table as column 2, applied to GlobalParameters[7] for column 4.
-                int index7 = GlobalParameters[7];
-                switch (index7)
+                switch (GlobalParameters[7])
                 {
                     case 1:
                         Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(GlobalParameters[7]) + ": Disabled";
@@ -218,8 +214,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 // Only 10, 20 and 30 produce text; any other value leaves column 5 unset.
-                int index8 = GlobalParameters[8];
-                switch (index8)
+                switch (GlobalParameters[8])
                 {
                     case 10:
                         Module1.DataTextFileTable.Rows[rowIndex][5] = Conversions.ToString(GlobalParameters[8]) + ": Off";
@@ -233,10 +228,9 @@ namespace ServiceToolTestPlatform
                 }
 
                 // GlobalParameters[9] - Engine Mode Name
-                int index9 = GlobalParameters[9];
                 // Unlike the status columns, this switch has a default, so column 6 is always
                 // filled.
-                switch (index9)
+                switch (GlobalParameters[9])
                 {
                     case 1:
                         Module1.DataTextFileTable.Rows[rowIndex][6] = "1 : Waiting to Start";
