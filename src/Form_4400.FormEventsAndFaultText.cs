@@ -27,7 +27,6 @@ namespace ServiceToolTestPlatform
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 ProjectData.ClearProjectError();
             }
             // All three grids are bound to the now-null table, which empties them before the form

@@ -55,7 +55,6 @@ namespace ServiceToolTestPlatform
                 // then stops until something enables it again, and the message box shows once per
                 // failure. Nothing is filled in for that tick.
                 ProjectData.SetProjectError(ex);
-                Exception exception1 = ex;
                 // Stop the timer
                 GetRealTimeData.Enabled = false;
                 Interaction.MsgBox("Connection Lost", MsgBoxStyle.OkOnly);

@@ -188,7 +188,6 @@ namespace ServiceToolTestPlatform
                 catch (Exception exception1)
                 {
                     ProjectData.SetProjectError(exception1);
-                    Exception exception = exception1;
                     ProjectData.ClearProjectError();
                 }
             }
@@ -209,7 +208,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception exception3)
                     {
                         ProjectData.SetProjectError(exception3);
-                        Exception exception2 = exception3;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -232,7 +230,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception exception5)
                     {
                         ProjectData.SetProjectError(exception5);
-                        Exception exception4 = exception5;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -255,7 +252,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception exception7)
                     {
                         ProjectData.SetProjectError(exception7);
-                        Exception exception6 = exception7;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -278,7 +274,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception exception9)
                     {
                         ProjectData.SetProjectError(exception9);
-                        Exception exception8 = exception9;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -301,7 +296,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception exception11)
                     {
                         ProjectData.SetProjectError(exception11);
-                        Exception exception10 = exception11;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -324,7 +318,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception exception13)
                     {
                         ProjectData.SetProjectError(exception13);
-                        Exception exception12 = exception13;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -347,7 +340,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception exception15)
                     {
                         ProjectData.SetProjectError(exception15);
-                        Exception exception14 = exception15;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -370,7 +362,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception exception17)
                     {
                         ProjectData.SetProjectError(exception17);
-                        Exception exception16 = exception17;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -393,7 +384,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception exception19)
                     {
                         ProjectData.SetProjectError(exception19);
-                        Exception exception18 = exception19;
                         ProjectData.ClearProjectError();
                     }
                 }

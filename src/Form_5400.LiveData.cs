@@ -33,7 +33,6 @@ namespace ServiceToolTestPlatform
             catch (System.Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var error = ex;
 
                 GetRealTimeData.Enabled = false;
                 Interaction.MsgBox("Connection Lost");
