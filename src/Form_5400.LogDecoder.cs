@@ -40,9 +40,7 @@ namespace ServiceToolTestPlatform
                 int num2 = 1;
                 while (true)
                 {
-                    int num3 = num2;
-                    int num4 = 10;
-                    if (num3 > num4)
+                    if (num2 > 10)
                     {
                         break;
                     }
