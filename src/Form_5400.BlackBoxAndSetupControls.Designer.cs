@@ -62,18 +62,18 @@ namespace ServiceToolTestPlatform
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = SaveBlackBoxToCSV_Click;
+                EventHandler handler = SaveBlackBoxToCSV_Click;
                 Button saveBlackBoxToCSV = _SaveBlackBoxToCSV;
                 if (saveBlackBoxToCSV != null)
                 {
-                    saveBlackBoxToCSV.Click -= value2;
+                    saveBlackBoxToCSV.Click -= handler;
                 }
 
                 _SaveBlackBoxToCSV = value;
                 saveBlackBoxToCSV = _SaveBlackBoxToCSV;
                 if (saveBlackBoxToCSV != null)
                 {
-                    saveBlackBoxToCSV.Click += value2;
+                    saveBlackBoxToCSV.Click += handler;
                 }
             }
         }

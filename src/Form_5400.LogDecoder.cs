@@ -37,17 +37,17 @@ namespace ServiceToolTestPlatform
 
             unchecked
             {
-                int num2 = 1;
+                int i = 1;
                 while (true)
                 {
-                    if (num2 > 10)
+                    if (i > 10)
                     {
                         break;
                     }
 
                     DataRow newRow = Module1.DataTextFileTable.NewRow();
                     Module1.DataTextFileTable.Rows.InsertAt(newRow, 0);
-                    num2++;
+                    i++;
                 }
 
                 DataRow newRow2 = Module1.DataTextFileTable.NewRow();
@@ -56,23 +56,23 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows.InsertAt(newRow3, 12);
                 Module1.DataTextFileTable.Rows[0][0] = "UNIT CONFIGURATION";
                 Module1.DataTextFileTable.Rows[1][0] = "Unit Type";
-                object left = Module1.DataTextFileTable.Rows[10][7];
-                if (Operators.ConditionalCompareObjectEqual(left, 4609, false))
+                object unitType = Module1.DataTextFileTable.Rows[10][7];
+                if (Operators.ConditionalCompareObjectEqual(unitType, 4609, false))
                 {
                     Module1.DataTextFileTable.Rows[1][1] = "5400: Single 400Hz Output";
                     ARUInstalled = false;
                 }
-                else if (Operators.ConditionalCompareObjectEqual(left, 4610, false))
+                else if (Operators.ConditionalCompareObjectEqual(unitType, 4610, false))
                 {
                     Module1.DataTextFileTable.Rows[1][1] = "5400: Dual 400Hz Output";
                     ARUInstalled = false;
                 }
-                else if (Operators.ConditionalCompareObjectEqual(left, 4611, false))
+                else if (Operators.ConditionalCompareObjectEqual(unitType, 4611, false))
                 {
                     Module1.DataTextFileTable.Rows[1][1] = "5400: Single 400Hz Output with TRU";
                     ARUInstalled = true;
                 }
-                else if (Operators.ConditionalCompareObjectEqual(left, 4612, false))
+                else if (Operators.ConditionalCompareObjectEqual(unitType, 4612, false))
                 {
                     Module1.DataTextFileTable.Rows[1][1] = "5400: Single 400Hz Output with ARU";
                     ARUInstalled = true;
@@ -90,10 +90,10 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[4][0] = "Customer ID";
                 Module1.DataTextFileTable.Rows[4][1] = Module1.CustIDFromDecimal(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][120])) + Module1.CustIDFromDecimal(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][121])) + Module1.CustIDFromDecimal(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][122]));
                 Module1.DataTextFileTable.Rows[5][0] = "SETUP VALUES";
-                byte val = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][0], 255));
-                byte val2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8), 255));
+                byte lowByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][0], 255));
+                byte highByte = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8), 255));
                 Module1.DataTextFileTable.Rows[6][0] = "Fan Status";
-                if ((val & 8) == 8)
+                if ((lowByte & 8) == 8)
                 {
                     Module1.DataTextFileTable.Rows[6][1] = "Boost";
                 }
@@ -103,7 +103,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 Module1.DataTextFileTable.Rows[7][0] = "GPU Enabled";
-                if ((val2 & 1) == 1)
+                if ((highByte & 1) == 1)
                 {
                     Module1.DataTextFileTable.Rows[7][1] = "No";
                 }
@@ -113,7 +113,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 Module1.DataTextFileTable.Rows[8][0] = "Output Mode";
-                if ((val2 & 16) == 16)
+                if ((highByte & 16) == 16)
                 {
                     Module1.DataTextFileTable.Rows[8][1] = "Single Use";
                 }
@@ -124,7 +124,7 @@ namespace ServiceToolTestPlatform
 
                 Module1.DataTextFileTable.Rows[0][6] = "SAFETY";
                 Module1.DataTextFileTable.Rows[1][6] = "400Hz Interlock Status";
-                if ((val & 16) == 16)
+                if ((lowByte & 16) == 16)
                 {
                     Module1.DataTextFileTable.Rows[1][7] = "Disabled";
                 }
@@ -134,7 +134,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 Module1.DataTextFileTable.Rows[3][6] = "Aircraft Connector Insertion";
-                if ((val2 & 2) == 2)
+                if ((highByte & 2) == 2)
                 {
                     Module1.DataTextFileTable.Rows[3][7] = "Bypassed";
                 }
@@ -144,7 +144,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 Module1.DataTextFileTable.Rows[4][6] = "Plug Temperature";
-                if ((val2 & 8) == 8)
+                if ((highByte & 8) == 8)
                 {
                     Module1.DataTextFileTable.Rows[4][7] = "Normally Closed";
                 }
@@ -154,7 +154,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 Module1.DataTextFileTable.Rows[8][6] = "Towbar Interlock";
-                if ((val2 & 32) == 32)
+                if ((highByte & 32) == 32)
                 {
                     Module1.DataTextFileTable.Rows[8][7] = "Bypassed";
                 }
@@ -163,10 +163,10 @@ namespace ServiceToolTestPlatform
                     Module1.DataTextFileTable.Rows[8][7] = "Active";
                 }
 
-                val = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][1], 255));
+                lowByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][1], 255));
                 Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][1], 8), 255));
                 Module1.DataTextFileTable.Rows[9][0] = "Auto Shutdown";
-                if ((val & 32) == 32)
+                if ((lowByte & 32) == 32)
                 {
                     Module1.DataTextFileTable.Rows[9][1] = "Active";
                 }
@@ -231,16 +231,16 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[7][7] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][61])) * 0.05, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " Hours";
                 Module1.DataTextFileTable.Rows[0][12] = "NETWORK";
                 Module1.DataTextFileTable.Rows[1][12] = "IP Mode";
-                object left2 = Module1.DataTextFileTable.Rows[11][34];
-                if (Operators.ConditionalCompareObjectEqual(left2, 0, false))
+                object ipMode = Module1.DataTextFileTable.Rows[11][34];
+                if (Operators.ConditionalCompareObjectEqual(ipMode, 0, false))
                 {
                     Module1.DataTextFileTable.Rows[1][13] = "Disabled";
                 }
-                else if (Operators.ConditionalCompareObjectEqual(left2, 1, false))
+                else if (Operators.ConditionalCompareObjectEqual(ipMode, 1, false))
                 {
                     Module1.DataTextFileTable.Rows[1][13] = "Manual";
                 }
-                else if (Operators.ConditionalCompareObjectEqual(left2, 2, false))
+                else if (Operators.ConditionalCompareObjectEqual(ipMode, 2, false))
                 {
                     Module1.DataTextFileTable.Rows[1][13] = "DHCP";
                 }
@@ -268,16 +268,16 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[13][2] = "Record Count";
                 Module1.DataTextFileTable.Rows[13][3] = MaxPowerLog;
                 Module1.DataTextFileTable.Rows[13][5] = "Total Run Time DD:HH:MM:SS";
-                long num6 = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
-                num6 = (long)checked(unchecked(num6) << 16);
-                num6 = Conversions.ToLong(Operators.AddObject(num6, Module1.DataTextFileTable.Rows[14][6]));
-                TimeSpan timeSpan2 = new TimeSpan(checked(10000000L * num6));
-                Module1.DataTextFileTable.Rows[13][6] = timeSpan2.Days.ToString("00") + ":" + timeSpan2.Hours.ToString("00") + ":" + timeSpan2.Minutes.ToString("00") + ":" + timeSpan2.Seconds.ToString("00");
+                long total = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
+                total = (long)checked(unchecked(total) << 16);
+                total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[14][6]));
+                TimeSpan runTime = new TimeSpan(checked(10000000L * total));
+                Module1.DataTextFileTable.Rows[13][6] = runTime.Days.ToString("00") + ":" + runTime.Hours.ToString("00") + ":" + runTime.Minutes.ToString("00") + ":" + runTime.Seconds.ToString("00");
                 Module1.DataTextFileTable.Rows[13][7] = "Total Power Used";
-                num6 = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
-                num6 = (long)checked(unchecked(num6) << 16);
-                num6 = Conversions.ToLong(Operators.AddObject(num6, Module1.DataTextFileTable.Rows[14][8]));
-                Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString((double)num6 / 10.0) + " kWh";
+                total = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
+                total = (long)checked(unchecked(total) << 16);
+                total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[14][8]));
+                Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString((double)total / 10.0) + " kWh";
                 int num7 = 15;
                 do
                 {
