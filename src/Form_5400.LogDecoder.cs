@@ -269,13 +269,13 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[13][3] = MaxPowerLog;
                 Module1.DataTextFileTable.Rows[13][5] = "Total Run Time DD:HH:MM:SS";
                 long total = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
-                total = (long)checked(unchecked(total) << 16);
+                total = total << 16;
                 total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[14][6]));
                 TimeSpan runTime = new TimeSpan(checked(10000000L * total));
                 Module1.DataTextFileTable.Rows[13][6] = runTime.Days.ToString("00") + ":" + runTime.Hours.ToString("00") + ":" + runTime.Minutes.ToString("00") + ":" + runTime.Seconds.ToString("00");
                 Module1.DataTextFileTable.Rows[13][7] = "Total Power Used";
                 total = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
-                total = (long)checked(unchecked(total) << 16);
+                total = total << 16;
                 total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[14][8]));
                 Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString((double)total / 10.0) + " kWh";
                 int num7 = 15;
