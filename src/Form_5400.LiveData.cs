@@ -426,7 +426,7 @@ namespace ServiceToolTestPlatform
                 System.Int64 i64TotRunTime = GlobalParameters[51];
                 i64TotRunTime *= 65536;
                 i64TotRunTime += GlobalParameters[50];
-                var timeSpan = new System.TimeSpan(checked(10000000L * i64TotRunTime));
+                var timeSpan = new System.TimeSpan(checked(System.TimeSpan.TicksPerSecond * i64TotRunTime));
                 Module1.DataTextFileTable.Rows[pointer][43] = timeSpan.Days.ToString("00") + ":" + timeSpan.Hours.ToString("00") + ":" + timeSpan.Minutes.ToString("00") + ":" + timeSpan.Seconds.ToString("00");
 
                 i64TotRunTime = GlobalParameters[53];

@@ -271,7 +271,7 @@ namespace ServiceToolTestPlatform
                 long total = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
                 total = total << 16;
                 total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[14][6]));
-                TimeSpan runTime = new TimeSpan(checked(10000000L * total));
+                TimeSpan runTime = new TimeSpan(checked(TimeSpan.TicksPerSecond * total));
                 Module1.DataTextFileTable.Rows[13][6] = runTime.Days.ToString("00") + ":" + runTime.Hours.ToString("00") + ":" + runTime.Minutes.ToString("00") + ":" + runTime.Seconds.ToString("00");
                 Module1.DataTextFileTable.Rows[13][7] = "Total Power Used";
                 total = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
