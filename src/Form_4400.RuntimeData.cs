@@ -185,9 +185,9 @@ namespace ServiceToolTestPlatform
                 {
                     this.ChartMain.Series[0].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[0], j].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[0], j].Value));
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(exception1);
+                    ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
                 }
             }
@@ -205,9 +205,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[1].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[1], m].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[1], m].Value));
                     }
-                    catch (Exception exception3)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception3);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -227,9 +227,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[2].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[2], n].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[2], n].Value));
                     }
-                    catch (Exception exception5)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception5);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -249,9 +249,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[3].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[3], index].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[3], index].Value));
                     }
-                    catch (Exception exception7)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception7);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -271,9 +271,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[4].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[4], num11].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[4], num11].Value));
                     }
-                    catch (Exception exception9)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception9);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -293,9 +293,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[5].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[5], num13].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[5], num13].Value));
                     }
-                    catch (Exception exception11)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception11);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -315,9 +315,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[6].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[6], num15].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[6], num15].Value));
                     }
-                    catch (Exception exception13)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception13);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -337,9 +337,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[7].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[7], num17].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[7], num17].Value));
                     }
-                    catch (Exception exception15)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception15);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -359,9 +359,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[8].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[8], num19].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[8], num19].Value));
                     }
-                    catch (Exception exception17)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception17);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -381,9 +381,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[9].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[9], num21].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[9], num21].Value));
                     }
-                    catch (Exception exception19)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception19);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
