@@ -423,16 +423,16 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[pointer][41] = GlobalParameters[93];
                 Module1.DataTextFileTable.Rows[pointer][42] = GlobalParameters[94];
 
-                System.Int64 i64TotRunTime = GlobalParameters[51];
-                i64TotRunTime *= 65536;
-                i64TotRunTime += GlobalParameters[50];
-                var timeSpan = new System.TimeSpan(checked(System.TimeSpan.TicksPerSecond * i64TotRunTime));
+                System.Int64 total = GlobalParameters[51];
+                total *= 65536;
+                total += GlobalParameters[50];
+                var timeSpan = new System.TimeSpan(checked(System.TimeSpan.TicksPerSecond * total));
                 Module1.DataTextFileTable.Rows[pointer][43] = timeSpan.Days.ToString("00") + ":" + timeSpan.Hours.ToString("00") + ":" + timeSpan.Minutes.ToString("00") + ":" + timeSpan.Seconds.ToString("00");
 
-                i64TotRunTime = GlobalParameters[53];
-                i64TotRunTime *= 65536;
-                i64TotRunTime += GlobalParameters[52];
-                Module1.DataTextFileTable.Rows[pointer][44] = Conversions.ToString(i64TotRunTime / 10d) + " kWh";
+                total = GlobalParameters[53];
+                total *= 65536;
+                total += GlobalParameters[52];
+                Module1.DataTextFileTable.Rows[pointer][44] = Conversions.ToString(total / 10d) + " kWh";
         }
     }
 }
