@@ -45,15 +45,12 @@ namespace ServiceToolTestPlatform
                         break;
                     }
 
-                    DataRow newRow = Module1.DataTextFileTable.NewRow();
-                    Module1.DataTextFileTable.Rows.InsertAt(newRow, 0);
+                    Module1.DataTextFileTable.Rows.InsertAt(Module1.DataTextFileTable.NewRow(), 0);
                     i++;
                 }
 
-                DataRow newRow2 = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.InsertAt(newRow2, 12);
-                DataRow newRow3 = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.InsertAt(newRow3, 12);
+                Module1.DataTextFileTable.Rows.InsertAt(Module1.DataTextFileTable.NewRow(), 12);
+                Module1.DataTextFileTable.Rows.InsertAt(Module1.DataTextFileTable.NewRow(), 12);
                 Module1.DataTextFileTable.Rows[0][0] = "UNIT CONFIGURATION";
                 Module1.DataTextFileTable.Rows[1][0] = "Unit Type";
                 object unitType = Module1.DataTextFileTable.Rows[10][7];
@@ -406,10 +403,8 @@ namespace ServiceToolTestPlatform
                     }
                 }
 
-                DataRow newRow4 = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.InsertAt(newRow4, 115);
-                DataRow newRow5 = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.InsertAt(newRow5, 115);
+                Module1.DataTextFileTable.Rows.InsertAt(Module1.DataTextFileTable.NewRow(), 115);
+                Module1.DataTextFileTable.Rows.InsertAt(Module1.DataTextFileTable.NewRow(), 115);
                 Module1.DataTextFileTable.Rows[116][0] = "BLACK BOX LOG";
                 Module1.DataTextFileTable.Rows[116][2] = "Record Count";
                 Module1.DataTextFileTable.Rows[116][3] = MaxBlackBox;
