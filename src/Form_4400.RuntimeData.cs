@@ -29,8 +29,8 @@ namespace ServiceToolTestPlatform
                 this.DataGridView1.SuspendLayout();
                 this.DataGridView1.DataSource = Module1.DataTextFileTable;
                 this.DataGridView1.ResumeLayout();
-                int num3 = this.DataGridView1.ColumnCount - 1;
-                for (int i = 0; i <= num3; i++)
+                int lastColumn = this.DataGridView1.ColumnCount - 1;
+                for (int i = 0; i <= lastColumn; i++)
                 {
                     this.DataGridView1.Columns[i].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     this.DataGridView1.Columns[i].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -131,9 +131,8 @@ namespace ServiceToolTestPlatform
                         this.ChartMain.Series[1].XAxisType = AxisType.Secondary;
                         this.ChartMain.Series[1].YAxisType = AxisType.Secondary;
                         this.ChartMain.Series[1].BorderDashStyle = ChartDashStyle.Dash;
-                        int[] numArray5 = new int[2];
                         // Both curves use column 0 as X and columns 0x23 and 0x24 as Y.
-                        this.PlotGraph(2, numArray5, new int[] { 0x23, 0x24 });
+                        this.PlotGraph(2, new int[2], new int[] { 0x23, 0x24 });
                         break;
                     }
                 case 2:
@@ -150,8 +149,7 @@ namespace ServiceToolTestPlatform
                         this.ChartMain.Series[6].YAxisType = AxisType.Secondary;
                         this.ChartMain.Series[6].BorderDashStyle = ChartDashStyle.Dash;
                         // Seven zeros: all curves take column 0 as X.
-                        int[] numArray4 = new int[7];
-                        this.PlotGraph(7, numArray4, new int[] { 8, 0x23, 0x26, 0x11, 0x12, 0x13, 9 });
+                        this.PlotGraph(7, new int[7], new int[] { 8, 0x23, 0x26, 0x11, 0x12, 0x13, 9 });
                         break;
                     }
             }
@@ -187,10 +185,9 @@ namespace ServiceToolTestPlatform
                 {
                     this.ChartMain.Series[0].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[0], j].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[0], j].Value));
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(exception1);
-                    Exception exception = exception1;
+                    ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
                 }
             }
@@ -208,10 +205,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[1].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[1], m].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[1], m].Value));
                     }
-                    catch (Exception exception3)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception3);
-                        Exception exception2 = exception3;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -231,10 +227,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[2].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[2], n].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[2], n].Value));
                     }
-                    catch (Exception exception5)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception5);
-                        Exception exception4 = exception5;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -254,10 +249,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[3].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[3], index].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[3], index].Value));
                     }
-                    catch (Exception exception7)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception7);
-                        Exception exception6 = exception7;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -277,10 +271,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[4].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[4], num11].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[4], num11].Value));
                     }
-                    catch (Exception exception9)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception9);
-                        Exception exception8 = exception9;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -300,10 +293,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[5].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[5], num13].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[5], num13].Value));
                     }
-                    catch (Exception exception11)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception11);
-                        Exception exception10 = exception11;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -323,10 +315,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[6].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[6], num15].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[6], num15].Value));
                     }
-                    catch (Exception exception13)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception13);
-                        Exception exception12 = exception13;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -346,10 +337,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[7].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[7], num17].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[7], num17].Value));
                     }
-                    catch (Exception exception15)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception15);
-                        Exception exception14 = exception15;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -369,10 +359,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[8].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[8], num19].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[8], num19].Value));
                     }
-                    catch (Exception exception17)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception17);
-                        Exception exception16 = exception17;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -392,10 +381,9 @@ namespace ServiceToolTestPlatform
                     {
                         this.ChartMain.Series[9].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[9], num21].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[9], num21].Value));
                     }
-                    catch (Exception exception19)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception19);
-                        Exception exception18 = exception19;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }

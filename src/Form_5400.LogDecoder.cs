@@ -37,44 +37,39 @@ namespace ServiceToolTestPlatform
 
             unchecked
             {
-                int num2 = 1;
+                int i = 1;
                 while (true)
                 {
-                    int num3 = num2;
-                    int num4 = 10;
-                    if (num3 > num4)
+                    if (i > 10)
                     {
                         break;
                     }
 
-                    DataRow newRow = Module1.DataTextFileTable.NewRow();
-                    Module1.DataTextFileTable.Rows.InsertAt(newRow, 0);
-                    num2++;
+                    Module1.DataTextFileTable.Rows.InsertAt(Module1.DataTextFileTable.NewRow(), 0);
+                    i++;
                 }
 
-                DataRow newRow2 = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.InsertAt(newRow2, 12);
-                DataRow newRow3 = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.InsertAt(newRow3, 12);
+                Module1.DataTextFileTable.Rows.InsertAt(Module1.DataTextFileTable.NewRow(), 12);
+                Module1.DataTextFileTable.Rows.InsertAt(Module1.DataTextFileTable.NewRow(), 12);
                 Module1.DataTextFileTable.Rows[0][0] = "UNIT CONFIGURATION";
                 Module1.DataTextFileTable.Rows[1][0] = "Unit Type";
-                object left = Module1.DataTextFileTable.Rows[10][7];
-                if (Operators.ConditionalCompareObjectEqual(left, 4609, false))
+                object unitType = Module1.DataTextFileTable.Rows[10][7];
+                if (Operators.ConditionalCompareObjectEqual(unitType, 4609, false))
                 {
                     Module1.DataTextFileTable.Rows[1][1] = "5400: Single 400Hz Output";
                     ARUInstalled = false;
                 }
-                else if (Operators.ConditionalCompareObjectEqual(left, 4610, false))
+                else if (Operators.ConditionalCompareObjectEqual(unitType, 4610, false))
                 {
                     Module1.DataTextFileTable.Rows[1][1] = "5400: Dual 400Hz Output";
                     ARUInstalled = false;
                 }
-                else if (Operators.ConditionalCompareObjectEqual(left, 4611, false))
+                else if (Operators.ConditionalCompareObjectEqual(unitType, 4611, false))
                 {
                     Module1.DataTextFileTable.Rows[1][1] = "5400: Single 400Hz Output with TRU";
                     ARUInstalled = true;
                 }
-                else if (Operators.ConditionalCompareObjectEqual(left, 4612, false))
+                else if (Operators.ConditionalCompareObjectEqual(unitType, 4612, false))
                 {
                     Module1.DataTextFileTable.Rows[1][1] = "5400: Single 400Hz Output with ARU";
                     ARUInstalled = true;
@@ -92,10 +87,10 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[4][0] = "Customer ID";
                 Module1.DataTextFileTable.Rows[4][1] = Module1.CustIDFromDecimal(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][120])) + Module1.CustIDFromDecimal(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][121])) + Module1.CustIDFromDecimal(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][122]));
                 Module1.DataTextFileTable.Rows[5][0] = "SETUP VALUES";
-                byte val = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][0], 255));
-                byte val2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8), 255));
+                byte lowByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][0], 255));
+                byte highByte = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8), 255));
                 Module1.DataTextFileTable.Rows[6][0] = "Fan Status";
-                if ((val & 8) == 8)
+                if ((lowByte & 8) == 8)
                 {
                     Module1.DataTextFileTable.Rows[6][1] = "Boost";
                 }
@@ -105,7 +100,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 Module1.DataTextFileTable.Rows[7][0] = "GPU Enabled";
-                if ((val2 & 1) == 1)
+                if ((highByte & 1) == 1)
                 {
                     Module1.DataTextFileTable.Rows[7][1] = "No";
                 }
@@ -115,7 +110,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 Module1.DataTextFileTable.Rows[8][0] = "Output Mode";
-                if ((val2 & 16) == 16)
+                if ((highByte & 16) == 16)
                 {
                     Module1.DataTextFileTable.Rows[8][1] = "Single Use";
                 }
@@ -126,7 +121,7 @@ namespace ServiceToolTestPlatform
 
                 Module1.DataTextFileTable.Rows[0][6] = "SAFETY";
                 Module1.DataTextFileTable.Rows[1][6] = "400Hz Interlock Status";
-                if ((val & 16) == 16)
+                if ((lowByte & 16) == 16)
                 {
                     Module1.DataTextFileTable.Rows[1][7] = "Disabled";
                 }
@@ -136,7 +131,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 Module1.DataTextFileTable.Rows[3][6] = "Aircraft Connector Insertion";
-                if ((val2 & 2) == 2)
+                if ((highByte & 2) == 2)
                 {
                     Module1.DataTextFileTable.Rows[3][7] = "Bypassed";
                 }
@@ -146,7 +141,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 Module1.DataTextFileTable.Rows[4][6] = "Plug Temperature";
-                if ((val2 & 8) == 8)
+                if ((highByte & 8) == 8)
                 {
                     Module1.DataTextFileTable.Rows[4][7] = "Normally Closed";
                 }
@@ -156,7 +151,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 Module1.DataTextFileTable.Rows[8][6] = "Towbar Interlock";
-                if ((val2 & 32) == 32)
+                if ((highByte & 32) == 32)
                 {
                     Module1.DataTextFileTable.Rows[8][7] = "Bypassed";
                 }
@@ -165,10 +160,10 @@ namespace ServiceToolTestPlatform
                     Module1.DataTextFileTable.Rows[8][7] = "Active";
                 }
 
-                val = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][1], 255));
+                lowByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][1], 255));
                 Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][1], 8), 255));
                 Module1.DataTextFileTable.Rows[9][0] = "Auto Shutdown";
-                if ((val & 32) == 32)
+                if ((lowByte & 32) == 32)
                 {
                     Module1.DataTextFileTable.Rows[9][1] = "Active";
                 }
@@ -233,16 +228,16 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[7][7] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][61])) * 0.05, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " Hours";
                 Module1.DataTextFileTable.Rows[0][12] = "NETWORK";
                 Module1.DataTextFileTable.Rows[1][12] = "IP Mode";
-                object left2 = Module1.DataTextFileTable.Rows[11][34];
-                if (Operators.ConditionalCompareObjectEqual(left2, 0, false))
+                object ipMode = Module1.DataTextFileTable.Rows[11][34];
+                if (Operators.ConditionalCompareObjectEqual(ipMode, 0, false))
                 {
                     Module1.DataTextFileTable.Rows[1][13] = "Disabled";
                 }
-                else if (Operators.ConditionalCompareObjectEqual(left2, 1, false))
+                else if (Operators.ConditionalCompareObjectEqual(ipMode, 1, false))
                 {
                     Module1.DataTextFileTable.Rows[1][13] = "Manual";
                 }
-                else if (Operators.ConditionalCompareObjectEqual(left2, 2, false))
+                else if (Operators.ConditionalCompareObjectEqual(ipMode, 2, false))
                 {
                     Module1.DataTextFileTable.Rows[1][13] = "DHCP";
                 }
@@ -270,16 +265,16 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[13][2] = "Record Count";
                 Module1.DataTextFileTable.Rows[13][3] = MaxPowerLog;
                 Module1.DataTextFileTable.Rows[13][5] = "Total Run Time DD:HH:MM:SS";
-                long num6 = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
-                num6 = (long)checked(unchecked(num6) << 16);
-                num6 = Conversions.ToLong(Operators.AddObject(num6, Module1.DataTextFileTable.Rows[14][6]));
-                TimeSpan timeSpan2 = new TimeSpan(checked(10000000L * num6));
-                Module1.DataTextFileTable.Rows[13][6] = timeSpan2.Days.ToString("00") + ":" + timeSpan2.Hours.ToString("00") + ":" + timeSpan2.Minutes.ToString("00") + ":" + timeSpan2.Seconds.ToString("00");
+                long total = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
+                total = total << 16;
+                total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[14][6]));
+                TimeSpan runTime = new TimeSpan(checked(TimeSpan.TicksPerSecond * total));
+                Module1.DataTextFileTable.Rows[13][6] = runTime.Days.ToString("00") + ":" + runTime.Hours.ToString("00") + ":" + runTime.Minutes.ToString("00") + ":" + runTime.Seconds.ToString("00");
                 Module1.DataTextFileTable.Rows[13][7] = "Total Power Used";
-                num6 = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
-                num6 = (long)checked(unchecked(num6) << 16);
-                num6 = Conversions.ToLong(Operators.AddObject(num6, Module1.DataTextFileTable.Rows[14][8]));
-                Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString((double)num6 / 10.0) + " kWh";
+                total = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
+                total = total << 16;
+                total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[14][8]));
+                Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString((double)total / 10.0) + " kWh";
                 int num7 = 15;
                 do
                 {
@@ -408,10 +403,8 @@ namespace ServiceToolTestPlatform
                     }
                 }
 
-                DataRow newRow4 = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.InsertAt(newRow4, 115);
-                DataRow newRow5 = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.InsertAt(newRow5, 115);
+                Module1.DataTextFileTable.Rows.InsertAt(Module1.DataTextFileTable.NewRow(), 115);
+                Module1.DataTextFileTable.Rows.InsertAt(Module1.DataTextFileTable.NewRow(), 115);
                 Module1.DataTextFileTable.Rows[116][0] = "BLACK BOX LOG";
                 Module1.DataTextFileTable.Rows[116][2] = "Record Count";
                 Module1.DataTextFileTable.Rows[116][3] = MaxBlackBox;
