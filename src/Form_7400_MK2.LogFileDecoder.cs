@@ -27,8 +27,7 @@ namespace ServiceToolTestPlatform {
 			
 			//Add 10 additional rows to table
 			{
-				int forEndVariable = 10;
-				for (int i = 1; i <= forEndVariable; i++) {
+				for (int i = 1; i <= 10; i++) {
 					DataRow DataRow_Renamed;
 					DataRow_Renamed = Module1.DataTextFileTable.NewRow();
 					Module1.DataTextFileTable.Rows.InsertAt(DataRow_Renamed, 0);
@@ -438,8 +437,7 @@ namespace ServiceToolTestPlatform {
 			
 			//Battery 1 Button
 			{
-				int forEndVariable1 = 127;
-				for (int i1 = 0; i1 <= forEndVariable1; i1++) {
+				for (int i1 = 0; i1 <= 127; i1++) {
 					if (Information.IsDBNull(Module1.DataTextFileTable.Rows[216][i1])) {
 						BMSLogParameters[i1] = 0;
 					} else {
@@ -630,8 +628,7 @@ namespace ServiceToolTestPlatform {
 			
 			//Load higher cells with empty values
 			{
-				int forEndVariable2 = 127;
-				for (int i = 11; i <= forEndVariable2; i++) {
+				for (int i = 11; i <= 127; i++) {
 					Module1.DataTextFileTable.Rows[10][i] = "";
 					Module1.DataTextFileTable.Rows[11][i] = "";
 				}
@@ -659,8 +656,7 @@ namespace ServiceToolTestPlatform {
 				Convert.ToString(Value1 / 10) + " kWh";
 			
 			{
-				int forEndVariable3 = 114;
-				for (int i = 15; i <= forEndVariable3; i++) {
+				for (int i = 15; i <= 114; i++) {
 					Module1.DataTextFileTable.Rows[i][0] = i - 14;
 				}
 			}
@@ -669,16 +665,14 @@ namespace ServiceToolTestPlatform {
 			Module1.DataTextFileTable.Rows[14][1] = "Date";
 			{
 				if (Module1.TimeDateIndex == 0) {
-					int forEndVariable4 = 114;
-					for (int i = 15; i <= forEndVariable4; i++) {
+					for (int i = 15; i <= 114; i++) {
 						Module1.DataTextFileTable.Rows[i][1] =
 							Module1.DataTextFileTable.Rows[i][4] + "/" +
 							Module1.DataTextFileTable.Rows[i][5].ToString().PadLeft(2, '0') + "/" +
 							Module1.DataTextFileTable.Rows[i][3].ToString().PadLeft(2, '0');
 					}
 				} else {
-					int forEndVariable5 = 114;
-					for (int i = 15; i <= forEndVariable5; i++) {
+					for (int i = 15; i <= 114; i++) {
 						Module1.DataTextFileTable.Rows[i][1] =
 							Module1.DataTextFileTable.Rows[i][5] + "/" +
 							Module1.DataTextFileTable.Rows[i][4].ToString().PadLeft(2, '0') + "/" +
@@ -690,14 +684,12 @@ namespace ServiceToolTestPlatform {
 			Module1.DataTextFileTable.Rows[14][2] = "Time";
 			{
 				if (Module1.TimeDateIndex == 0) {
-					int forEndVariable6 = 114;
-					for (int i = 15; i <= forEndVariable6; i++) {
+					for (int i = 15; i <= 114; i++) {
 						Module1.DataTextFileTable.Rows[i][2] = Module1.ConvertAMPM(Module1.DataTextFileTable.Rows[i][6].ToString(),
 							Module1.DataTextFileTable.Rows[i][7].ToString().PadLeft(2, '0'), Module1.DataTextFileTable.Rows[i][8].ToString().PadLeft(2, '0'));
 					}
 				} else {
-					int forEndVariable7 = 114;
-					for (int i = 15; i <= forEndVariable7; i++) {
+					for (int i = 15; i <= 114; i++) {
 						Module1.DataTextFileTable.Rows[i][2] =
 							Module1.DataTextFileTable.Rows[i][6] + ":" +
 							Module1.DataTextFileTable.Rows[i][7].ToString().PadLeft(2, '0') + ":" +
@@ -707,16 +699,14 @@ namespace ServiceToolTestPlatform {
 			}
 			Module1.DataTextFileTable.Rows[14][4] = "Total Time (s)";
 			{
-				int forEndVariable8 = 114;
-				for (int i = 15; i <= forEndVariable8; i++) {
+				for (int i = 15; i <= 114; i++) {
 					Module1.DataTextFileTable.Rows[i][4] = Module1.DataTextFileTable.Rows[i][10];
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[14][3] = "Total Power (kWh)";
 			{
-				int forEndVariable9 = 114;
-				for (int i = 15; i <= forEndVariable9; i++) {
+				for (int i = 15; i <= 114; i++) {
 					Module1.DataTextFileTable.Rows[i][3] =
 						Microsoft.VisualBasic.Strings.FormatNumber(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][12]) / new decimal(10), 1);
 				}
@@ -724,41 +714,35 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[14][5] = "0-30kW (s)";
 			{
-				int forEndVariable10 = 114;
-				for (int i = 15; i <= forEndVariable10; i++) {
+				for (int i = 15; i <= 114; i++) {
 					Module1.DataTextFileTable.Rows[i][5] = Module1.DataTextFileTable.Rows[i][14];
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[14][6] = "30-60kW (s)";
 			{
-				int forEndVariable11 = 114;
-				for (int i = 15; i <= forEndVariable11; i++) {
+				for (int i = 15; i <= 114; i++) {
 					Module1.DataTextFileTable.Rows[i][6] = Module1.DataTextFileTable.Rows[i][16];
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[14][7] = "60-90kW (s)";
 			{
-				int forEndVariable12 = 114;
-				for (int i = 15; i <= forEndVariable12; i++) {
+				for (int i = 15; i <= 114; i++) {
 					Module1.DataTextFileTable.Rows[i][7] = Module1.DataTextFileTable.Rows[i][18];
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[14][8] = ">90kW (s)";
 			{
-				int forEndVariable13 = 114;
-				for (int i = 15; i <= forEndVariable13; i++) {
+				for (int i = 15; i <= 114; i++) {
 					Module1.DataTextFileTable.Rows[i][8] = Module1.DataTextFileTable.Rows[i][20];
 				}
 			}
 			
 			{
-				int forEndVariable14 = 127;
-				for (int i = 9; i <= forEndVariable14; i++) {
-					int forEndVariable15 = 114;
-					for (int o = 13; o <= forEndVariable15; o++) {
+				for (int i = 9; i <= 127; i++) {
+					for (int o = 13; o <= 114; o++) {
 						Module1.DataTextFileTable.Rows[o][i] = "";
 					}
 				}
@@ -776,8 +760,7 @@ namespace ServiceToolTestPlatform {
 			Module1.DataTextFileTable.Rows[116][3] = MaxBlackBox;
 			Module1.DataTextFileTable.Rows[117][0] = "Record Number";
 			{
-				int forEndVariable16 = 217;
-				for (int i = 118; i <= forEndVariable16; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][0] = i - 117;
 				}
 			}
@@ -785,16 +768,14 @@ namespace ServiceToolTestPlatform {
 			Module1.DataTextFileTable.Rows[117][1] = "Date";
 			{
 				if (Module1.TimeDateIndex == 0) {
-					int forEndVariable17 = 217;
-					for (int i = 118; i <= forEndVariable17; i++) {
+					for (int i = 118; i <= 217; i++) {
 						Module1.DataTextFileTable.Rows[i][1] =
 							Module1.DataTextFileTable.Rows[i][4] + "/" +
 							Module1.DataTextFileTable.Rows[i][5].ToString().PadLeft(2, '0') + "/" +
 							Module1.DataTextFileTable.Rows[i][3].ToString().PadLeft(2, '0');
 					}
 				} else {
-					int forEndVariable18 = 217;
-					for (int i = 118; i <= forEndVariable18; i++) {
+					for (int i = 118; i <= 217; i++) {
 						Module1.DataTextFileTable.Rows[i][1] =
 							Module1.DataTextFileTable.Rows[i][5] + "/" +
 							Module1.DataTextFileTable.Rows[i][4].ToString().PadLeft(2, '0') + "/" +
@@ -806,14 +787,12 @@ namespace ServiceToolTestPlatform {
 			Module1.DataTextFileTable.Rows[117][2] = "Time";
 			{
 				if (Module1.TimeDateIndex == 0) {
-					int forEndVariable19 = 217;
-					for (int i = 118; i <= forEndVariable19; i++) {
+					for (int i = 118; i <= 217; i++) {
 						Module1.DataTextFileTable.Rows[i][2] = Module1.ConvertAMPM(Module1.DataTextFileTable.Rows[i][6].ToString(),
 							Module1.DataTextFileTable.Rows[i][7].ToString().PadLeft(2, '0'), Module1.DataTextFileTable.Rows[i][8].ToString().PadLeft(2, '0'));
 					}
 				} else {
-					int forEndVariable20 = 217;
-					for (int i = 118; i <= forEndVariable20; i++) {
+					for (int i = 118; i <= 217; i++) {
 						Module1.DataTextFileTable.Rows[i][2] =
 							Module1.DataTextFileTable.Rows[i][6] + ":" +
 							Module1.DataTextFileTable.Rows[i][7].ToString().PadLeft(2, '0') + ":" +
@@ -824,16 +803,14 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][3] = "Error";
 			{
-				int forEndVariable21 = 217;
-				for (int i = 118; i <= forEndVariable21; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][3] = GetFaultText(Module1.DataTextFileTable.Rows[i][9].ToString());
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[117][4] = "DC Link Volts";
 			{
-				int forEndVariable22 = 217;
-				for (int i = 118; i <= forEndVariable22; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][10], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][4] = "0.0 V";
 					} else {
@@ -849,8 +826,7 @@ namespace ServiceToolTestPlatform {
 			Module1.DataTextFileTable.Rows[117][6] = "Volts: B";
 			Module1.DataTextFileTable.Rows[117][7] = "Volts: C";
 			{
-				int forEndVariable23 = 217;
-				for (int i = 118; i <= forEndVariable23; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][19], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][5] = "0.0 V";
 					} else {
@@ -876,8 +852,7 @@ namespace ServiceToolTestPlatform {
 			Module1.DataTextFileTable.Rows[117][9] = "Inverter Current: B";
 			Module1.DataTextFileTable.Rows[117][10] = "Inverter Current: C";
 			{
-				int forEndVariable24 = 217;
-				for (int i = 118; i <= forEndVariable24; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][15], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][8] = "0.0 A";
 					} else {
@@ -909,8 +884,7 @@ namespace ServiceToolTestPlatform {
 			Module1.DataTextFileTable.Rows[117][12] = "Output Current B";
 			Module1.DataTextFileTable.Rows[117][13] = "Output Current C";
 			{
-				int forEndVariable25 = 217;
-				for (int i = 118; i <= forEndVariable25; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][23], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][11] = "0.0 A";
 					} else {
@@ -942,8 +916,7 @@ namespace ServiceToolTestPlatform {
 			Module1.DataTextFileTable.Rows[117][15] = "Active Power B";
 			Module1.DataTextFileTable.Rows[117][16] = "Active Power C";
 			{
-				int forEndVariable26 = 217;
-				for (int i = 118; i <= forEndVariable26; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][27], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][14] = "0.0 kW";
 					} else {
@@ -973,8 +946,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][17] = "Power Factor";
 			{
-				int forEndVariable27 = 217;
-				for (int i = 118; i <= forEndVariable27; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][17] =
 						Microsoft.VisualBasic.Strings.FormatNumber(
 							Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][48]) / (decimal) 65535, 2
@@ -984,8 +956,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][18] = "EF1 Volts";
 			{
-				int forEndVariable28 = 217;
-				for (int i = 118; i <= forEndVariable28; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][31], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][18] = "0.0 V";
 					} else {
@@ -997,8 +968,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][19] = "EF2 Volts";
 			{
-				int forEndVariable29 = 217;
-				for (int i = 118; i <= forEndVariable29; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][33], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][19] = "0.0 V";
 					} else {
@@ -1011,8 +981,7 @@ namespace ServiceToolTestPlatform {
 			if ((Module1.MeasureIndex == 0)) {
 				Module1.DataTextFileTable.Rows[117][20] = "IGBT1 Temp";
 				{
-					int forEndVariable30 = 217;
-					for (int i = 118; i <= forEndVariable30; i++) {
+					for (int i = 118; i <= 217; i++) {
 						if ((Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][35]) < 32768)) {
 							Module1.DataTextFileTable.Rows[i][20] =
 								Microsoft.VisualBasic.Strings.FormatNumber(
@@ -1032,8 +1001,7 @@ namespace ServiceToolTestPlatform {
 
 				Module1.DataTextFileTable.Rows[117][21] = "IGBT2 Temp";
 				{
-					int forEndVariable31 = 217;
-					for (int i = 118; i <= forEndVariable31; i++) {
+					for (int i = 118; i <= 217; i++) {
 						if ((Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][36]) < 32768)) {
 							Module1.DataTextFileTable.Rows[i][21] =
 								Microsoft.VisualBasic.Strings.FormatNumber(
@@ -1053,8 +1021,7 @@ namespace ServiceToolTestPlatform {
 			} else {
 				Module1.DataTextFileTable.Rows[117][20] =
 					"IGBT1 Temp";
-				int forEndVariable32 = 217;
-				for (int i = 118; i <= forEndVariable32; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if ((Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][35]) < 32768)) {
 						Module1.DataTextFileTable.Rows[i][20] =
 							Microsoft.VisualBasic.Strings.FormatNumber(
@@ -1073,8 +1040,7 @@ namespace ServiceToolTestPlatform {
 
 				Module1.DataTextFileTable.Rows[117][21] =
 					"IGBT2 Temp";
-				int forEndVariable33 = 217;
-				for (int i = 118; i <= forEndVariable33; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if ((Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][36]) < 32768)) {
 						Module1.DataTextFileTable.Rows[i][21] =
 							Microsoft.VisualBasic.Strings.FormatNumber(
@@ -1094,8 +1060,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][22] = "Supply Volts";
 			{
-				int forEndVariable34 = 217;
-				for (int i = 118; i <= forEndVariable34; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][38], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][22] = "0.0 V";
 					} else {
@@ -1109,8 +1074,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][23] = "Input Status";
 			{
-				int forEndVariable35 = 217;
-				for (int i = 118; i <= forEndVariable35; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][23] =
 						Module1.GetValueFromText(Module1.DataTextFileTable.Rows[i][44].ToString()) * (decimal) 65536 +
 						Module1.GetValueFromText(Module1.DataTextFileTable.Rows[i][45].ToString());
@@ -1119,8 +1083,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][24] = "Output Status";
 			{
-				int forEndVariable36 = 217;
-				for (int i = 118; i <= forEndVariable36; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][24] =
 						Module1.GetValueFromText(Module1.DataTextFileTable.Rows[i][46].ToString()) * (decimal) 65536 +
 						Module1.GetValueFromText(Module1.DataTextFileTable.Rows[i][47].ToString());
@@ -1129,8 +1092,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][25] = "ARU Volts";
 			{
-				int forEndVariable37 = 217;
-				for (int i = 118; i <= forEndVariable37; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][51], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][25] = "0.0 V";
 					} else {
@@ -1144,8 +1106,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][26] = "ARU Current ";
 			{
-				int forEndVariable38 = 217;
-				for (int i = 118; i <= forEndVariable38; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][52], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][26] = "0.0 A";
 					} else {
@@ -1159,8 +1120,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][27] = "Active Battery Volts";
 			{
-				int forEndVariable39 = 217;
-				for (int i = 118; i <= forEndVariable39; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][62], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][27] = "0.0 V";
 					} else {
@@ -1174,8 +1134,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][28] = "Active Battery Current";
 			{
-				int forEndVariable40 = 217;
-				for (int i = 118; i <= forEndVariable40; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][63]) > 64000) {
 						Module1.DataTextFileTable.Rows[i][28] = "0.0 A";
 					} else {
@@ -1188,8 +1147,7 @@ namespace ServiceToolTestPlatform {
 			}
 			Module1.DataTextFileTable.Rows[117][29] = "Active State of Charge";
 			{
-				int forEndVariable41 = 217;
-				for (int i = 118; i <= forEndVariable41; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][29] =
 						Microsoft.VisualBasic.Strings.FormatNumber(
 							Convert.ToDouble(Module1.DataTextFileTable.Rows[i][60]) / 10, 0
@@ -1199,8 +1157,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][30] = "Battery 1 Volts";
 			{
-				int forEndVariable42 = 217;
-				for (int i = 118; i <= forEndVariable42; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][70], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][30] = "0.0 V";
 					} else {
@@ -1214,8 +1171,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][31] = "Battery 1 Current";
 			{
-				int forEndVariable43 = 217;
-				for (int i = 118; i <= forEndVariable43; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][71], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][31] = "0.0 A";
 					} else {
@@ -1229,8 +1185,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][32] = "Battery 1 State of Charge";
 			{
-				int forEndVariable44 = 217;
-				for (int i = 118; i <= forEndVariable44; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][32] =
 						Microsoft.VisualBasic.Strings.FormatNumber(
 							Convert.ToDouble(Module1.DataTextFileTable.Rows[i][73]) / 10, 0
@@ -1240,24 +1195,21 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][33] = "Battery 1 Mode";
 			{
-				int forEndVariable45 = 217;
-				for (int i = 118; i <= forEndVariable45; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][33] = GetBatteryModeText(Convert.ToInt32(Module1.DataTextFileTable.Rows[i][75]));
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[117][34] = "Battery 1 Status";
 			{
-				int forEndVariable46 = 217;
-				for (int i = 118; i <= forEndVariable46; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][34] = Module1.DataTextFileTable.Rows[i][76];
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[117][35] = "Battery 2 Volts";
 			{
-				int forEndVariable47 = 217;
-				for (int i = 118; i <= forEndVariable47; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][80], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][35] = "0.0 V";
 					} else {
@@ -1271,8 +1223,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][36] = "Battery 2 Current";
 			{
-				int forEndVariable48 = 217;
-				for (int i = 118; i <= forEndVariable48; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][81], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][36] = "0.0 A";
 					} else {
@@ -1286,8 +1237,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][37] = "Battery 2 State of Charge";
 			{
-				int forEndVariable49 = 217;
-				for (int i = 118; i <= forEndVariable49; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][37] =
 						Microsoft.VisualBasic.Strings.FormatNumber(
 							Convert.ToDouble(Module1.DataTextFileTable.Rows[i][83]) / 10, 0
@@ -1297,24 +1247,21 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][38] = "Battery 2 Mode";
 			{
-				int forEndVariable50 = 217;
-				for (int i = 118; i <= forEndVariable50; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][38] = GetBatteryModeText(Convert.ToInt32(Module1.DataTextFileTable.Rows[i][85]));
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[117][39] = "Battery 2 Status";
 			{
-				int forEndVariable51 = 217;
-				for (int i = 118; i <= forEndVariable51; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][39] = Module1.DataTextFileTable.Rows[i][86];
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[117][40] = "Battery 3 Volts";
 			{
-				int forEndVariable52 = 217;
-				for (int i = 118; i <= forEndVariable52; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][90], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][40] = "0.0 V";
 					} else {
@@ -1328,8 +1275,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][41] = "Battery 3 Current";
 			{
-				int forEndVariable53 = 217;
-				for (int i = 118; i <= forEndVariable53; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][91], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][41] = "0.0 A";
 					} else {
@@ -1343,8 +1289,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][42] = "Battery 3 State of Charge";
 			{
-				int forEndVariable54 = 217;
-				for (int i = 118; i <= forEndVariable54; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][42] =
 						Microsoft.VisualBasic.Strings.FormatNumber(
 							Convert.ToDouble(Module1.DataTextFileTable.Rows[i][93]) / 10, 0
@@ -1354,24 +1299,21 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][43] = "Battery 3 Mode";
 			{
-				int forEndVariable55 = 217;
-				for (int i = 118; i <= forEndVariable55; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][43] = GetBatteryModeText(Convert.ToInt32(Module1.DataTextFileTable.Rows[i][95]));
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[117][44] = "Battery 3 Status";
 			{
-				int forEndVariable56 = 217;
-				for (int i = 118; i <= forEndVariable56; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][44] = Module1.DataTextFileTable.Rows[i][96];
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[117][45] = "Battery 4 Volts";
 			{
-				int forEndVariable57 = 217;
-				for (int i = 118; i <= forEndVariable57; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][100], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][45] = "0.0 V";
 					} else {
@@ -1385,8 +1327,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][46] = "Battery 4 Current";
 			{
-				int forEndVariable58 = 217;
-				for (int i = 118; i <= forEndVariable58; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][101], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][46] = "0.0 A";
 					} else {
@@ -1400,8 +1341,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][47] = "Battery 4 State of Charge";
 			{
-				int forEndVariable59 = 217;
-				for (int i = 118; i <= forEndVariable59; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][47] =
 						Microsoft.VisualBasic.Strings.FormatNumber(
 							Convert.ToDouble(Module1.DataTextFileTable.Rows[i][103]) / 10, 0
@@ -1411,24 +1351,21 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][48] = "Battery 4 Mode";
 			{
-				int forEndVariable60 = 217;
-				for (int i = 118; i <= forEndVariable60; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][48] = GetBatteryModeText(Convert.ToInt32(Module1.DataTextFileTable.Rows[i][105]));
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[117][49] = "Battery 4 Status";
 			{
-				int forEndVariable61 = 217;
-				for (int i = 118; i <= forEndVariable61; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][49] = Module1.DataTextFileTable.Rows[i][106];
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[117][50] = "270 Volts";
 			{
-				int forEndVariable62 = 217;
-				for (int i = 118; i <= forEndVariable62; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][53], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][50] = "0.0 V";
 					} else {
@@ -1442,8 +1379,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][51] = "270 Current ";
 			{
-				int forEndVariable63 = 217;
-				for (int i = 118; i <= forEndVariable63; i++) {
+				for (int i = 118; i <= 217; i++) {
 					if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[i][54], 64000, false)) {
 						Module1.DataTextFileTable.Rows[i][51] = "0.0 A";
 					} else {
@@ -1455,8 +1391,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][52] = "Engine Mode";
 			{
-				int forEndVariable64 = 217;
-				for (int i = 118; i <= forEndVariable64; i++) {
+				for (int i = 118; i <= 217; i++) {
 					var switchValue_6 = Module1.DataTextFileTable.Rows[i][122];
 					if (Operators.ConditionalCompareObjectEqual(switchValue_6, 0, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "0: Not Installed";
@@ -1486,8 +1421,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][53] = "Generator Current";
 			{
-				int forEndVariable65 = 217;
-				for (int i = 118; i <= forEndVariable65; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][53] =
 						Microsoft.VisualBasic.Strings.FormatNumber(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][124]) / 1, 0) + " A";
 				}
@@ -1495,8 +1429,7 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][54] = "Engine Hours";
 			{
-				int forEndVariable66 = 217;
-				for (int i = 118; i <= forEndVariable66; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Value1 = Convert.ToInt64(Module1.DataTextFileTable.Rows[i][127]);
 					Value1 *= 65536;
 					Value1 = Convert.ToInt64(Operators.AddObject(Value1, Module1.DataTextFileTable.Rows[i][126]));
@@ -1511,16 +1444,14 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[117][55] = "Engine Fault Number";
 			{
-				int forEndVariable67 = 217;
-				for (int i = 118; i <= forEndVariable67; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][55] = Module1.DataTextFileTable.Rows[i][123];
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[117][56] = "Fuel Level";
 			{
-				int forEndVariable68 = 217;
-				for (int i = 118; i <= forEndVariable68; i++) {
+				for (int i = 118; i <= 217; i++) {
 					Module1.DataTextFileTable.Rows[i][56] =
 						Microsoft.VisualBasic.Strings.FormatNumber(Convert.ToDouble(Module1.DataTextFileTable.Rows[i][125]) / 1, 0) + " %";
 				}
