@@ -921,7 +921,7 @@ namespace ServiceToolTestPlatform
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button5400SaveChart_Click;
+                EventHandler EventHandler = Button7400SaveChart_Click;
                 if (_Button7400SaveChart != null)
                 {
                     _Button7400SaveChart.Click -= EventHandler;

@@ -337,7 +337,7 @@ namespace ServiceToolTestPlatform
 			}
 		}
 
-		private void Button5400SaveChart_Click(object sender, EventArgs e)
+		private void Button7400SaveChart_Click(object sender, EventArgs e)
 		{
 			SaveFileDialog1.Filter = "(*.Jpeg)|*.Jpeg";
 			SaveFileDialog1.FileName = "";
