@@ -11,7 +11,7 @@ namespace ServiceToolTestPlatform
 		public Form_AircraftSelection()
 		{
 
-			FormClosing += Form_AircrafSelectionClosing;
+			FormClosing += Form_AircraftSelectionClosing;
 			VisibleChanged += FormAircraftSelection_Loaded;
 			TempUserTextFileTable = null;
 			IATACodeText = new string[209];

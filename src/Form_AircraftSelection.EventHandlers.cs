@@ -23,7 +23,7 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private void Form_AircrafSelectionClosing(object sender, FormClosingEventArgs e)
+        private void Form_AircraftSelectionClosing(object sender, FormClosingEventArgs e)
         {
             MyProject.Forms.FormUnitSelect.Show();
             this.Hide();
