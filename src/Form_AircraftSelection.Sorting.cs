@@ -15,7 +15,7 @@ namespace ServiceToolTestPlatform
             DataColumn TempUserTextDataColumn;
             DataRow AFSDataRow;
             int IndexA;
-            ushort BusyFlag = 0;
+            ushort RowCrc = 0;
 
             // Any table left from a previous call is dropped before the sort rebuilds it.
             TempUserTextFileTable = null;
@@ -499,7 +499,7 @@ namespace ServiceToolTestPlatform
                 TempValue = TempValue + (0 << 1);
                 TempUserTextFileTable.Rows[IndexA][15] = TempValue;
 
-                BusyFlag = 0;
+                RowCrc = 0;
                 // The row check byte is a CRC-8 over cells 1 to 15 (polynomial 0x185, i.e.
                 // x^8+x^7+x^2+1 with the top bit kept so the shift-out is caught at bit 8). It
                 // must be reset for every row so rows are independent.
@@ -508,23 +508,23 @@ namespace ServiceToolTestPlatform
                     // Each cell is XORed into the running value before its eight shifts; cell 14
                     // here already holds the numeric manufacturer code, so the checksum covers the
                     // code, not the name used for sorting.
-                    BusyFlag = (ushort)(BusyFlag ^ Convert.ToInt64(Module1.GetValueFromText(Conversions.ToString(TempUserTextFileTable.Rows[IndexA][CrcByteIndex]))));
+                    RowCrc = (ushort)(RowCrc ^ Convert.ToInt64(Module1.GetValueFromText(Conversions.ToString(TempUserTextFileTable.Rows[IndexA][CrcByteIndex]))));
                     for (ushort CrcBitCount = 0; CrcBitCount <= 7; CrcBitCount++)
                     {
-                        BusyFlag <<= 1;
+                        RowCrc <<= 1;
                         // After a left shift, bit 8 set means the old top bit was 1, so the
                         // polynomial is folded back in; this keeps the value within 8 bits plus
                         // that carry bit.
-                        if ((BusyFlag & 0x100) != 0)
+                        if ((RowCrc & 0x100) != 0)
                         {
-                            BusyFlag = (ushort)(BusyFlag ^ 0x185);
+                            RowCrc = (ushort)(RowCrc ^ 0x185);
                         }
                     }
                 }
 
                 // Only the low byte is stored; bit 8 is always cleared by the XOR with 0x185
                 // before this point.
-                TempUserTextFileTable.Rows[IndexA][16] = BusyFlag & 0xFF;
+                TempUserTextFileTable.Rows[IndexA][16] = RowCrc & 0xFF;
 
                 switch (AircraftTypeText[IndexA])
                 {
