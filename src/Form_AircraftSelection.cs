@@ -107,32 +107,32 @@ namespace ServiceToolTestPlatform
 					// The lower nibble of the same byte is the category. Example: 0x23 gives 3,
 					// shown as "Category C". Values 7 to 15 show as "Other".
 					AircraftCategoryDefaultText[c] = Conversions.ToString(Conversions.ToInteger(TempUserTextFileTable.Rows[c][13]) & 15);
-					string str = AircraftCategoryDefaultText[c];
-					if (Operators.CompareString(str, Conversions.ToString(0), false) == 0)
+					string CategoryCode = AircraftCategoryDefaultText[c];
+					if (Operators.CompareString(CategoryCode, Conversions.ToString(0), false) == 0)
 					{
 						AircraftCategoryDefaultText[c] = "Other";
 					}
-					else if (Operators.CompareString(str, Conversions.ToString(1), false) == 0)
+					else if (Operators.CompareString(CategoryCode, Conversions.ToString(1), false) == 0)
 					{
 						AircraftCategoryDefaultText[c] = "Category A";
 					}
-					else if (Operators.CompareString(str, Conversions.ToString(2), false) == 0)
+					else if (Operators.CompareString(CategoryCode, Conversions.ToString(2), false) == 0)
 					{
 						AircraftCategoryDefaultText[c] = "Category B";
 					}
-					else if (Operators.CompareString(str, Conversions.ToString(3), false) == 0)
+					else if (Operators.CompareString(CategoryCode, Conversions.ToString(3), false) == 0)
 					{
 						AircraftCategoryDefaultText[c] = "Category C";
 					}
-					else if (Operators.CompareString(str, Conversions.ToString(4), false) == 0)
+					else if (Operators.CompareString(CategoryCode, Conversions.ToString(4), false) == 0)
 					{
 						AircraftCategoryDefaultText[c] = "Category D";
 					}
-					else if (Operators.CompareString(str, Conversions.ToString(5), false) == 0)
+					else if (Operators.CompareString(CategoryCode, Conversions.ToString(5), false) == 0)
 					{
 						AircraftCategoryDefaultText[c] = "Category E";
 					}
-					else if (Operators.CompareString(str, Conversions.ToString(6), false) == 0)
+					else if (Operators.CompareString(CategoryCode, Conversions.ToString(6), false) == 0)
 					{
 						AircraftCategoryDefaultText[c] = "Category F";
 					}
@@ -143,64 +143,64 @@ namespace ServiceToolTestPlatform
 					// The manufacturer is the low 5 bits of column 14, giving 0 to 31. Only 1 to
 					// 14 have names; 0 and 15 to 31 show as "Other".
 					AircraftMfrDefaultText[c] = Conversions.ToString(Conversions.ToInteger(TempUserTextFileTable.Rows[c][14]) & 31);
-					string str1 = AircraftMfrDefaultText[c];
-					if (Operators.CompareString(str1, Conversions.ToString(0), false) == 0)
+					string MfrCode = AircraftMfrDefaultText[c];
+					if (Operators.CompareString(MfrCode, Conversions.ToString(0), false) == 0)
 					{
 						AircraftMfrDefaultText[c] = "Other";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(1), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(1), false) == 0)
 					{
 						AircraftMfrDefaultText[c] = "Airbus";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(2), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(2), false) == 0)
 					{
 						AircraftMfrDefaultText[c] = "Boeing";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(3), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(3), false) == 0)
 					{
 						AircraftMfrDefaultText[c] = "Embraer";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(4), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(4), false) == 0)
 					{
 						AircraftMfrDefaultText[c] = "Bombardier";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(5), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(5), false) == 0)
 					{
 						AircraftMfrDefaultText[c] = "Comac";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(6), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(6), false) == 0)
 					{
 						AircraftMfrDefaultText[c] = "Sukhoi";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(7), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(7), false) == 0)
 					{
 						AircraftMfrDefaultText[c] = "Ilyushin";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(8), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(8), false) == 0)
 					{
 						AircraftMfrDefaultText[c] = "Irkut";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(9), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(9), false) == 0)
 					{
 						AircraftMfrDefaultText[c] = "Tupolev";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(10), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(10), false) == 0)
 					{
 						AircraftMfrDefaultText[c] = "Antonov";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(11), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(11), false) == 0)
 					{
 						AircraftMfrDefaultText[c] = "Mitsubishi";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(12), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(12), false) == 0)
 					{
 						AircraftMfrDefaultText[c] = "Fokker";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(13), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(13), false) == 0)
 					{
 						AircraftMfrDefaultText[c] = "McDonnell Douglas";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(14), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(14), false) == 0)
 					{
 						AircraftMfrDefaultText[c] = "Bae";
 					}
@@ -318,32 +318,32 @@ namespace ServiceToolTestPlatform
 					// category.
 					AircraftBodyTypeIndex[c] = (ushort)((Conversions.ToInteger(TempUserTextFileTable.Rows[c][13]) & 240) >> 4);
 					AircraftCategoryText[c] = Conversions.ToString(Conversions.ToInteger(TempUserTextFileTable.Rows[c][13]) & 15);
-					string str = AircraftCategoryText[c];
-					if (Operators.CompareString(str, Conversions.ToString(0), false) == 0)
+					string CategoryCode = AircraftCategoryText[c];
+					if (Operators.CompareString(CategoryCode, Conversions.ToString(0), false) == 0)
 					{
 						AircraftCategoryText[c] = "Other";
 					}
-					else if (Operators.CompareString(str, Conversions.ToString(1), false) == 0)
+					else if (Operators.CompareString(CategoryCode, Conversions.ToString(1), false) == 0)
 					{
 						AircraftCategoryText[c] = "Category A";
 					}
-					else if (Operators.CompareString(str, Conversions.ToString(2), false) == 0)
+					else if (Operators.CompareString(CategoryCode, Conversions.ToString(2), false) == 0)
 					{
 						AircraftCategoryText[c] = "Category B";
 					}
-					else if (Operators.CompareString(str, Conversions.ToString(3), false) == 0)
+					else if (Operators.CompareString(CategoryCode, Conversions.ToString(3), false) == 0)
 					{
 						AircraftCategoryText[c] = "Category C";
 					}
-					else if (Operators.CompareString(str, Conversions.ToString(4), false) == 0)
+					else if (Operators.CompareString(CategoryCode, Conversions.ToString(4), false) == 0)
 					{
 						AircraftCategoryText[c] = "Category D";
 					}
-					else if (Operators.CompareString(str, Conversions.ToString(5), false) == 0)
+					else if (Operators.CompareString(CategoryCode, Conversions.ToString(5), false) == 0)
 					{
 						AircraftCategoryText[c] = "Category E";
 					}
-					else if (Operators.CompareString(str, Conversions.ToString(6), false) == 0)
+					else if (Operators.CompareString(CategoryCode, Conversions.ToString(6), false) == 0)
 					{
 						AircraftCategoryText[c] = "Category F";
 					}
@@ -354,64 +354,64 @@ namespace ServiceToolTestPlatform
 					// The low 5 bits of column 14 select the manufacturer; 0 and 15 to 31 map to
 					// "Other".
 					AircraftMfrText[c] = Conversions.ToString(Conversions.ToInteger(TempUserTextFileTable.Rows[c][14]) & 31);
-					string str1 = AircraftMfrText[c];
-					if (Operators.CompareString(str1, Conversions.ToString(0), false) == 0)
+					string MfrCode = AircraftMfrText[c];
+					if (Operators.CompareString(MfrCode, Conversions.ToString(0), false) == 0)
 					{
 						AircraftMfrText[c] = "Other";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(1), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(1), false) == 0)
 					{
 						AircraftMfrText[c] = "Airbus";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(2), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(2), false) == 0)
 					{
 						AircraftMfrText[c] = "Boeing";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(3), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(3), false) == 0)
 					{
 						AircraftMfrText[c] = "Embraer";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(4), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(4), false) == 0)
 					{
 						AircraftMfrText[c] = "Bombardier";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(5), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(5), false) == 0)
 					{
 						AircraftMfrText[c] = "Comac";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(6), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(6), false) == 0)
 					{
 						AircraftMfrText[c] = "Sukhoi";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(7), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(7), false) == 0)
 					{
 						AircraftMfrText[c] = "Ilyushin";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(8), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(8), false) == 0)
 					{
 						AircraftMfrText[c] = "Irkut";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(9), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(9), false) == 0)
 					{
 						AircraftMfrText[c] = "Tupolev";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(10), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(10), false) == 0)
 					{
 						AircraftMfrText[c] = "Antonov";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(11), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(11), false) == 0)
 					{
 						AircraftMfrText[c] = "Mitsubishi";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(12), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(12), false) == 0)
 					{
 						AircraftMfrText[c] = "Fokker";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(13), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(13), false) == 0)
 					{
 						AircraftMfrText[c] = "McDonnell Douglas";
 					}
-					else if (Operators.CompareString(str1, Conversions.ToString(14), false) == 0)
+					else if (Operators.CompareString(MfrCode, Conversions.ToString(14), false) == 0)
 					{
 						AircraftMfrText[c] = "Bae";
 					}
