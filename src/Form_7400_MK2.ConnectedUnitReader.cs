@@ -17,43 +17,43 @@ namespace ServiceToolTestPlatform
             try
             {
                 Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, (byte)6, 0, (byte)3, (byte)6, (byte)0, (byte)0, (byte)64 };
-                Module1.ServerStream.Write(Module1.OutStream, 0, checked(Module1.OutStream.Length));
+                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
                 StatusBarValue = 1;
                 StoreDataLower(3, 0);
                 Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, (byte)6, 0, (byte)3, (byte)6, (byte)64, (byte)0, (byte)64 };
-                Module1.ServerStream.Write(Module1.OutStream, 0, checked(Module1.OutStream.Length));
+                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
                 StatusBarValue = 2;
                 StoreDataUpper(3, 0);
                 Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, (byte)6, 0, (byte)3, (byte)2, (byte)0, (byte)0, (byte)64 };
-                Module1.ServerStream.Write(Module1.OutStream, 0, checked(Module1.OutStream.Length));
+                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
                 StatusBarValue = 3;
                 StoreDataLower(2, 0);
                 Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, (byte)6, 0, (byte)3, (byte)2, (byte)64, (byte)0, (byte)64 };
-                Module1.ServerStream.Write(Module1.OutStream, 0, checked(Module1.OutStream.Length));
+                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
                 StatusBarValue = 4;
                 StoreDataUpper(2, 0);
                 Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, (byte)6, 0, (byte)3, (byte)9, (byte)3, (byte)0, (byte)1 };
-                Module1.ServerStream.Write(Module1.OutStream, 0, checked(Module1.OutStream.Length));
+                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
                 StatusBarValue = 5;
                 MaxBlackBox = Module1.InStream[10];
                 Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, (byte)6, 0, (byte)3, (byte)73, (byte)3, (byte)0, (byte)1 };
-                Module1.ServerStream.Write(Module1.OutStream, 0, checked(Module1.OutStream.Length));
+                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
                 StatusBarValue = 6;
                 MaxPowerLog = Module1.InStream[10];
                 Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, (byte)6, 0, (byte)6, (byte)2, (byte)36, (byte)189, (byte)151 };
-                Module1.ServerStream.Write(Module1.OutStream, 0, checked(Module1.OutStream.Length));
+                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
             }
@@ -495,7 +495,7 @@ namespace ServiceToolTestPlatform
                 }
                 int Command = checked(80 + Row);
                 Module1.OutStream = checked(new[] { (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)6, (byte)0, (byte)3, (byte)Command, TempDecimal1, (byte)0, (byte)64 });
-                Module1.ServerStream.Write(Module1.OutStream, 0, checked(Module1.OutStream.Length));
+                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
                 StoreDataLower(4, tempcounter);
@@ -624,13 +624,13 @@ namespace ServiceToolTestPlatform
                 }
                 int Command = checked(16 + Row);
                 Module1.OutStream = checked(new[] { (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)6, (byte)0, (byte)3, (byte)Command, TempDecimal1, (byte)0, (byte)64 });
-                Module1.ServerStream.Write(Module1.OutStream, 0, checked(Module1.OutStream.Length));
+                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
                 StoreDataLower(5, tempcounter);
                 TempDecimal1 = checked((byte)(TempDecimal1 + 64));
                 Module1.OutStream = checked(new[] { (byte)0, (byte)0, (byte)0, (byte)0, (byte)0, (byte)6, (byte)0, (byte)3, (byte)Command, TempDecimal1, (byte)0, (byte)64 });
-                Module1.ServerStream.Write(Module1.OutStream, 0, checked(Module1.OutStream.Length));
+                Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
                 StoreDataUpper(5, tempcounter);
