@@ -10,13 +10,13 @@ namespace ServiceToolTestPlatform
         {
             int i = 0;
             int value;
-            int numb = 9;
+            int offset = 9;
 
             // Start to store data to buffer
             for (i = 0; i <= 64; i++)
             {
-                value = Convert.ToInt32(((int)Module1.InStream[numb] * 256) + ((int)Module1.InStream[numb + 1]));
-                numb += 2;
+                value = Convert.ToInt32(((int)Module1.InStream[offset] * 256) + ((int)Module1.InStream[offset + 1]));
+                offset += 2;
                 switch (SelectData)
                 {
                     case 1:
@@ -58,11 +58,11 @@ namespace ServiceToolTestPlatform
         {
             int i = 0;
             int value;
-            int numb = 9;
+            int offset = 9;
             for (i = 0; i <= 64; i++)
             {
-                value = Convert.ToInt32(((int)Module1.InStream[numb] * 256) + ((int)Module1.InStream[numb + 1]));
-                numb += 2;
+                value = Convert.ToInt32(((int)Module1.InStream[offset] * 256) + ((int)Module1.InStream[offset + 1]));
+                offset += 2;
                 switch (SelectData)
                 {
                     case 1:
