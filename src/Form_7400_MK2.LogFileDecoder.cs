@@ -28,9 +28,9 @@ namespace ServiceToolTestPlatform {
 			//Add 10 additional rows to table
 			{
 				for (int i = 1; i <= 10; i++) {
-					DataRow DataRow_Renamed;
-					DataRow_Renamed = Module1.DataTextFileTable.NewRow();
-					Module1.DataTextFileTable.Rows.InsertAt(DataRow_Renamed, 0);
+					DataRow BlankRow;
+					BlankRow = Module1.DataTextFileTable.NewRow();
+					Module1.DataTextFileTable.Rows.InsertAt(BlankRow, 0);
 				}
 			}
 			
