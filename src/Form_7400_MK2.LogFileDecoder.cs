@@ -321,8 +321,7 @@ namespace ServiceToolTestPlatform {
 				);
 			Module1.DataTextFileTable.Rows[3][12] = "Next Service Time";
 			String Key = Conversion.Hex(Module1.DataTextFileTable.Rows[11][47]);
-			char Key2 = Key.Last();
-			switch (Key2) {
+			switch (Key.Last()) {
 				case '1':
 					Module1.DataTextFileTable.Rows[3][13] = "January";
 					break;
@@ -360,8 +359,7 @@ namespace ServiceToolTestPlatform {
 					Module1.DataTextFileTable.Rows[3][13] = "December";
 					break;
 			}
-			int Key3 = Key.Length;
-			switch (Key3) {
+			switch (Key.Length) {
 				case 2:
 					Module1.DataTextFileTable.Rows[3][13] += " " + Conversions.ToDecimal("&H" + Key.Substring(0, 1));
 					break;
