@@ -320,8 +320,8 @@ namespace ServiceToolTestPlatform {
 					3
 				);
 			Module1.DataTextFileTable.Rows[3][12] = "Next Service Time";
-			String Key = Conversion.Hex(Module1.DataTextFileTable.Rows[11][47]);
-			switch (Key.Last()) {
+			String NextServiceHex = Conversion.Hex(Module1.DataTextFileTable.Rows[11][47]);
+			switch (NextServiceHex.Last()) {
 				case '1':
 					Module1.DataTextFileTable.Rows[3][13] = "January";
 					break;
@@ -359,15 +359,15 @@ namespace ServiceToolTestPlatform {
 					Module1.DataTextFileTable.Rows[3][13] = "December";
 					break;
 			}
-			switch (Key.Length) {
+			switch (NextServiceHex.Length) {
 				case 2:
-					Module1.DataTextFileTable.Rows[3][13] += " " + Conversions.ToDecimal("&H" + Key.Substring(0, 1));
+					Module1.DataTextFileTable.Rows[3][13] += " " + Conversions.ToDecimal("&H" + NextServiceHex.Substring(0, 1));
 					break;
 				case 3:
-					Module1.DataTextFileTable.Rows[3][13] += " " + Conversions.ToDecimal("&H" + Key.Substring(0, 2));
+					Module1.DataTextFileTable.Rows[3][13] += " " + Conversions.ToDecimal("&H" + NextServiceHex.Substring(0, 2));
 					break;
 				case 4:
-					Module1.DataTextFileTable.Rows[3][13] += " " + Conversions.ToDecimal("&H" + Key.Substring(0, 3));
+					Module1.DataTextFileTable.Rows[3][13] += " " + Conversions.ToDecimal("&H" + NextServiceHex.Substring(0, 3));
 					break;
 			}
 			Module1.DataTextFileTable.Rows[4][12] = "Minimum SoC to Start";
