@@ -22,7 +22,7 @@ namespace ServiceToolTestPlatform
 			AircraftBodyTypeIndex = new ushort[209];
 			AirFlowSingleIndex = new ushort[209];
 			AirFlowDualIndex = new ushort[209];
-			AirFlowDualMaxIndex = new ushort[209];
+			AirFlowDualMax = new ushort[209];
 			PressureSingleIndex = new ushort[209];
 			IATACodeDefaultText = new string[209];
 			AircraftTypeDefaultText = new string[209];
@@ -33,7 +33,7 @@ namespace ServiceToolTestPlatform
 			AircraftBodyTypeDefaultIndex = new ushort[209];
 			AirFlowSingleDefaultIndex = new ushort[209];
 			AirFlowDualDefaultIndex = new ushort[209];
-			AirFlowDualMaxDefaultIndex = new ushort[209];
+			AirFlowDualMaxDefault = new ushort[209];
 			PressureSingleDefaultIndex = new ushort[209];
 			AFSUnitDataFileTable = null;
 			InitializeComponent();

@@ -2637,7 +2637,7 @@ namespace ServiceToolTestPlatform
         private ushort[] AircraftBodyTypeIndex = new ushort[17];
         private ushort[] AirFlowSingleIndex = new ushort[17];
         private ushort[] AirFlowDualIndex = new ushort[17];
-        private ushort[] AirFlowDualMaxIndex = new ushort[17];
+        private ushort[] AirFlowDualMax = new ushort[17];
         private ushort[] PressureSingleIndex = new ushort[17];
         private ushort AFSPageNumber;
         private ushort AFSMaxPages;
@@ -2653,7 +2653,7 @@ namespace ServiceToolTestPlatform
         private ushort[] AircraftBodyTypeDefaultIndex = new ushort[17];
         private ushort[] AirFlowSingleDefaultIndex = new ushort[17];
         private ushort[] AirFlowDualDefaultIndex = new ushort[17];
-        private ushort[] AirFlowDualMaxDefaultIndex = new ushort[17];
+        private ushort[] AirFlowDualMaxDefault = new ushort[17];
         private ushort[] PressureSingleDefaultIndex = new ushort[17];
         private ushort AFSMaxDefaultPages;
         private ushort AFSMaxDefaultRecords;

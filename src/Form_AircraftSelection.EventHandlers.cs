@@ -167,12 +167,12 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText1.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 1] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 1], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 1], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText1.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 1] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 1], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 1], "Category F", false) == 0))
             {
                 if (Module1.MeasureIndex == 0)
-                    Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText1.SelectedIndex)) + " m³/h can result in an airflow that exceeds the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 1]) + " m³/h that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 1] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 1] + ".");
+                    Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText1.SelectedIndex)) + " m³/h can result in an airflow that exceeds the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 1]) + " m³/h that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 1] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 1] + ".");
                 else
-                    Interaction.MsgBox("Using a Dual Airflow of " + Strings.FormatNumber(Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText1.SelectedIndex)) / 21.77243376d, 1) + " lbs/min can result in an airflow that exceeds the maximum of " + Strings.FormatNumber(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 1] / 21.77243376d, 1) + " lbs/min that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 1] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 1] + ".");
+                    Interaction.MsgBox("Using a Dual Airflow of " + Strings.FormatNumber(Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText1.SelectedIndex)) / 21.77243376d, 1) + " lbs/min can result in an airflow that exceeds the maximum of " + Strings.FormatNumber(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 1] / 21.77243376d, 1) + " lbs/min that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 1] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 1] + ".");
             }
         }
 
@@ -180,9 +180,9 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText2.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 2] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 2], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 2], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText2.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 2] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 2], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 2], "Category F", false) == 0))
             {
-                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText2.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 2]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 2] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 2] + ".");
+                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText2.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 2]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 2] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 2] + ".");
             }
         }
 
@@ -190,9 +190,9 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText3.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 3] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 3], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 3], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText3.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 3] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 3], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 3], "Category F", false) == 0))
             {
-                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText3.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 3]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 3] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 3] + ".");
+                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText3.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 3]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 3] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 3] + ".");
             }
         }
 
@@ -200,9 +200,9 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText4.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 4] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 4], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 4], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText4.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 4] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 4], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 4], "Category F", false) == 0))
             {
-                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText4.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 4]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 4] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 4] + ".");
+                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText4.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 4]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 4] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 4] + ".");
             }
         }
 
@@ -210,9 +210,9 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText5.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 5] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 5], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 5], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText5.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 5] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 5], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 5], "Category F", false) == 0))
             {
-                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText5.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 5]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 5] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 5] + ".");
+                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText5.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 5]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 5] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 5] + ".");
             }
         }
 
@@ -220,9 +220,9 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText6.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 6] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 6], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 6], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText6.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 6] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 6], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 6], "Category F", false) == 0))
             {
-                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText6.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 6]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 6] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 6] + ".");
+                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText6.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 6]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 6] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 6] + ".");
             }
         }
 
@@ -230,9 +230,9 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText7.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 7] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 7], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 7], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText7.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 7] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 7], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 7], "Category F", false) == 0))
             {
-                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText7.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 7]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 7] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 7] + ".");
+                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText7.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 7]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 7] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 7] + ".");
             }
         }
 
@@ -240,9 +240,9 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText8.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 8] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 8], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 8], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText8.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 8] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 8], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 8], "Category F", false) == 0))
             {
-                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText8.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 8]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 8] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 8] + ".");
+                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText8.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 8]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 8] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 8] + ".");
             }
         }
 
@@ -250,9 +250,9 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText9.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 9] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 9], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 9], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText9.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 9] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 9], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 9], "Category F", false) == 0))
             {
-                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText9.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 9]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 9] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 9] + ".");
+                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText9.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 9]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 9] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 9] + ".");
             }
         }
 
@@ -260,9 +260,9 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText10.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 10] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 10], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 10], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText10.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 10] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 10], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 10], "Category F", false) == 0))
             {
-                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText10.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 10]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 10] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 10] + ".");
+                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText10.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 10]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 10] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 10] + ".");
             }
         }
 
@@ -270,9 +270,9 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText11.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 11] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 11], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 11], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText11.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 11] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 11], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 11], "Category F", false) == 0))
             {
-                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText11.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 11]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 11] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 11] + ".");
+                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText11.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 11]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 11] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 11] + ".");
             }
         }
 
@@ -280,9 +280,9 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText12.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 12] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 12], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 12], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText12.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 12] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 12], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 12], "Category F", false) == 0))
             {
-                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText12.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 12]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 12] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 12] + ".");
+                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText12.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 12]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 12] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 12] + ".");
             }
         }
 
@@ -290,9 +290,9 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText13.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 13] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 13], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 13], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText13.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 13] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 13], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 13], "Category F", false) == 0))
             {
-                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText13.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 13]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 13] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 13] + ".");
+                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText13.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 13]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 13] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 13] + ".");
             }
         }
 
@@ -300,9 +300,9 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText14.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 14] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 14], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 14], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText14.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 14] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 14], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 14], "Category F", false) == 0))
             {
-                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText14.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 14]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 14] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 14] + ".");
+                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText14.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 14]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 14] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 14] + ".");
             }
         }
 
@@ -310,9 +310,9 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText15.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 15] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 15], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 15], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText15.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 15] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 15], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 15], "Category F", false) == 0))
             {
-                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText15.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 15]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 15] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 15] + ".");
+                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText15.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 15]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 15] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 15] + ".");
             }
         }
 
@@ -320,9 +320,9 @@ namespace ServiceToolTestPlatform
         {
             if (IgnoreIndexChanges) return;
             
-            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText16.SelectedIndex)) > AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 16] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 16], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 16], "Category F", false) == 0))
+            if (Convert.ToDouble(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText16.SelectedIndex)) > AirFlowDualMax[(AFSPageNumber - 1) * 16 + 16] / 2.0 & (Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 16], "Category E", false) == 0 | Operators.CompareString(AircraftCategoryText[(AFSPageNumber - 1) * 16 + 16], "Category F", false) == 0))
             {
-                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText16.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMaxIndex[(AFSPageNumber - 1) * 16 + 16]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 16] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 16] + ".");
+                Interaction.MsgBox("Using a Dual Airflow of " + Conversions.ToString(Module1.GetValueFromIndex(2500m, 50m, AFSDualAirflowText16.SelectedIndex)) + " can result in an airflow that exceed the maximum of " + Conversions.ToString(AirFlowDualMax[(AFSPageNumber - 1) * 16 + 16]) + " that is specified for the " + AircraftMfrText[(AFSPageNumber - 1) * 16 + 16] + ", " + AircraftTypeText[(AFSPageNumber - 1) * 16 + 16] + ".");
             }
         }
 

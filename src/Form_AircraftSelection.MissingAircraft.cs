@@ -54,7 +54,7 @@ namespace ServiceToolTestPlatform
                                 AircraftBodyTypeIndex[AFSMaxRecords] = AircraftBodyTypeDefaultIndex[y];
                                 AirFlowSingleIndex[AFSMaxRecords] = AirFlowSingleDefaultIndex[y];
                                 AirFlowDualIndex[AFSMaxRecords] = AirFlowDualDefaultIndex[y];
-                                AirFlowDualMaxIndex[AFSMaxRecords] = AirFlowDualMaxDefaultIndex[y];
+                                AirFlowDualMax[AFSMaxRecords] = AirFlowDualMaxDefault[y];
                                 PressureSingleIndex[AFSMaxRecords] = PressureSingleDefaultIndex[y];
                                 AFSMaxPages = AFSMaxDefaultPages;
 

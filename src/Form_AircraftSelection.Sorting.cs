@@ -82,8 +82,8 @@ namespace ServiceToolTestPlatform
                 TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)4000, (decimal)50, PressureSingleIndex[IndexA]));
                 TempUserTextFileTable.Rows[IndexA][9] = TempValue & 0xFF;
                 TempUserTextFileTable.Rows[IndexA][10] = TempValue >> 8;
-                TempUserTextFileTable.Rows[IndexA][11] = AirFlowDualMaxIndex[IndexA] & 0xFF;
-                TempUserTextFileTable.Rows[IndexA][12] = AirFlowDualMaxIndex[IndexA] >> 8;
+                TempUserTextFileTable.Rows[IndexA][11] = AirFlowDualMax[IndexA] & 0xFF;
+                TempUserTextFileTable.Rows[IndexA][12] = AirFlowDualMax[IndexA] >> 8;
 
                 // Set Reserved, body type and category values 
                 switch (AircraftCategoryText[IndexA])
@@ -268,7 +268,7 @@ namespace ServiceToolTestPlatform
 
                     // The dual maximum is stored as a raw index, not a converted value, so it is
                     // reassembled without GetIndexvalue.
-                    AirFlowDualMaxIndex[IndexA] = Conversions.ToUShort(Operators.AddObject(DataGridView2.Rows[IndexA].Cells[11].Value, Operators.MultiplyObject(DataGridView2.Rows[IndexA].Cells[12].Value, 256)));
+                    AirFlowDualMax[IndexA] = Conversions.ToUShort(Operators.AddObject(DataGridView2.Rows[IndexA].Cells[11].Value, Operators.MultiplyObject(DataGridView2.Rows[IndexA].Cells[12].Value, 256)));
 
 
                     PressureSingleIndex[IndexA] = (ushort)Module1.GetIndexvalue(4000, 10000, 50, Conversions.ToString(Operators.AddObject(DataGridView2.Rows[IndexA].Cells[9].Value, Operators.MultiplyObject(DataGridView2.Rows[IndexA].Cells[10].Value, 256))));
@@ -398,8 +398,8 @@ namespace ServiceToolTestPlatform
                 TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)4000, (decimal)50, PressureSingleIndex[IndexA]));
                 TempUserTextFileTable.Rows[IndexA][9] = TempValue & 0xFF;
                 TempUserTextFileTable.Rows[IndexA][10] = TempValue >> 8;
-                TempUserTextFileTable.Rows[IndexA][11] = (AirFlowDualMaxIndex[IndexA]) & 0xFF;
-                TempUserTextFileTable.Rows[IndexA][12] = (AirFlowDualMaxIndex[IndexA]) >> 8;
+                TempUserTextFileTable.Rows[IndexA][11] = (AirFlowDualMax[IndexA]) & 0xFF;
+                TempUserTextFileTable.Rows[IndexA][12] = (AirFlowDualMax[IndexA]) >> 8;
 
                 switch (AircraftCategoryText[IndexA])
                 {

@@ -100,7 +100,7 @@ namespace ServiceToolTestPlatform
 					PressureSingleDefaultIndex[c] = checked((ushort)Module1.GetIndexvalue(new decimal(4000L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[c][9], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][10], 256)))));
 					// The max dual airflow is kept as the raw 16-bit value and is not passed
 					// through GetIndexvalue.
-					AirFlowDualMaxDefaultIndex[c] = Conversions.ToUShort(Operators.AddObject(TempUserTextFileTable.Rows[c][11], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][12], 256)));
+					AirFlowDualMaxDefault[c] = Conversions.ToUShort(Operators.AddObject(TempUserTextFileTable.Rows[c][11], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][12], 256)));
 					// The upper nibble of column 13 is the body type. Example: 0x23 gives body
 					// type 2.
 					AircraftBodyTypeDefaultIndex[c] = (ushort)((Conversions.ToInteger(TempUserTextFileTable.Rows[c][13]) & 240) >> 4);
@@ -312,7 +312,7 @@ namespace ServiceToolTestPlatform
 					AirFlowSingleIndex[c] = checked((ushort)Module1.GetIndexvalue(new decimal(2500L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[c][5], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][6], 256)))));
 					AirFlowDualIndex[c] = checked((ushort)Module1.GetIndexvalue(new decimal(2500L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[c][7], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][8], 256)))));
 					// Stored as the raw 16-bit value, with no index conversion.
-					AirFlowDualMaxIndex[c] = Conversions.ToUShort(Operators.AddObject(TempUserTextFileTable.Rows[c][11], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][12], 256)));
+					AirFlowDualMax[c] = Conversions.ToUShort(Operators.AddObject(TempUserTextFileTable.Rows[c][11], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][12], 256)));
 					PressureSingleIndex[c] = checked((ushort)Module1.GetIndexvalue(new decimal(4000L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[c][9], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][10], 256)))));
 					// The upper nibble of column 13 is the body type and the lower nibble is the
 					// category.
