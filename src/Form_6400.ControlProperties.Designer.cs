@@ -8,7 +8,7 @@ namespace ServiceToolTestPlatform
     public partial class Form_6400 : Form
     {
         // The controls whose handlers exist: each property moves its handler with the control, as the
-        // properties of Form_6400.2.cs do.
+        // properties of Form_6400.UnitInfoAndLiveControls.Designer.cs do.
         internal virtual Timer Timer1
         {
             get { return _Timer1; }
