@@ -201,7 +201,7 @@ namespace ServiceToolTestPlatform
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler handler = Button5400SaveChart_Click;
+                System.EventHandler handler = Button7400SaveChart_Click;
                 if (_Button7400SaveChart != null)
                 {
                     _Button7400SaveChart.Click -= handler;

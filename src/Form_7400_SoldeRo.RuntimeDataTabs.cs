@@ -447,7 +447,7 @@ namespace ServiceToolTestPlatform
         /// This button opens a Window "save as" and allows exporting chart what you see in tab 2 as jpeg. 
         /// It only saves the chart, not the legend, not any table, and as jpeg.
         /// </summary>
-        private void Button5400SaveChart_Click(object sender, EventArgs e)
+        private void Button7400SaveChart_Click(object sender, EventArgs e)
         {
             // The dialog is shared with the table save, so its filter is switched to JPEG for this
             // export.
