@@ -16,17 +16,17 @@ namespace ServiceToolTestPlatform
             checked
             {
                 // The start row moves forward with the counter once 240 rows have been counted.
-                global::System.Int32 dblStartIndexNew;
+                global::System.Int32 startRow;
                 // Row 221 is the first data row, just below the header row 220. Once the counter
                 // reaches 240, the start row slides forward one row per count so the plotted
                 // window keeps up with new data. For example, a counter of 300 gives 300 - 240 +
                 // 221 = 281.
                 if (NewDataCounter < 240)
                 {
-                    dblStartIndexNew = 221;
+                    startRow = 221;
                 } else
                 {
-                    dblStartIndexNew = NewDataCounter - 240 + 221;
+                    startRow = NewDataCounter - 240 + 221;
                 }
 
                 // Every one of the ten series is reset on each call, including those left unused.
@@ -51,7 +51,7 @@ namespace ServiceToolTestPlatform
                 // If the start row is past the last row, this loop does not run and the series
                 // keeps its header name with no points.
                 var loopTo = DataGridView3.RowCount - 1;
-                for (global::System.Int32 indexK = dblStartIndexNew, loopToIndex = loopTo; indexK <= loopToIndex; indexK += 1)
+                for (global::System.Int32 indexK = startRow, loopToIndex = loopTo; indexK <= loopToIndex; indexK += 1)
                 {
                     // A row whose X or Y cell fails to convert to double drops only that point,
                     // and the loop goes on with the next row. Reading the header in row 220 is
@@ -82,7 +82,7 @@ namespace ServiceToolTestPlatform
                     RealTimeGraph.Series[1].Name = Conversions.ToString(DataGridView3[ItemNumberY[1], 220].Value);
 
                     var loopTo1 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = dblStartIndexNew, loopToIndex = loopTo1; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo1; indexK <= loopToIndex; indexK += 1)
                     {
                         try
                         {
@@ -109,7 +109,7 @@ namespace ServiceToolTestPlatform
                     RealTimeGraph.Series[2].Name = Conversions.ToString(DataGridView3[ItemNumberY[2], 220].Value);
 
                     var loopTo2 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = dblStartIndexNew, loopToIndex = loopTo2;
+                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo2;
                         indexK <= loopToIndex;
                         indexK += 1)
                     {
@@ -138,7 +138,7 @@ namespace ServiceToolTestPlatform
                     RealTimeGraph.Series[3].Name = Conversions.ToString(DataGridView3[ItemNumberY[3], 220].Value);
 
                     var loopTo3 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = dblStartIndexNew, loopToIndex = loopTo3; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo3; indexK <= loopToIndex; indexK += 1)
                     {
                         try
                         {
@@ -163,7 +163,7 @@ namespace ServiceToolTestPlatform
                     RealTimeGraph.Series[4].Name = Conversions.ToString(DataGridView3[ItemNumberY[4], 220].Value);
 
                     var loopTo4 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = dblStartIndexNew, loopToIndex = loopTo4;
+                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo4;
                         indexK <= loopToIndex;
                         indexK += 1)
                     {
@@ -190,7 +190,7 @@ namespace ServiceToolTestPlatform
                     RealTimeGraph.Series[5].Name = Conversions.ToString(DataGridView3[ItemNumberY[5], 220].Value);
 
                     var loopTo5 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = dblStartIndexNew, loopToIndex = loopTo5; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo5; indexK <= loopToIndex; indexK += 1)
                     {
                         try
                         {
@@ -215,7 +215,7 @@ namespace ServiceToolTestPlatform
                     RealTimeGraph.Series[6].Name = Conversions.ToString(DataGridView3[ItemNumberY[6], 220].Value);
 
                     var loopTo6 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = dblStartIndexNew, loopToIndex = loopTo6; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo6; indexK <= loopToIndex; indexK += 1)
                     {
                         try
                         {
@@ -240,7 +240,7 @@ namespace ServiceToolTestPlatform
                     RealTimeGraph.Series[7].Name = Conversions.ToString(DataGridView3[ItemNumberY[7], 220].Value);
 
                     var loopTo7 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = dblStartIndexNew, loopToIndex = loopTo7; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo7; indexK <= loopToIndex; indexK += 1)
                     {
                         try
                         {
@@ -265,7 +265,7 @@ namespace ServiceToolTestPlatform
                     RealTimeGraph.Series[8].Name = Conversions.ToString(DataGridView3[ItemNumberY[8], 220].Value);
 
                     var loopTo8 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = dblStartIndexNew, loopToIndex = loopTo8; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo8; indexK <= loopToIndex; indexK += 1)
                     {
                         try
                         {
@@ -292,7 +292,7 @@ namespace ServiceToolTestPlatform
                     var loopTo9 = DataGridView3.RowCount - 1;
                     // Series 9 is the last one. Any further entries in the index arrays are never
                     // read.
-                    for (global::System.Int32 indexK = dblStartIndexNew, loopToIndex = loopTo9; indexK <= loopToIndex;
+                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo9; indexK <= loopToIndex;
                         indexK += 1)
                     {
                         try
