@@ -115,14 +115,14 @@ namespace ServiceToolTestPlatform
                         this.Chart3.Series[1].BorderDashStyle = ChartDashStyle.Dash;
 
                         //Plot series ==> Call function to plot series
-                        int[] ArrayX = { 5, 6 }; //Loads array
+                        int[] ColumnsY = { 5, 6 }; //Loads array
                         // This all-zero array goes in as the ItemNumberX parameter of PlotGraph,
-                        // so both series take X from column 0. ArrayX goes in as ItemNumberY, so
+                        // so both series take X from column 0. ColumnsY goes in as ItemNumberY, so
                         // columns 5 and 6 supply the Y values and the series names.
-                        int[] ArrayY = new int[2];//X values taken from column 0
+                        int[] ColumnsX = new int[2];//X values taken from column 0
                         // ItemQty must not exceed the length of either array, or indexing
                         // ItemNumberX/ItemNumberY throws.
-                        this.PlotGraph(2, ArrayY, ArrayX); //Numbers are column numbers (see name again)
+                        this.PlotGraph(2, ColumnsX, ColumnsY); //Numbers are column numbers (see name again)
                         break;
                     }
 
@@ -133,11 +133,10 @@ namespace ServiceToolTestPlatform
                         this.Chart3.ChartAreas[0].AxisY.Maximum = 410;
 
                         //Plot series ==> Call function to plot series
-                        int[] ArrayX = { 14, 15 }; //Loads array
-                        // As in case 0, X comes from column 0 and Y from columns 14 and 15,
-                        // because the arrays are passed in swapped order.
-                        int[] ArrayY = new int[2];//X values taken from column 0
-                        this.PlotGraph(2, ArrayY, ArrayX); //Numbers are column numbers (see name again)
+                        int[] ColumnsY = { 14, 15 }; //Loads array
+                        // As in case 0, X comes from column 0 and Y from columns 14 and 15.
+                        int[] ColumnsX = new int[2];//X values taken from column 0
+                        this.PlotGraph(2, ColumnsX, ColumnsY); //Numbers are column numbers (see name again)
                         break;
                     }
             }
