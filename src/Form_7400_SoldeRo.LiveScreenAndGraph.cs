@@ -155,7 +155,7 @@ namespace ServiceToolTestPlatform
                         // set shows "Pack Error" instead of "0: No Errors".
                         if (!((this.RealTimeBattStatusPack11.Checked | this.RealTimeBattStatusPack12.Checked) | this.RealTimeBattStatusPack13.Checked))
                         {
-                            this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": No Errors";
+                            this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": No Errors";
                         }
                         else
                         {
@@ -164,87 +164,87 @@ namespace ServiceToolTestPlatform
                         break;
 
                     case 10:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Watchdog Reset";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Watchdog Reset";
                         break;
 
                     case 11:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Watchdog Init";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Watchdog Init";
                         break;
 
                     case 20:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Initializing";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Initializing";
                         break;
 
                     case 21:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Init. Address";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Init. Address";
                         break;
 
                     case 0x19:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Failsafe";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Failsafe";
                         break;
 
                     case 30:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Battery CAN";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Battery CAN";
                         break;
 
                     case 0x1f:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Battery Init";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Battery Init";
                         break;
 
                     case 0x20:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Battery Fail";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Battery Fail";
                         break;
 
                     case 0x21:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Allow Contacts";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Allow Contacts";
                         break;
 
                     case 0x22:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Interlock";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Interlock";
                         break;
 
                     case 0x23:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": System Voltage";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": System Voltage";
                         break;
 
                     case 0x24:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Relay off Request";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Relay off Request";
                         break;
 
                     case 0x25:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Isolation";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Isolation";
                         break;
 
                     case 0x26:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Discharge Current";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Discharge Current";
                         break;
 
                     case 0x27:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": ALU";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": ALU";
                         break;
 
                     case 40:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Charger CAN";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Charger CAN";
                         break;
 
                     case 0x29:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Charger Fail";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Charger Fail";
                         break;
 
                     case 0x2a:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Charger Volt High";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Charger Volt High";
                         break;
 
                     case 50:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Control CAN";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Control CAN";
                         break;
 
                     case 60:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Safety Controller";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Safety Controller";
                         break;
 
                     default:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString((int)num) + ": Not Defined";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Not Defined";
                         break;
                 }
             }
@@ -252,14 +252,14 @@ namespace ServiceToolTestPlatform
             // Parameter 45 is the high 16 bits and 44 the low 16 bits. For example, 1 and 5 give
             // 65541. The checked add throws OverflowException if the sum leaves the int range.
             int num3 = this.BMSLogParameters[45];
-            num3 = (int)num3 << 0x10;
+            num3 = num3 << 0x10;
             num3 = checked(num3 + this.BMSLogParameters[44]);
 
             // This is the 64-bit divisor built from parameters 47 (high) and 46 (low). The average
             // temperature is num3 / num4, and a zero divisor shows "N/A" instead of dividing.
             ulong num4 = Convert.ToUInt64(this.BMSLogParameters[47]);
             num4 = num4 << 0x10;
-            num4 = Convert.ToUInt64((decimal)(checked((decimal)num4) + this.BMSLogParameters[46]));
+            num4 = Convert.ToUInt64(checked((decimal)num4) + this.BMSLogParameters[46]);
 
             // MeasureIndex 0 shows Celsius and any other value shows Fahrenheit. Columns 8 and 19
             // are shown as stored, with only the unit suffix changed. Only the computed average is
@@ -287,7 +287,7 @@ namespace ServiceToolTestPlatform
                 {
                     // The Celsius average is converted with F = C × 1.8 + 32. For example, 25.0
                     // gives 77.0 °F.
-                    this.RealTimeBlackBoxAVEBattTempText1.Text = Strings.FormatNumber((double)((Convert.ToDouble(new decimal((double)num3 / (double)num4)) * 1.8) + 32.0), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " °F";
+                    this.RealTimeBlackBoxAVEBattTempText1.Text = Strings.FormatNumber((Convert.ToDouble(new decimal((double)num3 / (double)num4)) * 1.8) + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " °F";
                 }
                 else
                 {
@@ -305,15 +305,15 @@ namespace ServiceToolTestPlatform
             // it is zero, "N/A" is shown.
             ulong num5 = Convert.ToUInt64(this.BMSLogParameters[0x13]);
             num5 = num5 << 0x10;
-            num5 = Convert.ToUInt64((decimal)(checked((decimal)num5) + this.BMSLogParameters[0x12]));
+            num5 = Convert.ToUInt64(checked((decimal)num5) + this.BMSLogParameters[0x12]);
 
             // Parameters 21 (high) and 20 (low) are combined and then multiplied by 144 in checked
             // decimal arithmetic. For example, 1000 becomes 144000. Divided by a divisor of 1440,
             // that shows "100.0 kW".
             ulong num6 = Convert.ToUInt64(this.BMSLogParameters[0x15]);
             num6 = num6 << 0x10;
-            num6 = Convert.ToUInt64((decimal)(checked((decimal)num6) + this.BMSLogParameters[20]));
-            num6 = Convert.ToUInt64((decimal)(checked((decimal)num6) * 0x90L));
+            num6 = Convert.ToUInt64(checked((decimal)num6) + this.BMSLogParameters[20]);
+            num6 = Convert.ToUInt64(checked((decimal)num6) * 0x90L);
 
             if (num5 > 0L)
             {
