@@ -28,7 +28,7 @@ namespace ServiceToolTestPlatform
             // Column 17 is a packed status word. Bits 0x100, 0x200 and 0x400 are pack flags. Bit
             // 0x80 marks the relay form, where bits 0x01 to 0x40 are relay flags. Without 0x80,
             // whatever is left after removing the pack bits is read as a single status code.
-            int num = Conversions.ToInteger(Module1.DataTextFileTable.Rows[IndexValue][17]);
+            int batteryStatus = Conversions.ToInteger(Module1.DataTextFileTable.Rows[IndexValue][17]);
 
             // All relay radios are cleared first, so a non-relay status never leaves radios
             // checked from an earlier reading.
@@ -43,27 +43,27 @@ namespace ServiceToolTestPlatform
             // Each pack bit is subtracted once it is read, so the code switch below sees only the
             // low part. For example, 0x10A (266) checks Pack11 and leaves 10, which shows "10:
             // Watchdog Reset". Without the subtraction, 266 would fall to "Not Defined".
-            if ((num & 0x0100) == 256)
+            if ((batteryStatus & 0x0100) == 256)
             {
-                num -= 0x0100;
+                batteryStatus -= 0x0100;
                 this.RealTimeBattStatusPack11.Checked = true;
             }
             else
             {
                 this.RealTimeBattStatusPack11.Checked = false;
             }
-            if ((num & 0x0200) == 512)
+            if ((batteryStatus & 0x0200) == 512)
             {
-                num -= 0x0200;
+                batteryStatus -= 0x0200;
                 this.RealTimeBattStatusPack12.Checked = true;
             }
             else
             {
                 this.RealTimeBattStatusPack12.Checked = false;
             }
-            if ((num & 0x0400) == 1024)
+            if ((batteryStatus & 0x0400) == 1024)
             {
-                num -= 0x0400;
+                batteryStatus -= 0x0400;
                 this.RealTimeBattStatusPack13.Checked = true;
             }
             else
@@ -74,68 +74,68 @@ namespace ServiceToolTestPlatform
             // In the relay form the text is always "128: Relay", whatever the low bits are. The
             // low bits only drive the seven radio buttons. For example, 0x85 checks Radio11 and
             // Radio13.
-            if ((num & 0x0080) == 128)
+            if ((batteryStatus & 0x0080) == 128)
             {
-                num -= 0x0080;
+                batteryStatus -= 0x0080;
                 this.RealTimeBattStatusText1.Text = "128: Relay";
 
-                if ((num & 0x0001) == 1)
+                if ((batteryStatus & 0x0001) == 1)
                 {
-                    num -= 0x0001;
+                    batteryStatus -= 0x0001;
                     this.RealTimeBattStatusRadio11.Checked = true;
                 }
                 else
                 {
                     this.RealTimeBattStatusRadio11.Checked = false;
                 }
-                if ((num & 0x0002) == 2)
+                if ((batteryStatus & 0x0002) == 2)
                 {
-                    num -= 0x0002;
+                    batteryStatus -= 0x0002;
                     this.RealTimeBattStatusRadio12.Checked = true;
                 }
                 else
                 {
                     this.RealTimeBattStatusRadio12.Checked = false;
                 }
-                if ((num & 0x0004) == 4)
+                if ((batteryStatus & 0x0004) == 4)
                 {
-                    num -= 0x0004;
+                    batteryStatus -= 0x0004;
                     this.RealTimeBattStatusRadio13.Checked = true;
                 }
                 else
                 {
                     this.RealTimeBattStatusRadio13.Checked = false;
                 }
-                if ((num & 0x0008) == 8)
+                if ((batteryStatus & 0x0008) == 8)
                 {
-                    num -= 0x0008;
+                    batteryStatus -= 0x0008;
                     this.RealTimeBattStatusRadio14.Checked = true;
                 }
                 else
                 {
                     this.RealTimeBattStatusRadio14.Checked = false;
                 }
-                if ((num & 0x0010) == 0x10)
+                if ((batteryStatus & 0x0010) == 0x10)
                 {
-                    num -= 0x0010;
+                    batteryStatus -= 0x0010;
                     this.RealTimeBattStatusRadio15.Checked = true;
                 }
                 else
                 {
                     this.RealTimeBattStatusRadio15.Checked = false;
                 }
-                if ((num & 0x0020) == 0x20)
+                if ((batteryStatus & 0x0020) == 0x20)
                 {
-                    num -= 0x0020;
+                    batteryStatus -= 0x0020;
                     this.RealTimeBattStatusRadio16.Checked = true;
                 }
                 else
                 {
                     this.RealTimeBattStatusRadio16.Checked = false;
                 }
-                if ((num & 0x0040) == 0x40)
+                if ((batteryStatus & 0x0040) == 0x40)
                 {
-                    num -= 0x0040;
+                    batteryStatus -= 0x0040;
                     this.RealTimeBattStatusRadio17.Checked = true;
                 }
                 else
@@ -147,7 +147,7 @@ namespace ServiceToolTestPlatform
             {
                 // Any code not listed, including leftover bits above 0x400, shows "<value>: Not
                 // Defined".
-                switch (num)
+                switch (batteryStatus)
                 {
                     case 0:
                         // This relies on the pack checkboxes having been set just above, so these
@@ -155,7 +155,7 @@ namespace ServiceToolTestPlatform
                         // set shows "Pack Error" instead of "0: No Errors".
                         if (!((this.RealTimeBattStatusPack11.Checked | this.RealTimeBattStatusPack12.Checked) | this.RealTimeBattStatusPack13.Checked))
                         {
-                            this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": No Errors";
+                            this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": No Errors";
                         }
                         else
                         {
@@ -164,102 +164,103 @@ namespace ServiceToolTestPlatform
                         break;
 
                     case 10:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Watchdog Reset";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Watchdog Reset";
                         break;
 
                     case 11:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Watchdog Init";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Watchdog Init";
                         break;
 
                     case 20:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Initializing";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Initializing";
                         break;
 
                     case 21:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Init. Address";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Init. Address";
                         break;
 
                     case 0x19:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Failsafe";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Failsafe";
                         break;
 
                     case 30:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Battery CAN";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Battery CAN";
                         break;
 
                     case 0x1f:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Battery Init";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Battery Init";
                         break;
 
                     case 0x20:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Battery Fail";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Battery Fail";
                         break;
 
                     case 0x21:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Allow Contacts";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Allow Contacts";
                         break;
 
                     case 0x22:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Interlock";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Interlock";
                         break;
 
                     case 0x23:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": System Voltage";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": System Voltage";
                         break;
 
                     case 0x24:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Relay off Request";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Relay off Request";
                         break;
 
                     case 0x25:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Isolation";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Isolation";
                         break;
 
                     case 0x26:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Discharge Current";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Discharge Current";
                         break;
 
                     case 0x27:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": ALU";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": ALU";
                         break;
 
                     case 40:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Charger CAN";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Charger CAN";
                         break;
 
                     case 0x29:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Charger Fail";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Charger Fail";
                         break;
 
                     case 0x2a:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Charger Volt High";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Charger Volt High";
                         break;
 
                     case 50:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Control CAN";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Control CAN";
                         break;
 
                     case 60:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Safety Controller";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Safety Controller";
                         break;
 
                     default:
-                        this.RealTimeBattStatusText1.Text = Conversions.ToString(num) + ": Not Defined";
+                        this.RealTimeBattStatusText1.Text = Conversions.ToString(batteryStatus) + ": Not Defined";
                         break;
                 }
             }
 
             // Parameter 45 is the high 16 bits and 44 the low 16 bits. For example, 1 and 5 give
             // 65541. The checked add throws OverflowException if the sum leaves the int range.
-            int num3 = this.BMSLogParameters[45];
-            num3 = num3 << 0x10;
-            num3 = checked(num3 + this.BMSLogParameters[44]);
+            int temperatureTotal = this.BMSLogParameters[45];
+            temperatureTotal = temperatureTotal << 0x10;
+            temperatureTotal = checked(temperatureTotal + this.BMSLogParameters[44]);
 
             // This is the 64-bit divisor built from parameters 47 (high) and 46 (low). The average
-            // temperature is num3 / num4, and a zero divisor shows "N/A" instead of dividing.
-            ulong num4 = Convert.ToUInt64(this.BMSLogParameters[47]);
-            num4 = num4 << 0x10;
-            num4 = Convert.ToUInt64(checked((decimal)num4) + this.BMSLogParameters[46]);
+            // temperature is temperatureTotal / temperatureDivisor, and a zero divisor shows "N/A"
+            // instead of dividing.
+            ulong temperatureDivisor = Convert.ToUInt64(this.BMSLogParameters[47]);
+            temperatureDivisor = temperatureDivisor << 0x10;
+            temperatureDivisor = Convert.ToUInt64(checked((decimal)temperatureDivisor) + this.BMSLogParameters[46]);
 
             // MeasureIndex 0 shows Celsius and any other value shows Fahrenheit. Columns 8 and 19
             // are shown as stored, with only the unit suffix changed. Only the computed average is
@@ -269,9 +270,9 @@ namespace ServiceToolTestPlatform
                 this.RealTimeBlackBoxIGBT1TempText.Text = Conversions.ToString(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[IndexValue][8], " °C"));
                 this.RealTimeBlackBoxBattTempText1.Text = Conversions.ToString(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[IndexValue][0x13], " °C"));
 
-                if (num4 > 0)
+                if (temperatureDivisor > 0)
                 {
-                    this.RealTimeBlackBoxAVEBattTempText1.Text = Strings.FormatNumber(new decimal((double)num3 / (double)num4), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " °C";
+                    this.RealTimeBlackBoxAVEBattTempText1.Text = Strings.FormatNumber(new decimal((double)temperatureTotal / (double)temperatureDivisor), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " °C";
                 }
                 else
                 {
@@ -283,11 +284,11 @@ namespace ServiceToolTestPlatform
                 this.RealTimeBlackBoxIGBT1TempText.Text = Conversions.ToString(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[IndexValue][8], " °F"));
                 this.RealTimeBlackBoxBattTempText1.Text = Conversions.ToString(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[IndexValue][0x13], " °F"));
 
-                if (num4 > 0)
+                if (temperatureDivisor > 0)
                 {
                     // The Celsius average is converted with F = C × 1.8 + 32. For example, 25.0
                     // gives 77.0 °F.
-                    this.RealTimeBlackBoxAVEBattTempText1.Text = Strings.FormatNumber((Convert.ToDouble(new decimal((double)num3 / (double)num4)) * 1.8) + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " °F";
+                    this.RealTimeBlackBoxAVEBattTempText1.Text = Strings.FormatNumber((Convert.ToDouble(new decimal((double)temperatureTotal / (double)temperatureDivisor)) * 1.8) + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " °F";
                 }
                 else
                 {
@@ -303,21 +304,21 @@ namespace ServiceToolTestPlatform
 
             // This is the discharge-power divisor built from parameters 19 (high) and 18 (low). If
             // it is zero, "N/A" is shown.
-            ulong num5 = Convert.ToUInt64(this.BMSLogParameters[0x13]);
-            num5 = num5 << 0x10;
-            num5 = Convert.ToUInt64(checked((decimal)num5) + this.BMSLogParameters[0x12]);
+            ulong dischargeDivisor = Convert.ToUInt64(this.BMSLogParameters[0x13]);
+            dischargeDivisor = dischargeDivisor << 0x10;
+            dischargeDivisor = Convert.ToUInt64(checked((decimal)dischargeDivisor) + this.BMSLogParameters[0x12]);
 
             // Parameters 21 (high) and 20 (low) are combined and then multiplied by 144 in checked
             // decimal arithmetic. For example, 1000 becomes 144000. Divided by a divisor of 1440,
             // that shows "100.0 kW".
-            ulong num6 = Convert.ToUInt64(this.BMSLogParameters[0x15]);
-            num6 = num6 << 0x10;
-            num6 = Convert.ToUInt64(checked((decimal)num6) + this.BMSLogParameters[20]);
-            num6 = Convert.ToUInt64(checked((decimal)num6) * 0x90L);
+            ulong dischargeTotal = Convert.ToUInt64(this.BMSLogParameters[0x15]);
+            dischargeTotal = dischargeTotal << 0x10;
+            dischargeTotal = Convert.ToUInt64(checked((decimal)dischargeTotal) + this.BMSLogParameters[20]);
+            dischargeTotal = Convert.ToUInt64(checked((decimal)dischargeTotal) * 0x90L);
 
-            if (num5 > 0L)
+            if (dischargeDivisor > 0L)
             {
-                this.RealTimeBlackBoxDischargePowerText1.Text = Strings.FormatNumber(new decimal((double)num6 / (double)num5), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " kW";
+                this.RealTimeBlackBoxDischargePowerText1.Text = Strings.FormatNumber(new decimal((double)dischargeTotal / (double)dischargeDivisor), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " kW";
             }
             else
             {
@@ -401,22 +402,22 @@ namespace ServiceToolTestPlatform
 
                     // Table columns 5 and 6 are TRU volts and current, as in the labels filled
                     // above.
-                    var argIndices = new int[2] { 0, 0 };
-                    var arguments = new int[2] { 5, 6 };
+                    var truXColumns = new int[2] { 0, 0 };
+                    var truYColumns = new int[2] { 5, 6 };
 
-                    PlotGraphRealTime(2, argIndices, arguments);
+                    PlotGraphRealTime(2, truXColumns, truYColumns);
                     break;
 
                 case 1:
                     this.RealTimeGraph.ChartAreas[0].AxisY.Minimum = 0.0;
                     this.RealTimeGraph.ChartAreas[0].AxisY.Maximum = 410.0;
 
-                    var argIndices2 = new int[2] { 0, 0 };
+                    var batteryXColumns = new int[2] { 0, 0 };
                     // Table columns 14 and 15 are battery volts and current, shown against a 0–410
                     // primary Y range.
-                    var arguments2 = new int[2] { 14, 15 };
+                    var batteryYColumns = new int[2] { 14, 15 };
 
-                    PlotGraphRealTime(2, argIndices2, arguments2);
+                    PlotGraphRealTime(2, batteryXColumns, batteryYColumns);
                     break;
             }
         }
