@@ -134,7 +134,7 @@ namespace ServiceToolTestPlatform
             RTBlackBoxBattModeText1.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][13]);
             // Column 14 holds the packed status word; Conversions.ToInteger throws if that cell
             // does not parse as a number.
-            int Temp = Conversions.ToInteger(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][14]);
+            int BatteryStatus = Conversions.ToInteger(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][14]);
             // All seven radios are cleared up front because the branch that sets them only runs
             // when bit 128 is set; otherwise they would keep the previous reading.
             RTBBBattStatusRadio11.Checked = false;
@@ -147,78 +147,78 @@ namespace ServiceToolTestPlatform
             // The pack bits 256, 512 and 1024 are tested and subtracted first, so the code left
             // over is below 256. For example a raw 530 sets pack 12 and leaves 18, which has no
             // named case and shows as "18: Not Defined".
-            if ((Temp & 256) == 256)
+            if ((BatteryStatus & 256) == 256)
             {
-                Temp -= 256;
+                BatteryStatus -= 256;
                 RTBBBattStatusPack11.Checked = true;
             }
             else
                 RTBBBattStatusPack11.Checked = false;
-            if ((Temp & 512) == 512)
+            if ((BatteryStatus & 512) == 512)
             {
-                Temp -= 512;
+                BatteryStatus -= 512;
                 RTBBBattStatusPack12.Checked = true;
             }
             else
                 RTBBBattStatusPack12.Checked = false;
-            if ((Temp & 1024) == 1024)
+            if ((BatteryStatus & 1024) == 1024)
             {
-                Temp -= 1024;
+                BatteryStatus -= 1024;
                 RTBBBattStatusPack13.Checked = true;
             }
             else
                 RTBBBattStatusPack13.Checked = false;
             // Bit 128 selects relay mode: the low seven bits are then read as separate flags shown
             // on the seven radio buttons, and the numbered code table below is skipped.
-            if ((Temp & 128) == 128)
+            if ((BatteryStatus & 128) == 128)
             {
-                Temp -= 128;
+                BatteryStatus -= 128;
                 RTBBBattStatusText1.Text = "128: Relay";
-                if ((Temp & 1) == 1)
+                if ((BatteryStatus & 1) == 1)
                 {
-                    Temp -= 1;
+                    BatteryStatus -= 1;
                     RTBBBattStatusRadio11.Checked = true;
                 }
                 else
                     RTBBBattStatusRadio11.Checked = false;
-                if ((Temp & 2) == 2)
+                if ((BatteryStatus & 2) == 2)
                 {
-                    Temp -= 2;
+                    BatteryStatus -= 2;
                     RTBBBattStatusRadio12.Checked = true;
                 }
                 else
                     RTBBBattStatusRadio12.Checked = false;
-                if ((Temp & 4) == 4)
+                if ((BatteryStatus & 4) == 4)
                 {
-                    Temp -= 4;
+                    BatteryStatus -= 4;
                     RTBBBattStatusRadio13.Checked = true;
                 }
                 else
                     RTBBBattStatusRadio13.Checked = false;
-                if ((Temp & 8) == 8)
+                if ((BatteryStatus & 8) == 8)
                 {
-                    Temp -= 8;
+                    BatteryStatus -= 8;
                     RTBBBattStatusRadio14.Checked = true;
                 }
                 else
                     RTBBBattStatusRadio14.Checked = false;
-                if ((Temp & 16) == 16)
+                if ((BatteryStatus & 16) == 16)
                 {
-                    Temp -= 16;
+                    BatteryStatus -= 16;
                     RTBBBattStatusRadio15.Checked = true;
                 }
                 else
                     RTBBBattStatusRadio15.Checked = false;
-                if ((Temp & 32) == 32)
+                if ((BatteryStatus & 32) == 32)
                 {
-                    Temp -= 32;
+                    BatteryStatus -= 32;
                     RTBBBattStatusRadio16.Checked = true;
                 }
                 else
                     RTBBBattStatusRadio16.Checked = false;
-                if ((Temp & 64) == 64)
+                if ((BatteryStatus & 64) == 64)
                 {
-                    Temp -= 64;
+                    BatteryStatus -= 64;
                     RTBBBattStatusRadio17.Checked = true;
                 }
                 else
@@ -229,14 +229,14 @@ namespace ServiceToolTestPlatform
                 // In C# a leading zero does not make a literal octal, so 010 is ten and 025 is
                 // twenty-five; the cases match decimal codes with bits 128, 256, 512 and 1024
                 // already removed.
-                switch (Temp)
+                switch (BatteryStatus)
                 {
                     case 000:
                         {
                             // A zero code still reports "Pack Error" when any pack flag was set
                             // above, so this test must stay after the pack bit checks.
                             if (RTBBBattStatusPack11.Checked == false & RTBBBattStatusPack12.Checked == false & RTBBBattStatusPack13.Checked == false)
-                                RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": No Errors";
+                                RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": No Errors";
                             else
                                 RTBBBattStatusText1.Text = "Pack Error";
                             break;
@@ -244,127 +244,127 @@ namespace ServiceToolTestPlatform
 
                     case 010:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Watchdog Reset";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Watchdog Reset";
                             break;
                         }
 
                     case 011:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Watchdog Init";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Watchdog Init";
                             break;
                         }
 
                     case 020:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Initializing";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Initializing";
                             break;
                         }
 
                     case 021:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Init. Address";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Init. Address";
                             break;
                         }
 
                     case 025:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Failsafe";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Failsafe";
                             break;
                         }
 
                     case 030:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Battery CAN";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Battery CAN";
                             break;
                         }
 
                     case 031:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Battery Init";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Battery Init";
                             break;
                         }
 
                     case 032:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Battery Fail";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Battery Fail";
                             break;
                         }
 
                     case 033:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Allow Contacts";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Allow Contacts";
                             break;
                         }
 
                     case 034:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Interlock";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Interlock";
                             break;
                         }
 
                     case 035:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": System Voltage";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": System Voltage";
                             break;
                         }
 
                     case 036:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Relay off Request";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Relay off Request";
                             break;
                         }
 
                     case 037:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Isolation";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Isolation";
                             break;
                         }
 
                     case 038:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Discharge Current";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Discharge Current";
                             break;
                         }
 
                     case 039:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": ALU";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": ALU";
                             break;
                         }
 
                     case 040:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Charger CAN";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Charger CAN";
                             break;
                         }
 
                     case 041:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Charger Fail";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Charger Fail";
                             break;
                         }
 
                     case 042:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Charger Volt High";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Charger Volt High";
                             break;
                         }
 
                     case 050:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Control CAN";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Control CAN";
                             break;
                         }
 
                     case 060:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Safety Controller";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Safety Controller";
                             break;
                         }
 
                     default:
                         {
-                            RTBBBattStatusText1.Text = Conversions.ToString(Temp) + ": Not Defined";
+                            RTBBBattStatusText1.Text = Conversions.ToString(BatteryStatus) + ": Not Defined";
                             break;
                         }
                 }
