@@ -93,19 +93,19 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[5][6] = "Current Calibration";
             Module1.DataTextFileTable.Rows[5][7] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][15])) / 32768, 3, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
             Module1.DataTextFileTable.Rows[6][6] = "Interlock Status";
-            var loopTemp1 = Module1.DataTextFileTable.Rows[11][38];
-            if (Operators.ConditionalCompareObjectEqual(loopTemp1, 0, false))
+            var interlockStatus = Module1.DataTextFileTable.Rows[11][38];
+            if (Operators.ConditionalCompareObjectEqual(interlockStatus, 0, false))
                 Module1.DataTextFileTable.Rows[6][7] = "Enabled";
-            else if (Operators.ConditionalCompareObjectEqual(loopTemp1, 1, false))
+            else if (Operators.ConditionalCompareObjectEqual(interlockStatus, 1, false))
                 Module1.DataTextFileTable.Rows[6][7] = "Bypassed";
-            else if (Operators.ConditionalCompareObjectEqual(loopTemp1, 2, false))
+            else if (Operators.ConditionalCompareObjectEqual(interlockStatus, 2, false))
                 Module1.DataTextFileTable.Rows[6][7] = "Disabled";
 
             Module1.DataTextFileTable.Rows[4][3] = "OTHER SETTINGS";
             Module1.DataTextFileTable.Rows[5][3] = "Next Service Time";
-            string temp = Conversion.Hex(RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[11][47]));
-            char temp1 = temp.Last();
-            switch (temp1)
+            string serviceTimeHex = Conversion.Hex(RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[11][47]));
+            char serviceMonthDigit = serviceTimeHex.Last();
+            switch (serviceMonthDigit)
             {
                 case '1':
                     {
@@ -186,24 +186,24 @@ namespace ServiceToolTestPlatform
                     }
             }
 
-            int length = Strings.Len(temp);
+            int length = Strings.Len(serviceTimeHex);
             switch (length)
             {
                 case 2:
                     {
-                        Module1.DataTextFileTable.Rows[5][4] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[5][4], " "), Conversions.ToDecimal("&H" + temp.Substring(0, 1)));
+                        Module1.DataTextFileTable.Rows[5][4] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[5][4], " "), Conversions.ToDecimal("&H" + serviceTimeHex.Substring(0, 1)));
                         break;
                     }
 
                 case 3:
                     {
-                        Module1.DataTextFileTable.Rows[5][4] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[5][4], " "), Conversions.ToDecimal("&H" + temp.Substring(0, 2)));
+                        Module1.DataTextFileTable.Rows[5][4] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[5][4], " "), Conversions.ToDecimal("&H" + serviceTimeHex.Substring(0, 2)));
                         break;
                     }
 
                 case 4:
                     {
-                        Module1.DataTextFileTable.Rows[5][4] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[5][4], " "), Conversions.ToDecimal("&H" + temp.Substring(0, 3)));
+                        Module1.DataTextFileTable.Rows[5][4] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[5][4], " "), Conversions.ToDecimal("&H" + serviceTimeHex.Substring(0, 3)));
                         break;
                     }
 
@@ -221,12 +221,12 @@ namespace ServiceToolTestPlatform
 
             Module1.DataTextFileTable.Rows[0][9] = "NETWORK";
             Module1.DataTextFileTable.Rows[1][9] = "IP Mode";
-            var loopTemp2 = Module1.DataTextFileTable.Rows[11][13];
-            if (Operators.ConditionalCompareObjectEqual(loopTemp2, 0, false))
+            var ipMode = Module1.DataTextFileTable.Rows[11][13];
+            if (Operators.ConditionalCompareObjectEqual(ipMode, 0, false))
                 Module1.DataTextFileTable.Rows[1][10] = "Disabled";
-            else if (Operators.ConditionalCompareObjectEqual(loopTemp2, 1, false))
+            else if (Operators.ConditionalCompareObjectEqual(ipMode, 1, false))
                 Module1.DataTextFileTable.Rows[1][10] = "Manual";
-            else if (Operators.ConditionalCompareObjectEqual(loopTemp2, 2, false))
+            else if (Operators.ConditionalCompareObjectEqual(ipMode, 2, false))
                 Module1.DataTextFileTable.Rows[1][10] = "DHCP";
 
             Module1.DataTextFileTable.Rows[2][9] = "IP Address";
@@ -262,36 +262,36 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[1][13] = Module1.GetBatterySerialNumber(BMSLogParameters[49], BMSLogParameters[50], BMSLogParameters[51], BMSLogParameters[52], BMSLogParameters[53]);
 
             Module1.DataTextFileTable.Rows[2][12] = "Charge Time";
-            long loopTemp3 = BMSLogParameters[7];
-            loopTemp3 = loopTemp3 << 16;
-            loopTemp3 = loopTemp3 + BMSLogParameters[6];
-            Module1.DataTextFileTable.Rows[2][13] = Strings.FormatNumber(Convert.ToDouble(loopTemp3) / 1, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+            long registerPair = BMSLogParameters[7];
+            registerPair = registerPair << 16;
+            registerPair = registerPair + BMSLogParameters[6];
+            Module1.DataTextFileTable.Rows[2][13] = Strings.FormatNumber(Convert.ToDouble(registerPair) / 1, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
             Module1.DataTextFileTable.Rows[3][12] = "Charge Power";
-            loopTemp3 = BMSLogParameters[9];
-            loopTemp3 = loopTemp3 << 16;
-            loopTemp3 = loopTemp3 + BMSLogParameters[8];
-            Module1.DataTextFileTable.Rows[3][13] = Strings.FormatNumber(Convert.ToDouble(loopTemp3) / 8, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+            registerPair = BMSLogParameters[9];
+            registerPair = registerPair << 16;
+            registerPair = registerPair + BMSLogParameters[8];
+            Module1.DataTextFileTable.Rows[3][13] = Strings.FormatNumber(Convert.ToDouble(registerPair) / 8, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
             Module1.DataTextFileTable.Rows[4][12] = "Time Used";
-            long loopTemp4 = BMSLogParameters[19];
-            loopTemp4 = loopTemp4 << 16;
-            loopTemp4 = loopTemp4 + BMSLogParameters[18];
-            var time = new TimeSpan(10000000 * loopTemp4);
+            long timeUsedSeconds = BMSLogParameters[19];
+            timeUsedSeconds = timeUsedSeconds << 16;
+            timeUsedSeconds = timeUsedSeconds + BMSLogParameters[18];
+            var time = new TimeSpan(10000000 * timeUsedSeconds);
             Module1.DataTextFileTable.Rows[4][13] = time.Days.ToString("00") + ":" + time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[5][12] = "Power Used";
-            loopTemp3 = BMSLogParameters[21];
-            loopTemp3 = loopTemp3 << 16;
-            loopTemp3 = loopTemp3 + BMSLogParameters[20];
-            Module1.DataTextFileTable.Rows[5][13] = Strings.FormatNumber(Convert.ToDouble(loopTemp3) / 4, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+            registerPair = BMSLogParameters[21];
+            registerPair = registerPair << 16;
+            registerPair = registerPair + BMSLogParameters[20];
+            Module1.DataTextFileTable.Rows[5][13] = Strings.FormatNumber(Convert.ToDouble(registerPair) / 4, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 
             Module1.DataTextFileTable.Rows[6][12] = "Average Temp";
-            loopTemp3 = BMSLogParameters[45];
-            loopTemp3 = loopTemp3 << 16;
-            loopTemp3 = loopTemp3 + BMSLogParameters[44];
-            long loopTemp5 = BMSLogParameters[47];
-            loopTemp5 = loopTemp5 << 16;
-            loopTemp5 = loopTemp5 + BMSLogParameters[46];
-            if (loopTemp5 > 0L)
-                Module1.DataTextFileTable.Rows[6][13] = Strings.FormatNumber(loopTemp3 / (decimal)loopTemp5, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+            registerPair = BMSLogParameters[45];
+            registerPair = registerPair << 16;
+            registerPair = registerPair + BMSLogParameters[44];
+            long temperatureDivisor = BMSLogParameters[47];
+            temperatureDivisor = temperatureDivisor << 16;
+            temperatureDivisor = temperatureDivisor + BMSLogParameters[46];
+            if (temperatureDivisor > 0L)
+                Module1.DataTextFileTable.Rows[6][13] = Strings.FormatNumber(registerPair / (decimal)temperatureDivisor, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
             else
                 Module1.DataTextFileTable.Rows[6][13] = 0;
 
@@ -331,16 +331,16 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[13][2] = "Record Count";
             Module1.DataTextFileTable.Rows[13][3] = MaxPowerLog;
             Module1.DataTextFileTable.Rows[13][5] = "Total Run Time DD:HH:MM:SS";
-            loopTemp3 = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
-            loopTemp3 = loopTemp3 << 16;
-            loopTemp3 = Conversions.ToLong(Operators.AddObject(loopTemp3, Module1.DataTextFileTable.Rows[14][6]));
-            time = new TimeSpan(10000000 * loopTemp3);
+            registerPair = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
+            registerPair = registerPair << 16;
+            registerPair = Conversions.ToLong(Operators.AddObject(registerPair, Module1.DataTextFileTable.Rows[14][6]));
+            time = new TimeSpan(10000000 * registerPair);
             Module1.DataTextFileTable.Rows[13][6] = time.Days.ToString("00") + ":" + time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[13][7] = "Total Power Used";
-            loopTemp3 = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
-            loopTemp3 = loopTemp3 << 16;
-            loopTemp3 = Conversions.ToLong(Operators.AddObject(loopTemp3, Module1.DataTextFileTable.Rows[14][8]));
-            Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString(loopTemp3 / 10.0d) + " kWh";
+            registerPair = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
+            registerPair = registerPair << 16;
+            registerPair = Conversions.ToLong(Operators.AddObject(registerPair, Module1.DataTextFileTable.Rows[14][8]));
+            Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString(registerPair / 10.0d) + " kWh";
 
             int collect2 = 15;
             do
