@@ -667,13 +667,13 @@ namespace ServiceToolTestPlatform
             set
             {
                 EventHandler handler = StatusTimer_Tick;
-                var withBlock = _StatusTimer;
-                if (withBlock != null)
-                    withBlock.Tick -= handler;
+                var timer = _StatusTimer;
+                if (timer != null)
+                    timer.Tick -= handler;
                 _StatusTimer = value;
-                withBlock = _StatusTimer;
-                if (withBlock != null)
-                    withBlock.Tick += handler;
+                timer = _StatusTimer;
+                if (timer != null)
+                    timer.Tick += handler;
             }
         }
 

@@ -15,13 +15,13 @@ namespace ServiceToolTestPlatform
         private void SaveCSVLiveData_Click(object sender, EventArgs e)
         {
             {
-                var withBlock = DataGridView3;
+                var grid = DataGridView3;
                 // Header texts come in column order, matching the cell order of each row written
                 // below.
-                var header = Enumerable.Select(Enumerable.Cast<DataGridViewColumn>(withBlock.Columns), column => column.HeaderText).ToArray();
+                var header = Enumerable.Select(Enumerable.Cast<DataGridViewColumn>(grid.Columns), column => column.HeaderText).ToArray();
                 // The new-row placeholder is skipped and empty cells become empty strings. The
                 // query is lazy and only runs inside the loop that writes the file.
-                var rows = Enumerable.Select(Enumerable.Where(Enumerable.Cast<DataGridViewRow>(withBlock.Rows), row => !row.IsNewRow), row => Array.ConvertAll(Enumerable.ToArray(Enumerable.Cast<DataGridViewCell>(row.Cells)), c => c.Value != null ? c.Value.ToString() : ""));
+                var rows = Enumerable.Select(Enumerable.Where(Enumerable.Cast<DataGridViewRow>(grid.Rows), row => !row.IsNewRow), row => Array.ConvertAll(Enumerable.ToArray(Enumerable.Cast<DataGridViewCell>(row.Cells)), c => c.Value != null ? c.Value.ToString() : ""));
                 SaveFileDialog1.Filter = "(*.csv)|*.csv";
                 SaveFileDialog1.FileName = "";
                 SaveFileDialog1.ShowDialog();

@@ -315,17 +315,17 @@ namespace ServiceToolTestPlatform
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ComboBox5_SelectedIndexChanged;
+				EventHandler handler = ComboBox5_SelectedIndexChanged;
 				ComboBox comboBox5 = _ComboBox5;
 				if (comboBox5 != null)
 				{
-					comboBox5.SelectedIndexChanged -= value2;
+					comboBox5.SelectedIndexChanged -= handler;
 				}
 				_ComboBox5 = value;
 				comboBox5 = _ComboBox5;
 				if (comboBox5 != null)
 				{
-					comboBox5.SelectedIndexChanged += value2;
+					comboBox5.SelectedIndexChanged += handler;
 				}
 			}
 		}
@@ -339,17 +339,17 @@ namespace ServiceToolTestPlatform
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PauseGraphButton_Click;
+				EventHandler handler = PauseGraphButton_Click;
 				Button pauseGraphButton = _PauseGraphButton;
 				if (pauseGraphButton != null)
 				{
-					pauseGraphButton.Click -= value2;
+					pauseGraphButton.Click -= handler;
 				}
 				_PauseGraphButton = value;
 				pauseGraphButton = _PauseGraphButton;
 				if (pauseGraphButton != null)
 				{
-					pauseGraphButton.Click += value2;
+					pauseGraphButton.Click += handler;
 				}
 			}
 		}
@@ -389,17 +389,17 @@ namespace ServiceToolTestPlatform
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PauseDataButton_Click;
+				EventHandler handler = PauseDataButton_Click;
 				Button pauseDataButton = _PauseDataButton;
 				if (pauseDataButton != null)
 				{
-					pauseDataButton.Click -= value2;
+					pauseDataButton.Click -= handler;
 				}
 				_PauseDataButton = value;
 				pauseDataButton = _PauseDataButton;
 				if (pauseDataButton != null)
 				{
-					pauseDataButton.Click += value2;
+					pauseDataButton.Click += handler;
 				}
 			}
 		}
@@ -413,17 +413,17 @@ namespace ServiceToolTestPlatform
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = ResetDataButton_Click;
+				EventHandler handler = ResetDataButton_Click;
 				Button resetDataButton = _ResetDataButton;
 				if (resetDataButton != null)
 				{
-					resetDataButton.Click -= value2;
+					resetDataButton.Click -= handler;
 				}
 				_ResetDataButton = value;
 				resetDataButton = _ResetDataButton;
 				if (resetDataButton != null)
 				{
-					resetDataButton.Click += value2;
+					resetDataButton.Click += handler;
 				}
 			}
 		}
@@ -437,17 +437,17 @@ namespace ServiceToolTestPlatform
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = SaveChartLiveData_Click;
+				EventHandler handler = SaveChartLiveData_Click;
 				Button saveChartLiveData = _SaveChartLiveData;
 				if (saveChartLiveData != null)
 				{
-					saveChartLiveData.Click -= value2;
+					saveChartLiveData.Click -= handler;
 				}
 				_SaveChartLiveData = value;
 				saveChartLiveData = _SaveChartLiveData;
 				if (saveChartLiveData != null)
 				{
-					saveChartLiveData.Click += value2;
+					saveChartLiveData.Click += handler;
 				}
 			}
 		}
@@ -526,17 +526,17 @@ namespace ServiceToolTestPlatform
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = SaveCSVLiveData_Click;
+				EventHandler handler = SaveCSVLiveData_Click;
 				Button saveCSVLiveData = _SaveCSVLiveData;
 				if (saveCSVLiveData != null)
 				{
-					saveCSVLiveData.Click -= value2;
+					saveCSVLiveData.Click -= handler;
 				}
 				_SaveCSVLiveData = value;
 				saveCSVLiveData = _SaveCSVLiveData;
 				if (saveCSVLiveData != null)
 				{
-					saveCSVLiveData.Click += value2;
+					saveCSVLiveData.Click += handler;
 				}
 			}
 		}

@@ -102,8 +102,8 @@ namespace ServiceToolTestPlatform
 				return;
 			}
 			{
-				var withBlock = GlobalParameters;
-				switch (withBlock[3])
+				var parameters = GlobalParameters;
+				switch (parameters[3])
 				{
 					case 10:
 						{
@@ -220,7 +220,7 @@ namespace ServiceToolTestPlatform
 						}
 				}
 
-				switch (withBlock[4])
+				switch (parameters[4])
 				{
 					case 10:
 						{
@@ -247,7 +247,7 @@ namespace ServiceToolTestPlatform
 						}
 				}
 
-				switch (withBlock[5])
+				switch (parameters[5])
 				{
 					case 1:
 						{
