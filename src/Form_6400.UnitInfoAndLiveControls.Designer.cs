@@ -1207,26 +1207,26 @@ namespace ServiceToolTestPlatform
 				// the same handler comes off the old button that goes on the new one. Delegates
 				// are equal when they share a target and method, so the -= finds the one added
 				// earlier.
-				global::System.EventHandler obj = PauseGraphButton_Click;
-				global::System.Windows.Forms.Button val = _PauseGraphButton;
+				global::System.EventHandler handler = PauseGraphButton_Click;
+				global::System.Windows.Forms.Button button = _PauseGraphButton;
 				// The old button is unhooked before the field changes. Without this, a replaced
 				// button would keep raising PauseGraphButton_Click, and the form would react to a
 				// control it no longer holds.
-				if (val != null)
+				if (button != null)
 				{
-					val.Click -= obj;
+					button.Click -= handler;
 				}
 
 				// Assigning the same button again still leaves exactly one subscription, because
 				// the earlier remove cancels the add that follows. Assigning null only detaches
 				// and wires nothing.
 				_PauseGraphButton = value;
-				val = _PauseGraphButton;
+				button = _PauseGraphButton;
 				// The null check lets the field be cleared, for example while the form is torn
 				// down, without an exception from subscribing on a missing button.
-				if (val != null)
+				if (button != null)
 				{
-					val.Click += obj;
+					button.Click += handler;
 				}
 			}
 		}
@@ -1279,22 +1279,22 @@ namespace ServiceToolTestPlatform
 				// This follows the same unhook-then-hook order as PauseGraphButton, here for
 				// PauseDataButton_Click. Keep the two steps in this order so a button swap never
 				// leaves the handler on both buttons or on neither.
-				global::System.EventHandler obj = PauseDataButton_Click;
-				global::System.Windows.Forms.Button val = _PauseDataButton;
+				global::System.EventHandler handler = PauseDataButton_Click;
+				global::System.Windows.Forms.Button button = _PauseDataButton;
 				// The old button stops reporting clicks before it is replaced. Otherwise capture
 				// could be paused from a button that is no longer on the form.
-				if (val != null)
+				if (button != null)
 				{
-					val.Click -= obj;
+					button.Click -= handler;
 				}
 
 				_PauseDataButton = value;
-				val = _PauseDataButton;
+				button = _PauseDataButton;
 				// A null value leaves PauseDataButton with no Click handler. Any later non-null
 				// assignment restores exactly one handler.
-				if (val != null)
+				if (button != null)
 				{
-					val.Click += obj;
+					button.Click += handler;
 				}
 			}
 		}
@@ -1317,21 +1317,21 @@ namespace ServiceToolTestPlatform
 				// ResetDataButton gets the same wiring rule as the other buttons. Collected data
 				// should be reset by one click handler on the current button only, never twice per
 				// click.
-				global::System.EventHandler obj = ResetDataButton_Click;
-				global::System.Windows.Forms.Button val = _ResetDataButton;
+				global::System.EventHandler handler = ResetDataButton_Click;
+				global::System.Windows.Forms.Button button = _ResetDataButton;
 				// A reset fired twice per click, or from a stale button, would be hard to notice,
 				// so the previous subscription is always removed first.
-				if (val != null)
+				if (button != null)
 				{
-					val.Click -= obj;
+					button.Click -= handler;
 				}
 
 				_ResetDataButton = value;
-				val = _ResetDataButton;
+				button = _ResetDataButton;
 				// Null is allowed here and simply leaves the reset button unwired.
-				if (val != null)
+				if (button != null)
 				{
-					val.Click += obj;
+					button.Click += handler;
 				}
 			}
 		}
