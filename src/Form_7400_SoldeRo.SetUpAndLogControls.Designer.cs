@@ -39,16 +39,16 @@ namespace ServiceToolTestPlatform
             get => _SaveBlackBoxToCSV;
             set
             {
-                System.EventHandler EventHandler = this.SaveBlackBoxToCSV_Click;
+                System.EventHandler handler = this.SaveBlackBoxToCSV_Click;
                 if ((_SaveBlackBoxToCSV != null))
                 {
-                    _SaveBlackBoxToCSV.Click -= EventHandler;
+                    _SaveBlackBoxToCSV.Click -= handler;
                 }
 
                 _SaveBlackBoxToCSV = value;
                 if ((_SaveBlackBoxToCSV != null))
                 {
-                    _SaveBlackBoxToCSV.Click += EventHandler;
+                    _SaveBlackBoxToCSV.Click += handler;
                 }
             }
         }
@@ -72,19 +72,19 @@ namespace ServiceToolTestPlatform
             get => _Tabs7400Logs;
             set
             {
-                System.EventHandler EventHandler = this.Form_Resized;
-                System.EventHandler EventHandler1 = this.TabSelectChanged;
+                System.EventHandler resizeHandler = this.Form_Resized;
+                System.EventHandler tabChangedHandler = this.TabSelectChanged;
                 if ((_Tabs7400Logs != null))
                 {
-                    _Tabs7400Logs.Resize -= EventHandler;
-                    _Tabs7400Logs.SelectedIndexChanged -= EventHandler1;
+                    _Tabs7400Logs.Resize -= resizeHandler;
+                    _Tabs7400Logs.SelectedIndexChanged -= tabChangedHandler;
                 }
 
                 _Tabs7400Logs = value;
                 if ((_Tabs7400Logs != null))
                 {
-                    _Tabs7400Logs.Resize += EventHandler;
-                    _Tabs7400Logs.SelectedIndexChanged += EventHandler1;
+                    _Tabs7400Logs.Resize += resizeHandler;
+                    _Tabs7400Logs.SelectedIndexChanged += tabChangedHandler;
                 }
             }
         }
@@ -103,16 +103,16 @@ namespace ServiceToolTestPlatform
             get => _ComboBox4;
             set
             {
-                System.EventHandler EventHandler = this.ComboBox4_SelectedIndexChanged;
+                System.EventHandler handler = this.ComboBox4_SelectedIndexChanged;
                 if ((_ComboBox4 != null))
                 {
-                    _ComboBox4.SelectedIndexChanged -= EventHandler;
+                    _ComboBox4.SelectedIndexChanged -= handler;
                 }
 
                 _ComboBox4 = value;
                 if ((_ComboBox4 != null))
                 {
-                    _ComboBox4.SelectedIndexChanged += EventHandler;
+                    _ComboBox4.SelectedIndexChanged += handler;
                 }
             }
         }
