@@ -833,8 +833,7 @@ namespace ServiceToolTestPlatform
             int IP2 = FirstValue - IP1 * 256;
             int IP3 = SecondValue / 256;
             int IP4 = SecondValue - IP3 * 256;
-            var GetWebAddress = Conversions.ToString(IP1) + ":" + Conversions.ToString(IP2) + ":" + Conversions.ToString(IP3) + ":" + Conversions.ToString(IP4);
-            return GetWebAddress;
+            return Conversions.ToString(IP1) + ":" + Conversions.ToString(IP2) + ":" + Conversions.ToString(IP3) + ":" + Conversions.ToString(IP4);
         }
 
         private void Update7400Text()
