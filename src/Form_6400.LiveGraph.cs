@@ -110,7 +110,6 @@ namespace ServiceToolTestPlatform
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     ProjectData.ClearProjectError();
                 }
             }
@@ -128,7 +127,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception ex1 = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -152,7 +150,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception ex1 = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -176,7 +173,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception ex1 = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -200,7 +196,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception ex1 = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -224,7 +219,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception ex1 = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -248,7 +242,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception ex1 = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -272,7 +265,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception ex1 = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -296,7 +288,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception ex1 = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -320,7 +311,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception ex1 = ex;
                         ProjectData.ClearProjectError();
                     }
                 }

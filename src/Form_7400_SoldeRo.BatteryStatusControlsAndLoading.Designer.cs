@@ -766,7 +766,6 @@ namespace ServiceToolTestPlatform
             catch (Exception exc)
             {
                 ProjectData.SetProjectError(exc);
-                Exception ex = exc;
                 ProjectData.ClearProjectError();
             }
 

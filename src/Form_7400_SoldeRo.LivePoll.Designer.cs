@@ -95,7 +95,6 @@ namespace ServiceToolTestPlatform
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception LocalException = ex;
 				GetRealTimeData.Enabled = false;
 				Interaction.MsgBox("Connection Lost", MsgBoxStyle.OkOnly);
 				ProjectData.ClearProjectError();
