@@ -430,22 +430,22 @@ namespace ServiceToolTestPlatform
             for (int n = 13; n <= rows.Count - 1; n++)
             {
                 object[] raw = rows[n].ItemArray;
-                Func<int, int> g = register => Conversions.ToInteger(raw[register]);
+                Func<int, int> live = register => Conversions.ToInteger(raw[register]);
                 Func<int, int> bms = register => Conversions.ToInteger(raw[129 + register]);
                 try
                 {
                     DataRow row = rows[n];
-                    row[1] = CodeText(g(3), ControlModes, ControlModeTexts);
-                    row[2] = CodeText(g(4), InverterModes, InverterModeTexts);
-                    row[3] = CodeText(g(5), OutputStatuses, OutputStatusTexts);
-                    row[4] = Strings.FormatNumber(g(8) / 4.6523, 0);
-                    row[5] = Strings.FormatNumber(g(17) / 34.46, 1);
-                    row[6] = Strings.FormatNumber(g(18) / 5.4, 0);
-                    row[7] = Strings.FormatNumber(g(21) / 34.174, 1);
-                    int igbt = g(22) < 32768 ? g(22) : g(22) - 65536;
+                    row[1] = CodeText(live(3), ControlModes, ControlModeTexts);
+                    row[2] = CodeText(live(4), InverterModes, InverterModeTexts);
+                    row[3] = CodeText(live(5), OutputStatuses, OutputStatusTexts);
+                    row[4] = Strings.FormatNumber(live(8) / 4.6523, 0);
+                    row[5] = Strings.FormatNumber(live(17) / 34.46, 1);
+                    row[6] = Strings.FormatNumber(live(18) / 5.4, 0);
+                    row[7] = Strings.FormatNumber(live(21) / 34.174, 1);
+                    int igbt = live(22) < 32768 ? live(22) : live(22) - 65536;
                     row[8] = Module1.CheckOverRange(Module1.MeasureIndex == 0 ? Strings.FormatNumber(igbt / 10m, 0) : Strings.FormatNumber(igbt * 0.18 + 32.0, 0));
-                    row[9] = GetFaultText(Conversions.ToString(g(23)));
-                    row[10] = Strings.FormatNumber(g(24) / 64.57, 1);
+                    row[9] = GetFaultText(Conversions.ToString(live(23)));
+                    row[10] = Strings.FormatNumber(live(24) / 64.57, 1);
                     row[11] = bms(3) == 0 ? "0: Charging Not Allowed" : "1: Charging Allowed";
                     row[12] = Module1.MeasureIndex == 0 ? Strings.FormatNumber(bms(6) / 2m, 0) : Strings.FormatNumber(bms(6) * 0.9 + 32.0, 0);
                     row[13] = Strings.FormatNumber(bms(10) / 10m, 1);
@@ -455,8 +455,8 @@ namespace ServiceToolTestPlatform
                     row[17] = bms(26);
                     row[18] = GetBatteryModeText(bms(25));
                     row[19] = Module1.MeasureIndex == 0 ? Strings.FormatNumber(bms(27), 0) : Strings.FormatNumber(bms(27) * 1.8 + 32.0, 0);
-                    row[20] = Duration(((long)g(33) << 16) + g(32));
-                    row[21] = Conversions.ToString((((long)g(35) << 16) + g(34)) / 10.0) + " kWh";
+                    row[20] = Duration(((long)live(33) << 16) + live(32));
+                    row[21] = Conversions.ToString((((long)live(35) << 16) + live(34)) / 10.0) + " kWh";
                 }
                 catch (Exception ex)
                 {
