@@ -181,15 +181,15 @@ namespace ServiceToolTestPlatform
         private void PlotGraph(int ItemQty, int[] ItemNumberX, int[] ItemNumberY)
         {
             //Clear     
-            for (int iQty = 0, loopTo = 9; iQty <= loopTo; iQty++)
+            for (int iSeries = 0, loopTo = 9; iSeries <= loopTo; iSeries++)
             {
                 // All ten series are renamed to SeriesN before any header name is assigned. This
                 // keeps a new name from row 12 from clashing with a stale name left on another
                 // series, since chart series names must be unique.
-                this.Chart3.Series[iQty].Name = "Series" + Conversions.ToString(iQty);
+                this.Chart3.Series[iSeries].Name = "Series" + Conversions.ToString(iSeries);
                 // Every series is emptied, so series beyond ItemQty draw nothing even though they
                 // stay in the chart.
-                this.Chart3.Series[iQty].Points.Clear(); //Clear all series
+                this.Chart3.Series[iSeries].Points.Clear(); //Clear all series
             }
 
             //"ItemQty" defines number of series to plot, ItemNumber defines which series
