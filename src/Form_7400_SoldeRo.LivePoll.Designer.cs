@@ -41,8 +41,8 @@ namespace ServiceToolTestPlatform
 		private void GetRealTimeData_Tick(System.Object sender, System.EventArgs e)
 		{
 			int ThisNewRow = default;
-			long TotalSeconds;
-			TimeSpan TotalDays;
+			long RegisterPair;
+			TimeSpan RunTime;
 			DataRow NewDataRow;
 
 			try
@@ -449,15 +449,15 @@ namespace ServiceToolTestPlatform
 					Module1.DataTextFileTable.Rows[ThisNewRow][19] = Strings.FormatNumber(System.Convert.ToDouble(BMSParameters[27]) * 1.8 + 32.0, 0);
 				}
 
-				TotalSeconds = GlobalParameters[33];
-				TotalSeconds <<= 16;
-				TotalSeconds += GlobalParameters[32];
-				TotalDays = new TimeSpan(10000000L * TotalSeconds);
-				Module1.DataTextFileTable.Rows[ThisNewRow][20] = TotalDays.Days.ToString("00") + ":" + TotalDays.Hours.ToString("00") + ":" + TotalDays.Minutes.ToString("00") + ":" + TotalDays.Seconds.ToString("00");
-				TotalSeconds = GlobalParameters[35];
-				TotalSeconds <<= 16;
-				TotalSeconds += GlobalParameters[34];
-				Module1.DataTextFileTable.Rows[ThisNewRow][21] = Conversions.ToString(TotalSeconds / 10.0) + " kWh";
+				RegisterPair = GlobalParameters[33];
+				RegisterPair <<= 16;
+				RegisterPair += GlobalParameters[32];
+				RunTime = new TimeSpan(10000000L * RegisterPair);
+				Module1.DataTextFileTable.Rows[ThisNewRow][20] = RunTime.Days.ToString("00") + ":" + RunTime.Hours.ToString("00") + ":" + RunTime.Minutes.ToString("00") + ":" + RunTime.Seconds.ToString("00");
+				RegisterPair = GlobalParameters[35];
+				RegisterPair <<= 16;
+				RegisterPair += GlobalParameters[34];
+				Module1.DataTextFileTable.Rows[ThisNewRow][21] = Conversions.ToString(RegisterPair / 10.0) + " kWh";
 				Module1.DataTextFileTable.Rows[ThisNewRow][22] = DateAndTime.Now.ToString("HH:mm:ss.f");
 				if (NewDataCounter == 1)
 				{
