@@ -667,13 +667,13 @@ namespace ServiceToolTestPlatform
             set
             {
                 EventHandler handler = StatusTimer_Tick;
-                var withBlock = _StatusTimer;
-                if (withBlock != null)
-                    withBlock.Tick -= handler;
+                var timer = _StatusTimer;
+                if (timer != null)
+                    timer.Tick -= handler;
                 _StatusTimer = value;
-                withBlock = _StatusTimer;
-                if (withBlock != null)
-                    withBlock.Tick += handler;
+                timer = _StatusTimer;
+                if (timer != null)
+                    timer.Tick += handler;
             }
         }
 
@@ -766,7 +766,6 @@ namespace ServiceToolTestPlatform
             catch (Exception exc)
             {
                 ProjectData.SetProjectError(exc);
-                Exception ex = exc;
                 ProjectData.ClearProjectError();
             }
 
@@ -833,8 +832,7 @@ namespace ServiceToolTestPlatform
             int IP2 = FirstValue - IP1 * 256;
             int IP3 = SecondValue / 256;
             int IP4 = SecondValue - IP3 * 256;
-            var GetWebAddress = Conversions.ToString(IP1) + ":" + Conversions.ToString(IP2) + ":" + Conversions.ToString(IP3) + ":" + Conversions.ToString(IP4);
-            return GetWebAddress;
+            return Conversions.ToString(IP1) + ":" + Conversions.ToString(IP2) + ":" + Conversions.ToString(IP3) + ":" + Conversions.ToString(IP4);
         }
 
         private void Update7400Text()

@@ -115,14 +115,14 @@ namespace ServiceToolTestPlatform
                         this.Chart3.Series[1].BorderDashStyle = ChartDashStyle.Dash;
 
                         //Plot series ==> Call function to plot series
-                        int[] ArrayX = { 5, 6 }; //Loads array
+                        int[] ColumnsY = { 5, 6 }; //Loads array
                         // This all-zero array goes in as the ItemNumberX parameter of PlotGraph,
-                        // so both series take X from column 0. ArrayX goes in as ItemNumberY, so
+                        // so both series take X from column 0. ColumnsY goes in as ItemNumberY, so
                         // columns 5 and 6 supply the Y values and the series names.
-                        int[] ArrayY = new int[2];//X values taken from column 0
+                        int[] ColumnsX = new int[2];//X values taken from column 0
                         // ItemQty must not exceed the length of either array, or indexing
                         // ItemNumberX/ItemNumberY throws.
-                        this.PlotGraph(2, ArrayY, ArrayX); //Numbers are column numbers (see name again)
+                        this.PlotGraph(2, ColumnsX, ColumnsY); //Numbers are column numbers (see name again)
                         break;
                     }
 
@@ -133,11 +133,10 @@ namespace ServiceToolTestPlatform
                         this.Chart3.ChartAreas[0].AxisY.Maximum = 410;
 
                         //Plot series ==> Call function to plot series
-                        int[] ArrayX = { 14, 15 }; //Loads array
-                        // As in case 0, X comes from column 0 and Y from columns 14 and 15,
-                        // because the arrays are passed in swapped order.
-                        int[] ArrayY = new int[2];//X values taken from column 0
-                        this.PlotGraph(2, ArrayY, ArrayX); //Numbers are column numbers (see name again)
+                        int[] ColumnsY = { 14, 15 }; //Loads array
+                        // As in case 0, X comes from column 0 and Y from columns 14 and 15.
+                        int[] ColumnsX = new int[2];//X values taken from column 0
+                        this.PlotGraph(2, ColumnsX, ColumnsY); //Numbers are column numbers (see name again)
                         break;
                     }
             }
@@ -182,15 +181,15 @@ namespace ServiceToolTestPlatform
         private void PlotGraph(int ItemQty, int[] ItemNumberX, int[] ItemNumberY)
         {
             //Clear     
-            for (int iQty = 0, loopTo = 9; iQty <= loopTo; iQty++)
+            for (int iSeries = 0, loopTo = 9; iSeries <= loopTo; iSeries++)
             {
                 // All ten series are renamed to SeriesN before any header name is assigned. This
                 // keeps a new name from row 12 from clashing with a stale name left on another
                 // series, since chart series names must be unique.
-                this.Chart3.Series[iQty].Name = "Series" + Conversions.ToString(iQty);
+                this.Chart3.Series[iSeries].Name = "Series" + Conversions.ToString(iSeries);
                 // Every series is emptied, so series beyond ItemQty draw nothing even though they
                 // stay in the chart.
-                this.Chart3.Series[iQty].Points.Clear(); //Clear all series
+                this.Chart3.Series[iSeries].Points.Clear(); //Clear all series
             }
 
             //"ItemQty" defines number of series to plot, ItemNumber defines which series
@@ -447,7 +446,7 @@ namespace ServiceToolTestPlatform
         /// This button opens a Window "save as" and allows exporting chart what you see in tab 2 as jpeg. 
         /// It only saves the chart, not the legend, not any table, and as jpeg.
         /// </summary>
-        private void Button5400SaveChart_Click(object sender, EventArgs e)
+        private void Button7400SaveChart_Click(object sender, EventArgs e)
         {
             // The dialog is shared with the table save, so its filter is switched to JPEG for this
             // export.
