@@ -18,7 +18,7 @@ namespace ServiceToolTestPlatform
             this.VisibleChanged += new EventHandler(Form1400_Loaded);
             ModifyMainGraph = true;
             DataLoaded = false;
-            LoadedData = false;
+            GridColumnsFormatted = false;
             YSecondaryMin = 0;
             YSecondaryMax = 2000;
             // The arrays are allocated before InitializeComponent, so a handler raised during

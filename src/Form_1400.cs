@@ -759,7 +759,7 @@ namespace ServiceToolTestPlatform
         /// <summary>
         /// Separate flag from DataLoaded; the two are set independently and can disagree.
         /// </summary>
-        private bool LoadedData;
+        private bool GridColumnsFormatted;
 
         /// <summary>
         /// Starts at zero; a loop using it as an upper bound runs no times until it is set.

@@ -781,7 +781,7 @@ namespace ServiceToolTestPlatform
 
         private bool ModifyMainGraph;
         private bool DataLoaded;
-        private bool LoadedData;
+        private bool GridColumnsFormatted;
         private short YSecondaryMin;
         private short YSecondaryMax;
         private int MaxBlackBox;

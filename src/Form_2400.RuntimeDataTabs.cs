@@ -18,9 +18,9 @@ namespace ServiceToolTestPlatform
                 DataGridView1.SuspendLayout();
                 DataGridView1.DataSource = Module1.DataTextFileTable;
                 DataGridView1.ResumeLayout();
-                if (!LoadedData)
+                if (!GridColumnsFormatted)
                 {
-                    LoadedData = true;
+                    GridColumnsFormatted = true;
                     int lastColumn = DataGridView1.ColumnCount - 1;
                     for (int i = 0; i <= lastColumn; i = checked(i + 1))
                     {

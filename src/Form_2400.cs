@@ -18,7 +18,7 @@ namespace ServiceToolTestPlatform
             this.VisibleChanged += new System.EventHandler(Form2400_Loaded);
             ModifyMainGraph = true;
             DataLoaded = false;
-            LoadedData = false;
+            GridColumnsFormatted = false;
             YSecondaryMin = 0;
             YSecondaryMax = 2000;
             // C# arrays start at index 0, so 131 slots give indices 0 through 130, and the 101-row

@@ -14,7 +14,7 @@ namespace ServiceToolTestPlatform
             DataLoaded = false;
             UnitSetupValues = new string[51];
             UnitSetupText = new string[51];
-            LoadedData = false;
+            GridColumnsFormatted = false;
             YSecondaryMin = 0;
             YSecondaryMax = 2000;
             GlobalParameters = new int[131];

@@ -20,9 +20,9 @@ namespace ServiceToolTestPlatform
 				DataGridView1.DataSource = Module1.DataTextFileTable;
 				DataGridView1.ResumeLayout();
 
-				if ((LoadedData == false))
+				if ((GridColumnsFormatted == false))
 				{
-					LoadedData = true;
+					GridColumnsFormatted = true;
 					for (int Col_Number = 0, loopTo = DataGridView1.ColumnCount - 1; Col_Number <= loopTo; Col_Number++)
 					{
 						DataGridView1.Columns[Col_Number].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;

@@ -15,7 +15,7 @@ namespace ServiceToolTestPlatform
         private bool DataLoaded;
         private string[] UnitSetupValues;
         private string[] UnitSetupText;
-        private bool LoadedData;
+        private bool GridColumnsFormatted;
         private short YSecondaryMin;
         private short YSecondaryMax;
         private int MaxBlackBox;

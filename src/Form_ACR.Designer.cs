@@ -310,7 +310,7 @@ namespace ServiceToolTestPlatform
         public string TextFileName;
         private bool ModifyMainGraph;
         private bool DataLoaded;
-        private bool LoadedData;
+        private bool GridColumnsFormatted;
         private short YSecondaryMin;
         private short YSecondaryMax;
         private int UnitTypeValue;
