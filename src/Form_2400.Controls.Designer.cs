@@ -184,7 +184,7 @@ namespace ServiceToolTestPlatform
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler handler = GraphTypeSelectDropDown_SelectedIndexChanged_1;
+                System.EventHandler handler = GraphTypeSelectDropDown_SelectedIndexChanged;
                 if (_GraphTypeSelectDropDown != null)
                 {
                     _GraphTypeSelectDropDown.SelectedIndexChanged -= handler;

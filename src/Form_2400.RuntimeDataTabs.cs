@@ -60,7 +60,7 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private void GraphTypeSelectDropDown_SelectedIndexChanged_1(object sender, global::System.EventArgs e)
+        private void GraphTypeSelectDropDown_SelectedIndexChanged(object sender, global::System.EventArgs e)
         {
             Chart ChartMain = this.ChartMain;
             ChartMain.ChartAreas[0].AxisX.Minimum = 0.0;

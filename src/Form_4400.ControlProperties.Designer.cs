@@ -186,7 +186,7 @@ namespace ServiceToolTestPlatform
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = GraphTypeSelectDropDown_SelectedIndexChanged_1;
+                EventHandler handler = GraphTypeSelectDropDown_SelectedIndexChanged;
                 if (_GraphTypeSelectDropDown != null)
                 {
                     _GraphTypeSelectDropDown.SelectedIndexChanged -= handler;

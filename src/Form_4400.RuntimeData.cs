@@ -82,7 +82,7 @@ namespace ServiceToolTestPlatform
             }
         }
 
-        private void GraphTypeSelectDropDown_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void GraphTypeSelectDropDown_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.ChartMain.ChartAreas[0].AxisX.Minimum = 0.0;
             this.ChartMain.ChartAreas[0].AxisX.Maximum = Conversions.ToDouble(this.DataGridView1[0, this.DataGridView1.RowCount - 1].Value);
