@@ -9,151 +9,151 @@ namespace ServiceToolTestPlatform
             // Showing a page's values is no edit: the dual-airflow warnings stay quiet.
             IgnoreIndexChanges = true;
             this.AFSPageNumberText.Text = "Page " + Conversions.ToString((int)PageNumber) + " of " + Conversions.ToString((uint)this.AFSMaxPages);
-            this.AFSIATACodeText1.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 1)];
-            this.AFSIATACodeText2.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 2)];
-            this.AFSIATACodeText3.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 3)];
-            this.AFSIATACodeText4.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 4)];
-            this.AFSIATACodeText5.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 5)];
-            this.AFSIATACodeText6.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 6)];
-            this.AFSIATACodeText7.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 7)];
-            this.AFSIATACodeText8.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 8)];
-            this.AFSIATACodeText9.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 9)];
-            this.AFSIATACodeText10.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 10)];
-            this.AFSIATACodeText11.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 11)];
-            this.AFSIATACodeText12.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 12)];
-            this.AFSIATACodeText13.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 13)];
-            this.AFSIATACodeText14.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 14)];
-            this.AFSIATACodeText15.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 15)];
-            this.AFSIATACodeText16.Text = this.IATACodeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 16)];
-            this.AFSSingleAirflowText1.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 1)];
-            this.AFSSingleAirflowText2.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 2)];
-            this.AFSSingleAirflowText3.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 3)];
-            this.AFSSingleAirflowText4.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 4)];
-            this.AFSSingleAirflowText5.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 5)];
-            this.AFSSingleAirflowText6.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 6)];
-            this.AFSSingleAirflowText7.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 7)];
-            this.AFSSingleAirflowText8.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 8)];
-            this.AFSSingleAirflowText9.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 9)];
-            this.AFSSingleAirflowText10.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 10)];
-            this.AFSSingleAirflowText11.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 11)];
-            this.AFSSingleAirflowText12.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 12)];
-            this.AFSSingleAirflowText13.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 13)];
-            this.AFSSingleAirflowText14.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 14)];
-            this.AFSSingleAirflowText15.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 15)];
-            this.AFSSingleAirflowText16.SelectedIndex = (int)this.AirFlowSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 16)];
-            this.AFSDualAirflowText1.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 1)];
-            this.AFSDualAirflowText2.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 2)];
-            this.AFSDualAirflowText3.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 3)];
-            this.AFSDualAirflowText4.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 4)];
-            this.AFSDualAirflowText5.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 5)];
-            this.AFSDualAirflowText6.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 6)];
-            this.AFSDualAirflowText7.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 7)];
-            this.AFSDualAirflowText8.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 8)];
-            this.AFSDualAirflowText9.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 9)];
-            this.AFSDualAirflowText10.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 10)];
-            this.AFSDualAirflowText11.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 11)];
-            this.AFSDualAirflowText12.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 12)];
-            this.AFSDualAirflowText13.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 13)];
-            this.AFSDualAirflowText14.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 14)];
-            this.AFSDualAirflowText15.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 15)];
-            this.AFSDualAirflowText16.SelectedIndex = (int)this.AirFlowDualIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 16)];
-            this.AFSSinglePressureText1.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 1)];
-            this.AFSSinglePressureText2.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 2)];
-            this.AFSSinglePressureText3.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 3)];
-            this.AFSSinglePressureText4.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 4)];
-            this.AFSSinglePressureText5.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 5)];
-            this.AFSSinglePressureText6.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 6)];
-            this.AFSSinglePressureText7.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 7)];
-            this.AFSSinglePressureText8.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 8)];
-            this.AFSSinglePressureText9.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 9)];
-            this.AFSSinglePressureText10.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 10)];
-            this.AFSSinglePressureText11.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 11)];
-            this.AFSSinglePressureText12.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 12)];
-            this.AFSSinglePressureText13.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 13)];
-            this.AFSSinglePressureText14.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 14)];
-            this.AFSSinglePressureText15.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 15)];
-            this.AFSSinglePressureText16.SelectedIndex = (int)this.PressureSingleIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 16)];
-            this.AFSACTypeText1.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 1)];
-            this.AFSACTypeText2.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 2)];
-            this.AFSACTypeText3.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 3)];
-            this.AFSACTypeText4.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 4)];
-            this.AFSACTypeText5.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 5)];
-            this.AFSACTypeText6.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 6)];
-            this.AFSACTypeText7.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 7)];
-            this.AFSACTypeText8.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 8)];
-            this.AFSACTypeText9.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 9)];
-            this.AFSACTypeText10.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 10)];
-            this.AFSACTypeText11.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 11)];
-            this.AFSACTypeText12.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 12)];
-            this.AFSACTypeText13.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 13)];
-            this.AFSACTypeText14.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 14)];
-            this.AFSACTypeText15.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 15)];
-            this.AFSACTypeText16.Text = this.AircraftTypeText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 16)];
-            this.AFSManufacturerText1.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 1)];
-            this.AFSManufacturerText2.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 2)];
-            this.AFSManufacturerText3.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 3)];
-            this.AFSManufacturerText4.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 4)];
-            this.AFSManufacturerText5.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 5)];
-            this.AFSManufacturerText6.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 6)];
-            this.AFSManufacturerText7.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 7)];
-            this.AFSManufacturerText8.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 8)];
-            this.AFSManufacturerText9.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 9)];
-            this.AFSManufacturerText10.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 10)];
-            this.AFSManufacturerText11.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 11)];
-            this.AFSManufacturerText12.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 12)];
-            this.AFSManufacturerText13.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 13)];
-            this.AFSManufacturerText14.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 14)];
-            this.AFSManufacturerText15.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 15)];
-            this.AFSManufacturerText16.Text = this.AircraftMfrText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 16)];
-            this.AFSVisibleCheckBox1.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 1)];
-            this.AFSVisibleCheckBox2.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 2)];
-            this.AFSVisibleCheckBox3.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 3)];
-            this.AFSVisibleCheckBox4.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 4)];
-            this.AFSVisibleCheckBox5.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 5)];
-            this.AFSVisibleCheckBox6.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 6)];
-            this.AFSVisibleCheckBox7.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 7)];
-            this.AFSVisibleCheckBox8.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 8)];
-            this.AFSVisibleCheckBox9.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 9)];
-            this.AFSVisibleCheckBox10.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 10)];
-            this.AFSVisibleCheckBox11.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 11)];
-            this.AFSVisibleCheckBox12.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 12)];
-            this.AFSVisibleCheckBox13.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 13)];
-            this.AFSVisibleCheckBox14.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 14)];
-            this.AFSVisibleCheckBox15.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 15)];
-            this.AFSVisibleCheckBox16.Checked = this.AircraftVisibleBool[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 16)];
-            this.AFSAircraftCategoryText1.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 1)];
-            this.AFSAircraftCategoryText2.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 2)];
-            this.AFSAircraftCategoryText3.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 3)];
-            this.AFSAircraftCategoryText4.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 4)];
-            this.AFSAircraftCategoryText5.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 5)];
-            this.AFSAircraftCategoryText6.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 6)];
-            this.AFSAircraftCategoryText7.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 7)];
-            this.AFSAircraftCategoryText8.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 8)];
-            this.AFSAircraftCategoryText9.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 9)];
-            this.AFSAircraftCategoryText10.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 10)];
-            this.AFSAircraftCategoryText11.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 11)];
-            this.AFSAircraftCategoryText12.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 12)];
-            this.AFSAircraftCategoryText13.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 13)];
-            this.AFSAircraftCategoryText14.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 14)];
-            this.AFSAircraftCategoryText15.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 15)];
-            this.AFSAircraftCategoryText16.Text = this.AircraftCategoryText[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 16)];
-            this.AFSACBodyText1.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 1)];
-            this.AFSACBodyText2.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 2)];
-            this.AFSACBodyText3.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 3)];
-            this.AFSACBodyText4.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 4)];
-            this.AFSACBodyText5.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 5)];
-            this.AFSACBodyText6.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 6)];
-            this.AFSACBodyText7.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 7)];
-            this.AFSACBodyText8.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 8)];
-            this.AFSACBodyText9.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 9)];
-            this.AFSACBodyText10.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 10)];
-            this.AFSACBodyText11.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 11)];
-            this.AFSACBodyText12.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 12)];
-            this.AFSACBodyText13.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 13)];
-            this.AFSACBodyText14.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 14)];
-            this.AFSACBodyText15.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 15)];
-            this.AFSACBodyText16.SelectedIndex = (int)this.AircraftBodyTypeIndex[checked((int)unchecked(((int)PageNumber - 1)) * 16 + 16)];
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 1))
+            this.AFSIATACodeText1.Text = this.IATACodeText[(PageNumber - 1) * 16 + 1];
+            this.AFSIATACodeText2.Text = this.IATACodeText[(PageNumber - 1) * 16 + 2];
+            this.AFSIATACodeText3.Text = this.IATACodeText[(PageNumber - 1) * 16 + 3];
+            this.AFSIATACodeText4.Text = this.IATACodeText[(PageNumber - 1) * 16 + 4];
+            this.AFSIATACodeText5.Text = this.IATACodeText[(PageNumber - 1) * 16 + 5];
+            this.AFSIATACodeText6.Text = this.IATACodeText[(PageNumber - 1) * 16 + 6];
+            this.AFSIATACodeText7.Text = this.IATACodeText[(PageNumber - 1) * 16 + 7];
+            this.AFSIATACodeText8.Text = this.IATACodeText[(PageNumber - 1) * 16 + 8];
+            this.AFSIATACodeText9.Text = this.IATACodeText[(PageNumber - 1) * 16 + 9];
+            this.AFSIATACodeText10.Text = this.IATACodeText[(PageNumber - 1) * 16 + 10];
+            this.AFSIATACodeText11.Text = this.IATACodeText[(PageNumber - 1) * 16 + 11];
+            this.AFSIATACodeText12.Text = this.IATACodeText[(PageNumber - 1) * 16 + 12];
+            this.AFSIATACodeText13.Text = this.IATACodeText[(PageNumber - 1) * 16 + 13];
+            this.AFSIATACodeText14.Text = this.IATACodeText[(PageNumber - 1) * 16 + 14];
+            this.AFSIATACodeText15.Text = this.IATACodeText[(PageNumber - 1) * 16 + 15];
+            this.AFSIATACodeText16.Text = this.IATACodeText[(PageNumber - 1) * 16 + 16];
+            this.AFSSingleAirflowText1.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 1];
+            this.AFSSingleAirflowText2.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 2];
+            this.AFSSingleAirflowText3.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 3];
+            this.AFSSingleAirflowText4.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 4];
+            this.AFSSingleAirflowText5.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 5];
+            this.AFSSingleAirflowText6.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 6];
+            this.AFSSingleAirflowText7.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 7];
+            this.AFSSingleAirflowText8.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 8];
+            this.AFSSingleAirflowText9.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 9];
+            this.AFSSingleAirflowText10.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 10];
+            this.AFSSingleAirflowText11.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 11];
+            this.AFSSingleAirflowText12.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 12];
+            this.AFSSingleAirflowText13.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 13];
+            this.AFSSingleAirflowText14.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 14];
+            this.AFSSingleAirflowText15.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 15];
+            this.AFSSingleAirflowText16.SelectedIndex = (int)this.AirFlowSingleIndex[(PageNumber - 1) * 16 + 16];
+            this.AFSDualAirflowText1.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 1];
+            this.AFSDualAirflowText2.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 2];
+            this.AFSDualAirflowText3.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 3];
+            this.AFSDualAirflowText4.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 4];
+            this.AFSDualAirflowText5.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 5];
+            this.AFSDualAirflowText6.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 6];
+            this.AFSDualAirflowText7.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 7];
+            this.AFSDualAirflowText8.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 8];
+            this.AFSDualAirflowText9.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 9];
+            this.AFSDualAirflowText10.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 10];
+            this.AFSDualAirflowText11.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 11];
+            this.AFSDualAirflowText12.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 12];
+            this.AFSDualAirflowText13.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 13];
+            this.AFSDualAirflowText14.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 14];
+            this.AFSDualAirflowText15.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 15];
+            this.AFSDualAirflowText16.SelectedIndex = (int)this.AirFlowDualIndex[(PageNumber - 1) * 16 + 16];
+            this.AFSSinglePressureText1.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 1];
+            this.AFSSinglePressureText2.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 2];
+            this.AFSSinglePressureText3.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 3];
+            this.AFSSinglePressureText4.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 4];
+            this.AFSSinglePressureText5.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 5];
+            this.AFSSinglePressureText6.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 6];
+            this.AFSSinglePressureText7.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 7];
+            this.AFSSinglePressureText8.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 8];
+            this.AFSSinglePressureText9.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 9];
+            this.AFSSinglePressureText10.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 10];
+            this.AFSSinglePressureText11.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 11];
+            this.AFSSinglePressureText12.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 12];
+            this.AFSSinglePressureText13.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 13];
+            this.AFSSinglePressureText14.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 14];
+            this.AFSSinglePressureText15.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 15];
+            this.AFSSinglePressureText16.SelectedIndex = (int)this.PressureSingleIndex[(PageNumber - 1) * 16 + 16];
+            this.AFSACTypeText1.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 1];
+            this.AFSACTypeText2.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 2];
+            this.AFSACTypeText3.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 3];
+            this.AFSACTypeText4.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 4];
+            this.AFSACTypeText5.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 5];
+            this.AFSACTypeText6.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 6];
+            this.AFSACTypeText7.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 7];
+            this.AFSACTypeText8.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 8];
+            this.AFSACTypeText9.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 9];
+            this.AFSACTypeText10.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 10];
+            this.AFSACTypeText11.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 11];
+            this.AFSACTypeText12.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 12];
+            this.AFSACTypeText13.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 13];
+            this.AFSACTypeText14.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 14];
+            this.AFSACTypeText15.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 15];
+            this.AFSACTypeText16.Text = this.AircraftTypeText[(PageNumber - 1) * 16 + 16];
+            this.AFSManufacturerText1.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 1];
+            this.AFSManufacturerText2.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 2];
+            this.AFSManufacturerText3.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 3];
+            this.AFSManufacturerText4.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 4];
+            this.AFSManufacturerText5.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 5];
+            this.AFSManufacturerText6.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 6];
+            this.AFSManufacturerText7.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 7];
+            this.AFSManufacturerText8.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 8];
+            this.AFSManufacturerText9.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 9];
+            this.AFSManufacturerText10.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 10];
+            this.AFSManufacturerText11.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 11];
+            this.AFSManufacturerText12.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 12];
+            this.AFSManufacturerText13.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 13];
+            this.AFSManufacturerText14.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 14];
+            this.AFSManufacturerText15.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 15];
+            this.AFSManufacturerText16.Text = this.AircraftMfrText[(PageNumber - 1) * 16 + 16];
+            this.AFSVisibleCheckBox1.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 1];
+            this.AFSVisibleCheckBox2.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 2];
+            this.AFSVisibleCheckBox3.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 3];
+            this.AFSVisibleCheckBox4.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 4];
+            this.AFSVisibleCheckBox5.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 5];
+            this.AFSVisibleCheckBox6.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 6];
+            this.AFSVisibleCheckBox7.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 7];
+            this.AFSVisibleCheckBox8.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 8];
+            this.AFSVisibleCheckBox9.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 9];
+            this.AFSVisibleCheckBox10.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 10];
+            this.AFSVisibleCheckBox11.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 11];
+            this.AFSVisibleCheckBox12.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 12];
+            this.AFSVisibleCheckBox13.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 13];
+            this.AFSVisibleCheckBox14.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 14];
+            this.AFSVisibleCheckBox15.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 15];
+            this.AFSVisibleCheckBox16.Checked = this.AircraftVisibleBool[(PageNumber - 1) * 16 + 16];
+            this.AFSAircraftCategoryText1.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 1];
+            this.AFSAircraftCategoryText2.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 2];
+            this.AFSAircraftCategoryText3.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 3];
+            this.AFSAircraftCategoryText4.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 4];
+            this.AFSAircraftCategoryText5.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 5];
+            this.AFSAircraftCategoryText6.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 6];
+            this.AFSAircraftCategoryText7.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 7];
+            this.AFSAircraftCategoryText8.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 8];
+            this.AFSAircraftCategoryText9.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 9];
+            this.AFSAircraftCategoryText10.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 10];
+            this.AFSAircraftCategoryText11.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 11];
+            this.AFSAircraftCategoryText12.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 12];
+            this.AFSAircraftCategoryText13.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 13];
+            this.AFSAircraftCategoryText14.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 14];
+            this.AFSAircraftCategoryText15.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 15];
+            this.AFSAircraftCategoryText16.Text = this.AircraftCategoryText[(PageNumber - 1) * 16 + 16];
+            this.AFSACBodyText1.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 1];
+            this.AFSACBodyText2.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 2];
+            this.AFSACBodyText3.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 3];
+            this.AFSACBodyText4.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 4];
+            this.AFSACBodyText5.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 5];
+            this.AFSACBodyText6.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 6];
+            this.AFSACBodyText7.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 7];
+            this.AFSACBodyText8.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 8];
+            this.AFSACBodyText9.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 9];
+            this.AFSACBodyText10.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 10];
+            this.AFSACBodyText11.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 11];
+            this.AFSACBodyText12.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 12];
+            this.AFSACBodyText13.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 13];
+            this.AFSACBodyText14.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 14];
+            this.AFSACBodyText15.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 15];
+            this.AFSACBodyText16.SelectedIndex = (int)this.AircraftBodyTypeIndex[(PageNumber - 1) * 16 + 16];
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 1)
             {
                 this.AFSIATACodeText1.Visible = true;
                 this.AFSSingleAirflowText1.Visible = true;
@@ -183,7 +183,7 @@ namespace ServiceToolTestPlatform
                 this.DualACMaxPressUnitsLabel1.Visible = false;
                 this.DualACAirFlowUnitsLabel1.Visible = false;
             }
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 2))
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 2)
             {
                 this.AFSIATACodeText2.Visible = true;
                 this.AFSSingleAirflowText2.Visible = true;
@@ -213,7 +213,7 @@ namespace ServiceToolTestPlatform
                 this.DualACMaxPressUnitsLabel2.Visible = false;
                 this.DualACAirFlowUnitsLabel2.Visible = false;
             }
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 3))
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 3)
             {
                 this.AFSIATACodeText3.Visible = true;
                 this.AFSSingleAirflowText3.Visible = true;
@@ -243,7 +243,7 @@ namespace ServiceToolTestPlatform
                 this.DualACMaxPressUnitsLabel3.Visible = false;
                 this.DualACAirFlowUnitsLabel3.Visible = false;
             }
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 4))
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 4)
             {
                 this.AFSIATACodeText4.Visible = true;
                 this.AFSSingleAirflowText4.Visible = true;
@@ -273,7 +273,7 @@ namespace ServiceToolTestPlatform
                 this.DualACMaxPressUnitsLabel4.Visible = false;
                 this.DualACAirFlowUnitsLabel4.Visible = false;
             }
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 5))
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 5)
             {
                 this.AFSIATACodeText5.Visible = true;
                 this.AFSSingleAirflowText5.Visible = true;
@@ -303,7 +303,7 @@ namespace ServiceToolTestPlatform
                 this.DualACMaxPressUnitsLabel5.Visible = false;
                 this.DualACAirFlowUnitsLabel5.Visible = false;
             }
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 6))
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 6)
             {
                 this.AFSIATACodeText6.Visible = true;
                 this.AFSSingleAirflowText6.Visible = true;
@@ -333,7 +333,7 @@ namespace ServiceToolTestPlatform
                 this.DualACMaxPressUnitsLabel6.Visible = false;
                 this.DualACAirFlowUnitsLabel6.Visible = false;
             }
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 7))
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 7)
             {
                 this.AFSIATACodeText7.Visible = true;
                 this.AFSSingleAirflowText7.Visible = true;
@@ -363,7 +363,7 @@ namespace ServiceToolTestPlatform
                 this.DualACMaxPressUnitsLabel7.Visible = false;
                 this.DualACAirFlowUnitsLabel7.Visible = false;
             }
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 8))
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 8)
             {
                 this.AFSIATACodeText8.Visible = true;
                 this.AFSSingleAirflowText8.Visible = true;
@@ -393,7 +393,7 @@ namespace ServiceToolTestPlatform
                 this.DualACMaxPressUnitsLabel8.Visible = false;
                 this.DualACAirFlowUnitsLabel8.Visible = false;
             }
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 9))
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 9)
             {
                 this.AFSIATACodeText9.Visible = true;
                 this.AFSSingleAirflowText9.Visible = true;
@@ -423,7 +423,7 @@ namespace ServiceToolTestPlatform
                 this.DualACMaxPressUnitsLabel9.Visible = false;
                 this.DualACAirFlowUnitsLabel9.Visible = false;
             }
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 10))
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 10)
             {
                 this.AFSIATACodeText10.Visible = true;
                 this.AFSSingleAirflowText10.Visible = true;
@@ -453,7 +453,7 @@ namespace ServiceToolTestPlatform
                 this.DualACMaxPressUnitsLabel10.Visible = false;
                 this.DualACAirFlowUnitsLabel10.Visible = false;
             }
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 11))
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 11)
             {
                 this.AFSIATACodeText11.Visible = true;
                 this.AFSSingleAirflowText11.Visible = true;
@@ -483,7 +483,7 @@ namespace ServiceToolTestPlatform
                 this.DualACMaxPressUnitsLabel11.Visible = false;
                 this.DualACAirFlowUnitsLabel11.Visible = false;
             }
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 12))
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 12)
             {
                 this.AFSIATACodeText12.Visible = true;
                 this.AFSSingleAirflowText12.Visible = true;
@@ -513,7 +513,7 @@ namespace ServiceToolTestPlatform
                 this.DualACMaxPressUnitsLabel12.Visible = false;
                 this.DualACAirFlowUnitsLabel12.Visible = false;
             }
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 13))
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 13)
             {
                 this.AFSIATACodeText13.Visible = true;
                 this.AFSSingleAirflowText13.Visible = true;
@@ -543,7 +543,7 @@ namespace ServiceToolTestPlatform
                 this.DualACMaxPressUnitsLabel13.Visible = false;
                 this.DualACAirFlowUnitsLabel13.Visible = false;
             }
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 14))
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 14)
             {
                 this.AFSIATACodeText14.Visible = true;
                 this.AFSSingleAirflowText14.Visible = true;
@@ -573,7 +573,7 @@ namespace ServiceToolTestPlatform
                 this.DualACMaxPressUnitsLabel14.Visible = false;
                 this.DualACAirFlowUnitsLabel14.Visible = false;
             }
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 15))
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 15)
             {
                 this.AFSIATACodeText15.Visible = true;
                 this.AFSSingleAirflowText15.Visible = true;
@@ -603,7 +603,7 @@ namespace ServiceToolTestPlatform
                 this.DualACMaxPressUnitsLabel15.Visible = false;
                 this.DualACAirFlowUnitsLabel15.Visible = false;
             }
-            if (this.AFSMaxRecords > checked(((int)PageNumber - 1) * 16 + 16))
+            if (this.AFSMaxRecords > (PageNumber - 1) * 16 + 16)
             {
                 this.AFSIATACodeText16.Visible = true;
                 this.AFSSingleAirflowText16.Visible = true;
