@@ -96,372 +96,372 @@ namespace ServiceToolTestPlatform
 			BlackBoxRunTimeText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[49]);
 			BlackBoxPowerUsedText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[50]);
 			
-			byte myByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 0xFF));
-            byte myByte2;
+			byte bits0to7 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 0xFF));
+            byte bits8to15;
 			try {
-				myByte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 8), 0xFF));
+				bits8to15 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 8), 0xFF));
 			} catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                myByte2 = 0;
+                bits8to15 = 0;
                 ProjectData.ClearProjectError();
 			}
-            byte myByte3;
+            byte bits16to23;
 			try {
-				myByte3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 16), 0xFF));
+				bits16to23 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 16), 0xFF));
 			} catch (Exception ex3) {
                 ProjectData.SetProjectError(ex3);
-                myByte3 = 0;
+                bits16to23 = 0;
                 ProjectData.ClearProjectError();
 			}
-            byte myByte4;
+            byte bits24to31;
 			try {
-				myByte4 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 24), 0xFF));
+				bits24to31 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 24), 0xFF));
 			} catch (Exception ex5) {
                 ProjectData.SetProjectError(ex5);
-                myByte4 = 0;
+                bits24to31 = 0;
                 ProjectData.ClearProjectError();
 			}
 			
-			if ((myByte & 1) == 1) {
+			if ((bits0to7 & 1) == 1) {
 				InStatus1.Checked = true;
 			} else {
 				InStatus1.Checked = false;
 			}
-			if ((myByte & 2) == 2) {
+			if ((bits0to7 & 2) == 2) {
 				InStatus2.Checked = true;
 			} else {
 				InStatus2.Checked = false;
 			}
-			if ((myByte & 4) == 4) {
+			if ((bits0to7 & 4) == 4) {
 				InStatus3.Checked = true;
 			} else {
 				InStatus3.Checked = false;
 			}
-			if ((myByte & 8) == 8) {
+			if ((bits0to7 & 8) == 8) {
 				InStatus4.Checked = true;
 			} else {
 				InStatus4.Checked = false;
 			}
-			if ((myByte & 16) == 16) {
+			if ((bits0to7 & 16) == 16) {
 				InStatus5.Checked = true;
 			} else {
 				InStatus5.Checked = false;
 			}
-			if ((myByte & 32) == 32) {
+			if ((bits0to7 & 32) == 32) {
 				InStatus6.Checked = true;
 			} else {
 				InStatus6.Checked = false;
 			}
-			if ((myByte & 64) == 64) {
+			if ((bits0to7 & 64) == 64) {
 				InStatus7.Checked = true;
 			} else {
 				InStatus7.Checked = false;
 			}
-			if ((myByte & 128) == 128) {
+			if ((bits0to7 & 128) == 128) {
 				InStatus8.Checked = true;
 			} else {
 				InStatus8.Checked = false;
 			}
-			if ((myByte2 & 1) == 1) {
+			if ((bits8to15 & 1) == 1) {
 				InStatus9.Checked = true;
 			} else {
 				InStatus9.Checked = false;
 			}
-			if ((myByte2 & 2) == 2) {
+			if ((bits8to15 & 2) == 2) {
 				InStatus10.Checked = true;
 			} else {
 				InStatus10.Checked = false;
 			}
-			if ((myByte2 & 4) == 4) {
+			if ((bits8to15 & 4) == 4) {
 				InStatus11.Checked = true;
 			} else {
 				InStatus11.Checked = false;
 			}
-			if ((myByte2 & 8) == 8) {
+			if ((bits8to15 & 8) == 8) {
 				InStatus12.Checked = true;
 			} else {
 				InStatus12.Checked = false;
 			}
-			if ((myByte2 & 16) == 16) {
+			if ((bits8to15 & 16) == 16) {
 				InStatus13.Checked = true;
 			} else {
 				InStatus13.Checked = false;
 			}
-			if ((myByte2 & 32) == 32) {
+			if ((bits8to15 & 32) == 32) {
 				InStatus14.Checked = true;
 			} else {
 				InStatus14.Checked = false;
 			}
-			if ((myByte2 & 64) == 64) {
+			if ((bits8to15 & 64) == 64) {
 				InStatus15.Checked = true;
 			} else {
 				InStatus15.Checked = false;
 			}
-			if ((myByte2 & 128) == 128) {
+			if ((bits8to15 & 128) == 128) {
 				InStatus16.Checked = true;
 			} else {
 				InStatus16.Checked = false;
 			}
-			if ((myByte3 & 1) == 1) {
+			if ((bits16to23 & 1) == 1) {
 				InStatus17.Checked = true;
 			} else {
 				InStatus17.Checked = false;
 			}
-			if ((myByte3 & 2) == 2) {
+			if ((bits16to23 & 2) == 2) {
 				InStatus18.Checked = true;
 			} else {
 				InStatus18.Checked = false;
 			}
-			if ((myByte3 & 4) == 4) {
+			if ((bits16to23 & 4) == 4) {
 				InStatus19.Checked = true;
 			} else {
 				InStatus19.Checked = false;
 			}
-			if ((myByte3 & 8) == 8) {
+			if ((bits16to23 & 8) == 8) {
 				InStatus20.Checked = true;
 			} else {
 				InStatus20.Checked = false;
 			}
-			if ((myByte3 & 16) == 16) {
+			if ((bits16to23 & 16) == 16) {
 				InStatus21.Checked = true;
 			} else {
 				InStatus21.Checked = false;
 			}
-			if ((myByte3 & 32) == 32) {
+			if ((bits16to23 & 32) == 32) {
 				InStatus22.Checked = true;
 			} else {
 				InStatus22.Checked = false;
 			}
-			if ((myByte3 & 64) == 64) {
+			if ((bits16to23 & 64) == 64) {
 				InStatus23.Checked = true;
 			} else {
 				InStatus23.Checked = false;
 			}
-			if ((myByte3 & 128) == 128) {
+			if ((bits16to23 & 128) == 128) {
 				InStatus24.Checked = true;
 			} else {
 				InStatus24.Checked = false;
 			}
-			if ((myByte4 & 1) == 1) {
+			if ((bits24to31 & 1) == 1) {
 				InStatus25.Checked = true;
 			} else {
 				InStatus25.Checked = false;
 			}
-			if ((myByte4 & 2) == 2) {
+			if ((bits24to31 & 2) == 2) {
 				InStatus26.Checked = true;
 			} else {
 				InStatus26.Checked = false;
 			}
-			if ((myByte4 & 4) == 4) {
+			if ((bits24to31 & 4) == 4) {
 				InStatus27.Checked = true;
 			} else {
 				InStatus27.Checked = false;
 			}
-			if ((myByte4 & 8) == 8) {
+			if ((bits24to31 & 8) == 8) {
 				InStatus28.Checked = true;
 			} else {
 				InStatus28.Checked = false;
 			}
-			if ((myByte4 & 16) == 16) {
+			if ((bits24to31 & 16) == 16) {
 				InStatus29.Checked = true;
 			} else {
 				InStatus29.Checked = false;
 			}
-			if ((myByte4 & 32) == 32) {
+			if ((bits24to31 & 32) == 32) {
 				InStatus30.Checked = true;
 			} else {
 				InStatus30.Checked = false;
 			}
-			if ((myByte4 & 64) == 64) {
+			if ((bits24to31 & 64) == 64) {
 				InStatus31.Checked = true;
 			} else {
 				InStatus31.Checked = false;
 			}
-			if ((myByte4 & 128) == 128) {
+			if ((bits24to31 & 128) == 128) {
 				InStatus32.Checked = true;
 			} else {
 				InStatus32.Checked = false;
 			}
 			
-			myByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 0xFF));
+			bits0to7 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 0xFF));
 			try {
-				myByte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 8), 0xFF));
+				bits8to15 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 8), 0xFF));
 			} catch (Exception ex7) {
                 ProjectData.SetProjectError(ex7);
-                myByte2 = 0;
+                bits8to15 = 0;
                 ProjectData.ClearProjectError();
 			}
 			try {
-				myByte3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 16), 0xFF));
+				bits16to23 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 16), 0xFF));
 			} catch (Exception ex9) {
                 ProjectData.SetProjectError(ex9);
-                myByte3 = 0;
+                bits16to23 = 0;
                 ProjectData.ClearProjectError();
 			}
 			try {
-				myByte4 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 24), 0xFF));
+				bits24to31 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 24), 0xFF));
 			} catch (Exception ex11) {
                 ProjectData.SetProjectError(ex11);
-                myByte4 = 0;
+                bits24to31 = 0;
                 ProjectData.ClearProjectError();
 			}
 			
-			if ((myByte & 1) == 1) {
+			if ((bits0to7 & 1) == 1) {
 				OutStatus1.Checked = true;
 			} else {
 				OutStatus1.Checked = false;
 			}
-			if ((myByte & 2) == 2) {
+			if ((bits0to7 & 2) == 2) {
 				OutStatus2.Checked = true;
 			} else {
 				OutStatus2.Checked = false;
 			}
-			if ((myByte & 4) == 4) {
+			if ((bits0to7 & 4) == 4) {
 				OutStatus3.Checked = true;
 			} else {
 				OutStatus3.Checked = false;
 			}
-			if ((myByte & 8) == 8) {
+			if ((bits0to7 & 8) == 8) {
 				OutStatus4.Checked = true;
 			} else {
 				OutStatus4.Checked = false;
 			}
-			if ((myByte & 16) == 16) {
+			if ((bits0to7 & 16) == 16) {
 				OutStatus5.Checked = true;
 			} else {
 				OutStatus5.Checked = false;
 			}
-			if ((myByte & 32) == 32) {
+			if ((bits0to7 & 32) == 32) {
 				OutStatus6.Checked = true;
 			} else {
 				OutStatus6.Checked = false;
 			}
-			if ((myByte & 64) == 64) {
+			if ((bits0to7 & 64) == 64) {
 				OutStatus7.Checked = true;
 			} else {
 				OutStatus7.Checked = false;
 			}
-			if ((myByte & 128) == 128) {
+			if ((bits0to7 & 128) == 128) {
 				OutStatus8.Checked = true;
 			} else {
 				OutStatus8.Checked = false;
 			}
-			if ((myByte2 & 1) == 1) {
+			if ((bits8to15 & 1) == 1) {
 				OutStatus9.Checked = true;
 			} else {
 				OutStatus9.Checked = false;
 			}
-			if ((myByte2 & 2) == 2) {
+			if ((bits8to15 & 2) == 2) {
 				OutStatus10.Checked = true;
 			} else {
 				OutStatus10.Checked = false;
 			}
-			if ((myByte2 & 4) == 4) {
+			if ((bits8to15 & 4) == 4) {
 				OutStatus11.Checked = true;
 			} else {
 				OutStatus11.Checked = false;
 			}
-			if ((myByte2 & 8) == 8) {
+			if ((bits8to15 & 8) == 8) {
 				OutStatus12.Checked = true;
 			} else {
 				OutStatus12.Checked = false;
 			}
-			if ((myByte2 & 16) == 16) {
+			if ((bits8to15 & 16) == 16) {
 				OutStatus13.Checked = true;
 			} else {
 				OutStatus13.Checked = false;
 			}
-			if ((myByte2 & 32) == 32) {
+			if ((bits8to15 & 32) == 32) {
 				OutStatus14.Checked = true;
 			} else {
 				OutStatus14.Checked = false;
 			}
-			if ((myByte2 & 64) == 64) {
+			if ((bits8to15 & 64) == 64) {
 				OutStatus15.Checked = true;
 			} else {
 				OutStatus15.Checked = false;
 			}
-			if ((myByte2 & 128) == 128) {
+			if ((bits8to15 & 128) == 128) {
 				OutStatus16.Checked = true;
 			} else {
 				OutStatus16.Checked = false;
 			}
-			if ((myByte3 & 1) == 1) {
+			if ((bits16to23 & 1) == 1) {
 				OutStatus17.Checked = true;
 			} else {
 				OutStatus17.Checked = false;
 			}
-			if ((myByte3 & 2) == 2) {
+			if ((bits16to23 & 2) == 2) {
 				OutStatus18.Checked = true;
 			} else {
 				OutStatus18.Checked = false;
 			}
-			if ((myByte3 & 4) == 4) {
+			if ((bits16to23 & 4) == 4) {
 				OutStatus19.Checked = true;
 			} else {
 				OutStatus19.Checked = false;
 			}
-			if ((myByte3 & 8) == 8) {
+			if ((bits16to23 & 8) == 8) {
 				OutStatus20.Checked = true;
 			} else {
 				OutStatus20.Checked = false;
 			}
-			if ((myByte3 & 16) == 16) {
+			if ((bits16to23 & 16) == 16) {
 				OutStatus21.Checked = true;
 			} else {
 				OutStatus21.Checked = false;
 			}
-			if ((myByte3 & 32) == 32) {
+			if ((bits16to23 & 32) == 32) {
 				OutStatus22.Checked = true;
 			} else {
 				OutStatus22.Checked = false;
 			}
-			if ((myByte3 & 64) == 64) {
+			if ((bits16to23 & 64) == 64) {
 				OutStatus23.Checked = true;
 			} else {
 				OutStatus23.Checked = false;
 			}
-			if ((myByte3 & 128) == 128) {
+			if ((bits16to23 & 128) == 128) {
 				OutStatus24.Checked = true;
 			} else {
 				OutStatus24.Checked = false;
 			}
-			if ((myByte4 & 1) == 1) {
+			if ((bits24to31 & 1) == 1) {
 				OutStatus25.Checked = true;
 			} else {
 				OutStatus25.Checked = false;
 			}
-			if ((myByte4 & 2) == 2) {
+			if ((bits24to31 & 2) == 2) {
 				OutStatus26.Checked = true;
 			} else {
 				OutStatus26.Checked = false;
 			}
-			if ((myByte4 & 4) == 4) {
+			if ((bits24to31 & 4) == 4) {
 				OutStatus27.Checked = true;
 			} else {
 				OutStatus27.Checked = false;
 			}
-			if ((myByte4 & 8) == 8) {
+			if ((bits24to31 & 8) == 8) {
 				OutStatus28.Checked = true;
 			} else {
 				OutStatus28.Checked = false;
 			}
-			if ((myByte4 & 16) == 16) {
+			if ((bits24to31 & 16) == 16) {
 				OutStatus29.Checked = true;
 			} else {
 				OutStatus29.Checked = false;
 			}
-			if ((myByte4 & 32) == 32) {
+			if ((bits24to31 & 32) == 32) {
 				OutStatus30.Checked = true;
 			} else {
 				OutStatus30.Checked = false;
 			}
-			if ((myByte4 & 64) == 64) {
+			if ((bits24to31 & 64) == 64) {
 				OutStatus31.Checked = true;
 			} else {
 				OutStatus31.Checked = false;
 			}
-			if ((myByte4 & 128) == 128) {
+			if ((bits24to31 & 128) == 128) {
 				OutStatus32.Checked = true;
 			} else {
 				OutStatus32.Checked = false;
