@@ -140,11 +140,11 @@ namespace ServiceToolTestPlatform
             SeriesCollection Series = ChartMain.Series;
             Series[0].Name = Conversions.ToString(DataGridView1[ItemNumberY[0], 12].Value);
             int num2 = DataGridView1.RowCount - 1;
-            for (int i = 13; i <= num2; i = checked(i + 1))
+            for (int row = 13; row <= num2; row = checked(row + 1))
             {
                 try
                 {
-                    Series[0].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[0], i].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[0], i].Value));
+                    Series[0].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[0], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[0], row].Value));
                 }
                 catch (global::System.Exception ex)
                 {
@@ -158,11 +158,11 @@ namespace ServiceToolTestPlatform
             {
                 Series[1].Name = Conversions.ToString(DataGridView1[ItemNumberY[1], 12].Value);
                 int num3 = DataGridView1.RowCount - 1;
-                for (int j = 13; j <= num3; j = checked(j + 1))
+                for (int row = 13; row <= num3; row = checked(row + 1))
                 {
                     try
                     {
-                        Series[1].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[1], j].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[1], j].Value));
+                        Series[1].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[1], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[1], row].Value));
                     }
                     catch (global::System.Exception ex3)
                     {
@@ -182,11 +182,11 @@ namespace ServiceToolTestPlatform
             {
                 Series[2].Name = Conversions.ToString(DataGridView1[ItemNumberY[2], 12].Value);
                 int num4 = DataGridView1.RowCount - 1;
-                for (int k = 13; k <= num4; k = checked(k + 1))
+                for (int row = 13; row <= num4; row = checked(row + 1))
                 {
                     try
                     {
-                        Series[2].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[2], k].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[2], k].Value));
+                        Series[2].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[2], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[2], row].Value));
                     }
                     catch (global::System.Exception ex5)
                     {
@@ -206,11 +206,11 @@ namespace ServiceToolTestPlatform
             {
                 Series[3].Name = Conversions.ToString(DataGridView1[ItemNumberY[3], 12].Value);
                 int num5 = DataGridView1.RowCount - 1;
-                for (int l = 13; l <= num5; l = checked(l + 1))
+                for (int row = 13; row <= num5; row = checked(row + 1))
                 {
                     try
                     {
-                        Series[3].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[3], l].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[3], l].Value));
+                        Series[3].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[3], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[3], row].Value));
                     }
                     catch (global::System.Exception ex7)
                     {
@@ -230,11 +230,11 @@ namespace ServiceToolTestPlatform
             {
                 Series[4].Name = Conversions.ToString(DataGridView1[ItemNumberY[4], 12].Value);
                 int num6 = DataGridView1.RowCount - 1;
-                for (int m = 13; m <= num6; m = checked(m + 1))
+                for (int row = 13; row <= num6; row = checked(row + 1))
                 {
                     try
                     {
-                        Series[4].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[4], m].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[4], m].Value));
+                        Series[4].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[4], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[4], row].Value));
                     }
                     catch (global::System.Exception ex9)
                     {
@@ -254,11 +254,11 @@ namespace ServiceToolTestPlatform
             {
                 Series[5].Name = Conversions.ToString(DataGridView1[ItemNumberY[5], 12].Value);
                 int num7 = DataGridView1.RowCount - 1;
-                for (int n = 13; n <= num7; n = checked(n + 1))
+                for (int row = 13; row <= num7; row = checked(row + 1))
                 {
                     try
                     {
-                        Series[5].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[5], n].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[5], n].Value));
+                        Series[5].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[5], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[5], row].Value));
                     }
                     catch (global::System.Exception ex11)
                     {
@@ -278,11 +278,11 @@ namespace ServiceToolTestPlatform
             {
                 Series[6].Name = Conversions.ToString(DataGridView1[ItemNumberY[6], 12].Value);
                 int num8 = DataGridView1.RowCount - 1;
-                for (int num9 = 13; num9 <= num8; num9 = checked(num9 + 1))
+                for (int row = 13; row <= num8; row = checked(row + 1))
                 {
                     try
                     {
-                        Series[6].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[6], num9].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[6], num9].Value));
+                        Series[6].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[6], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[6], row].Value));
                     }
                     catch (global::System.Exception ex13)
                     {
@@ -302,11 +302,11 @@ namespace ServiceToolTestPlatform
             {
                 Series[7].Name = Conversions.ToString(DataGridView1[ItemNumberY[7], 12].Value);
                 int num10 = DataGridView1.RowCount - 1;
-                for (int num11 = 13; num11 <= num10; num11 = checked(num11 + 1))
+                for (int row = 13; row <= num10; row = checked(row + 1))
                 {
                     try
                     {
-                        Series[7].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[7], num11].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[7], num11].Value));
+                        Series[7].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[7], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[7], row].Value));
                     }
                     catch (global::System.Exception ex15)
                     {
@@ -326,11 +326,11 @@ namespace ServiceToolTestPlatform
             {
                 Series[8].Name = Conversions.ToString(DataGridView1[ItemNumberY[8], 12].Value);
                 int num12 = DataGridView1.RowCount - 1;
-                for (int num13 = 13; num13 <= num12; num13 = checked(num13 + 1))
+                for (int row = 13; row <= num12; row = checked(row + 1))
                 {
                     try
                     {
-                        Series[8].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[8], num13].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[8], num13].Value));
+                        Series[8].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[8], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[8], row].Value));
                     }
                     catch (global::System.Exception ex17)
                     {
@@ -350,11 +350,11 @@ namespace ServiceToolTestPlatform
             {
                 Series[9].Name = Conversions.ToString(DataGridView1[ItemNumberY[9], 12].Value);
                 int num14 = DataGridView1.RowCount - 1;
-                for (int num15 = 13; num15 <= num14; num15 = checked(num15 + 1))
+                for (int row = 13; row <= num14; row = checked(row + 1))
                 {
                     try
                     {
-                        Series[9].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[9], num15].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[9], num15].Value));
+                        Series[9].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[9], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[9], row].Value));
                     }
                     catch (global::System.Exception ex19)
                     {

@@ -176,14 +176,14 @@ namespace ServiceToolTestPlatform
             // named but empty curve.
             this.ChartMain.Series[0].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[0], 12].Value);
             int num2 = this.DataGridView1.RowCount - 1;
-            for (int j = 13; j <= num2; j++)
+            for (int row = 13; row <= num2; row++)
             {
                 // A row whose X or Y cell does not convert to double is skipped, leaving a gap in
                 // the curve rather than ending the plot. The exception is dropped on purpose after
                 // the VisualBasic error state is set and cleared.
                 try
                 {
-                    this.ChartMain.Series[0].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[0], j].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[0], j].Value));
+                    this.ChartMain.Series[0].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[0], row].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[0], row].Value));
                 }
                 catch (Exception ex)
                 {
@@ -199,11 +199,11 @@ namespace ServiceToolTestPlatform
             {
                 this.ChartMain.Series[1].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[1], 12].Value);
                 int num4 = this.DataGridView1.RowCount - 1;
-                for (int m = 13; m <= num4; m++)
+                for (int row = 13; row <= num4; row++)
                 {
                     try
                     {
-                        this.ChartMain.Series[1].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[1], m].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[1], m].Value));
+                        this.ChartMain.Series[1].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[1], row].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[1], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -221,11 +221,11 @@ namespace ServiceToolTestPlatform
             {
                 this.ChartMain.Series[2].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[2], 12].Value);
                 int num6 = this.DataGridView1.RowCount - 1;
-                for (int n = 13; n <= num6; n++)
+                for (int row = 13; row <= num6; row++)
                 {
                     try
                     {
-                        this.ChartMain.Series[2].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[2], n].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[2], n].Value));
+                        this.ChartMain.Series[2].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[2], row].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[2], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -243,11 +243,11 @@ namespace ServiceToolTestPlatform
             {
                 this.ChartMain.Series[3].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[3], 12].Value);
                 int num8 = this.DataGridView1.RowCount - 1;
-                for (int index = 13; index <= num8; index++)
+                for (int row = 13; row <= num8; row++)
                 {
                     try
                     {
-                        this.ChartMain.Series[3].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[3], index].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[3], index].Value));
+                        this.ChartMain.Series[3].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[3], row].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[3], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -265,11 +265,11 @@ namespace ServiceToolTestPlatform
             {
                 this.ChartMain.Series[4].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[4], 12].Value);
                 int num10 = this.DataGridView1.RowCount - 1;
-                for (int num11 = 13; num11 <= num10; num11++)
+                for (int row = 13; row <= num10; row++)
                 {
                     try
                     {
-                        this.ChartMain.Series[4].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[4], num11].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[4], num11].Value));
+                        this.ChartMain.Series[4].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[4], row].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[4], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -287,11 +287,11 @@ namespace ServiceToolTestPlatform
             {
                 this.ChartMain.Series[5].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[5], 12].Value);
                 int num12 = this.DataGridView1.RowCount - 1;
-                for (int num13 = 13; num13 <= num12; num13++)
+                for (int row = 13; row <= num12; row++)
                 {
                     try
                     {
-                        this.ChartMain.Series[5].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[5], num13].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[5], num13].Value));
+                        this.ChartMain.Series[5].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[5], row].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[5], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -309,11 +309,11 @@ namespace ServiceToolTestPlatform
             {
                 this.ChartMain.Series[6].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[6], 12].Value);
                 int num14 = this.DataGridView1.RowCount - 1;
-                for (int num15 = 13; num15 <= num14; num15++)
+                for (int row = 13; row <= num14; row++)
                 {
                     try
                     {
-                        this.ChartMain.Series[6].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[6], num15].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[6], num15].Value));
+                        this.ChartMain.Series[6].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[6], row].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[6], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -331,11 +331,11 @@ namespace ServiceToolTestPlatform
             {
                 this.ChartMain.Series[7].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[7], 12].Value);
                 int num0 = this.DataGridView1.RowCount - 1;
-                for (int num17 = 13; num17 <= num0; num17++)
+                for (int row = 13; row <= num0; row++)
                 {
                     try
                     {
-                        this.ChartMain.Series[7].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[7], num17].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[7], num17].Value));
+                        this.ChartMain.Series[7].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[7], row].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[7], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -353,11 +353,11 @@ namespace ServiceToolTestPlatform
             {
                 this.ChartMain.Series[8].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[8], 12].Value);
                 int num18 = this.DataGridView1.RowCount - 1;
-                for (int num19 = 13; num19 <= num18; num19++)
+                for (int row = 13; row <= num18; row++)
                 {
                     try
                     {
-                        this.ChartMain.Series[8].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[8], num19].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[8], num19].Value));
+                        this.ChartMain.Series[8].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[8], row].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[8], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -375,11 +375,11 @@ namespace ServiceToolTestPlatform
             {
                 this.ChartMain.Series[9].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[9], 12].Value);
                 int num20 = this.DataGridView1.RowCount - 1;
-                for (int num21 = 13; num21 <= num20; num21++)
+                for (int row = 13; row <= num20; row++)
                 {
                     try
                     {
-                        this.ChartMain.Series[9].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[9], num21].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[9], num21].Value));
+                        this.ChartMain.Series[9].Points.AddXY(Conversions.ToDouble(this.DataGridView1[ItemNumberX[9], row].Value), Conversions.ToDouble(this.DataGridView1[ItemNumberY[9], row].Value));
                     }
                     catch (Exception ex)
                     {
