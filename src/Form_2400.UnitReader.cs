@@ -571,15 +571,15 @@ namespace ServiceToolTestPlatform
             // Reads 100 blocks of 64 registers. The start address is wordHigh*256 + wordOffset,
             // and the offset alternates 0 and 128. So reads 0 and 1 use 0x5000 and 0x5080, reads 2
             // and 3 use 0x5100 and 0x5180, and so on up to 0x8180.
-            for (int index1 = 0; index1 <= 99; index1++)
+            for (int record = 0; record <= 99; record++)
             {
-                StatusBarValue = index1 + 9;
+                StatusBarValue = record + 9;
                 if (!toggle)
                 {
                     wordOffset = 0;
                     // wordIndex advances only on the even reads after the first, so each high byte
                     // serves two consecutive records.
-                    if (index1 > 0)
+                    if (record > 0)
                         wordIndex += 1;
                     toggle = true;
                 }
@@ -595,8 +595,8 @@ namespace ServiceToolTestPlatform
 
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
 
-                // index1 picks the PowerLog record slot that this response fills.
-                StoreDataLower(4, index1);
+                // record picks the PowerLog record slot that this response fills.
+                StoreDataLower(4, record);
             }
 
             Module1.DataTextFileTable.Rows[14][0] = "Record Number";
@@ -658,13 +658,13 @@ namespace ServiceToolTestPlatform
             // Each black box record spans 128 registers, so it is read as two 64-register blocks.
             // High bytes run 0x10 to 0x41, with offsets 0 and 64 for even records and 128 and 192
             // for odd records.
-            for (int index1 = 0; index1 <= 99; index1++)
+            for (int record = 0; record <= 99; record++)
             {
-                StatusBarValue = index1 + 110;
+                StatusBarValue = record + 110;
                 if (!toggle)
                 {
                     wordOffset = 0;
-                    if (index1 > 0)
+                    if (record > 0)
                         wordIndex += 1;
                     toggle = true;
                 }
@@ -681,8 +681,8 @@ namespace ServiceToolTestPlatform
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
 
                 // The first half fills the lower part of the record and the second half, read with
-                // offset + 64, fills the upper part. Both must target the same index1.
-                StoreDataLower(5, index1);
+                // offset + 64, fills the upper part. Both must target the same record.
+                StoreDataLower(5, record);
 
                 // Add 64 to offset and get next block
                 wordOffset += 64;
@@ -692,7 +692,7 @@ namespace ServiceToolTestPlatform
 
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
 
-                StoreDataUpper(5, index1);
+                StoreDataUpper(5, record);
             }
             // As with the power log, all 100 slots are listed regardless of the count.
             Module1.DataTextFileTable.Rows[116][3] = MaxBlackBox;
