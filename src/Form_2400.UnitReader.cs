@@ -147,13 +147,13 @@ namespace ServiceToolTestPlatform
             // pushes it to index 220, the realtime header row.
             Module1.DataTextFileTable.Rows.Add(row);
 
-            for (int col = 1, loopTo = 37; col <= loopTo; col++)
+            for (int col = 1; col <= 37; col++)
                 Module1.DataTextFileTable.Columns.Add("Column" + col.ToString(), typeof(string));
 
             // Gives 221 rows in total, indices 0-220. The layout uses rows 0-10 for settings,
             // 13-114 for the power log, 116-217 for the black box and 219-220 for realtime
             // headings.
-            for (int row1 = 1, loopTo1 = 220; row1 <= loopTo1; row1++)
+            for (int row1 = 1; row1 <= 220; row1++)
             {
                 drow = Module1.DataTextFileTable.NewRow();
                 Module1.DataTextFileTable.Rows.InsertAt(drow, 0);
@@ -600,7 +600,7 @@ namespace ServiceToolTestPlatform
             }
 
             Module1.DataTextFileTable.Rows[14][0] = "Record Number";
-            for (int row1 = 15, loopTo2 = 114; row1 <= loopTo2; row1++)
+            for (int row1 = 15; row1 <= 114; row1++)
                 Module1.DataTextFileTable.Rows[row1][0] = row1 - 14;
             Module1.DataTextFileTable.Rows[14][1] = "Date";
             // TimeDateIndex 0 orders the date as field 4 / field 5 / field 3. Any other value
@@ -608,12 +608,12 @@ namespace ServiceToolTestPlatform
             // digits.
             if (Module1.TimeDateIndex == 0)
             {
-                for (int row1 = 15, loopTo3 = 114; row1 <= loopTo3; row1++)
+                for (int row1 = 15; row1 <= 114; row1++)
                     Module1.DataTextFileTable.Rows[row1][1] = PowerLog[row1 - 15, 4] + "/" + (PowerLog[row1 - 15, 5].ToString().PadLeft(2, '0')) + "/" + (PowerLog[row1 - 15, 3].ToString().PadLeft(2, '0'));
             }
             else
             {
-                for (int row1 = 15, loopTo4 = 114; row1 <= loopTo4; row1++)
+                for (int row1 = 15; row1 <= 114; row1++)
                     Module1.DataTextFileTable.Rows[row1][1] = PowerLog[row1 - 15, 5] + "/" + (PowerLog[row1 - 15, 4].ToString().PadLeft(2, '0')) + "/" + (PowerLog[row1 - 15, 3].ToString().PadLeft(2, '0'));
             }
             Module1.DataTextFileTable.Rows[14][2] = "Time";
@@ -621,32 +621,32 @@ namespace ServiceToolTestPlatform
             {
                 // TimeDateIndex 0 shows a 12-hour time through ConvertAMPM. Otherwise the 24-hour
                 // fields are joined with colons.
-                for (int row1 = 15, loopTo5 = 114; row1 <= loopTo5; row1++)
+                for (int row1 = 15; row1 <= 114; row1++)
                     Module1.DataTextFileTable.Rows[row1][2] = Module1.ConvertAMPM(PowerLog[row1 - 15, 6].ToString(), (PowerLog[row1 - 15, 7].ToString().PadLeft(2, '0')), (PowerLog[row1 - 15, 8].ToString().PadLeft(2, '0')));
             }
             else
             {
-                for (int row1 = 15, loopTo6 = 114; row1 <= loopTo6; row1++)
+                for (int row1 = 15; row1 <= 114; row1++)
                     Module1.DataTextFileTable.Rows[row1][2] = PowerLog[row1 - 15, 6] + ":" + (PowerLog[row1 - 15, 7].ToString().PadLeft(2, '0')) + ":" + (PowerLog[row1 - 15, 8].ToString().PadLeft(2, '0'));
             }
             Module1.DataTextFileTable.Rows[14][4] = "Total Time (s)";
-            for (int row1 = 15, loopTo7 = 114; row1 <= loopTo7; row1++)
+            for (int row1 = 15; row1 <= 114; row1++)
                 Module1.DataTextFileTable.Rows[row1][4] = PowerLog[row1 - 15, 10];
             Module1.DataTextFileTable.Rows[14][3] = "Total Power (kWh)";
-            for (int row1 = 15, loopTo8 = 114; row1 <= loopTo8; row1++)
+            for (int row1 = 15; row1 <= 114; row1++)
                 Module1.DataTextFileTable.Rows[row1][3] = global::Microsoft.VisualBasic.Strings.FormatNumber(PowerLog[row1 - 15, 12] / 10.0D, 1);
 
             Module1.DataTextFileTable.Rows[14][5] = "0-30kW (s)";
-            for (int row1 = 15, loopTo9 = 114; row1 <= loopTo9; row1++)
+            for (int row1 = 15; row1 <= 114; row1++)
                 Module1.DataTextFileTable.Rows[row1][5] = PowerLog[row1 - 15, 14];
             Module1.DataTextFileTable.Rows[14][6] = "30-60kW (s)";
-            for (int row1 = 15, loopTo10 = 114; row1 <= loopTo10; row1++)
+            for (int row1 = 15; row1 <= 114; row1++)
                 Module1.DataTextFileTable.Rows[row1][6] = PowerLog[row1 - 15, 16];
             Module1.DataTextFileTable.Rows[14][7] = "60-90kW (s)";
-            for (int row1 = 15, loopTo11 = 114; row1 <= loopTo11; row1++)
+            for (int row1 = 15; row1 <= 114; row1++)
                 Module1.DataTextFileTable.Rows[row1][7] = PowerLog[row1 - 15, 18];
             Module1.DataTextFileTable.Rows[14][8] = ">90kW (s)";
-            for (int row1 = 15, loopTo12 = 114; row1 <= loopTo12; row1++)
+            for (int row1 = 15; row1 <= 114; row1++)
                 Module1.DataTextFileTable.Rows[row1][8] = PowerLog[row1 - 15, 20];
 
             //**************** Black Box *******************************
@@ -698,129 +698,129 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[116][3] = MaxBlackBox;
 
             Module1.DataTextFileTable.Rows[117][0] = "Record Number";
-            for (int row1 = 118, loopTo13 = 217; row1 <= loopTo13; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][0] = row1 - 117;
             Module1.DataTextFileTable.Rows[117][1] = "Date";
             if (Module1.TimeDateIndex == 0)
             {
-                for (int row1 = 118, loopTo14 = 217; row1 <= loopTo14; row1++)
+                for (int row1 = 118; row1 <= 217; row1++)
                     Module1.DataTextFileTable.Rows[row1][1] = BlackBox[row1 - 118, 4] + "/" + (BlackBox[row1 - 118, 5].ToString().PadLeft(2, '0')) + "/" + (BlackBox[row1 - 118, 3].ToString().PadLeft(2, '0'));
             }
             else
             {
-                for (int row1 = 118, loopTo15 = 217; row1 <= loopTo15; row1++)
+                for (int row1 = 118; row1 <= 217; row1++)
                     Module1.DataTextFileTable.Rows[row1][1] = BlackBox[row1 - 118, 5] + "/" + (BlackBox[row1 - 118, 4].ToString().PadLeft(2, '0')) + "/" + (BlackBox[row1 - 118, 3].ToString().PadLeft(2, '0'));
             }
             Module1.DataTextFileTable.Rows[117][2] = "Time";
             if (Module1.TimeDateIndex == 0)
             {
-                for (int row1 = 118, loopTo16 = 217; row1 <= loopTo16; row1++)
+                for (int row1 = 118; row1 <= 217; row1++)
                     Module1.DataTextFileTable.Rows[row1][2] = Module1.ConvertAMPM(BlackBox[row1 - 118, 6].ToString(), (BlackBox[row1 - 118, 7].ToString().PadLeft(2, '0')), (BlackBox[row1 - 118, 8].ToString().PadLeft(2, '0')));
             }
             else
             {
-                for (int row1 = 118, loopTo17 = 217; row1 <= loopTo17; row1++)
+                for (int row1 = 118; row1 <= 217; row1++)
                     Module1.DataTextFileTable.Rows[row1][2] = BlackBox[row1 - 118, 6] + ":" + (BlackBox[row1 - 118, 7].ToString().PadLeft(2, '0')) + ":" + (BlackBox[row1 - 118, 8].ToString().PadLeft(2, '0'));
             }
             Module1.DataTextFileTable.Rows[117][3] = "Error";
             // The Error column is written twice with the same values. The second pass leaves the
             // result unchanged.
-            for (int row1 = 118, loopTo18 = 217; row1 <= loopTo18; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][3] = GetFaultText(BlackBox[row1 - 118, 9].ToString());
             Module1.DataTextFileTable.Rows[117][3] = "Error";
-            for (int row1 = 118, loopTo19 = 217; row1 <= loopTo19; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][3] = GetFaultText(BlackBox[row1 - 118, 9].ToString());
             Module1.DataTextFileTable.Rows[117][4] = "DC Link Volts";
-            for (int row1 = 118, loopTo20 = 217; row1 <= loopTo20; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][4] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 10] * 1.0D / 2.234), 0) + " V";
             Module1.DataTextFileTable.Rows[117][5] = "DC Link Ripple";
-            for (int row1 = 118, loopTo21 = 217; row1 <= loopTo21; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][5] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 13] * 1.0D / 2.234), 0) + " V";
             Module1.DataTextFileTable.Rows[117][6] = "Inverter Current A";
-            for (int row1 = 118, loopTo22 = 217; row1 <= loopTo22; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][6] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 15] * 1.0D / 3.12), 0) + " A";
             Module1.DataTextFileTable.Rows[117][7] = "Inverter Current B";
-            for (int row1 = 118, loopTo23 = 217; row1 <= loopTo23; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][7] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 16] * 1.0D / 3.12), 0) + " A";
             Module1.DataTextFileTable.Rows[117][8] = "Inverter Current C";
-            for (int row1 = 118, loopTo24 = 217; row1 <= loopTo24; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][8] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 17] * 1.0D / 3.12), 0) + " A";
             Module1.DataTextFileTable.Rows[117][9] = "Output Voltage A";
-            for (int row1 = 118, loopTo25 = 217; row1 <= loopTo25; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][9] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 19] * 1.0D / 10.163), 1) + " V";
             Module1.DataTextFileTable.Rows[117][10] = "Output Voltage B";
-            for (int row1 = 118, loopTo26 = 217; row1 <= loopTo26; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][10] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 20] * 1.0D / 10.163), 1) + " V";
             Module1.DataTextFileTable.Rows[117][11] = "Output Voltage C";
-            for (int row1 = 118, loopTo27 = 217; row1 <= loopTo27; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][11] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 21] * 1.0D / 10.163), 1) + " V";
             Module1.DataTextFileTable.Rows[117][12] = "Output Current A";
-            for (int row1 = 118, loopTo28 = 217; row1 <= loopTo28; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][12] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 27] * 1.0D / 3.12), 0) + " A";
             Module1.DataTextFileTable.Rows[117][13] = "Output Current B";
-            for (int row1 = 118, loopTo29 = 217; row1 <= loopTo29; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][13] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 28] * 1.0D / 3.12), 0) + " A";
             Module1.DataTextFileTable.Rows[117][14] = "OUtput Current C";
-            for (int row1 = 118, loopTo30 = 217; row1 <= loopTo30; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][14] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 29] * 1.0D / 3.12), 0) + " A";
             Module1.DataTextFileTable.Rows[117][15] = "Active Power A";
             // Divided by 116.12 to get kW. For example, 1161 shows as 10.0 kW.
-            for (int row1 = 118, loopTo31 = 217; row1 <= loopTo31; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][15] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 31] * 1.0D / 116.12), 1) + " kW";
             Module1.DataTextFileTable.Rows[117][16] = "Active Power B";
-            for (int row1 = 118, loopTo32 = 217; row1 <= loopTo32; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][16] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 32] * 1.0D / 116.12), 1) + " kW";
             Module1.DataTextFileTable.Rows[117][17] = "Active Power C";
-            for (int row1 = 118, loopTo33 = 217; row1 <= loopTo33; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][17] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 33] * 1.0D / 116.12), 1) + " kW";
             Module1.DataTextFileTable.Rows[117][18] = "Apparent Power A";
-            for (int row1 = 118, loopTo34 = 217; row1 <= loopTo34; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][18] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 39] * 1.0D / 123.86), 1) + " kVA";
             Module1.DataTextFileTable.Rows[117][19] = "Apparent Power B";
-            for (int row1 = 118, loopTo35 = 217; row1 <= loopTo35; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][19] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 40] * 1.0D / 123.86), 1) + " kVA";
             Module1.DataTextFileTable.Rows[117][20] = "Apparent Power C";
-            for (int row1 = 118, loopTo36 = 217; row1 <= loopTo36; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][20] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 41] * 1.0D / 123.86), 1) + " kVA";
             Module1.DataTextFileTable.Rows[117][21] = "F1 Volts";
-            for (int row1 = 118, loopTo37 = 217; row1 <= loopTo37; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][21] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 43] * 1.0D / 34.174), 0) + " V";
             Module1.DataTextFileTable.Rows[117][22] = "F2 Volts";
-            for (int row1 = 118, loopTo38 = 217; row1 <= loopTo38; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][22] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 45] * 1.0D / 34.174), 0) + " V";
             // Raw temperatures are tenths of a degree Celsius. MeasureIndex 0 shows °C (raw / 10).
             // Otherwise °F is raw * 0.18 + 32. For example, 250 shows as 25 °C or 77 °F.
             if (Module1.MeasureIndex == 0)
             {
                 Module1.DataTextFileTable.Rows[117][23] = "IGBT1 Temperature";
-                for (int row1 = 118, loopTo39 = 217; row1 <= loopTo39; row1++)
+                for (int row1 = 118; row1 <= 217; row1++)
                     Module1.DataTextFileTable.Rows[row1][23] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(BlackBox[row1 - 118, 47] / 10.0D, 0) + "°C";
                 Module1.DataTextFileTable.Rows[117][24] = "IGBT2 Temperature";
-                for (int row1 = 118, loopTo40 = 217; row1 <= loopTo40; row1++)
+                for (int row1 = 118; row1 <= 217; row1++)
                     Module1.DataTextFileTable.Rows[row1][24] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(BlackBox[row1 - 118, 48] / 10.0D, 0) + "°C";
             }
             else
             {
                 Module1.DataTextFileTable.Rows[117][23] = "IGBT1 Temperature";
-                for (int row1 = 118, loopTo41 = 217; row1 <= loopTo41; row1++)
+                for (int row1 = 118; row1 <= 217; row1++)
                     Module1.DataTextFileTable.Rows[row1][23] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 47] * 0.18D + 32.0D), 0) + "°F";
                 Module1.DataTextFileTable.Rows[117][24] = "IGBT2 Temperature";
-                for (int row1 = 118, loopTo42 = 217; row1 <= loopTo42; row1++)
+                for (int row1 = 118; row1 <= 217; row1++)
                     Module1.DataTextFileTable.Rows[row1][24] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 48] * 0.18D + 32.0D), 0) + "°F";
             }
 
             StatusBarValue = 210;
             Module1.DataTextFileTable.Rows[117][25] = "Earth Leakage";
-            for (int row1 = 118, loopTo43 = 217; row1 <= loopTo43; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][25] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 49] * 1.0D / 40.96), 0) + " A";
             Module1.DataTextFileTable.Rows[117][26] = "Supply volts";
-            for (int row1 = 118, loopTo44 = 217; row1 <= loopTo44; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][26] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 50] * 1.0D / 68.23), 1) + " V";
             Module1.DataTextFileTable.Rows[117][27] = "NVS Volts";
-            for (int row1 = 118, loopTo45 = 217; row1 <= loopTo45; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][27] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 51] * 1.0D / 814.808), 0) + " V";
             Module1.DataTextFileTable.Rows[117][28] = "Input Status";
-            for (int row1 = 118, loopTo46 = 217; row1 <= loopTo46; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
             {
                 {
                     var withBlock = BlackBox;
@@ -840,7 +840,7 @@ namespace ServiceToolTestPlatform
                 }
             }
             Module1.DataTextFileTable.Rows[117][29] = "Output Status";
-            for (int row1 = 118, loopTo47 = 217; row1 <= loopTo47; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
             {
                 {
                     // This column has no try/catch. A conversion failure here propagates out of
@@ -849,19 +849,19 @@ namespace ServiceToolTestPlatform
                 }
             }
             Module1.DataTextFileTable.Rows[117][30] = "28VDC Voltage";
-            for (int row1 = 118, loopTo48 = 217; row1 <= loopTo48; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][30] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 61] * 1.0D / 25.46), 1) + " V";
             Module1.DataTextFileTable.Rows[117][31] = "28VDC Current";
-            for (int row1 = 118, loopTo49 = 217; row1 <= loopTo49; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][31] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 62] * 1.0D / 18.2436), 1) + " A";
             Module1.DataTextFileTable.Rows[117][32] = "270VDC Voltage";
-            for (int row1 = 118, loopTo50 = 217; row1 <= loopTo50; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][32] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 70] * 1.0D / 5.475), 1) + " V";
             Module1.DataTextFileTable.Rows[117][33] = "270VDC Current";
-            for (int row1 = 118, loopTo51 = 217; row1 <= loopTo51; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][33] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 71] * 1.0D / 4.85), 1) + " A";
             Module1.DataTextFileTable.Rows[117][34] = "Run Time";
-            for (int row1 = 118, loopTo52 = 217; row1 <= loopTo52; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
             {
                 // Word 52 counts seconds, and one second is 10,000,000 ticks. Only the Hours,
                 // Minutes and Seconds components are shown, so 90000 s shows as 01:00:00.
@@ -869,7 +869,7 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[row1][34] = time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00");
             }
             Module1.DataTextFileTable.Rows[117][35] = "Used Power";
-            for (int row1 = 118, loopTo53 = 217; row1 <= loopTo53; row1++)
+            for (int row1 = 118; row1 <= 217; row1++)
                 Module1.DataTextFileTable.Rows[row1][35] = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(BlackBox[row1 - 118, 53] / 10.0D) + " kWh";
 
             //********************** Real time data ******************************
