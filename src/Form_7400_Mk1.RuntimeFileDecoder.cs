@@ -311,389 +311,389 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[12][0] = "Time";
             // elapsed time
 
-            int gg4;
+            int rowIndex;
             var loopTo2 = Module1.DataTextFileTable.Rows.Count - 1;
-            for (gg4 = 13; gg4 <= loopTo2; gg4++)
+            for (rowIndex = 13; rowIndex <= loopTo2; rowIndex++)
             {
                 Module1.DataTextFileTable.Rows[12][1] = "Control Mode";
                 try
                 {
-                    object argExpression = Module1.DataTextFileTable.Rows[gg4][4];
+                    object argExpression = Module1.DataTextFileTable.Rows[rowIndex][4];
                     if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 10, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": Initializing";                // Control Mode 10
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Initializing";                // Control Mode 10
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 15, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": ID Config";          // Control Mode 15
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": ID Config";          // Control Mode 15
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 20, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": Canopy Open";          // Control Mode 20
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Canopy Open";          // Control Mode 20
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 30, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": Disabled";              // Control Mode 30
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Disabled";              // Control Mode 30
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 35, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": Going to Sleep";       // Control Mode 35
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Going to Sleep";       // Control Mode 35
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 40, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": Error";                // Control Mode 40
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Error";                // Control Mode 40
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 42, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": Critical Error";       // Control Mode 42
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Critical Error";       // Control Mode 42
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 50, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": Repeat Error";         // Control Mode 50
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Repeat Error";         // Control Mode 50
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 60, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": Standby";              // Control Mode 60
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Standby";              // Control Mode 60
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 70, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": DC Softstart";        // Control Mode 70
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": DC Softstart";        // Control Mode 70
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 80, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": AC Softstart";          // Control Mode 80
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": AC Softstart";          // Control Mode 80
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 85, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": TRU Softstart";        // Control Mode 85
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": TRU Softstart";        // Control Mode 85
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 90, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": AC Run";              // Control Mode 90
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": AC Run";              // Control Mode 90
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 95, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": TRU Run";              // Control Mode 95
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": TRU Run";              // Control Mode 95
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 100, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": Output On";            // Control Mode 100
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Output On";            // Control Mode 100
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 110, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": IO AC Start";           // Control Mode 110
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": IO AC Start";           // Control Mode 110
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 200, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": Updating";            // Control Mode 200
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Updating";            // Control Mode 200
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 210, false)))
-                        Module1.DataTextFileTable.Rows[gg4][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][4]) + ": Resetting";           // Control Mode 210
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Resetting";           // Control Mode 210
                     else
-                        Module1.DataTextFileTable.Rows[gg4][1] = Module1.DataTextFileTable.Rows[gg4][4];
+                        Module1.DataTextFileTable.Rows[rowIndex][1] = Module1.DataTextFileTable.Rows[rowIndex][4];
                     Module1.DataTextFileTable.Rows[12][2] = "Inverter Mode";
-                    object argExpression1 = Module1.DataTextFileTable.Rows[gg4][5];
+                    object argExpression1 = Module1.DataTextFileTable.Rows[rowIndex][5];
                     if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression1, 10, false)))
-                        Module1.DataTextFileTable.Rows[gg4][2] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][5]) + ": Off";          // Inverter Mode 10
+                        Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][5]) + ": Off";          // Inverter Mode 10
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression1, 20, false)))
-                        Module1.DataTextFileTable.Rows[gg4][2] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][5]) + ": Softstart";               // Inverter Mode 20
+                        Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][5]) + ": Softstart";               // Inverter Mode 20
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression1, 30, false)))
-                        Module1.DataTextFileTable.Rows[gg4][2] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][5]) + ": On";              // Inverter Mode 30
+                        Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][5]) + ": On";              // Inverter Mode 30
                     else
-                        Module1.DataTextFileTable.Rows[gg4][2] = Module1.DataTextFileTable.Rows[gg4][5];
+                        Module1.DataTextFileTable.Rows[rowIndex][2] = Module1.DataTextFileTable.Rows[rowIndex][5];
                     Module1.DataTextFileTable.Rows[12][3] = "Output 1 Status";
-                    object argExpression2 = Module1.DataTextFileTable.Rows[gg4][6];
+                    object argExpression2 = Module1.DataTextFileTable.Rows[rowIndex][6];
                     if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 1, false)))
-                        Module1.DataTextFileTable.Rows[gg4][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][6]) + ": Disabled";              // Output 1 Mode 1
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": Disabled";              // Output 1 Mode 1
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 2, false)))
-                        Module1.DataTextFileTable.Rows[gg4][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][6]) + ": Ready for Use";            // Output 1 Mode 2
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": Ready for Use";            // Output 1 Mode 2
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 4, false)))
-                        Module1.DataTextFileTable.Rows[gg4][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][6]) + ": Initializing";            // Output 1 Mode 4
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": Initializing";            // Output 1 Mode 4
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 8, false)))
-                        Module1.DataTextFileTable.Rows[gg4][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][6]) + ": Activated";             // Output 1 Mode 8
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": Activated";             // Output 1 Mode 8
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 16, false)))
-                        Module1.DataTextFileTable.Rows[gg4][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][6]) + ": Enable Triggered";        // Output 1 Mode 16
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": Enable Triggered";        // Output 1 Mode 16
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 32, false)))
-                        Module1.DataTextFileTable.Rows[gg4][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][6]) + ": 90% Switch Triggered";     // Output 1 Mode 32
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": 90% Switch Triggered";     // Output 1 Mode 32
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 64, false)))
-                        Module1.DataTextFileTable.Rows[gg4][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][6]) + ": EF Triggered";              // Output 1 Mode 64
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": EF Triggered";              // Output 1 Mode 64
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 4096, false)))
-                        Module1.DataTextFileTable.Rows[gg4][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][6]) + ": Plug Temp Triggered";        // Output 1 Mode 4096
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": Plug Temp Triggered";        // Output 1 Mode 4096
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 8192, false)))
-                        Module1.DataTextFileTable.Rows[gg4][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][6]) + ": NCR Triggered";               // Output 1 Mode 8192
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": NCR Triggered";               // Output 1 Mode 8192
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 16384, false)))
-                        Module1.DataTextFileTable.Rows[gg4][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][6]) + ": EF Ripple Triggered";       // Output 1 Mode 16384
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": EF Ripple Triggered";       // Output 1 Mode 16384
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 32768, false)))
-                        Module1.DataTextFileTable.Rows[gg4][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][6]) + ": Towbar Not In Position";  // Output 1 Mode 32768
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": Towbar Not In Position";  // Output 1 Mode 32768
                     else
-                        Module1.DataTextFileTable.Rows[gg4][3] = Module1.DataTextFileTable.Rows[gg4][6];
+                        Module1.DataTextFileTable.Rows[rowIndex][3] = Module1.DataTextFileTable.Rows[rowIndex][6];
                     Module1.DataTextFileTable.Rows[12][4] = "Output 2 Status";
-                    object argExpression3 = Module1.DataTextFileTable.Rows[gg4][7];
+                    object argExpression3 = Module1.DataTextFileTable.Rows[rowIndex][7];
                     if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 1, false)))
-                        Module1.DataTextFileTable.Rows[gg4][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][7]) + ": Disabled";             // Output 2 Mode 1
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": Disabled";             // Output 2 Mode 1
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 2, false)))
-                        Module1.DataTextFileTable.Rows[gg4][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][7]) + ": Ready for Use";           // Output 2 Mode 2
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": Ready for Use";           // Output 2 Mode 2
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 4, false)))
-                        Module1.DataTextFileTable.Rows[gg4][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][7]) + ": Initializing";           // Output 2 Mode 4
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": Initializing";           // Output 2 Mode 4
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 8, false)))
-                        Module1.DataTextFileTable.Rows[gg4][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][7]) + ": Activated";            // Output 2 Mode 8
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": Activated";            // Output 2 Mode 8
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 16, false)))
-                        Module1.DataTextFileTable.Rows[gg4][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][7]) + ": Enable Triggered";       // Output 2 Mode 16
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": Enable Triggered";       // Output 2 Mode 16
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 32, false)))
-                        Module1.DataTextFileTable.Rows[gg4][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][7]) + ": 90% Switch Triggered";    // Output 2 Mode 32
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": 90% Switch Triggered";    // Output 2 Mode 32
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 64, false)))
-                        Module1.DataTextFileTable.Rows[gg4][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][7]) + ": EF Triggered";             // Output 2 Mode 64
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": EF Triggered";             // Output 2 Mode 64
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 4096, false)))
-                        Module1.DataTextFileTable.Rows[gg4][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][7]) + ": Plug Temp Triggered";       // Output 2 Mode 4096
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": Plug Temp Triggered";       // Output 2 Mode 4096
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 8192, false)))
-                        Module1.DataTextFileTable.Rows[gg4][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][7]) + ": NCR Triggered";              // Output 2 Mode 8192
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": NCR Triggered";              // Output 2 Mode 8192
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 16384, false)))
-                        Module1.DataTextFileTable.Rows[gg4][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][7]) + ": EF Ripple Triggered";      // Output 2 Mode 16384
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": EF Ripple Triggered";      // Output 2 Mode 16384
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 32768, false)))
-                        Module1.DataTextFileTable.Rows[gg4][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][7]) + ": Towbar Not In Position"; // Output 2 Mode 32768
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": Towbar Not In Position"; // Output 2 Mode 32768
                     else
-                        Module1.DataTextFileTable.Rows[gg4][4] = Module1.DataTextFileTable.Rows[gg4][7];
+                        Module1.DataTextFileTable.Rows[rowIndex][4] = Module1.DataTextFileTable.Rows[rowIndex][7];
                     Module1.DataTextFileTable.Rows[12][5] = "DC Link Volts";
-                    Module1.DataTextFileTable.Rows[gg4][5] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][8])) / 4.6523, 1);   // DC Link Volts
+                    Module1.DataTextFileTable.Rows[rowIndex][5] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][8])) / 4.6523, 1);   // DC Link Volts
                     Module1.DataTextFileTable.Rows[12][6] = "Charger Mode";
-                    object argExpression4 = Module1.DataTextFileTable.Rows[gg4][10];
+                    object argExpression4 = Module1.DataTextFileTable.Rows[rowIndex][10];
                     if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression4, 0, false)))
-                        Module1.DataTextFileTable.Rows[gg4][6] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][10]) + ": Charger Off";                   // Charger Mode 0
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][10]) + ": Charger Off";                   // Charger Mode 0
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression4, 10, false)))
-                        Module1.DataTextFileTable.Rows[gg4][6] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][10]) + ": Connected to Grid";           // Charger Mode 10
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][10]) + ": Connected to Grid";           // Charger Mode 10
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression4, 20, false)))
-                        Module1.DataTextFileTable.Rows[gg4][6] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][10]) + ": Initializing Charge";          // Charger Mode 20
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][10]) + ": Initializing Charge";          // Charger Mode 20
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression4, 30, false)))
-                        Module1.DataTextFileTable.Rows[gg4][6] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][10]) + ": Charging";            // Charger Mode 30
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][10]) + ": Charging";            // Charger Mode 30
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression4, 40, false)))
-                        Module1.DataTextFileTable.Rows[gg4][6] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][10]) + ": Fully Charged";           // Charger Mode 40
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][10]) + ": Fully Charged";           // Charger Mode 40
                     else
-                        Module1.DataTextFileTable.Rows[gg4][6] = Module1.DataTextFileTable.Rows[gg4][10];
+                        Module1.DataTextFileTable.Rows[rowIndex][6] = Module1.DataTextFileTable.Rows[rowIndex][10];
                     Module1.DataTextFileTable.Rows[12][7] = "Battery Mode";
-                    object argExpression5 = Module1.DataTextFileTable.Rows[gg4][12];
+                    object argExpression5 = Module1.DataTextFileTable.Rows[rowIndex][12];
                     if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression5, 5, false)))
-                        Module1.DataTextFileTable.Rows[gg4][7] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][12]) + ": No Power";               // Battery Mode 5
+                        Module1.DataTextFileTable.Rows[rowIndex][7] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][12]) + ": No Power";               // Battery Mode 5
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression5, 10, false)))
-                        Module1.DataTextFileTable.Rows[gg4][7] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][12]) + ": Off";                 // Battery Mode 10
+                        Module1.DataTextFileTable.Rows[rowIndex][7] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][12]) + ": Off";                 // Battery Mode 10
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression5, 20, false)))
-                        Module1.DataTextFileTable.Rows[gg4][7] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][12]) + ": Initializing";             // Battery Mode 20
+                        Module1.DataTextFileTable.Rows[rowIndex][7] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][12]) + ": Initializing";             // Battery Mode 20
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression5, 30, false)))
-                        Module1.DataTextFileTable.Rows[gg4][7] = Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][12]) + ": Ready";                // Battery Mode 30
+                        Module1.DataTextFileTable.Rows[rowIndex][7] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][12]) + ": Ready";                // Battery Mode 30
                     else
-                        Module1.DataTextFileTable.Rows[gg4][7] = Module1.DataTextFileTable.Rows[gg4][12];
+                        Module1.DataTextFileTable.Rows[rowIndex][7] = Module1.DataTextFileTable.Rows[rowIndex][12];
                     Module1.DataTextFileTable.Rows[12][8] = "Inverter Current A";
                     Module1.DataTextFileTable.Rows[12][9] = "Inverter Current B";
                     Module1.DataTextFileTable.Rows[12][10] = "Inverter Current C";
-                    Module1.DataTextFileTable.Rows[gg4][8] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][13])) / 20, 0);   // Inverter Current A
-                    Module1.DataTextFileTable.Rows[gg4][9] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][14])) / 20, 0);   // Inverter Current B
-                    Module1.DataTextFileTable.Rows[gg4][10] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][15])) / 20, 0);   // Inverter Current C
+                    Module1.DataTextFileTable.Rows[rowIndex][8] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][13])) / 20, 0);   // Inverter Current A
+                    Module1.DataTextFileTable.Rows[rowIndex][9] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][14])) / 20, 0);   // Inverter Current B
+                    Module1.DataTextFileTable.Rows[rowIndex][10] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][15])) / 20, 0);   // Inverter Current C
                     Module1.DataTextFileTable.Rows[12][11] = "Output Voltage A";
                     Module1.DataTextFileTable.Rows[12][12] = "Output Voltage B";
                     Module1.DataTextFileTable.Rows[12][13] = "Output Voltage C";
-                    Module1.DataTextFileTable.Rows[gg4][11] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][17])) / 10.163, 1);  // Output Voltage A
-                    Module1.DataTextFileTable.Rows[gg4][12] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][18])) / 10.163, 1);  // Output Voltage B
-                    Module1.DataTextFileTable.Rows[gg4][13] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][19])) / 10.163, 1);  // Output Voltage C
+                    Module1.DataTextFileTable.Rows[rowIndex][11] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][17])) / 10.163, 1);  // Output Voltage A
+                    Module1.DataTextFileTable.Rows[rowIndex][12] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][18])) / 10.163, 1);  // Output Voltage B
+                    Module1.DataTextFileTable.Rows[rowIndex][13] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][19])) / 10.163, 1);  // Output Voltage C
                     Module1.DataTextFileTable.Rows[12][14] = "Output Current A";
                     Module1.DataTextFileTable.Rows[12][15] = "Output Current B";
                     Module1.DataTextFileTable.Rows[12][16] = "Output Current C";
-                    Module1.DataTextFileTable.Rows[gg4][14] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][25])) / 3.12, 0);  // Output Current A
-                    Module1.DataTextFileTable.Rows[gg4][15] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][26])) / 3.12, 0);  // Output Current B
-                    Module1.DataTextFileTable.Rows[gg4][16] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][27])) / 3.12, 0);  // Output Current C
+                    Module1.DataTextFileTable.Rows[rowIndex][14] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][25])) / 3.12, 0);  // Output Current A
+                    Module1.DataTextFileTable.Rows[rowIndex][15] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][26])) / 3.12, 0);  // Output Current B
+                    Module1.DataTextFileTable.Rows[rowIndex][16] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][27])) / 3.12, 0);  // Output Current C
                     Module1.DataTextFileTable.Rows[12][17] = "Active Power A";
                     Module1.DataTextFileTable.Rows[12][18] = "Active Power B";
                     Module1.DataTextFileTable.Rows[12][19] = "Active Power C";
-                    Module1.DataTextFileTable.Rows[gg4][17] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][29])) / 116.12, 0);   // Active Power A
-                    Module1.DataTextFileTable.Rows[gg4][18] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][30])) / 116.12, 0);   // Active Power B
-                    Module1.DataTextFileTable.Rows[gg4][19] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][31])) / 116.12, 0);   // Active Power C
+                    Module1.DataTextFileTable.Rows[rowIndex][17] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][29])) / 116.12, 0);   // Active Power A
+                    Module1.DataTextFileTable.Rows[rowIndex][18] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][30])) / 116.12, 0);   // Active Power B
+                    Module1.DataTextFileTable.Rows[rowIndex][19] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][31])) / 116.12, 0);   // Active Power C
                     Module1.DataTextFileTable.Rows[12][20] = "Power Factor";
-                    Module1.DataTextFileTable.Rows[gg4][20] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][55]), new decimal(65535L)), 2); // Power Factor
+                    Module1.DataTextFileTable.Rows[rowIndex][20] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][55]), new decimal(65535L)), 2); // Power Factor
                     Module1.DataTextFileTable.Rows[12][21] = "F1 Voltage";
                     Module1.DataTextFileTable.Rows[12][22] = "F2 Voltage";
-                    Module1.DataTextFileTable.Rows[gg4][21] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][41])) / 34.174, 1); // F1 Voltage
-                    Module1.DataTextFileTable.Rows[gg4][22] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][43])) / 34.174, 1); // F2 Voltage
+                    Module1.DataTextFileTable.Rows[rowIndex][21] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][41])) / 34.174, 1); // F1 Voltage
+                    Module1.DataTextFileTable.Rows[rowIndex][22] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][43])) / 34.174, 1); // F2 Voltage
                     Module1.DataTextFileTable.Rows[12][23] = "IGBT1 Temperature";
                     Module1.DataTextFileTable.Rows[12][24] = "IGBT2 Temperature";
                     if (Module1.MeasureIndex == 0)
                     {
-                        if (decimal.Compare(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][45]), new decimal(32768L)) < 0)
-                            Module1.DataTextFileTable.Rows[gg4][23] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][45]), new decimal(10L)), 0); // IGBT1 Temp 0
+                        if (decimal.Compare(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][45]), new decimal(32768L)) < 0)
+                            Module1.DataTextFileTable.Rows[rowIndex][23] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][45]), new decimal(10L)), 0); // IGBT1 Temp 0
                         else
-                            Module1.DataTextFileTable.Rows[gg4][23] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[gg4][45], 65536)), new decimal(10L)), 0); // IGBT1 Temp 0
-                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][23]))), new decimal(200L)) > 0)
-                            Module1.DataTextFileTable.Rows[gg4][23] = "---";
-                        if (decimal.Compare(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][46]), new decimal(32768L)) < 0)
-                            Module1.DataTextFileTable.Rows[gg4][24] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][46]), new decimal(10L)), 0); // IGBT2 Temp 0
+                            Module1.DataTextFileTable.Rows[rowIndex][23] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][45], 65536)), new decimal(10L)), 0); // IGBT1 Temp 0
+                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][23]))), new decimal(200L)) > 0)
+                            Module1.DataTextFileTable.Rows[rowIndex][23] = "---";
+                        if (decimal.Compare(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][46]), new decimal(32768L)) < 0)
+                            Module1.DataTextFileTable.Rows[rowIndex][24] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][46]), new decimal(10L)), 0); // IGBT2 Temp 0
                         else
-                            Module1.DataTextFileTable.Rows[gg4][24] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[gg4][46], 65536)), new decimal(10L)), 0); // IGBT2 Temp 0
-                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][24]))), new decimal(200L)) > 0)
-                            Module1.DataTextFileTable.Rows[gg4][24] = "---";
+                            Module1.DataTextFileTable.Rows[rowIndex][24] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][46], 65536)), new decimal(10L)), 0); // IGBT2 Temp 0
+                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][24]))), new decimal(200L)) > 0)
+                            Module1.DataTextFileTable.Rows[rowIndex][24] = "---";
                     }
                     else
                     {
-                        if (decimal.Compare(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][45]), new decimal(32768L)) < 0)
-                            Module1.DataTextFileTable.Rows[gg4][23] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][45])) * 0.18 + 32, 0); // IGBT1 Temp 1
+                        if (decimal.Compare(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][45]), new decimal(32768L)) < 0)
+                            Module1.DataTextFileTable.Rows[rowIndex][23] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][45])) * 0.18 + 32, 0); // IGBT1 Temp 1
                         else
-                            Module1.DataTextFileTable.Rows[gg4][23] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[gg4][45], 65536))) * 0.18 + 32, 0); // IGBT1 Temp 1
-                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][23]))), new decimal(200L)) > 0)
-                            Module1.DataTextFileTable.Rows[gg4][23] = "---";
-                        if (decimal.Compare(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][46]), new decimal(32768L)) < 0)
-                            Module1.DataTextFileTable.Rows[gg4][24] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][46])) * 0.18 + 32, 0); // IGBT2 Temp 1
+                            Module1.DataTextFileTable.Rows[rowIndex][23] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][45], 65536))) * 0.18 + 32, 0); // IGBT1 Temp 1
+                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][23]))), new decimal(200L)) > 0)
+                            Module1.DataTextFileTable.Rows[rowIndex][23] = "---";
+                        if (decimal.Compare(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][46]), new decimal(32768L)) < 0)
+                            Module1.DataTextFileTable.Rows[rowIndex][24] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][46])) * 0.18 + 32, 0); // IGBT2 Temp 1
                         else
-                            Module1.DataTextFileTable.Rows[gg4][24] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[gg4][46], 65536))) * 0.18 + 32, 0); // IGBT2 Temp 1
-                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][24]))), new decimal(200L)) > 0)
-                            Module1.DataTextFileTable.Rows[gg4][24] = "---";
+                            Module1.DataTextFileTable.Rows[rowIndex][24] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][46], 65536))) * 0.18 + 32, 0); // IGBT2 Temp 1
+                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][24]))), new decimal(200L)) > 0)
+                            Module1.DataTextFileTable.Rows[rowIndex][24] = "---";
                     }
                     Module1.DataTextFileTable.Rows[12][25] = "Input Status";
-                    Module1.DataTextFileTable.Rows[gg4][25] = decimal.Add(decimal.Multiply(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][61])), new decimal(65536L)), Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][59])));        // Input Status
+                    Module1.DataTextFileTable.Rows[rowIndex][25] = decimal.Add(decimal.Multiply(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][61])), new decimal(65536L)), Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][59])));        // Input Status
                     Module1.DataTextFileTable.Rows[12][26] = "Output Status";
-                    Module1.DataTextFileTable.Rows[gg4][26] = Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[gg4][60]));            // Output Status
+                    Module1.DataTextFileTable.Rows[rowIndex][26] = Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][60]));            // Output Status
                     Module1.DataTextFileTable.Rows[12][27] = "Battery Voltage";
-                    Module1.DataTextFileTable.Rows[gg4][27] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][49])) / 4.6523, 1); // Battery Voltage
+                    Module1.DataTextFileTable.Rows[rowIndex][27] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][49])) / 4.6523, 1); // Battery Voltage
                     Module1.DataTextFileTable.Rows[12][28] = "Charging Allowed";
-                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[gg4][66], 0, false)))
-                        Module1.DataTextFileTable.Rows[gg4][28] = "0: Charging Not Allowed";        // Charging Allowed
+                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[rowIndex][66], 0, false)))
+                        Module1.DataTextFileTable.Rows[rowIndex][28] = "0: Charging Not Allowed";        // Charging Allowed
                     else
-                        Module1.DataTextFileTable.Rows[gg4][28] = "1: Charging Allowed";            // Charging Allowed
+                        Module1.DataTextFileTable.Rows[rowIndex][28] = "1: Charging Allowed";            // Charging Allowed
                     Module1.DataTextFileTable.Rows[12][29] = "PT100 Temperature";
                     if (Module1.MeasureIndex == 0)
-                        Module1.DataTextFileTable.Rows[gg4][29] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][68]), new decimal(2L)), 0);      // PT 100 Temp 0
+                        Module1.DataTextFileTable.Rows[rowIndex][29] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][68]), new decimal(2L)), 0);      // PT 100 Temp 0
                     else
-                        Module1.DataTextFileTable.Rows[gg4][29] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][68])) * 3.6 + 32, 0); // PT 100 Temp 1
+                        Module1.DataTextFileTable.Rows[rowIndex][29] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][68])) * 3.6 + 32, 0); // PT 100 Temp 1
                     Module1.DataTextFileTable.Rows[12][30] = "Useable Power";
-                    Module1.DataTextFileTable.Rows[gg4][30] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][65])) / 116.12, 1); // Useable Power
+                    Module1.DataTextFileTable.Rows[rowIndex][30] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][65])) / 116.12, 1); // Useable Power
                     Module1.DataTextFileTable.Rows[12][31] = "State of Charge";
-                    Module1.DataTextFileTable.Rows[gg4][31] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][79]), new decimal(10L)), 1); // State of Charge
+                    Module1.DataTextFileTable.Rows[rowIndex][31] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][79]), new decimal(10L)), 1); // State of Charge
                     Module1.DataTextFileTable.Rows[12][32] = "Time Remaining";
-                    Module1.DataTextFileTable.Rows[gg4][32] = Module1.DataTextFileTable.Rows[gg4][67];    // Minutes Remaining
+                    Module1.DataTextFileTable.Rows[rowIndex][32] = Module1.DataTextFileTable.Rows[rowIndex][67];    // Minutes Remaining
                     Module1.DataTextFileTable.Rows[12][33] = "Battery Voltage";
-                    Module1.DataTextFileTable.Rows[gg4][33] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][80])) / 2, 1); // Battery Voltage
+                    Module1.DataTextFileTable.Rows[rowIndex][33] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][80])) / 2, 1); // Battery Voltage
                     Module1.DataTextFileTable.Rows[12][34] = "Battery Current";
-                    Module1.DataTextFileTable.Rows[gg4][34] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][81])) / 2, 1); // BatteryCurrent
+                    Module1.DataTextFileTable.Rows[rowIndex][34] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][81])) / 2, 1); // BatteryCurrent
                     Module1.DataTextFileTable.Rows[12][35] = "Leaf Pack CAN Active";
-                    Module1.DataTextFileTable.Rows[gg4][35] = Module1.DataTextFileTable.Rows[gg4][82];    // Leaf Pack CAN Active
+                    Module1.DataTextFileTable.Rows[rowIndex][35] = Module1.DataTextFileTable.Rows[rowIndex][82];    // Leaf Pack CAN Active
                     Module1.DataTextFileTable.Rows[12][36] = "Leaf Pack Active";
-                    Module1.DataTextFileTable.Rows[gg4][36] = Module1.DataTextFileTable.Rows[gg4][83];    // Leaf Pack Active
+                    Module1.DataTextFileTable.Rows[rowIndex][36] = Module1.DataTextFileTable.Rows[rowIndex][83];    // Leaf Pack Active
                     Module1.DataTextFileTable.Rows[12][37] = "Leaf Pack Charging";
-                    Module1.DataTextFileTable.Rows[gg4][37] = Module1.DataTextFileTable.Rows[gg4][84];    // Leaf Pack Charging
+                    Module1.DataTextFileTable.Rows[rowIndex][37] = Module1.DataTextFileTable.Rows[rowIndex][84];    // Leaf Pack Charging
                     Module1.DataTextFileTable.Rows[12][38] = "Leaf Pack Discharging";
-                    Module1.DataTextFileTable.Rows[gg4][38] = Module1.DataTextFileTable.Rows[gg4][85];    // Leaf Pack Discharging
+                    Module1.DataTextFileTable.Rows[rowIndex][38] = Module1.DataTextFileTable.Rows[rowIndex][85];    // Leaf Pack Discharging
 
                     Module1.DataTextFileTable.Rows[12][39] = "Battery 1 Voltage";
-                    Module1.DataTextFileTable.Rows[gg4][39] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][86])) / 2, 1); // Battery 1 Voltage
+                    Module1.DataTextFileTable.Rows[rowIndex][39] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][86])) / 2, 1); // Battery 1 Voltage
                     Module1.DataTextFileTable.Rows[12][40] = "Battery 1 Current";
-                    Module1.DataTextFileTable.Rows[gg4][40] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][87])) / 2, 1); // Battery 1 Current
+                    Module1.DataTextFileTable.Rows[rowIndex][40] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][87])) / 2, 1); // Battery 1 Current
                     Module1.DataTextFileTable.Rows[12][41] = "Battery 1 Discharge Power";
-                    Module1.DataTextFileTable.Rows[gg4][41] = Module1.DataTextFileTable.Rows[gg4][88];    // Battery 1 Discharge Power
+                    Module1.DataTextFileTable.Rows[rowIndex][41] = Module1.DataTextFileTable.Rows[rowIndex][88];    // Battery 1 Discharge Power
                     Module1.DataTextFileTable.Rows[12][42] = "Battery 1 State of Charge";
-                    Module1.DataTextFileTable.Rows[gg4][42] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][89]), new decimal(10L)), 1);  // Battery 1 State of Charge
+                    Module1.DataTextFileTable.Rows[rowIndex][42] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][89]), new decimal(10L)), 1);  // Battery 1 State of Charge
                     Module1.DataTextFileTable.Rows[12][43] = "Battery 1 Status";
-                    Module1.DataTextFileTable.Rows[gg4][43] = Module1.DataTextFileTable.Rows[gg4][90];    // Battery 1 Status
+                    Module1.DataTextFileTable.Rows[rowIndex][43] = Module1.DataTextFileTable.Rows[rowIndex][90];    // Battery 1 Status
                     Module1.DataTextFileTable.Rows[12][44] = "Battery 1 Mode";
-                    object argExpression6 = Module1.DataTextFileTable.Rows[gg4][91];
+                    object argExpression6 = Module1.DataTextFileTable.Rows[rowIndex][91];
                     if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 0, false)))
-                        Module1.DataTextFileTable.Rows[gg4][44] = "0: Initializing";
+                        Module1.DataTextFileTable.Rows[rowIndex][44] = "0: Initializing";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 1, false)))
-                        Module1.DataTextFileTable.Rows[gg4][44] = "1: Ready For Use";
+                        Module1.DataTextFileTable.Rows[rowIndex][44] = "1: Ready For Use";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 2, false)))
-                        Module1.DataTextFileTable.Rows[gg4][44] = "2: Discharging";
+                        Module1.DataTextFileTable.Rows[rowIndex][44] = "2: Discharging";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 3, false)))
-                        Module1.DataTextFileTable.Rows[gg4][44] = "3: Charging";
+                        Module1.DataTextFileTable.Rows[rowIndex][44] = "3: Charging";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 4, false)))
-                        Module1.DataTextFileTable.Rows[gg4][44] = "4: Charge Completed";
+                        Module1.DataTextFileTable.Rows[rowIndex][44] = "4: Charge Completed";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 5, false)))
-                        Module1.DataTextFileTable.Rows[gg4][44] = "5: Fault";
+                        Module1.DataTextFileTable.Rows[rowIndex][44] = "5: Fault";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 6, false)))
-                        Module1.DataTextFileTable.Rows[gg4][44] = "6: Shutdown Initialized";
+                        Module1.DataTextFileTable.Rows[rowIndex][44] = "6: Shutdown Initialized";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 7, false)))
-                        Module1.DataTextFileTable.Rows[gg4][44] = "7: Ready for Shutdown";
+                        Module1.DataTextFileTable.Rows[rowIndex][44] = "7: Ready for Shutdown";
                     else
-                        Module1.DataTextFileTable.Rows[gg4][44] = Module1.DataTextFileTable.Rows[gg4][91];
+                        Module1.DataTextFileTable.Rows[rowIndex][44] = Module1.DataTextFileTable.Rows[rowIndex][91];
                     Module1.DataTextFileTable.Rows[12][45] = "Battery 1 Error Code";
-                    Module1.DataTextFileTable.Rows[gg4][45] = Module1.DataTextFileTable.Rows[gg4][92];     // Battery 1 Error Code
+                    Module1.DataTextFileTable.Rows[rowIndex][45] = Module1.DataTextFileTable.Rows[rowIndex][92];     // Battery 1 Error Code
                     Module1.DataTextFileTable.Rows[12][46] = "Battery 1 Temperature";
                     if (Module1.MeasureIndex == 0)
-                        Module1.DataTextFileTable.Rows[gg4][46] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][93]), new decimal(2L)), 0); // Battery 1 Temperature 0
+                        Module1.DataTextFileTable.Rows[rowIndex][46] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][93]), new decimal(2L)), 0); // Battery 1 Temperature 0
                     else
-                        Module1.DataTextFileTable.Rows[gg4][46] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][93])) * 3.6 + 32, 0); // Battery 1 Temperature 1
+                        Module1.DataTextFileTable.Rows[rowIndex][46] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][93])) * 3.6 + 32, 0); // Battery 1 Temperature 1
                     Module1.DataTextFileTable.Rows[12][47] = "Battery 2 Voltage";
-                    Module1.DataTextFileTable.Rows[gg4][47] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][96])) / 2, 1); // Battery 2 Voltage
+                    Module1.DataTextFileTable.Rows[rowIndex][47] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][96])) / 2, 1); // Battery 2 Voltage
                     Module1.DataTextFileTable.Rows[12][48] = "Battery 2 Current";
-                    Module1.DataTextFileTable.Rows[gg4][48] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][97])) / 2, 1); // Battery 2 Current
+                    Module1.DataTextFileTable.Rows[rowIndex][48] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][97])) / 2, 1); // Battery 2 Current
                     Module1.DataTextFileTable.Rows[12][49] = "Battery 2 Discharge Power";
-                    Module1.DataTextFileTable.Rows[gg4][49] = Module1.DataTextFileTable.Rows[gg4][98];     // Battery 2 Discharge Power
+                    Module1.DataTextFileTable.Rows[rowIndex][49] = Module1.DataTextFileTable.Rows[rowIndex][98];     // Battery 2 Discharge Power
                     Module1.DataTextFileTable.Rows[12][50] = "Battery 2 State of Charge";
-                    Module1.DataTextFileTable.Rows[gg4][50] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][99]), new decimal(10L)), 1); // Battery 2 State of Charge
+                    Module1.DataTextFileTable.Rows[rowIndex][50] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][99]), new decimal(10L)), 1); // Battery 2 State of Charge
                     Module1.DataTextFileTable.Rows[12][51] = "Battery 2 Status";
-                    Module1.DataTextFileTable.Rows[gg4][51] = Module1.DataTextFileTable.Rows[gg4][100];    // Battery 2 Status
+                    Module1.DataTextFileTable.Rows[rowIndex][51] = Module1.DataTextFileTable.Rows[rowIndex][100];    // Battery 2 Status
                     Module1.DataTextFileTable.Rows[12][52] = "Battery 2 Mode";
-                    object argExpression7 = Module1.DataTextFileTable.Rows[gg4][101];
+                    object argExpression7 = Module1.DataTextFileTable.Rows[rowIndex][101];
                     if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 0, false)))
-                        Module1.DataTextFileTable.Rows[gg4][52] = "0: Initializing";
+                        Module1.DataTextFileTable.Rows[rowIndex][52] = "0: Initializing";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 1, false)))
-                        Module1.DataTextFileTable.Rows[gg4][52] = "1: Ready For Use";
+                        Module1.DataTextFileTable.Rows[rowIndex][52] = "1: Ready For Use";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 2, false)))
-                        Module1.DataTextFileTable.Rows[gg4][52] = "2: Discharging";
+                        Module1.DataTextFileTable.Rows[rowIndex][52] = "2: Discharging";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 3, false)))
-                        Module1.DataTextFileTable.Rows[gg4][52] = "3: Charging";
+                        Module1.DataTextFileTable.Rows[rowIndex][52] = "3: Charging";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 4, false)))
-                        Module1.DataTextFileTable.Rows[gg4][52] = "4: Charge Completed";
+                        Module1.DataTextFileTable.Rows[rowIndex][52] = "4: Charge Completed";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 5, false)))
-                        Module1.DataTextFileTable.Rows[gg4][52] = "5: Fault";
+                        Module1.DataTextFileTable.Rows[rowIndex][52] = "5: Fault";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 6, false)))
-                        Module1.DataTextFileTable.Rows[gg4][52] = "6: Shutdown Initialized";
+                        Module1.DataTextFileTable.Rows[rowIndex][52] = "6: Shutdown Initialized";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 7, false)))
-                        Module1.DataTextFileTable.Rows[gg4][52] = "7: Ready for Shutdown";
+                        Module1.DataTextFileTable.Rows[rowIndex][52] = "7: Ready for Shutdown";
                     else
-                        Module1.DataTextFileTable.Rows[gg4][52] = Module1.DataTextFileTable.Rows[gg4][101];
+                        Module1.DataTextFileTable.Rows[rowIndex][52] = Module1.DataTextFileTable.Rows[rowIndex][101];
                     Module1.DataTextFileTable.Rows[12][53] = "Battery 2 Error Code";
-                    Module1.DataTextFileTable.Rows[gg4][53] = Module1.DataTextFileTable.Rows[gg4][102];     // Battery 2 Error Code
+                    Module1.DataTextFileTable.Rows[rowIndex][53] = Module1.DataTextFileTable.Rows[rowIndex][102];     // Battery 2 Error Code
                     Module1.DataTextFileTable.Rows[12][54] = "Battery 2 Temperature";
                     if (Module1.MeasureIndex == 0)
-                        Module1.DataTextFileTable.Rows[gg4][54] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][103]), new decimal(2L)), 0); // Battery 2 Temperature 0
+                        Module1.DataTextFileTable.Rows[rowIndex][54] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][103]), new decimal(2L)), 0); // Battery 2 Temperature 0
                     else
-                        Module1.DataTextFileTable.Rows[gg4][54] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][103])) * 3.6 + 32, 0); // Battery 2 Temperature 1
+                        Module1.DataTextFileTable.Rows[rowIndex][54] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][103])) * 3.6 + 32, 0); // Battery 2 Temperature 1
 
                     Module1.DataTextFileTable.Rows[12][55] = "Battery 3 Voltage";
-                    Module1.DataTextFileTable.Rows[gg4][55] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][106])) / 2, 1); // Battery 3 Voltage
+                    Module1.DataTextFileTable.Rows[rowIndex][55] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][106])) / 2, 1); // Battery 3 Voltage
                     Module1.DataTextFileTable.Rows[12][56] = "Battery 3 Current";
-                    Module1.DataTextFileTable.Rows[gg4][56] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][107])) / 2, 1); // Battery 3 Current
+                    Module1.DataTextFileTable.Rows[rowIndex][56] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][107])) / 2, 1); // Battery 3 Current
                     Module1.DataTextFileTable.Rows[12][57] = "Battery 3 Discharge Power";
-                    Module1.DataTextFileTable.Rows[gg4][57] = Module1.DataTextFileTable.Rows[gg4][108];    // Battery 3 Discharge Power
+                    Module1.DataTextFileTable.Rows[rowIndex][57] = Module1.DataTextFileTable.Rows[rowIndex][108];    // Battery 3 Discharge Power
                     Module1.DataTextFileTable.Rows[12][58] = "Battery 3 State of Charge";
-                    Module1.DataTextFileTable.Rows[gg4][58] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][109]), new decimal(10L)), 1); // Battery 3 State of Charge
+                    Module1.DataTextFileTable.Rows[rowIndex][58] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][109]), new decimal(10L)), 1); // Battery 3 State of Charge
                     Module1.DataTextFileTable.Rows[12][59] = "Battery 3 Status";
-                    Module1.DataTextFileTable.Rows[gg4][59] = Module1.DataTextFileTable.Rows[gg4][110];    // Battery 3 Status
+                    Module1.DataTextFileTable.Rows[rowIndex][59] = Module1.DataTextFileTable.Rows[rowIndex][110];    // Battery 3 Status
                     Module1.DataTextFileTable.Rows[12][60] = "Battery 3 Mode";
-                    object argExpression8 = Module1.DataTextFileTable.Rows[gg4][111];
+                    object argExpression8 = Module1.DataTextFileTable.Rows[rowIndex][111];
                     if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 0, false)))
-                        Module1.DataTextFileTable.Rows[gg4][60] = "0: Initializing";
+                        Module1.DataTextFileTable.Rows[rowIndex][60] = "0: Initializing";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 1, false)))
-                        Module1.DataTextFileTable.Rows[gg4][60] = "1: Ready For Use";
+                        Module1.DataTextFileTable.Rows[rowIndex][60] = "1: Ready For Use";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 2, false)))
-                        Module1.DataTextFileTable.Rows[gg4][60] = "2: Discharging";
+                        Module1.DataTextFileTable.Rows[rowIndex][60] = "2: Discharging";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 3, false)))
-                        Module1.DataTextFileTable.Rows[gg4][60] = "3: Charging";
+                        Module1.DataTextFileTable.Rows[rowIndex][60] = "3: Charging";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 4, false)))
-                        Module1.DataTextFileTable.Rows[gg4][60] = "4: Charge Completed";
+                        Module1.DataTextFileTable.Rows[rowIndex][60] = "4: Charge Completed";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 5, false)))
-                        Module1.DataTextFileTable.Rows[gg4][60] = "5: Fault";
+                        Module1.DataTextFileTable.Rows[rowIndex][60] = "5: Fault";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 6, false)))
-                        Module1.DataTextFileTable.Rows[gg4][60] = "6: Shutdown Initialized";
+                        Module1.DataTextFileTable.Rows[rowIndex][60] = "6: Shutdown Initialized";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 7, false)))
-                        Module1.DataTextFileTable.Rows[gg4][60] = "7: Ready for Shutdown";
+                        Module1.DataTextFileTable.Rows[rowIndex][60] = "7: Ready for Shutdown";
                     else
-                        Module1.DataTextFileTable.Rows[gg4][60] = Module1.DataTextFileTable.Rows[gg4][111];
+                        Module1.DataTextFileTable.Rows[rowIndex][60] = Module1.DataTextFileTable.Rows[rowIndex][111];
                     Module1.DataTextFileTable.Rows[12][61] = "Battery 3 Error Code";
-                    Module1.DataTextFileTable.Rows[gg4][61] = Module1.DataTextFileTable.Rows[gg4][112];     // Battery 3 Error Code
+                    Module1.DataTextFileTable.Rows[rowIndex][61] = Module1.DataTextFileTable.Rows[rowIndex][112];     // Battery 3 Error Code
                     Module1.DataTextFileTable.Rows[12][62] = "Battery 3 Temperature";
                     if (Module1.MeasureIndex == 0)
-                        Module1.DataTextFileTable.Rows[gg4][62] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][113]), new decimal(2L)), 0); // Battery 3 Temperature 0
+                        Module1.DataTextFileTable.Rows[rowIndex][62] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][113]), new decimal(2L)), 0); // Battery 3 Temperature 0
                     else
-                        Module1.DataTextFileTable.Rows[gg4][62] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][113])) * 3.6 + 32, 0); // Battery 3 Temperature 1
+                        Module1.DataTextFileTable.Rows[rowIndex][62] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][113])) * 3.6 + 32, 0); // Battery 3 Temperature 1
 
                     Module1.DataTextFileTable.Rows[12][63] = "Battery 4 Voltage";
-                    Module1.DataTextFileTable.Rows[gg4][63] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][116])) / 2, 1); // Battery 4 Voltage
+                    Module1.DataTextFileTable.Rows[rowIndex][63] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][116])) / 2, 1); // Battery 4 Voltage
                     Module1.DataTextFileTable.Rows[12][64] = "Battery 4 Current";
-                    Module1.DataTextFileTable.Rows[gg4][64] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][117])) / 2, 1); // Battery 4 Current
+                    Module1.DataTextFileTable.Rows[rowIndex][64] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][117])) / 2, 1); // Battery 4 Current
                     Module1.DataTextFileTable.Rows[12][65] = "Battery 4 Discharge Power";
-                    Module1.DataTextFileTable.Rows[gg4][65] = Module1.DataTextFileTable.Rows[gg4][118];    // Battery 4 Discharge Power
+                    Module1.DataTextFileTable.Rows[rowIndex][65] = Module1.DataTextFileTable.Rows[rowIndex][118];    // Battery 4 Discharge Power
                     Module1.DataTextFileTable.Rows[12][66] = "Battery 4 State of Charge";
-                    Module1.DataTextFileTable.Rows[gg4][66] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][119]), new decimal(10L)), 1); // Battery 4 State of Charge
+                    Module1.DataTextFileTable.Rows[rowIndex][66] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][119]), new decimal(10L)), 1); // Battery 4 State of Charge
                     Module1.DataTextFileTable.Rows[12][67] = "Battery 4 Status";
-                    Module1.DataTextFileTable.Rows[gg4][67] = Module1.DataTextFileTable.Rows[gg4][120];    // Battery 4 Status
+                    Module1.DataTextFileTable.Rows[rowIndex][67] = Module1.DataTextFileTable.Rows[rowIndex][120];    // Battery 4 Status
                     Module1.DataTextFileTable.Rows[12][68] = "Battery 4 Mode";
-                    object argExpression9 = Module1.DataTextFileTable.Rows[gg4][121];
+                    object argExpression9 = Module1.DataTextFileTable.Rows[rowIndex][121];
                     if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 0, false)))
-                        Module1.DataTextFileTable.Rows[gg4][68] = "0: Initializing";
+                        Module1.DataTextFileTable.Rows[rowIndex][68] = "0: Initializing";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 1, false)))
-                        Module1.DataTextFileTable.Rows[gg4][68] = "1: Ready For Use";
+                        Module1.DataTextFileTable.Rows[rowIndex][68] = "1: Ready For Use";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 2, false)))
-                        Module1.DataTextFileTable.Rows[gg4][68] = "2: Discharging";
+                        Module1.DataTextFileTable.Rows[rowIndex][68] = "2: Discharging";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 3, false)))
-                        Module1.DataTextFileTable.Rows[gg4][68] = "3: Charging";
+                        Module1.DataTextFileTable.Rows[rowIndex][68] = "3: Charging";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 4, false)))
-                        Module1.DataTextFileTable.Rows[gg4][68] = "4: Charge Completed";
+                        Module1.DataTextFileTable.Rows[rowIndex][68] = "4: Charge Completed";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 5, false)))
-                        Module1.DataTextFileTable.Rows[gg4][68] = "5: Fault";
+                        Module1.DataTextFileTable.Rows[rowIndex][68] = "5: Fault";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 6, false)))
-                        Module1.DataTextFileTable.Rows[gg4][68] = "6: Shutdown Initialized";
+                        Module1.DataTextFileTable.Rows[rowIndex][68] = "6: Shutdown Initialized";
                     else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 7, false)))
-                        Module1.DataTextFileTable.Rows[gg4][68] = "7: Ready for Shutdown";
+                        Module1.DataTextFileTable.Rows[rowIndex][68] = "7: Ready for Shutdown";
                     else
-                        Module1.DataTextFileTable.Rows[gg4][68] = Module1.DataTextFileTable.Rows[gg4][121];
+                        Module1.DataTextFileTable.Rows[rowIndex][68] = Module1.DataTextFileTable.Rows[rowIndex][121];
                     Module1.DataTextFileTable.Rows[12][69] = "Battery 4 Error Code";
-                    Module1.DataTextFileTable.Rows[gg4][69] = Module1.DataTextFileTable.Rows[gg4][122];     // Battery 4 Error Code
+                    Module1.DataTextFileTable.Rows[rowIndex][69] = Module1.DataTextFileTable.Rows[rowIndex][122];     // Battery 4 Error Code
                     Module1.DataTextFileTable.Rows[12][70] = "Battery 4 Temperature";
                     if (Module1.MeasureIndex == 0)
-                        Module1.DataTextFileTable.Rows[gg4][70] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][123]), new decimal(2L)), 0); // Battery 4 Temperature 0
+                        Module1.DataTextFileTable.Rows[rowIndex][70] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][123]), new decimal(2L)), 0); // Battery 4 Temperature 0
                     else
-                        Module1.DataTextFileTable.Rows[gg4][70] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[gg4][123])) * 3.6 + 32, 0); // Battery 4 Temperature 1
+                        Module1.DataTextFileTable.Rows[rowIndex][70] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][123])) * 3.6 + 32, 0); // Battery 4 Temperature 1
                 }
                 catch (Exception ex)
                 {
