@@ -318,132 +318,132 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[12][1] = "Control Mode";
                 try
                 {
-                    object argExpression = Module1.DataTextFileTable.Rows[rowIndex][4];
-                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 10, false)))
+                    object controlMode = Module1.DataTextFileTable.Rows[rowIndex][4];
+                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 10, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Initializing";                // Control Mode 10
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 15, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 15, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": ID Config";          // Control Mode 15
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 20, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 20, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Canopy Open";          // Control Mode 20
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 30, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 30, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Disabled";              // Control Mode 30
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 35, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 35, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Going to Sleep";       // Control Mode 35
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 40, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 40, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Error";                // Control Mode 40
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 42, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 42, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Critical Error";       // Control Mode 42
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 50, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 50, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Repeat Error";         // Control Mode 50
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 60, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 60, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Standby";              // Control Mode 60
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 70, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 70, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": DC Softstart";        // Control Mode 70
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 80, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 80, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": AC Softstart";          // Control Mode 80
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 85, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 85, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": TRU Softstart";        // Control Mode 85
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 90, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 90, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": AC Run";              // Control Mode 90
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 95, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 95, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": TRU Run";              // Control Mode 95
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 100, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 100, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Output On";            // Control Mode 100
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 110, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 110, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": IO AC Start";           // Control Mode 110
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 200, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 200, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Updating";            // Control Mode 200
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression, 210, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(controlMode, 210, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][4]) + ": Resetting";           // Control Mode 210
                     else
                         Module1.DataTextFileTable.Rows[rowIndex][1] = Module1.DataTextFileTable.Rows[rowIndex][4];
                     Module1.DataTextFileTable.Rows[12][2] = "Inverter Mode";
-                    object argExpression1 = Module1.DataTextFileTable.Rows[rowIndex][5];
-                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression1, 10, false)))
+                    object inverterMode = Module1.DataTextFileTable.Rows[rowIndex][5];
+                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(inverterMode, 10, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][5]) + ": Off";          // Inverter Mode 10
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression1, 20, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(inverterMode, 20, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][5]) + ": Softstart";               // Inverter Mode 20
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression1, 30, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(inverterMode, 30, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][5]) + ": On";              // Inverter Mode 30
                     else
                         Module1.DataTextFileTable.Rows[rowIndex][2] = Module1.DataTextFileTable.Rows[rowIndex][5];
                     Module1.DataTextFileTable.Rows[12][3] = "Output 1 Status";
-                    object argExpression2 = Module1.DataTextFileTable.Rows[rowIndex][6];
-                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 1, false)))
+                    object output1Status = Module1.DataTextFileTable.Rows[rowIndex][6];
+                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output1Status, 1, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": Disabled";              // Output 1 Mode 1
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 2, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output1Status, 2, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": Ready for Use";            // Output 1 Mode 2
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 4, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output1Status, 4, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": Initializing";            // Output 1 Mode 4
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 8, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output1Status, 8, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": Activated";             // Output 1 Mode 8
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 16, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output1Status, 16, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": Enable Triggered";        // Output 1 Mode 16
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 32, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output1Status, 32, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": 90% Switch Triggered";     // Output 1 Mode 32
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 64, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output1Status, 64, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": EF Triggered";              // Output 1 Mode 64
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 4096, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output1Status, 4096, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": Plug Temp Triggered";        // Output 1 Mode 4096
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 8192, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output1Status, 8192, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": NCR Triggered";               // Output 1 Mode 8192
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 16384, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output1Status, 16384, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": EF Ripple Triggered";       // Output 1 Mode 16384
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression2, 32768, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output1Status, 32768, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][3] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]) + ": Towbar Not In Position";  // Output 1 Mode 32768
                     else
                         Module1.DataTextFileTable.Rows[rowIndex][3] = Module1.DataTextFileTable.Rows[rowIndex][6];
                     Module1.DataTextFileTable.Rows[12][4] = "Output 2 Status";
-                    object argExpression3 = Module1.DataTextFileTable.Rows[rowIndex][7];
-                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 1, false)))
+                    object output2Status = Module1.DataTextFileTable.Rows[rowIndex][7];
+                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output2Status, 1, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": Disabled";             // Output 2 Mode 1
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 2, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output2Status, 2, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": Ready for Use";           // Output 2 Mode 2
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 4, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output2Status, 4, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": Initializing";           // Output 2 Mode 4
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 8, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output2Status, 8, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": Activated";            // Output 2 Mode 8
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 16, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output2Status, 16, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": Enable Triggered";       // Output 2 Mode 16
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 32, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output2Status, 32, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": 90% Switch Triggered";    // Output 2 Mode 32
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 64, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output2Status, 64, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": EF Triggered";             // Output 2 Mode 64
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 4096, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output2Status, 4096, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": Plug Temp Triggered";       // Output 2 Mode 4096
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 8192, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output2Status, 8192, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": NCR Triggered";              // Output 2 Mode 8192
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 16384, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output2Status, 16384, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": EF Ripple Triggered";      // Output 2 Mode 16384
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression3, 32768, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(output2Status, 32768, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][4] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][7]) + ": Towbar Not In Position"; // Output 2 Mode 32768
                     else
                         Module1.DataTextFileTable.Rows[rowIndex][4] = Module1.DataTextFileTable.Rows[rowIndex][7];
                     Module1.DataTextFileTable.Rows[12][5] = "DC Link Volts";
                     Module1.DataTextFileTable.Rows[rowIndex][5] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][8])) / 4.6523, 1);   // DC Link Volts
                     Module1.DataTextFileTable.Rows[12][6] = "Charger Mode";
-                    object argExpression4 = Module1.DataTextFileTable.Rows[rowIndex][10];
-                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression4, 0, false)))
+                    object chargerMode = Module1.DataTextFileTable.Rows[rowIndex][10];
+                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(chargerMode, 0, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][6] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][10]) + ": Charger Off";                   // Charger Mode 0
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression4, 10, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(chargerMode, 10, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][6] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][10]) + ": Connected to Grid";           // Charger Mode 10
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression4, 20, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(chargerMode, 20, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][6] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][10]) + ": Initializing Charge";          // Charger Mode 20
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression4, 30, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(chargerMode, 30, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][6] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][10]) + ": Charging";            // Charger Mode 30
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression4, 40, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(chargerMode, 40, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][6] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][10]) + ": Fully Charged";           // Charger Mode 40
                     else
                         Module1.DataTextFileTable.Rows[rowIndex][6] = Module1.DataTextFileTable.Rows[rowIndex][10];
                     Module1.DataTextFileTable.Rows[12][7] = "Battery Mode";
-                    object argExpression5 = Module1.DataTextFileTable.Rows[rowIndex][12];
-                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression5, 5, false)))
+                    object batteryMode = Module1.DataTextFileTable.Rows[rowIndex][12];
+                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(batteryMode, 5, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][7] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][12]) + ": No Power";               // Battery Mode 5
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression5, 10, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(batteryMode, 10, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][7] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][12]) + ": Off";                 // Battery Mode 10
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression5, 20, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(batteryMode, 20, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][7] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][12]) + ": Initializing";             // Battery Mode 20
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression5, 30, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(batteryMode, 30, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][7] = Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][12]) + ": Ready";                // Battery Mode 30
                     else
                         Module1.DataTextFileTable.Rows[rowIndex][7] = Module1.DataTextFileTable.Rows[rowIndex][12];
@@ -555,22 +555,22 @@ namespace ServiceToolTestPlatform
                     Module1.DataTextFileTable.Rows[12][43] = "Battery 1 Status";
                     Module1.DataTextFileTable.Rows[rowIndex][43] = Module1.DataTextFileTable.Rows[rowIndex][90];    // Battery 1 Status
                     Module1.DataTextFileTable.Rows[12][44] = "Battery 1 Mode";
-                    object argExpression6 = Module1.DataTextFileTable.Rows[rowIndex][91];
-                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 0, false)))
+                    object battery1Mode = Module1.DataTextFileTable.Rows[rowIndex][91];
+                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery1Mode, 0, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][44] = "0: Initializing";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 1, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery1Mode, 1, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][44] = "1: Ready For Use";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 2, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery1Mode, 2, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][44] = "2: Discharging";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 3, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery1Mode, 3, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][44] = "3: Charging";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 4, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery1Mode, 4, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][44] = "4: Charge Completed";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 5, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery1Mode, 5, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][44] = "5: Fault";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 6, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery1Mode, 6, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][44] = "6: Shutdown Initialized";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression6, 7, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery1Mode, 7, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][44] = "7: Ready for Shutdown";
                     else
                         Module1.DataTextFileTable.Rows[rowIndex][44] = Module1.DataTextFileTable.Rows[rowIndex][91];
@@ -592,22 +592,22 @@ namespace ServiceToolTestPlatform
                     Module1.DataTextFileTable.Rows[12][51] = "Battery 2 Status";
                     Module1.DataTextFileTable.Rows[rowIndex][51] = Module1.DataTextFileTable.Rows[rowIndex][100];    // Battery 2 Status
                     Module1.DataTextFileTable.Rows[12][52] = "Battery 2 Mode";
-                    object argExpression7 = Module1.DataTextFileTable.Rows[rowIndex][101];
-                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 0, false)))
+                    object battery2Mode = Module1.DataTextFileTable.Rows[rowIndex][101];
+                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery2Mode, 0, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][52] = "0: Initializing";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 1, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery2Mode, 1, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][52] = "1: Ready For Use";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 2, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery2Mode, 2, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][52] = "2: Discharging";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 3, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery2Mode, 3, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][52] = "3: Charging";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 4, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery2Mode, 4, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][52] = "4: Charge Completed";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 5, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery2Mode, 5, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][52] = "5: Fault";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 6, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery2Mode, 6, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][52] = "6: Shutdown Initialized";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression7, 7, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery2Mode, 7, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][52] = "7: Ready for Shutdown";
                     else
                         Module1.DataTextFileTable.Rows[rowIndex][52] = Module1.DataTextFileTable.Rows[rowIndex][101];
@@ -630,22 +630,22 @@ namespace ServiceToolTestPlatform
                     Module1.DataTextFileTable.Rows[12][59] = "Battery 3 Status";
                     Module1.DataTextFileTable.Rows[rowIndex][59] = Module1.DataTextFileTable.Rows[rowIndex][110];    // Battery 3 Status
                     Module1.DataTextFileTable.Rows[12][60] = "Battery 3 Mode";
-                    object argExpression8 = Module1.DataTextFileTable.Rows[rowIndex][111];
-                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 0, false)))
+                    object battery3Mode = Module1.DataTextFileTable.Rows[rowIndex][111];
+                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery3Mode, 0, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][60] = "0: Initializing";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 1, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery3Mode, 1, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][60] = "1: Ready For Use";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 2, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery3Mode, 2, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][60] = "2: Discharging";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 3, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery3Mode, 3, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][60] = "3: Charging";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 4, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery3Mode, 4, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][60] = "4: Charge Completed";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 5, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery3Mode, 5, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][60] = "5: Fault";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 6, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery3Mode, 6, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][60] = "6: Shutdown Initialized";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression8, 7, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery3Mode, 7, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][60] = "7: Ready for Shutdown";
                     else
                         Module1.DataTextFileTable.Rows[rowIndex][60] = Module1.DataTextFileTable.Rows[rowIndex][111];
@@ -668,22 +668,22 @@ namespace ServiceToolTestPlatform
                     Module1.DataTextFileTable.Rows[12][67] = "Battery 4 Status";
                     Module1.DataTextFileTable.Rows[rowIndex][67] = Module1.DataTextFileTable.Rows[rowIndex][120];    // Battery 4 Status
                     Module1.DataTextFileTable.Rows[12][68] = "Battery 4 Mode";
-                    object argExpression9 = Module1.DataTextFileTable.Rows[rowIndex][121];
-                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 0, false)))
+                    object battery4Mode = Module1.DataTextFileTable.Rows[rowIndex][121];
+                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery4Mode, 0, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][68] = "0: Initializing";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 1, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery4Mode, 1, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][68] = "1: Ready For Use";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 2, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery4Mode, 2, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][68] = "2: Discharging";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 3, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery4Mode, 3, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][68] = "3: Charging";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 4, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery4Mode, 4, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][68] = "4: Charge Completed";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 5, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery4Mode, 5, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][68] = "5: Fault";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 6, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery4Mode, 6, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][68] = "6: Shutdown Initialized";
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(argExpression9, 7, false)))
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(battery4Mode, 7, false)))
                         Module1.DataTextFileTable.Rows[rowIndex][68] = "7: Ready for Shutdown";
                     else
                         Module1.DataTextFileTable.Rows[rowIndex][68] = Module1.DataTextFileTable.Rows[rowIndex][121];
