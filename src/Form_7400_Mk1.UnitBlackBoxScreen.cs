@@ -1031,44 +1031,44 @@ namespace ServiceToolTestPlatform
 				}
 			}
 
-			byte tempvar = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 255));
-			byte tempvar2;
+			byte byte0 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 255));
+			byte byte1;
 			try
 			{
-				tempvar2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 8), 255));
+				byte1 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 8), 255));
 			}
 			catch (Exception ex155)
 			{
 				ProjectData.SetProjectError(ex155);
-				tempvar2 = 0;
+				byte1 = 0;
 				ProjectData.ClearProjectError();
 			}
 
-			byte tempvar3;
+			byte byte2;
 			try
 			{
-				tempvar3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 16), 255));
+				byte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 16), 255));
 			}
 			catch (Exception ex156)
 			{
 				ProjectData.SetProjectError(ex156);
-				tempvar3 = 0;
+				byte2 = 0;
 				ProjectData.ClearProjectError();
 			}
 
-			byte tempvar4;
+			byte byte3;
 			try
 			{
-				tempvar4 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 24), 255));
+				byte3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 24), 255));
 			}
 			catch (Exception ex157)
 			{
 				ProjectData.SetProjectError(ex157);
-				tempvar4 = 0;
+				byte3 = 0;
 				ProjectData.ClearProjectError();
 			}
 
-			if ((tempvar & 0x1) == 0x1)
+			if ((byte0 & 0x1) == 0x1)
 			{
 				RTInStatus1.Checked = true;
 			}
@@ -1076,7 +1076,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus1.Checked = false;
 			}
-			if ((tempvar & 0x2) == 0x2)
+			if ((byte0 & 0x2) == 0x2)
 			{
 				RTInStatus2.Checked = true;
 			}
@@ -1084,7 +1084,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus2.Checked = false;
 			}
-			if ((tempvar & 0x4) == 0x4)
+			if ((byte0 & 0x4) == 0x4)
 			{
 				RTInStatus3.Checked = true;
 			}
@@ -1092,7 +1092,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus3.Checked = false;
 			}
-			if ((tempvar & 0x8) == 0x8)
+			if ((byte0 & 0x8) == 0x8)
 			{
 				RTInStatus4.Checked = true;
 			}
@@ -1100,7 +1100,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus4.Checked = false;
 			}
-			if ((tempvar & 0x10) == 0x10)
+			if ((byte0 & 0x10) == 0x10)
 			{
 				RTInStatus5.Checked = true;
 			}
@@ -1108,7 +1108,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus5.Checked = false;
 			}
-			if ((tempvar & 0x20) == 0x20)
+			if ((byte0 & 0x20) == 0x20)
 			{
 				RTInStatus6.Checked = true;
 			}
@@ -1116,7 +1116,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus6.Checked = false;
 			}
-			if ((tempvar & 0x40) == 0x40)
+			if ((byte0 & 0x40) == 0x40)
 			{
 				RTInStatus7.Checked = true;
 			}
@@ -1124,7 +1124,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus7.Checked = false;
 			}
-			if ((tempvar & 0x80) == 0x80)
+			if ((byte0 & 0x80) == 0x80)
 			{
 				RTInStatus8.Checked = true;
 			}
@@ -1132,7 +1132,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus8.Checked = false;
 			}
-			if ((tempvar2 & 0x1) == 0x1)
+			if ((byte1 & 0x1) == 0x1)
 			{
 				RTInStatus9.Checked = true;
 			}
@@ -1140,7 +1140,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus9.Checked = false;
 			}
-			if ((tempvar2 & 0x2) == 0x2)
+			if ((byte1 & 0x2) == 0x2)
 			{
 				RTInStatus10.Checked = true;
 			}
@@ -1148,7 +1148,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus10.Checked = false;
 			}
-			if ((tempvar2 & 0x4) == 0x4)
+			if ((byte1 & 0x4) == 0x4)
 			{
 				RTInStatus11.Checked = true;
 			}
@@ -1156,7 +1156,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus11.Checked = false;
 			}
-			if ((tempvar2 & 0x8) == 0x8)
+			if ((byte1 & 0x8) == 0x8)
 			{
 				RTInStatus12.Checked = true;
 			}
@@ -1164,7 +1164,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus12.Checked = false;
 			}
-			if ((tempvar2 & 0x10) == 0x10)
+			if ((byte1 & 0x10) == 0x10)
 			{
 				RTInStatus13.Checked = true;
 			}
@@ -1172,7 +1172,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus13.Checked = false;
 			}
-			if ((tempvar2 & 0x20) == 0x20)
+			if ((byte1 & 0x20) == 0x20)
 			{
 				RTInStatus14.Checked = true;
 			}
@@ -1180,7 +1180,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus14.Checked = false;
 			}
-			if ((tempvar2 & 0x40) == 0x40)
+			if ((byte1 & 0x40) == 0x40)
 			{
 				RTInStatus15.Checked = true;
 			}
@@ -1188,7 +1188,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus15.Checked = false;
 			}
-			if ((tempvar2 & 0x80) == 0x80)
+			if ((byte1 & 0x80) == 0x80)
 			{
 				RTInStatus16.Checked = true;
 			}
@@ -1196,7 +1196,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus16.Checked = false;
 			}
-			if ((tempvar3 & 0x1) == 0x1)
+			if ((byte2 & 0x1) == 0x1)
 			{
 				RTInStatus17.Checked = true;
 			}
@@ -1204,7 +1204,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus17.Checked = false;
 			}
-			if ((tempvar3 & 0x2) == 0x2)
+			if ((byte2 & 0x2) == 0x2)
 			{
 				RTInStatus18.Checked = true;
 			}
@@ -1212,7 +1212,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus18.Checked = false;
 			}
-			if ((tempvar3 & 0x4) == 0x4)
+			if ((byte2 & 0x4) == 0x4)
 			{
 				RTInStatus19.Checked = true;
 			}
@@ -1220,7 +1220,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus19.Checked = false;
 			}
-			if ((tempvar3 & 0x8) == 0x8)
+			if ((byte2 & 0x8) == 0x8)
 			{
 				RTInStatus20.Checked = true;
 			}
@@ -1228,7 +1228,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus20.Checked = false;
 			}
-			if ((tempvar3 & 0x10) == 0x10)
+			if ((byte2 & 0x10) == 0x10)
 			{
 				RTInStatus21.Checked = true;
 			}
@@ -1236,7 +1236,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus21.Checked = false;
 			}
-			if ((tempvar3 & 0x20) == 0x20)
+			if ((byte2 & 0x20) == 0x20)
 			{
 				RTInStatus22.Checked = true;
 			}
@@ -1244,7 +1244,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus22.Checked = false;
 			}
-			if ((tempvar3 & 0x40) == 0x40)
+			if ((byte2 & 0x40) == 0x40)
 			{
 				RTInStatus23.Checked = true;
 			}
@@ -1252,7 +1252,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus23.Checked = false;
 			}
-			if ((tempvar3 & 0x80) == 0x80)
+			if ((byte2 & 0x80) == 0x80)
 			{
 				RTInStatus24.Checked = true;
 			}
@@ -1260,7 +1260,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus24.Checked = false;
 			}
-			if ((tempvar4 & 0x1) == 0x1)
+			if ((byte3 & 0x1) == 0x1)
 			{
 				RTInStatus25.Checked = true;
 			}
@@ -1268,7 +1268,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus25.Checked = false;
 			}
-			if ((tempvar4 & 0x2) == 0x2)
+			if ((byte3 & 0x2) == 0x2)
 			{
 				RTInStatus26.Checked = true;
 			}
@@ -1276,7 +1276,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus26.Checked = false;
 			}
-			if ((tempvar4 & 0x4) == 0x4)
+			if ((byte3 & 0x4) == 0x4)
 			{
 				RTInStatus27.Checked = true;
 			}
@@ -1284,7 +1284,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus27.Checked = false;
 			}
-			if ((tempvar4 & 0x8) == 0x8)
+			if ((byte3 & 0x8) == 0x8)
 			{
 				RTInStatus28.Checked = true;
 			}
@@ -1292,7 +1292,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus28.Checked = false;
 			}
-			if ((tempvar4 & 0x10) == 0x10)
+			if ((byte3 & 0x10) == 0x10)
 			{
 				RTInStatus29.Checked = true;
 			}
@@ -1300,7 +1300,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus29.Checked = false;
 			}
-			if ((tempvar4 & 0x20) == 0x20)
+			if ((byte3 & 0x20) == 0x20)
 			{
 				RTInStatus30.Checked = true;
 			}
@@ -1308,7 +1308,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus30.Checked = false;
 			}
-			if ((tempvar4 & 0x40) == 0x40)
+			if ((byte3 & 0x40) == 0x40)
 			{
 				RTInStatus31.Checked = true;
 			}
@@ -1316,7 +1316,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus31.Checked = false;
 			}
-			if ((tempvar4 & 0x80) == 0x80)
+			if ((byte3 & 0x80) == 0x80)
 			{
 				RTInStatus32.Checked = true;
 			}
@@ -1324,41 +1324,41 @@ namespace ServiceToolTestPlatform
 			{
 				RTInStatus32.Checked = false;
 			}
-			tempvar = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 255));
+			byte0 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 255));
 			try
 			{
-				tempvar2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 8), 255));
+				byte1 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 8), 255));
 			}
 			catch (Exception ex158)
 			{
 				ProjectData.SetProjectError(ex158);
-				tempvar2 = 0;
+				byte1 = 0;
 				ProjectData.ClearProjectError();
 			}
 
 			try
 			{
-				tempvar3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 16), 255));
+				byte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 16), 255));
 			}
 			catch (Exception ex159)
 			{
 				ProjectData.SetProjectError(ex159);
-				tempvar3 = 0;
+				byte2 = 0;
 				ProjectData.ClearProjectError();
 			}
 
 			try
 			{
-				tempvar4 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 24), 255));
+				byte3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 24), 255));
 			}
 			catch (Exception ex160)
 			{
 				ProjectData.SetProjectError(ex160);
-				tempvar4 = 0;
+				byte3 = 0;
 				ProjectData.ClearProjectError();
 			}
 
-			if ((tempvar & 0x1) == 0x1)
+			if ((byte0 & 0x1) == 0x1)
 			{
 				RTOutStatus1.Checked = true;
 			}
@@ -1366,7 +1366,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus1.Checked = false;
 			}
-			if ((tempvar & 0x2) == 0x2)
+			if ((byte0 & 0x2) == 0x2)
 			{
 				RTOutStatus2.Checked = true;
 			}
@@ -1374,7 +1374,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus2.Checked = false;
 			}
-			if ((tempvar & 0x4) == 0x4)
+			if ((byte0 & 0x4) == 0x4)
 			{
 				RTOutStatus3.Checked = true;
 			}
@@ -1382,7 +1382,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus3.Checked = false;
 			}
-			if ((tempvar & 0x8) == 0x8)
+			if ((byte0 & 0x8) == 0x8)
 			{
 				RTOutStatus4.Checked = true;
 			}
@@ -1390,7 +1390,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus4.Checked = false;
 			}
-			if ((tempvar & 0x10) == 0x10)
+			if ((byte0 & 0x10) == 0x10)
 			{
 				RTOutStatus5.Checked = true;
 			}
@@ -1398,7 +1398,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus5.Checked = false;
 			}
-			if ((tempvar & 0x20) == 0x20)
+			if ((byte0 & 0x20) == 0x20)
 			{
 				RTOutStatus6.Checked = true;
 			}
@@ -1406,7 +1406,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus6.Checked = false;
 			}
-			if ((tempvar & 0x40) == 0x40)
+			if ((byte0 & 0x40) == 0x40)
 			{
 				RTOutStatus7.Checked = true;
 			}
@@ -1414,7 +1414,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus7.Checked = false;
 			}
-			if ((tempvar & 0x80) == 0x80)
+			if ((byte0 & 0x80) == 0x80)
 			{
 				RTOutStatus8.Checked = true;
 			}
@@ -1422,7 +1422,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus8.Checked = false;
 			}
-			if ((tempvar2 & 0x1) == 0x1)
+			if ((byte1 & 0x1) == 0x1)
 			{
 				RTOutStatus9.Checked = true;
 			}
@@ -1430,7 +1430,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus9.Checked = false;
 			}
-			if ((tempvar2 & 0x2) == 0x2)
+			if ((byte1 & 0x2) == 0x2)
 			{
 				RTOutStatus10.Checked = true;
 			}
@@ -1438,7 +1438,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus10.Checked = false;
 			}
-			if ((tempvar2 & 0x4) == 0x4)
+			if ((byte1 & 0x4) == 0x4)
 			{
 				RTOutStatus11.Checked = true;
 			}
@@ -1446,7 +1446,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus11.Checked = false;
 			}
-			if ((tempvar2 & 0x8) == 0x8)
+			if ((byte1 & 0x8) == 0x8)
 			{
 				RTOutStatus12.Checked = true;
 			}
@@ -1454,7 +1454,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus12.Checked = false;
 			}
-			if ((tempvar2 & 0x10) == 0x10)
+			if ((byte1 & 0x10) == 0x10)
 			{
 				RTOutStatus13.Checked = true;
 			}
@@ -1462,7 +1462,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus13.Checked = false;
 			}
-			if ((tempvar2 & 0x20) == 0x20)
+			if ((byte1 & 0x20) == 0x20)
 			{
 				RTOutStatus14.Checked = true;
 			}
@@ -1470,7 +1470,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus14.Checked = false;
 			}
-			if ((tempvar2 & 0x40) == 0x40)
+			if ((byte1 & 0x40) == 0x40)
 			{
 				RTOutStatus15.Checked = true;
 			}
@@ -1478,7 +1478,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus15.Checked = false;
 			}
-			if ((tempvar2 & 0x80) == 0x80)
+			if ((byte1 & 0x80) == 0x80)
 			{
 				RTOutStatus16.Checked = true;
 			}
@@ -1486,7 +1486,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus16.Checked = false;
 			}
-			if ((tempvar3 & 0x1) == 0x1)
+			if ((byte2 & 0x1) == 0x1)
 			{
 				RTOutStatus17.Checked = true;
 			}
@@ -1494,7 +1494,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus17.Checked = false;
 			}
-			if ((tempvar3 & 0x2) == 0x2)
+			if ((byte2 & 0x2) == 0x2)
 			{
 				RTOutStatus18.Checked = true;
 			}
@@ -1502,7 +1502,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus18.Checked = false;
 			}
-			if ((tempvar3 & 0x4) == 0x4)
+			if ((byte2 & 0x4) == 0x4)
 			{
 				RTOutStatus19.Checked = true;
 			}
@@ -1510,7 +1510,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus19.Checked = false;
 			}
-			if ((tempvar3 & 0x8) == 0x8)
+			if ((byte2 & 0x8) == 0x8)
 			{
 				RTOutStatus20.Checked = true;
 			}
@@ -1518,7 +1518,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus20.Checked = false;
 			}
-			if ((tempvar3 & 0x10) == 0x10)
+			if ((byte2 & 0x10) == 0x10)
 			{
 				RTOutStatus21.Checked = true;
 			}
@@ -1526,7 +1526,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus21.Checked = false;
 			}
-			if ((tempvar3 & 0x20) == 0x20)
+			if ((byte2 & 0x20) == 0x20)
 			{
 				RTOutStatus22.Checked = true;
 			}
@@ -1534,7 +1534,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus22.Checked = false;
 			}
-			if ((tempvar3 & 0x40) == 0x40)
+			if ((byte2 & 0x40) == 0x40)
 			{
 				RTOutStatus23.Checked = true;
 			}
@@ -1542,7 +1542,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus23.Checked = false;
 			}
-			if ((tempvar3 & 0x80) == 0x80)
+			if ((byte2 & 0x80) == 0x80)
 			{
 				RTOutStatus24.Checked = true;
 			}
@@ -1550,7 +1550,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus24.Checked = false;
 			}
-			if ((tempvar4 & 0x1) == 0x1)
+			if ((byte3 & 0x1) == 0x1)
 			{
 				RTOutStatus25.Checked = true;
 			}
@@ -1558,7 +1558,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus25.Checked = false;
 			}
-			if ((tempvar4 & 0x2) == 0x2)
+			if ((byte3 & 0x2) == 0x2)
 			{
 				RTOutStatus26.Checked = true;
 			}
@@ -1566,7 +1566,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus26.Checked = false;
 			}
-			if ((tempvar4 & 0x4) == 0x4)
+			if ((byte3 & 0x4) == 0x4)
 			{
 				RTOutStatus27.Checked = true;
 			}
@@ -1574,7 +1574,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus27.Checked = false;
 			}
-			if ((tempvar4 & 0x8) == 0x8)
+			if ((byte3 & 0x8) == 0x8)
 			{
 				RTOutStatus28.Checked = true;
 			}
@@ -1582,7 +1582,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus28.Checked = false;
 			}
-			if ((tempvar4 & 0x10) == 0x10)
+			if ((byte3 & 0x10) == 0x10)
 			{
 				RTOutStatus29.Checked = true;
 			}
@@ -1590,7 +1590,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus29.Checked = false;
 			}
-			if ((tempvar4 & 0x20) == 0x20)
+			if ((byte3 & 0x20) == 0x20)
 			{
 				RTOutStatus30.Checked = true;
 			}
@@ -1598,7 +1598,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus30.Checked = false;
 			}
-			if ((tempvar4 & 0x40) == 0x40)
+			if ((byte3 & 0x40) == 0x40)
 			{
 				RTOutStatus31.Checked = true;
 			}
@@ -1606,7 +1606,7 @@ namespace ServiceToolTestPlatform
 			{
 				RTOutStatus31.Checked = false;
 			}
-			if ((tempvar4 & 0x80) == 0x80)
+			if ((byte3 & 0x80) == 0x80)
 			{
 				RTOutStatus32.Checked = true;
 			}
