@@ -783,370 +783,370 @@ namespace ServiceToolTestPlatform
                         break;
                 }
             }
-            byte cByteIn;
-            byte cByteIn2;
-            byte cByteIn3;
-            byte cByteIn4;
-            cByteIn = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 255));
+            byte byte0;
+            byte byte1;
+            byte byte2;
+            byte byte3;
+            byte0 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 255));
             try {
-                cByteIn2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 8), 255));
+                byte1 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 8), 255));
             } catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                cByteIn2 = 0;
+                byte1 = 0;
                 ProjectData.ClearProjectError();
             }
             try {
-                cByteIn3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 16), 255));
+                byte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 16), 255));
             } catch (Exception ex3) {
                 ProjectData.SetProjectError(ex3);
-                cByteIn3 = 0;
+                byte2 = 0;
                 ProjectData.ClearProjectError();
             }
             try {
-                cByteIn4 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 24), 255));
+                byte3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 24), 255));
             } catch (Exception ex5) {
                 ProjectData.SetProjectError(ex5);
-                cByteIn4 = 0;
+                byte3 = 0;
                 ProjectData.ClearProjectError();
             }
-            if ((cByteIn & 1) == 1) {
+            if ((byte0 & 1) == 1) {
                 RTInStatus1.Checked = true;
             } else {
                 RTInStatus1.Checked = false;
             }
-            if ((cByteIn & 2) == 2) {
+            if ((byte0 & 2) == 2) {
                 RTInStatus2.Checked = true;
             } else {
                 RTInStatus2.Checked = false;
             }
-            if ((cByteIn & 4) == 4) {
+            if ((byte0 & 4) == 4) {
                 RTInStatus3.Checked = true;
             } else {
                 RTInStatus3.Checked = false;
             }
-            if ((cByteIn & 8) == 8) {
+            if ((byte0 & 8) == 8) {
                 RTInStatus4.Checked = true;
             } else {
                 RTInStatus4.Checked = false;
             }
-            if ((cByteIn & 16) == 16) {
+            if ((byte0 & 16) == 16) {
                 RTInStatus5.Checked = true;
             } else {
                 RTInStatus5.Checked = false;
             }
-            if ((cByteIn & 32) == 32) {
+            if ((byte0 & 32) == 32) {
                 RTInStatus6.Checked = true;
             } else {
                 RTInStatus6.Checked = false;
             }
-            if ((cByteIn & 64) == 64) {
+            if ((byte0 & 64) == 64) {
                 RTInStatus7.Checked = true;
             } else {
                 RTInStatus7.Checked = false;
             }
-            if ((cByteIn & 128) == 128) {
+            if ((byte0 & 128) == 128) {
                 RTInStatus8.Checked = true;
             } else {
                 RTInStatus8.Checked = false;
             }
-            if ((cByteIn2 & 1) == 1) {
+            if ((byte1 & 1) == 1) {
                 RTInStatus9.Checked = true;
             } else {
                 RTInStatus9.Checked = false;
             }
-            if ((cByteIn2 & 2) == 2) {
+            if ((byte1 & 2) == 2) {
                 RTInStatus10.Checked = true;
             } else {
                 RTInStatus10.Checked = false;
             }
-            if ((cByteIn2 & 4) == 4) {
+            if ((byte1 & 4) == 4) {
                 RTInStatus11.Checked = true;
             } else {
                 RTInStatus11.Checked = false;
             }
-            if ((cByteIn2 & 8) == 8) {
+            if ((byte1 & 8) == 8) {
                 RTInStatus12.Checked = true;
             } else {
                 RTInStatus12.Checked = false;
             }
-            if ((cByteIn2 & 16) == 16) {
+            if ((byte1 & 16) == 16) {
                 RTInStatus13.Checked = true;
             } else {
                 RTInStatus13.Checked = false;
             }
-            if ((cByteIn2 & 32) == 32) {
+            if ((byte1 & 32) == 32) {
                 RTInStatus14.Checked = true;
             } else {
                 RTInStatus14.Checked = false;
             }
-            if ((cByteIn2 & 64) == 64) {
+            if ((byte1 & 64) == 64) {
                 RTInStatus15.Checked = true;
             } else {
                 RTInStatus15.Checked = false;
             }
-            if ((cByteIn2 & 128) == 128) {
+            if ((byte1 & 128) == 128) {
                 RTInStatus16.Checked = true;
             } else {
                 RTInStatus16.Checked = false;
             }
-            if ((cByteIn3 & 1) == 1) {
+            if ((byte2 & 1) == 1) {
                 RTInStatus17.Checked = true;
             } else {
                 RTInStatus17.Checked = false;
             }
-            if ((cByteIn3 & 2) == 2) {
+            if ((byte2 & 2) == 2) {
                 RTInStatus18.Checked = true;
             } else {
                 RTInStatus18.Checked = false;
             }
-            if ((cByteIn3 & 4) == 4) {
+            if ((byte2 & 4) == 4) {
                 RTInStatus19.Checked = true;
             } else {
                 RTInStatus19.Checked = false;
             }
-            if ((cByteIn3 & 8) == 8) {
+            if ((byte2 & 8) == 8) {
                 RTInStatus20.Checked = true;
             } else {
                 RTInStatus20.Checked = false;
             }
-            if ((cByteIn3 & 16) == 16) {
+            if ((byte2 & 16) == 16) {
                 RTInStatus21.Checked = true;
             } else {
                 RTInStatus21.Checked = false;
             }
-            if ((cByteIn3 & 32) == 32) {
+            if ((byte2 & 32) == 32) {
                 RTInStatus22.Checked = true;
             } else {
                 RTInStatus22.Checked = false;
             }
-            if ((cByteIn3 & 64) == 64) {
+            if ((byte2 & 64) == 64) {
                 RTInStatus23.Checked = true;
             } else {
                 RTInStatus23.Checked = false;
             }
-            if ((cByteIn3 & 128) == 128) {
+            if ((byte2 & 128) == 128) {
                 RTInStatus24.Checked = true;
             } else {
                 RTInStatus24.Checked = false;
             }
-            if ((cByteIn4 & 1) == 1) {
+            if ((byte3 & 1) == 1) {
                 RTInStatus25.Checked = true;
             } else {
                 RTInStatus25.Checked = false;
             }
-            if ((cByteIn4 & 2) == 2) {
+            if ((byte3 & 2) == 2) {
                 RTInStatus26.Checked = true;
             } else {
                 RTInStatus26.Checked = false;
             }
-            if ((cByteIn4 & 4) == 4) {
+            if ((byte3 & 4) == 4) {
                 RTInStatus27.Checked = true;
             } else {
                 RTInStatus27.Checked = false;
             }
-            if ((cByteIn4 & 8) == 8) {
+            if ((byte3 & 8) == 8) {
                 RTInStatus28.Checked = true;
             } else {
                 RTInStatus28.Checked = false;
             }
-            if ((cByteIn4 & 16) == 16) {
+            if ((byte3 & 16) == 16) {
                 RTInStatus29.Checked = true;
             } else {
                 RTInStatus29.Checked = false;
             }
-            if ((cByteIn4 & 32) == 32) {
+            if ((byte3 & 32) == 32) {
                 RTInStatus30.Checked = true;
             } else {
                 RTInStatus30.Checked = false;
             }
-            if ((cByteIn4 & 64) == 64) {
+            if ((byte3 & 64) == 64) {
                 RTInStatus31.Checked = true;
             } else {
                 RTInStatus31.Checked = false;
             }
-            if ((cByteIn4 & 128) == 128) {
+            if ((byte3 & 128) == 128) {
                 RTInStatus32.Checked = true;
             } else {
                 RTInStatus32.Checked = false;
             }
-            cByteIn = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 255));
+            byte0 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 255));
             try {
-                cByteIn2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 8), 255));
+                byte1 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 8), 255));
             } catch (Exception ex7) {
                 ProjectData.SetProjectError(ex7);
-                cByteIn2 = 0;
+                byte1 = 0;
                 ProjectData.ClearProjectError();
             }
             try {
-                cByteIn3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 16), 255));
+                byte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 16), 255));
             } catch (Exception ex9) {
                 ProjectData.SetProjectError(ex9);
-                cByteIn3 = 0;
+                byte2 = 0;
                 ProjectData.ClearProjectError();
             }
             try {
-                cByteIn4 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 24), 255));
+                byte3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 24), 255));
             } catch (Exception ex11) {
                 ProjectData.SetProjectError(ex11);
-                cByteIn4 = 0;
+                byte3 = 0;
                 ProjectData.ClearProjectError();
             }
-            if ((cByteIn & 1) == 1) {
+            if ((byte0 & 1) == 1) {
                 RTOutStatus1.Checked = true;
             } else {
                 RTOutStatus1.Checked = false;
             }
-            if ((cByteIn & 2) == 2) {
+            if ((byte0 & 2) == 2) {
                 RTOutStatus2.Checked = true;
             } else {
                 RTOutStatus2.Checked = false;
             }
-            if ((cByteIn & 4) == 4) {
+            if ((byte0 & 4) == 4) {
                 RTOutStatus3.Checked = true;
             } else {
                 RTOutStatus3.Checked = false;
             }
-            if ((cByteIn & 8) == 8) {
+            if ((byte0 & 8) == 8) {
                 RTOutStatus4.Checked = true;
             } else {
                 RTOutStatus4.Checked = false;
             }
-            if ((cByteIn & 16) == 16) {
+            if ((byte0 & 16) == 16) {
                 RTOutStatus5.Checked = true;
             } else {
                 RTOutStatus5.Checked = false;
             }
-            if ((cByteIn & 32) == 32) {
+            if ((byte0 & 32) == 32) {
                 RTOutStatus6.Checked = true;
             } else {
                 RTOutStatus6.Checked = false;
             }
-            if ((cByteIn & 64) == 64) {
+            if ((byte0 & 64) == 64) {
                 RTOutStatus7.Checked = true;
             } else {
                 RTOutStatus7.Checked = false;
             }
-            if ((cByteIn & 128) == 128) {
+            if ((byte0 & 128) == 128) {
                 RTOutStatus8.Checked = true;
             } else {
                 RTOutStatus8.Checked = false;
             }
-            if ((cByteIn2 & 1) == 1) {
+            if ((byte1 & 1) == 1) {
                 RTOutStatus9.Checked = true;
             } else {
                 RTOutStatus9.Checked = false;
             }
-            if ((cByteIn2 & 2) == 2) {
+            if ((byte1 & 2) == 2) {
                 RTOutStatus10.Checked = true;
             } else {
                 RTOutStatus10.Checked = false;
             }
-            if ((cByteIn2 & 4) == 4) {
+            if ((byte1 & 4) == 4) {
                 RTOutStatus11.Checked = true;
             } else {
                 RTOutStatus11.Checked = false;
             }
-            if ((cByteIn2 & 8) == 8) {
+            if ((byte1 & 8) == 8) {
                 RTOutStatus12.Checked = true;
             } else {
                 RTOutStatus12.Checked = false;
             }
-            if ((cByteIn2 & 16) == 16) {
+            if ((byte1 & 16) == 16) {
                 RTOutStatus13.Checked = true;
             } else {
                 RTOutStatus13.Checked = false;
             }
-            if ((cByteIn2 & 32) == 32) {
+            if ((byte1 & 32) == 32) {
                 RTOutStatus14.Checked = true;
             } else {
                 RTOutStatus14.Checked = false;
             }
-            if ((cByteIn2 & 64) == 64) {
+            if ((byte1 & 64) == 64) {
                 RTOutStatus15.Checked = true;
             } else {
                 RTOutStatus15.Checked = false;
             }
-            if ((cByteIn2 & 128) == 128) {
+            if ((byte1 & 128) == 128) {
                 RTOutStatus16.Checked = true;
             } else {
                 RTOutStatus16.Checked = false;
             }
-            if ((cByteIn3 & 1) == 1) {
+            if ((byte2 & 1) == 1) {
                 RTOutStatus17.Checked = true;
             } else {
                 RTOutStatus17.Checked = false;
             }
-            if ((cByteIn3 & 2) == 2) {
+            if ((byte2 & 2) == 2) {
                 RTOutStatus18.Checked = true;
             } else {
                 RTOutStatus18.Checked = false;
             }
-            if ((cByteIn3 & 4) == 4) {
+            if ((byte2 & 4) == 4) {
                 RTOutStatus19.Checked = true;
             } else {
                 RTOutStatus19.Checked = false;
             }
-            if ((cByteIn3 & 8) == 8) {
+            if ((byte2 & 8) == 8) {
                 RTOutStatus20.Checked = true;
             } else {
                 RTOutStatus20.Checked = false;
             }
-            if ((cByteIn3 & 16) == 16) {
+            if ((byte2 & 16) == 16) {
                 RTOutStatus21.Checked = true;
             } else {
                 RTOutStatus21.Checked = false;
             }
-            if ((cByteIn3 & 32) == 32) {
+            if ((byte2 & 32) == 32) {
                 RTOutStatus22.Checked = true;
             } else {
                 RTOutStatus22.Checked = false;
             }
-            if ((cByteIn3 & 64) == 64) {
+            if ((byte2 & 64) == 64) {
                 RTOutStatus23.Checked = true;
             } else {
                 RTOutStatus23.Checked = false;
             }
-            if ((cByteIn3 & 128) == 128) {
+            if ((byte2 & 128) == 128) {
                 RTOutStatus24.Checked = true;
             } else {
                 RTOutStatus24.Checked = false;
             }
-            if ((cByteIn4 & 1) == 1) {
+            if ((byte3 & 1) == 1) {
                 RTOutStatus25.Checked = true;
             } else {
                 RTOutStatus25.Checked = false;
             }
-            if ((cByteIn4 & 2) == 2) {
+            if ((byte3 & 2) == 2) {
                 RTOutStatus26.Checked = true;
             } else {
                 RTOutStatus26.Checked = false;
             }
-            if ((cByteIn4 & 4) == 4) {
+            if ((byte3 & 4) == 4) {
                 RTOutStatus27.Checked = true;
             } else {
                 RTOutStatus27.Checked = false;
             }
-            if ((cByteIn4 & 8) == 8) {
+            if ((byte3 & 8) == 8) {
                 RTOutStatus28.Checked = true;
             } else {
                 RTOutStatus28.Checked = false;
             }
-            if ((cByteIn4 & 16) == 16) {
+            if ((byte3 & 16) == 16) {
                 RTOutStatus29.Checked = true;
             } else {
                 RTOutStatus29.Checked = false;
             }
-            if ((cByteIn4 & 32) == 32) {
+            if ((byte3 & 32) == 32) {
                 RTOutStatus30.Checked = true;
             } else {
                 RTOutStatus30.Checked = false;
             }
-            if ((cByteIn4 & 64) == 64) {
+            if ((byte3 & 64) == 64) {
                 RTOutStatus31.Checked = true;
             } else {
                 RTOutStatus31.Checked = false;
             }
-            if ((cByteIn4 & 128) == 128) {
+            if ((byte3 & 128) == 128) {
                 RTOutStatus32.Checked = true;
             } else {
                 RTOutStatus32.Checked = false;
