@@ -85,10 +85,10 @@ namespace ServiceToolTestPlatform
             }
 
             {
-                var cell = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[10][0], 255));
-                var tmp = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[10][0], 8), 255));
+                var lowFlags = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[10][0], 255));
+                var highFlags = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[10][0], 8), 255));
                 Module1.DataTextFileTable.Rows[5][0] = "High Input Voltage";
-                if ((cell & 2) == 2)
+                if ((lowFlags & 2) == 2)
                     Module1.DataTextFileTable.Rows[5][1] = "Yes";
                 else
                     Module1.DataTextFileTable.Rows[5][1] = "No";
@@ -121,35 +121,35 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[0][3] = "SETUP VALUES";
 
             {
-                var cell = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][0], 255));
-                var tmp = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8), 255));
+                var lowFlags = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][0], 255));
+                var highFlags = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8), 255));
 
                 Module1.DataTextFileTable.Rows[1][3] = "Interlock Bypassed";
-                if ((cell & 16) == 16)
+                if ((lowFlags & 16) == 16)
                     Module1.DataTextFileTable.Rows[1][4] = "Yes";
                 else
                     Module1.DataTextFileTable.Rows[1][4] = "No";
 
                 Module1.DataTextFileTable.Rows[2][3] = "GPU Enabled";
-                if ((tmp & 1) == 1)
+                if ((highFlags & 1) == 1)
                     Module1.DataTextFileTable.Rows[2][4] = "Yes";
                 else
                     Module1.DataTextFileTable.Rows[2][4] = "No";
 
                 Module1.DataTextFileTable.Rows[3][3] = "Aircraft Connector Insertion";
-                if ((tmp & 2) == 2)
+                if ((highFlags & 2) == 2)
                     Module1.DataTextFileTable.Rows[3][4] = "Disabled";
                 else
                     Module1.DataTextFileTable.Rows[3][4] = "Enabled";
 
                 Module1.DataTextFileTable.Rows[4][3] = "Plug Temp";
-                if ((tmp & 8) == 8)
+                if ((highFlags & 8) == 8)
                     Module1.DataTextFileTable.Rows[4][4] = "Normally Closed";
                 else
                     Module1.DataTextFileTable.Rows[4][4] = "Normally Open";
 
                 Module1.DataTextFileTable.Rows[5][3] = "Output Mode";
-                if ((tmp & 16) == 16)
+                if ((highFlags & 16) == 16)
                     Module1.DataTextFileTable.Rows[5][4] = "Single Use";
                 else
                     Module1.DataTextFileTable.Rows[5][4] = "Simultaneous Use";
