@@ -168,9 +168,9 @@ namespace ServiceToolTestPlatform
                                 {
                                     ChartMain.Series[1].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[1], loopTo2].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[1], loopTo2].Value));
                                 }
-                                catch (Exception ex2)
+                                catch (Exception ex)
                                 {
-                                    ProjectData.SetProjectError(ex2);
+                                    ProjectData.SetProjectError(ex);
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -197,9 +197,9 @@ namespace ServiceToolTestPlatform
                                 {
                                     ChartMain.Series[2].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[2], loopTo3].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[2], loopTo3].Value));
                                 }
-                                catch (Exception ex2)
+                                catch (Exception ex)
                                 {
-                                    ProjectData.SetProjectError(ex2);
+                                    ProjectData.SetProjectError(ex);
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -224,9 +224,9 @@ namespace ServiceToolTestPlatform
                                 {
                                     ChartMain.Series[3].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[3], loopTo4].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[3], loopTo4].Value));
                                 }
-                                catch (Exception ex2)
+                                catch (Exception ex)
                                 {
-                                    ProjectData.SetProjectError(ex2);
+                                    ProjectData.SetProjectError(ex);
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -251,9 +251,9 @@ namespace ServiceToolTestPlatform
                                 {
                                     ChartMain.Series[4].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[4], loopTo5].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[4], loopTo5].Value));
                                 }
-                                catch (Exception ex2)
+                                catch (Exception ex)
                                 {
-                                    ProjectData.SetProjectError(ex2);
+                                    ProjectData.SetProjectError(ex);
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -278,9 +278,9 @@ namespace ServiceToolTestPlatform
                                 {
                                     ChartMain.Series[5].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[5], loopTo6].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[5], loopTo6].Value));
                                 }
-                                catch (Exception ex2)
+                                catch (Exception ex)
                                 {
-                                    ProjectData.SetProjectError(ex2);
+                                    ProjectData.SetProjectError(ex);
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -305,9 +305,9 @@ namespace ServiceToolTestPlatform
                                 {
                                     ChartMain.Series[6].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[6], loopTo7].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[6], loopTo7].Value));
                                 }
-                                catch (Exception ex2)
+                                catch (Exception ex)
                                 {
-                                    ProjectData.SetProjectError(ex2);
+                                    ProjectData.SetProjectError(ex);
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -332,9 +332,9 @@ namespace ServiceToolTestPlatform
                                 {
                                     ChartMain.Series[7].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[7], loopTo8].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[7], loopTo8].Value));
                                 }
-                                catch (Exception ex2)
+                                catch (Exception ex)
                                 {
-                                    ProjectData.SetProjectError(ex2);
+                                    ProjectData.SetProjectError(ex);
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -359,9 +359,9 @@ namespace ServiceToolTestPlatform
                                 {
                                     ChartMain.Series[8].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[8], loopTo9].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[8], loopTo9].Value));
                                 }
-                                catch (Exception ex2)
+                                catch (Exception ex)
                                 {
-                                    ProjectData.SetProjectError(ex2);
+                                    ProjectData.SetProjectError(ex);
                                     ProjectData.ClearProjectError();
                                 }
                             }
@@ -386,9 +386,9 @@ namespace ServiceToolTestPlatform
                                 {
                                     ChartMain.Series[9].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[9], loopTo10].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[9], loopTo10].Value));
                                 }
-                                catch (Exception ex2)
+                                catch (Exception ex)
                                 {
-                                    ProjectData.SetProjectError(ex2);
+                                    ProjectData.SetProjectError(ex);
                                     ProjectData.ClearProjectError();
                                 }
                             }

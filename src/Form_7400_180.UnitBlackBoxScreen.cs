@@ -797,15 +797,15 @@ namespace ServiceToolTestPlatform
             }
             try {
                 byte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 16), 255));
-            } catch (Exception ex3) {
-                ProjectData.SetProjectError(ex3);
+            } catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
                 byte2 = 0;
                 ProjectData.ClearProjectError();
             }
             try {
                 byte3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 24), 255));
-            } catch (Exception ex5) {
-                ProjectData.SetProjectError(ex5);
+            } catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
                 byte3 = 0;
                 ProjectData.ClearProjectError();
             }
@@ -972,22 +972,22 @@ namespace ServiceToolTestPlatform
             byte0 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 255));
             try {
                 byte1 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 8), 255));
-            } catch (Exception ex7) {
-                ProjectData.SetProjectError(ex7);
+            } catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
                 byte1 = 0;
                 ProjectData.ClearProjectError();
             }
             try {
                 byte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 16), 255));
-            } catch (Exception ex9) {
-                ProjectData.SetProjectError(ex9);
+            } catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
                 byte2 = 0;
                 ProjectData.ClearProjectError();
             }
             try {
                 byte3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 24), 255));
-            } catch (Exception ex11) {
-                ProjectData.SetProjectError(ex11);
+            } catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
                 byte3 = 0;
                 ProjectData.ClearProjectError();
             }

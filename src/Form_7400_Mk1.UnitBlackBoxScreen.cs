@@ -1037,9 +1037,9 @@ namespace ServiceToolTestPlatform
 			{
 				byte1 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 8), 255));
 			}
-			catch (Exception ex155)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex155);
+				ProjectData.SetProjectError(ex);
 				byte1 = 0;
 				ProjectData.ClearProjectError();
 			}
@@ -1049,9 +1049,9 @@ namespace ServiceToolTestPlatform
 			{
 				byte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 16), 255));
 			}
-			catch (Exception ex156)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex156);
+				ProjectData.SetProjectError(ex);
 				byte2 = 0;
 				ProjectData.ClearProjectError();
 			}
@@ -1061,9 +1061,9 @@ namespace ServiceToolTestPlatform
 			{
 				byte3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][25], 24), 255));
 			}
-			catch (Exception ex157)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex157);
+				ProjectData.SetProjectError(ex);
 				byte3 = 0;
 				ProjectData.ClearProjectError();
 			}
@@ -1329,9 +1329,9 @@ namespace ServiceToolTestPlatform
 			{
 				byte1 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 8), 255));
 			}
-			catch (Exception ex158)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex158);
+				ProjectData.SetProjectError(ex);
 				byte1 = 0;
 				ProjectData.ClearProjectError();
 			}
@@ -1340,9 +1340,9 @@ namespace ServiceToolTestPlatform
 			{
 				byte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 16), 255));
 			}
-			catch (Exception ex159)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex159);
+				ProjectData.SetProjectError(ex);
 				byte2 = 0;
 				ProjectData.ClearProjectError();
 			}
@@ -1351,9 +1351,9 @@ namespace ServiceToolTestPlatform
 			{
 				byte3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][26], 24), 255));
 			}
-			catch (Exception ex160)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex160);
+				ProjectData.SetProjectError(ex);
 				byte3 = 0;
 				ProjectData.ClearProjectError();
 			}
