@@ -170,15 +170,15 @@ namespace ServiceToolTestPlatform {
             {
                 var withBlock = ChartMain.Series[0];
                 withBlock.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[0], 12].Value);
-                int h = 13;
-                while (h <= DataGridView1.RowCount - 1) {
+                int row = 13;
+                while (row <= DataGridView1.RowCount - 1) {
                     try {
-                        withBlock.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[0], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[0], h].Value));
+                        withBlock.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[0], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[0], row].Value));
                     }
                     catch (System.Exception) {
                     }
 
-                    h += 1;
+                    row += 1;
                 }
 
                 withBlock.IsVisibleInLegend = true;
@@ -188,15 +188,15 @@ namespace ServiceToolTestPlatform {
                 {
                     var withBlock1 = ChartMain.Series[1];
                     withBlock1.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[1], 12].Value);
-                    int h = 13;
-                    while (h <= DataGridView1.RowCount - 1) {
+                    int row = 13;
+                    while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock1.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[1], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[1], h].Value));
+                            withBlock1.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[1], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[1], row].Value));
                         }
                         catch (System.Exception) {
                         }
 
-                        h += 1;
+                        row += 1;
                     }
 
                     withBlock1.IsVisibleInLegend = true;
@@ -210,15 +210,15 @@ namespace ServiceToolTestPlatform {
                 {
                     var withBlock2 = ChartMain.Series[2];
                     withBlock2.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[2], 12].Value);
-                    int h = 13;
-                    while (h <= DataGridView1.RowCount - 1) {
+                    int row = 13;
+                    while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock2.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[2], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[2], h].Value));
+                            withBlock2.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[2], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[2], row].Value));
                         }
                         catch (System.Exception) {
                         }
 
-                        h += 1;
+                        row += 1;
                     }
 
                     withBlock2.IsVisibleInLegend = true;
@@ -232,15 +232,15 @@ namespace ServiceToolTestPlatform {
                 {
                     var withBlock3 = ChartMain.Series[3];
                     withBlock3.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[3], 12].Value);
-                    int h = 13;
-                    while (h <= DataGridView1.RowCount - 1) {
+                    int row = 13;
+                    while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock3.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[3], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[3], h].Value));
+                            withBlock3.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[3], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[3], row].Value));
                         }
                         catch (System.Exception) {
                         }
 
-                        h += 1;
+                        row += 1;
                     }
 
                     withBlock3.IsVisibleInLegend = true;
@@ -254,15 +254,15 @@ namespace ServiceToolTestPlatform {
                 {
                     var withBlock4 = ChartMain.Series[4];
                     withBlock4.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[4], 12].Value);
-                    int h = 13;
-                    while (h <= DataGridView1.RowCount - 1) {
+                    int row = 13;
+                    while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock4.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[4], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[4], h].Value));
+                            withBlock4.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[4], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[4], row].Value));
                         }
                         catch (System.Exception) {
                         }
 
-                        h += 1;
+                        row += 1;
                     }
 
                     withBlock4.IsVisibleInLegend = true;
@@ -276,15 +276,15 @@ namespace ServiceToolTestPlatform {
                 {
                     var withBlock5 = ChartMain.Series[5];
                     withBlock5.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[5], 12].Value);
-                    int h = 13;
-                    while (h <= DataGridView1.RowCount - 1) {
+                    int row = 13;
+                    while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock5.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[5], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[5], h].Value));
+                            withBlock5.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[5], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[5], row].Value));
                         }
                         catch (System.Exception) {
                         }
 
-                        h += 1;
+                        row += 1;
                     }
 
                     withBlock5.IsVisibleInLegend = true;
@@ -298,15 +298,15 @@ namespace ServiceToolTestPlatform {
                 {
                     var withBlock6 = ChartMain.Series[6];
                     withBlock6.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[6], 12].Value);
-                    int h = 13;
-                    while (h <= DataGridView1.RowCount - 1) {
+                    int row = 13;
+                    while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock6.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[6], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[6], h].Value));
+                            withBlock6.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[6], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[6], row].Value));
                         }
                         catch (System.Exception) {
                         }
 
-                        h += 1;
+                        row += 1;
                     }
 
                     withBlock6.IsVisibleInLegend = true;
@@ -320,15 +320,15 @@ namespace ServiceToolTestPlatform {
                 {
                     var withBlock7 = ChartMain.Series[7];
                     withBlock7.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[7], 12].Value);
-                    int h = 13;
-                    while (h <= DataGridView1.RowCount - 1) {
+                    int row = 13;
+                    while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock7.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[7], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[7], h].Value));
+                            withBlock7.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[7], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[7], row].Value));
                         }
                         catch (System.Exception) {
                         }
 
-                        h += 1;
+                        row += 1;
                     }
 
                     withBlock7.IsVisibleInLegend = true;
@@ -342,15 +342,15 @@ namespace ServiceToolTestPlatform {
                 {
                     var withBlock8 = ChartMain.Series[8];
                     withBlock8.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[8], 12].Value);
-                    int h = 13;
-                    while (h <= DataGridView1.RowCount - 1) {
+                    int row = 13;
+                    while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock8.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[8], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[8], h].Value));
+                            withBlock8.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[8], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[8], row].Value));
                         }
                         catch (System.Exception) {
                         }
 
-                        h += 1;
+                        row += 1;
                     }
 
                     withBlock8.IsVisibleInLegend = true;
@@ -364,15 +364,15 @@ namespace ServiceToolTestPlatform {
                 {
                     var withBlock9 = ChartMain.Series[9];
                     withBlock9.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[9], 12].Value);
-                    int h = 13;
-                    while (h <= DataGridView1.RowCount - 1) {
+                    int row = 13;
+                    while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock9.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[9], h].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[9], h].Value));
+                            withBlock9.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[9], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[9], row].Value));
                         }
                         catch (System.Exception) {
                         }
 
-                        h += 1;
+                        row += 1;
                     }
 
                     withBlock9.IsVisibleInLegend = true;
