@@ -921,16 +921,16 @@ namespace ServiceToolTestPlatform
                     Module1.DataTextFileTable.Rows[liveRow][75] = "0";
                 }
 
-                double temp1;
-                double temp2;
+                double temperature;
+                double pressure;
 
                 if (Module1.MeasureIndex == 0)
                 {
                     try
                     {
-                        temp1 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][35])));
-                        temp2 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][30])));
-                        Module1.DataTextFileTable.Rows[liveRow][76] = Strings.FormatNumber(new decimal(temp1 - (0.016 * temp2 * temp2 * temp2 - 0.5691 * temp2 * temp2 + 9.5783 * temp2 - 44.595)), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        temperature = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][35])));
+                        pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][30])));
+                        Module1.DataTextFileTable.Rows[liveRow][76] = Strings.FormatNumber(new decimal(temperature - (0.016 * pressure * pressure * pressure - 0.5691 * pressure * pressure + 9.5783 * pressure - 44.595)), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -940,9 +940,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp1 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][43])));
-                        temp2 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][38])));
-                        Module1.DataTextFileTable.Rows[liveRow][77] = Strings.FormatNumber(new decimal(temp1 - (0.016 * temp2 * temp2 * temp2 - 0.5691 * temp2 * temp2 + 9.5783 * temp2 - 44.595)), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        temperature = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][43])));
+                        pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][38])));
+                        Module1.DataTextFileTable.Rows[liveRow][77] = Strings.FormatNumber(new decimal(temperature - (0.016 * pressure * pressure * pressure - 0.5691 * pressure * pressure + 9.5783 * pressure - 44.595)), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -952,9 +952,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp1 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][51])));
-                        temp2 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][46])));
-                        Module1.DataTextFileTable.Rows[liveRow][78] = Strings.FormatNumber(new decimal(temp1 - (0.016 * temp2 * temp2 * temp2 - 0.5691 * temp2 * temp2 + 9.5783 * temp2 - 44.595)), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        temperature = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][51])));
+                        pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][46])));
+                        Module1.DataTextFileTable.Rows[liveRow][78] = Strings.FormatNumber(new decimal(temperature - (0.016 * pressure * pressure * pressure - 0.5691 * pressure * pressure + 9.5783 * pressure - 44.595)), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -964,9 +964,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp1 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][59])));
-                        temp2 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][54])));
-                        Module1.DataTextFileTable.Rows[liveRow][79] = Strings.FormatNumber(new decimal(temp1 - (0.016 * temp2 * temp2 * temp2 - 0.5691 * temp2 * temp2 + 9.5783 * temp2 - 44.595)), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        temperature = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][59])));
+                        pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][54])));
+                        Module1.DataTextFileTable.Rows[liveRow][79] = Strings.FormatNumber(new decimal(temperature - (0.016 * pressure * pressure * pressure - 0.5691 * pressure * pressure + 9.5783 * pressure - 44.595)), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -976,9 +976,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp1 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][67])));
-                        temp2 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][62])));
-                        Module1.DataTextFileTable.Rows[liveRow][80] = Strings.FormatNumber(new decimal(temp1 - (0.016 * temp2 * temp2 * temp2 - 0.5691 * temp2 * temp2 + 9.5783 * temp2 - 44.595)), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        temperature = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][67])));
+                        pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][62])));
+                        Module1.DataTextFileTable.Rows[liveRow][80] = Strings.FormatNumber(new decimal(temperature - (0.016 * pressure * pressure * pressure - 0.5691 * pressure * pressure + 9.5783 * pressure - 44.595)), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -988,9 +988,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp2 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][29])));
-                        temp1 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][33])));
-                        Module1.DataTextFileTable.Rows[liveRow][81] = Strings.FormatNumber(new decimal(0.00046 * temp2 * temp2 * temp2 - 0.0608 * temp2 * temp2 + 3.8146 * temp2 - 21.1 - temp1), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][29])));
+                        temperature = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][33])));
+                        Module1.DataTextFileTable.Rows[liveRow][81] = Strings.FormatNumber(new decimal(0.00046 * pressure * pressure * pressure - 0.0608 * pressure * pressure + 3.8146 * pressure - 21.1 - temperature), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -1000,9 +1000,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp2 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][37])));
-                        temp1 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][41])));
-                        Module1.DataTextFileTable.Rows[liveRow][82] = Strings.FormatNumber(new decimal(0.00046 * temp2 * temp2 * temp2 - 0.0608 * temp2 * temp2 + 3.8146 * temp2 - 21.1 - temp1), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][37])));
+                        temperature = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][41])));
+                        Module1.DataTextFileTable.Rows[liveRow][82] = Strings.FormatNumber(new decimal(0.00046 * pressure * pressure * pressure - 0.0608 * pressure * pressure + 3.8146 * pressure - 21.1 - temperature), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -1012,9 +1012,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp2 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][45])));
-                        temp1 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][49])));
-                        Module1.DataTextFileTable.Rows[liveRow][83] = Strings.FormatNumber(new decimal(0.00046 * temp2 * temp2 * temp2 - 0.0608 * temp2 * temp2 + 3.8146 * temp2 - 21.1 - temp1), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][45])));
+                        temperature = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][49])));
+                        Module1.DataTextFileTable.Rows[liveRow][83] = Strings.FormatNumber(new decimal(0.00046 * pressure * pressure * pressure - 0.0608 * pressure * pressure + 3.8146 * pressure - 21.1 - temperature), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -1024,9 +1024,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp2 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][53])));
-                        temp1 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][57])));
-                        Module1.DataTextFileTable.Rows[liveRow][84] = Strings.FormatNumber(new decimal(0.00046 * temp2 * temp2 * temp2 - 0.0608 * temp2 * temp2 + 3.8146 * temp2 - 21.1 - temp1), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][53])));
+                        temperature = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][57])));
+                        Module1.DataTextFileTable.Rows[liveRow][84] = Strings.FormatNumber(new decimal(0.00046 * pressure * pressure * pressure - 0.0608 * pressure * pressure + 3.8146 * pressure - 21.1 - temperature), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -1036,9 +1036,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp2 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][61])));
-                        temp1 = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][65])));
-                        Module1.DataTextFileTable.Rows[liveRow][85] = Strings.FormatNumber(new decimal(0.00046 * temp2 * temp2 * temp2 - 0.0608 * temp2 * temp2 + 3.8146 * temp2 - 21.1 - temp1), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        pressure = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][61])));
+                        temperature = Convert.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][65])));
+                        Module1.DataTextFileTable.Rows[liveRow][85] = Strings.FormatNumber(new decimal(0.00046 * pressure * pressure * pressure - 0.0608 * pressure * pressure + 3.8146 * pressure - 21.1 - temperature), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -1051,9 +1051,9 @@ namespace ServiceToolTestPlatform
                 {
                     try
                     {
-                        temp1 = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][35]) - 32) * (5.0 / 9.0);
-                        temp2 = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][30]) * 0.068948;
-                        Module1.DataTextFileTable.Rows[liveRow][76] = Strings.FormatNumber(Convert.ToDouble(new decimal(temp1 - (0.016 * temp2 * temp2 * temp2 - 0.5691 * temp2 * temp2 + 9.5783 * temp2 - 44.595))) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        temperature = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][35]) - 32) * (5.0 / 9.0);
+                        pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][30]) * 0.068948;
+                        Module1.DataTextFileTable.Rows[liveRow][76] = Strings.FormatNumber(Convert.ToDouble(new decimal(temperature - (0.016 * pressure * pressure * pressure - 0.5691 * pressure * pressure + 9.5783 * pressure - 44.595))) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -1063,9 +1063,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp1 = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][43]) - 32) * (5.0 / 9.0);
-                        temp2 = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][38]) * 0.068948;
-                        Module1.DataTextFileTable.Rows[liveRow][77] = Strings.FormatNumber(Convert.ToDouble(new decimal(temp1 - (0.016 * temp2 * temp2 * temp2 - 0.5691 * temp2 * temp2 + 9.5783 * temp2 - 44.595))) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        temperature = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][43]) - 32) * (5.0 / 9.0);
+                        pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][38]) * 0.068948;
+                        Module1.DataTextFileTable.Rows[liveRow][77] = Strings.FormatNumber(Convert.ToDouble(new decimal(temperature - (0.016 * pressure * pressure * pressure - 0.5691 * pressure * pressure + 9.5783 * pressure - 44.595))) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -1075,9 +1075,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp1 = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][51]) - 32) * (5.0 / 9.0);
-                        temp2 = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][46]) * 0.068948;
-                        Module1.DataTextFileTable.Rows[liveRow][78] = Strings.FormatNumber(Convert.ToDouble(new decimal(temp1 - (0.016 * temp2 * temp2 * temp2 - 0.5691 * temp2 * temp2 + 9.5783 * temp2 - 44.595))) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        temperature = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][51]) - 32) * (5.0 / 9.0);
+                        pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][46]) * 0.068948;
+                        Module1.DataTextFileTable.Rows[liveRow][78] = Strings.FormatNumber(Convert.ToDouble(new decimal(temperature - (0.016 * pressure * pressure * pressure - 0.5691 * pressure * pressure + 9.5783 * pressure - 44.595))) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -1087,9 +1087,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp1 = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][59]) - 32) * (5.0 / 9.0);
-                        temp2 = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][54]) * 0.068948;
-                        Module1.DataTextFileTable.Rows[liveRow][79] = Strings.FormatNumber(Convert.ToDouble(new decimal(temp1 - (0.016 * temp2 * temp2 * temp2 - 0.5691 * temp2 * temp2 + 9.5783 * temp2 - 44.595))) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        temperature = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][59]) - 32) * (5.0 / 9.0);
+                        pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][54]) * 0.068948;
+                        Module1.DataTextFileTable.Rows[liveRow][79] = Strings.FormatNumber(Convert.ToDouble(new decimal(temperature - (0.016 * pressure * pressure * pressure - 0.5691 * pressure * pressure + 9.5783 * pressure - 44.595))) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -1099,9 +1099,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp1 = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][67]) - 32) * (5.0 / 9.0);
-                        temp2 = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][62]) * 0.068948;
-                        Module1.DataTextFileTable.Rows[liveRow][80] = Strings.FormatNumber(Convert.ToDouble(new decimal(temp1 - (0.016 * temp2 * temp2 * temp2 - 0.5691 * temp2 * temp2 + 9.5783 * temp2 - 44.595))) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        temperature = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][67]) - 32) * (5.0 / 9.0);
+                        pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][62]) * 0.068948;
+                        Module1.DataTextFileTable.Rows[liveRow][80] = Strings.FormatNumber(Convert.ToDouble(new decimal(temperature - (0.016 * pressure * pressure * pressure - 0.5691 * pressure * pressure + 9.5783 * pressure - 44.595))) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -1111,9 +1111,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp1 = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][33]) - 32) * (5.0 / 9.0);
-                        temp2 = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][29]) * 0.068948;
-                        Module1.DataTextFileTable.Rows[liveRow][81] = Strings.FormatNumber(Convert.ToDouble(new decimal(0.00046 * temp2 * temp2 * temp2 - 0.0608 * temp2 * temp2 + 3.8146 * temp2 - 21.1 - temp1)) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        temperature = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][33]) - 32) * (5.0 / 9.0);
+                        pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][29]) * 0.068948;
+                        Module1.DataTextFileTable.Rows[liveRow][81] = Strings.FormatNumber(Convert.ToDouble(new decimal(0.00046 * pressure * pressure * pressure - 0.0608 * pressure * pressure + 3.8146 * pressure - 21.1 - temperature)) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -1123,9 +1123,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp1 = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][41]) - 32) * (5.0 / 9.0);
-                        temp2 = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][37]) * 0.068948;
-                        Module1.DataTextFileTable.Rows[liveRow][82] = Strings.FormatNumber(Convert.ToDouble(new decimal(0.00046 * temp2 * temp2 * temp2 - 0.0608 * temp2 * temp2 + 3.8146 * temp2 - 21.1 - temp1)) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        temperature = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][41]) - 32) * (5.0 / 9.0);
+                        pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][37]) * 0.068948;
+                        Module1.DataTextFileTable.Rows[liveRow][82] = Strings.FormatNumber(Convert.ToDouble(new decimal(0.00046 * pressure * pressure * pressure - 0.0608 * pressure * pressure + 3.8146 * pressure - 21.1 - temperature)) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -1135,9 +1135,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp1 = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][49]) - 32) * (5.0 / 9.0);
-                        temp2 = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][45]) * 0.068948;
-                        Module1.DataTextFileTable.Rows[liveRow][83] = Strings.FormatNumber(Convert.ToDouble(new decimal(0.00046 * temp2 * temp2 * temp2 - 0.0608 * temp2 * temp2 + 3.8146 * temp2 - 21.1 - temp1)) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        temperature = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][49]) - 32) * (5.0 / 9.0);
+                        pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][45]) * 0.068948;
+                        Module1.DataTextFileTable.Rows[liveRow][83] = Strings.FormatNumber(Convert.ToDouble(new decimal(0.00046 * pressure * pressure * pressure - 0.0608 * pressure * pressure + 3.8146 * pressure - 21.1 - temperature)) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -1147,9 +1147,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp1 = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][57]) - 32) * (5.0 / 9.0);
-                        temp2 = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][53]) * 0.068948;
-                        Module1.DataTextFileTable.Rows[liveRow][84] = Strings.FormatNumber(Convert.ToDouble(new decimal(0.00046 * temp2 * temp2 * temp2 - 0.0608 * temp2 * temp2 + 3.8146 * temp2 - 21.1 - temp1)) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        temperature = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][57]) - 32) * (5.0 / 9.0);
+                        pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][53]) * 0.068948;
+                        Module1.DataTextFileTable.Rows[liveRow][84] = Strings.FormatNumber(Convert.ToDouble(new decimal(0.00046 * pressure * pressure * pressure - 0.0608 * pressure * pressure + 3.8146 * pressure - 21.1 - temperature)) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
@@ -1159,9 +1159,9 @@ namespace ServiceToolTestPlatform
 
                     try
                     {
-                        temp1 = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][65]) - 32) * (5.0 / 9.0);
-                        temp2 = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][61]) * 0.068948;
-                        Module1.DataTextFileTable.Rows[liveRow][85] = Strings.FormatNumber(Convert.ToDouble(new decimal(0.00046 * temp2 * temp2 * temp2 - 0.0608 * temp2 * temp2 + 3.8146 * temp2 - 21.1 - temp1)) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                        temperature = (Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][65]) - 32) * (5.0 / 9.0);
+                        pressure = Conversions.ToDouble(Module1.DataTextFileTable.Rows[liveRow][61]) * 0.068948;
+                        Module1.DataTextFileTable.Rows[liveRow][85] = Strings.FormatNumber(Convert.ToDouble(new decimal(0.00046 * pressure * pressure * pressure - 0.0608 * pressure * pressure + 3.8146 * pressure - 21.1 - temperature)) * 1.8 + 32, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                     }
 
                     catch (System.Exception ex)
