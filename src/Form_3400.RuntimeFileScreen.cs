@@ -30,8 +30,8 @@ namespace ServiceToolTestPlatform
 				if (GridColumnsFormatted == false)
 				{
 					GridColumnsFormatted = true;
-					int q = DataGridView1.ColumnCount - 1;
-					for (int i = 0; i <= q; i++)
+					int lastColumn = DataGridView1.ColumnCount - 1;
+					for (int i = 0; i <= lastColumn; i++)
 					{
 						
 						DataGridView1.Columns[i].HeaderCell.Style.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;

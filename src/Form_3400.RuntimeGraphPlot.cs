@@ -11,13 +11,13 @@ namespace ServiceToolTestPlatform
 		{
 			checked
 			{
-				int A = 0;
+				int series = 0;
 				// 初始化并删除已有序列
-				while (A <= 9)
+				while (series <= 9)
 				{
-					ChartMain.Series[A].Name = "Series" + Conversions.ToString(A);
-					ChartMain.Series[A].Points.Clear();
-					A += 1;
+					ChartMain.Series[series].Name = "Series" + Conversions.ToString(series);
+					ChartMain.Series[series].Points.Clear();
+					series += 1;
 				}
 
 				// 序列 1
