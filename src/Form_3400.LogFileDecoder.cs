@@ -1075,8 +1075,8 @@ namespace ServiceToolTestPlatform
 			i6 = 118;
 			do
 			{
-				var t2 = new TimeSpan(System.Convert.ToInt64(decimal.Multiply(10000000m, Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[i6][40])))));
-				Module1.DataTextFileTable.Rows[i6][63] = t2.Hours.ToString("00") + ":" + t2.Minutes.ToString("00") + ":" + t2.Seconds.ToString("00");
+				var timeUsed = new TimeSpan(System.Convert.ToInt64(decimal.Multiply(10000000m, Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[i6][40])))));
+				Module1.DataTextFileTable.Rows[i6][63] = timeUsed.Hours.ToString("00") + ":" + timeUsed.Minutes.ToString("00") + ":" + timeUsed.Seconds.ToString("00");
 				i6 = checked(i6 + 1);
 			}
 			while (i6 <= 217);

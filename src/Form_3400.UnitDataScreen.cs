@@ -107,8 +107,8 @@ namespace ServiceToolTestPlatform {
                     {
                         for (int i = 0; i <= MaxPowerLog - 1; i++)
                         {
-                            TimeSpan T = new TimeSpan(Convert.ToInt64(10000000m * Module1.GetValueFromText(Module1.DataTextFileTable.Rows[i + 15][4].ToString()))); //text to value
-                            time = T.Hours.ToString("00") + ":" + T.Minutes.ToString("00") + ":" + T.Seconds.ToString("00");
+                            TimeSpan onTime = new TimeSpan(Convert.ToInt64(10000000m * Module1.GetValueFromText(Module1.DataTextFileTable.Rows[i + 15][4].ToString()))); //text to value
+                            time = onTime.Hours.ToString("00") + ":" + onTime.Minutes.ToString("00") + ":" + onTime.Seconds.ToString("00");
 
                             EventNumberPad2 = 3 - Strings.Len((i + 1).ToString());
                             DatePad2 = 9 - Strings.Len(Module1.DataTextFileTable.Rows[i + 15][1].ToString());
