@@ -249,20 +249,17 @@ namespace ServiceToolTestPlatform
                 TempUserTextFileTable.Rows[k][4] = 0;
 
                 // Air flow, single door
-                var valA = Module1.GetValueFromIndex(new decimal(2500L), new decimal(50L), AirFlowSingleIndex[k]);
-                int nA = Convert.ToInt32(valA);
+                int nA = Convert.ToInt32(Module1.GetValueFromIndex(new decimal(2500L), new decimal(50L), AirFlowSingleIndex[k]));
                 TempUserTextFileTable.Rows[k][5] = nA & 255;
                 TempUserTextFileTable.Rows[k][6] = nA >> 8;
 
                 // Air flow, double door
-                var valB = Module1.GetValueFromIndex(new decimal(2500L), new decimal(50L), AirFlowDualIndex[k]);
-                int nB = Convert.ToInt32(valB);
+                int nB = Convert.ToInt32(Module1.GetValueFromIndex(new decimal(2500L), new decimal(50L), AirFlowDualIndex[k]));
                 TempUserTextFileTable.Rows[k][7] = nB & 255;
                 TempUserTextFileTable.Rows[k][8] = nB >> 8;
 
                 // Pressure, single
-                var valC = Module1.GetValueFromIndex(new decimal(4000L), new decimal(50L), PressureSingleIndex[k]);
-                int nC = Convert.ToInt32(valC);
+                int nC = Convert.ToInt32(Module1.GetValueFromIndex(new decimal(4000L), new decimal(50L), PressureSingleIndex[k]));
                 TempUserTextFileTable.Rows[k][9] = nC & 255;
                 TempUserTextFileTable.Rows[k][10] = nC >> 8;
 
