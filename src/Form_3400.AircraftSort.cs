@@ -56,32 +56,32 @@ namespace ServiceToolTestPlatform
                 TempUserTextFileTable.Rows[k][4] = 0;
 
                 // Air flow, single door
-                int nA = Convert.ToInt32(Module1.GetValueFromIndex(new decimal(2500L), new decimal(50L), AirFlowSingleIndex[k]));
-                TempUserTextFileTable.Rows[k][5] = nA & 255;
-                TempUserTextFileTable.Rows[k][6] = nA >> 8;
+                int airFlowSingle = Convert.ToInt32(Module1.GetValueFromIndex(new decimal(2500L), new decimal(50L), AirFlowSingleIndex[k]));
+                TempUserTextFileTable.Rows[k][5] = airFlowSingle & 255;
+                TempUserTextFileTable.Rows[k][6] = airFlowSingle >> 8;
 
                 // Air flow, double door
-                int nB = Convert.ToInt32(Module1.GetValueFromIndex(new decimal(2500L), new decimal(50L), AirFlowDualIndex[k]));
-                TempUserTextFileTable.Rows[k][7] = nB & 255;
-                TempUserTextFileTable.Rows[k][8] = nB >> 8;
+                int airFlowDual = Convert.ToInt32(Module1.GetValueFromIndex(new decimal(2500L), new decimal(50L), AirFlowDualIndex[k]));
+                TempUserTextFileTable.Rows[k][7] = airFlowDual & 255;
+                TempUserTextFileTable.Rows[k][8] = airFlowDual >> 8;
 
                 // Pressure, single
-                int nC = Convert.ToInt32(Module1.GetValueFromIndex(new decimal(4000L), new decimal(50L), PressureSingleIndex[k]));
-                TempUserTextFileTable.Rows[k][9] = nC & 255;
-                TempUserTextFileTable.Rows[k][10] = nC >> 8;
+                int pressureSingle = Convert.ToInt32(Module1.GetValueFromIndex(new decimal(4000L), new decimal(50L), PressureSingleIndex[k]));
+                TempUserTextFileTable.Rows[k][9] = pressureSingle & 255;
+                TempUserTextFileTable.Rows[k][10] = pressureSingle >> 8;
 
                 TempUserTextFileTable.Rows[k][11] = AirFlowDualMax[k] & 255;
                 TempUserTextFileTable.Rows[k][12] = (ushort)(AirFlowDualMax[k] >> 8);
 
                 // Aircraft Category
-                string s = AircraftCategoryText[k];
-                if (string.Equals(s, "Other", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 0;
-                else if (string.Equals(s, "Category A", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 1;
-                else if (string.Equals(s, "Category B", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 2;
-                else if (string.Equals(s, "Category C", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 3;
-                else if (string.Equals(s, "Category D", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 4;
-                else if (string.Equals(s, "Category E", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 5;
-                else if (string.Equals(s, "Category F", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 6;
+                string category = AircraftCategoryText[k];
+                if (string.Equals(category, "Other", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 0;
+                else if (string.Equals(category, "Category A", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 1;
+                else if (string.Equals(category, "Category B", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 2;
+                else if (string.Equals(category, "Category C", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 3;
+                else if (string.Equals(category, "Category D", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 4;
+                else if (string.Equals(category, "Category E", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 5;
+                else if (string.Equals(category, "Category F", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 6;
                 else TempUserTextFileTable.Rows[k][13] = 0;
 
                 // Aircraft Body Type in the upper nibble
@@ -249,32 +249,32 @@ namespace ServiceToolTestPlatform
                 TempUserTextFileTable.Rows[k][4] = 0;
 
                 // Air flow, single door
-                int nA = Convert.ToInt32(Module1.GetValueFromIndex(new decimal(2500L), new decimal(50L), AirFlowSingleIndex[k]));
-                TempUserTextFileTable.Rows[k][5] = nA & 255;
-                TempUserTextFileTable.Rows[k][6] = nA >> 8;
+                int airFlowSingle = Convert.ToInt32(Module1.GetValueFromIndex(new decimal(2500L), new decimal(50L), AirFlowSingleIndex[k]));
+                TempUserTextFileTable.Rows[k][5] = airFlowSingle & 255;
+                TempUserTextFileTable.Rows[k][6] = airFlowSingle >> 8;
 
                 // Air flow, double door
-                int nB = Convert.ToInt32(Module1.GetValueFromIndex(new decimal(2500L), new decimal(50L), AirFlowDualIndex[k]));
-                TempUserTextFileTable.Rows[k][7] = nB & 255;
-                TempUserTextFileTable.Rows[k][8] = nB >> 8;
+                int airFlowDual = Convert.ToInt32(Module1.GetValueFromIndex(new decimal(2500L), new decimal(50L), AirFlowDualIndex[k]));
+                TempUserTextFileTable.Rows[k][7] = airFlowDual & 255;
+                TempUserTextFileTable.Rows[k][8] = airFlowDual >> 8;
 
                 // Pressure, single
-                int nC = Convert.ToInt32(Module1.GetValueFromIndex(new decimal(4000L), new decimal(50L), PressureSingleIndex[k]));
-                TempUserTextFileTable.Rows[k][9] = nC & 255;
-                TempUserTextFileTable.Rows[k][10] = nC >> 8;
+                int pressureSingle = Convert.ToInt32(Module1.GetValueFromIndex(new decimal(4000L), new decimal(50L), PressureSingleIndex[k]));
+                TempUserTextFileTable.Rows[k][9] = pressureSingle & 255;
+                TempUserTextFileTable.Rows[k][10] = pressureSingle >> 8;
 
                 TempUserTextFileTable.Rows[k][11] = AirFlowDualMax[k] & 255;
                 TempUserTextFileTable.Rows[k][12] = (ushort)(AirFlowDualMax[k] >> 8);
 
                 // Aircraft Category
-                string s = AircraftCategoryText[k];
-                if (string.Equals(s, "Other", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 0;
-                else if (string.Equals(s, "Category A", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 1;
-                else if (string.Equals(s, "Category B", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 2;
-                else if (string.Equals(s, "Category C", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 3;
-                else if (string.Equals(s, "Category D", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 4;
-                else if (string.Equals(s, "Category E", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 5;
-                else if (string.Equals(s, "Category F", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 6;
+                string category = AircraftCategoryText[k];
+                if (string.Equals(category, "Other", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 0;
+                else if (string.Equals(category, "Category A", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 1;
+                else if (string.Equals(category, "Category B", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 2;
+                else if (string.Equals(category, "Category C", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 3;
+                else if (string.Equals(category, "Category D", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 4;
+                else if (string.Equals(category, "Category E", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 5;
+                else if (string.Equals(category, "Category F", StringComparison.Ordinal)) TempUserTextFileTable.Rows[k][13] = 6;
                 else TempUserTextFileTable.Rows[k][13] = 0;
 
                 // Aircraft Body Type in the upper nibble
