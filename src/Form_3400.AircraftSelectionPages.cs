@@ -87,7 +87,6 @@ namespace ServiceToolTestPlatform
 						}
 						catch (Exception ex)
 						{
-							Exception TempException = ex;
 						}
 						
 						TempUserTextFileTable.Rows.Add(TempRow);
@@ -97,7 +96,6 @@ namespace ServiceToolTestPlatform
 				}
 				catch (Microsoft.VisualBasic.FileIO.MalformedLineException ex)
 				{
-					Microsoft.VisualBasic.FileIO.MalformedLineException TempException = ex;
 				}
 			}
 			MyReader.Dispose();

@@ -73,7 +73,6 @@ namespace ServiceToolTestPlatform
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     ProjectData.ClearProjectError();
                 }
             }
@@ -92,7 +91,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex1)
                     {
                         ProjectData.SetProjectError(ex1);
-                        Exception ex2 = ex1;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -117,7 +115,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex2)
                     {
                         ProjectData.SetProjectError(ex2);
-                        Exception ex3 = ex2;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -142,7 +139,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex3)
                     {
                         ProjectData.SetProjectError(ex3);
-                        Exception ex4 = ex3;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -167,7 +163,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex4)
                     {
                         ProjectData.SetProjectError(ex4);
-                        Exception ex5 = ex4;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -192,7 +187,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex5)
                     {
                         ProjectData.SetProjectError(ex5);
-                        Exception ex6 = ex5;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -217,7 +211,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex6)
                     {
                         ProjectData.SetProjectError(ex6);
-                        Exception ex7 = ex6;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -242,7 +235,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex7)
                     {
                         ProjectData.SetProjectError(ex7);
-                        Exception ex8 = ex7;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -267,7 +259,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex8)
                     {
                         ProjectData.SetProjectError(ex8);
-                        Exception ex9 = ex8;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -292,7 +283,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex9)
                     {
                         ProjectData.SetProjectError(ex9);
-                        Exception ex10 = ex9;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -350,7 +340,6 @@ namespace ServiceToolTestPlatform
                         catch (Exception ex)
                         {
                             ProjectData.SetProjectError(ex);
-                            Exception ex1 = ex;
                             ProjectData.ClearProjectError();
                         }
 

@@ -79,7 +79,6 @@ namespace ServiceToolTestPlatform
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception exception1 = ex;
 				Interaction.MsgBox("Unable to receive data",MsgBoxStyle.OkOnly,null);
 				ProjectData.ClearProjectError();
 			}
@@ -913,7 +912,6 @@ namespace ServiceToolTestPlatform
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception exception1 = ex;
 					Module1.DataTextFileTable.Rows[j][9] = "0";
 					ProjectData.ClearProjectError();
 				}
@@ -2046,7 +2044,6 @@ namespace ServiceToolTestPlatform
 			catch (Microsoft.VisualBasic.FileIO.MalformedLineException ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Microsoft.VisualBasic.FileIO.MalformedLineException exception1 = ex;
 				ProjectData.ClearProjectError();
 			}
 			//---- set identity code ----
