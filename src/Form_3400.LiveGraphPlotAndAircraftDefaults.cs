@@ -88,9 +88,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[1].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[1], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[1], SeriesCounter].Value));
                     }
-                    catch (Exception ex1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex1);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -112,9 +112,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[2].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[2], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[2], SeriesCounter].Value));
                     }
-                    catch (Exception ex2)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex2);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -136,9 +136,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[3].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[3], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[3], SeriesCounter].Value));
                     }
-                    catch (Exception ex3)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex3);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -160,9 +160,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[4].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[4], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[4], SeriesCounter].Value));
                     }
-                    catch (Exception ex4)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex4);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -184,9 +184,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[5].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[5], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[5], SeriesCounter].Value));
                     }
-                    catch (Exception ex5)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex5);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -208,9 +208,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[6].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[6], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[6], SeriesCounter].Value));
                     }
-                    catch (Exception ex6)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex6);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -232,9 +232,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[7].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[7], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[7], SeriesCounter].Value));
                     }
-                    catch (Exception ex7)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex7);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -256,9 +256,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[8].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[8], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[8], SeriesCounter].Value));
                     }
-                    catch (Exception ex8)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex8);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -280,9 +280,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[9].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[9], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[9], SeriesCounter].Value));
                     }
-                    catch (Exception ex9)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex9);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }

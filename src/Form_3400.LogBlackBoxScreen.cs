@@ -81,7 +81,7 @@ namespace ServiceToolTestPlatform
             {
                 byte2 = ((byte)((Conversions.ToLong(Module1.DataTextFileTable.Rows[ComboBox2.SelectedIndex + 118][8]) >> 16) & 255));
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
                 byte2 = 0;
             }
@@ -90,7 +90,7 @@ namespace ServiceToolTestPlatform
             {
                 byte3 = ((byte)((Conversions.ToLong(Module1.DataTextFileTable.Rows[ComboBox2.SelectedIndex + 118][8]) >> 24) & 255));
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
                 byte3 = 0;
             }
@@ -397,7 +397,7 @@ namespace ServiceToolTestPlatform
             {
                 byte1 = ((byte)((Conversions.ToLong(Module1.DataTextFileTable.Rows[ComboBox2.SelectedIndex + 118][9]) >> 8) & 255));
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
                 byte1 = 0;
             }
@@ -406,7 +406,7 @@ namespace ServiceToolTestPlatform
             {
                 byte2 = ((byte)((Conversions.ToLong(Module1.DataTextFileTable.Rows[ComboBox2.SelectedIndex + 118][9]) >> 16) & 255));
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
                 byte2 = 0;
             }
@@ -415,7 +415,7 @@ namespace ServiceToolTestPlatform
             {
                 byte3 = ((byte)((Conversions.ToLong(Module1.DataTextFileTable.Rows[ComboBox2.SelectedIndex + 118][9]) >> 24) & 255));
             }
-            catch (Exception ex3)
+            catch (Exception ex)
             {
                 byte3 = 0;
             }

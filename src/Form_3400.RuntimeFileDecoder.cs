@@ -1524,9 +1524,9 @@ namespace ServiceToolTestPlatform
 						Module1.DataTextFileTable.Rows[rowIndex][85] = Strings.FormatNumber(Convert.ToDouble(new decimal(0.00046 * pressure * pressure * pressure - 0.0608 * pressure * pressure + 3.8146 * pressure - 21.1 - temperature)) * 1.8 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 					}
 				}
-				catch (Exception ex2)
+				catch (Exception ex)
 				{
-					ProjectData.SetProjectError(ex2);
+					ProjectData.SetProjectError(ex);
 					ProjectData.ClearProjectError();
 				}
 			}

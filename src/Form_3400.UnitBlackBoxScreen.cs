@@ -53,10 +53,10 @@ namespace ServiceToolTestPlatform{
             try {
                 inputByte2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(Microsoft.VisualBasic.CompilerServices.Operators.AndObject(Microsoft.VisualBasic.CompilerServices.Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + (118)][8], 8), (255)));
             }
-            catch (System.Exception ex1) {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex1);
+            catch (System.Exception ex) {
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 System.Exception caughtError;
-                caughtError = ex1;
+                caughtError = ex;
                 inputByte2 = 0;
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
@@ -65,10 +65,10 @@ namespace ServiceToolTestPlatform{
             try {
                 inputByte3 = Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(Microsoft.VisualBasic.CompilerServices.Operators.AndObject(Microsoft.VisualBasic.CompilerServices.Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + (118)][8], 16), (255)));
             }
-            catch (System.Exception ex2) {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex2);
+            catch (System.Exception ex) {
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 System.Exception caughtError;
-                caughtError = ex2;
+                caughtError = ex;
                 inputByte3 = 0;
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
@@ -77,10 +77,10 @@ namespace ServiceToolTestPlatform{
             try {
                 inputByte4 = Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(Microsoft.VisualBasic.CompilerServices.Operators.AndObject(Microsoft.VisualBasic.CompilerServices.Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + (118)][8], 24), (255)));
             }
-            catch (System.Exception ex3) {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex3);
+            catch (System.Exception ex) {
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 System.Exception caughtError;
-                caughtError = ex3;
+                caughtError = ex;
                 inputByte4 = 0;
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
@@ -310,10 +310,10 @@ namespace ServiceToolTestPlatform{
             try {
                 inputByte2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(Microsoft.VisualBasic.CompilerServices.Operators.AndObject(Microsoft.VisualBasic.CompilerServices.Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + (118)][9], 8), (255)));
             }
-            catch (System.Exception ex4) {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex4);
+            catch (System.Exception ex) {
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 System.Exception caughtError;
-                caughtError = ex4;
+                caughtError = ex;
                 inputByte2 = 0;
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
@@ -321,10 +321,10 @@ namespace ServiceToolTestPlatform{
             try {
                 inputByte3 = Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(Microsoft.VisualBasic.CompilerServices.Operators.AndObject(Microsoft.VisualBasic.CompilerServices.Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + (118)][9], 16), (255)));
             }
-            catch (System.Exception ex5) {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex5);
+            catch (System.Exception ex) {
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 System.Exception caughtError;
-                caughtError = ex5;
+                caughtError = ex;
                 inputByte3 = Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(Microsoft.VisualBasic.CompilerServices.Operators.AndObject(Microsoft.VisualBasic.CompilerServices.Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + (118)][9], 16), (255)));
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
@@ -332,10 +332,10 @@ namespace ServiceToolTestPlatform{
             try {
                 inputByte4 = Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(Microsoft.VisualBasic.CompilerServices.Operators.AndObject(Microsoft.VisualBasic.CompilerServices.Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + (118)][9], 24), (255)));
             }
-            catch (System.Exception ex6) {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex6);
+            catch (System.Exception ex) {
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 System.Exception caughtError;
-                caughtError = ex6;
+                caughtError = ex;
                 inputByte4 = Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(Microsoft.VisualBasic.CompilerServices.Operators.AndObject(Microsoft.VisualBasic.CompilerServices.Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + (118)][9], 24), (255)));
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
