@@ -241,10 +241,10 @@ namespace ServiceToolTestPlatform
 			}
 			Module1.DataTextFileTable.Rows[3][0] = "Number of Modules";
 			Module1.DataTextFileTable.Rows[3][1] = RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[11][24]);
-			byte FileData1 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[10][0], 255));
-			byte FileData2 = Conversions.ToByte(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[10][0], 8));
+			byte lowByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[10][0], 255));
+			byte highByte = Conversions.ToByte(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[10][0], 8));
 			Module1.DataTextFileTable.Rows[4][0] = "High Input Voltage";
-			if ((FileData1 & 2) == 2)
+			if ((lowByte & 2) == 2)
 			{
 				Module1.DataTextFileTable.Rows[4][1] = "Yes";
 			}
@@ -253,7 +253,7 @@ namespace ServiceToolTestPlatform
 				Module1.DataTextFileTable.Rows[4][1] = "No";
 			}
 			Module1.DataTextFileTable.Rows[5][0] = "Heater Installed";
-			if ((FileData1 & 64) == 64)
+			if ((lowByte & 64) == 64)
 			{
 				Module1.DataTextFileTable.Rows[5][1] = "Yes";
 			}
@@ -262,7 +262,7 @@ namespace ServiceToolTestPlatform
 				Module1.DataTextFileTable.Rows[5][1] = "No";
 			}
 			Module1.DataTextFileTable.Rows[6][0] = "Hot Gas Bypass Installed";
-			if ((FileData1 & 128) == 128)
+			if ((lowByte & 128) == 128)
 			{
 				Module1.DataTextFileTable.Rows[6][1] = "Yes";
 			}
@@ -271,7 +271,7 @@ namespace ServiceToolTestPlatform
 				Module1.DataTextFileTable.Rows[6][1] = "No";
 			}
 			Module1.DataTextFileTable.Rows[7][0] = "Damper 1 Installed";
-			if ((FileData1 & 16) == 16)
+			if ((lowByte & 16) == 16)
 			{
 				Module1.DataTextFileTable.Rows[7][1] = "Yes";
 			}
@@ -280,7 +280,7 @@ namespace ServiceToolTestPlatform
 				Module1.DataTextFileTable.Rows[7][1] = "No";
 			}
 			Module1.DataTextFileTable.Rows[8][0] = "Damper 2 Installed";
-			if ((FileData1 & 32) == 32)
+			if ((lowByte & 32) == 32)
 			{
 				Module1.DataTextFileTable.Rows[8][1] = "Yes";
 			}
@@ -288,8 +288,8 @@ namespace ServiceToolTestPlatform
 			{
 				Module1.DataTextFileTable.Rows[8][1] = "No";
 			}
-			FileData1 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][0], 255));
-			FileData2 = Conversions.ToByte(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8));
+			lowByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][0], 255));
+			highByte = Conversions.ToByte(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8));
 			Module1.DataTextFileTable.Rows[9][0] = "Software Version";
 			Module1.DataTextFileTable.Rows[9][1] = Operators.ConcatenateObject(Operators.ConcatenateObject("0", Operators.AddObject(Module1.DataTextFileTable.Rows[10][126], Operators.MultiplyObject(Module1.DataTextFileTable.Rows[10][127], 65536))), Module1.CVersionFromDecimal(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[10][125])));
 			Module1.DataTextFileTable.Rows[10][0] = "Customer ID";
@@ -396,7 +396,7 @@ namespace ServiceToolTestPlatform
 			}
 			
 			Module1.DataTextFileTable.Rows[7][3] = "PCA Enabled Bypass";
-			if ((FileData1 & 64) == 64)
+			if ((lowByte & 64) == 64)
 			{
 				Module1.DataTextFileTable.Rows[7][4] = "Yes";
 			}
@@ -405,7 +405,7 @@ namespace ServiceToolTestPlatform
 				Module1.DataTextFileTable.Rows[7][4] = "No";
 			}
 			Module1.DataTextFileTable.Rows[8][3] = "Remote Stop Normally Closed";
-			if ((FileData1 & 128) == 128)
+			if ((lowByte & 128) == 128)
 			{
 				Module1.DataTextFileTable.Rows[8][4] = "Yes";
 			}
@@ -414,7 +414,7 @@ namespace ServiceToolTestPlatform
 				Module1.DataTextFileTable.Rows[8][4] = "No";
 			}
 			Module1.DataTextFileTable.Rows[9][3] = "Hose Interlock Bypass";
-			if ((FileData2 & 1) == 1)
+			if ((highByte & 1) == 1)
 			{
 				Module1.DataTextFileTable.Rows[9][4] = "Yes";
 			}
