@@ -73,7 +73,6 @@ namespace ServiceToolTestPlatform
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     ProjectData.ClearProjectError();
                 }
             }
@@ -89,10 +88,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[1].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[1], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[1], SeriesCounter].Value));
                     }
-                    catch (Exception ex1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex1);
-                        Exception ex2 = ex1;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -114,10 +112,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[2].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[2], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[2], SeriesCounter].Value));
                     }
-                    catch (Exception ex2)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex2);
-                        Exception ex3 = ex2;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -139,10 +136,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[3].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[3], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[3], SeriesCounter].Value));
                     }
-                    catch (Exception ex3)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex3);
-                        Exception ex4 = ex3;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -164,10 +160,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[4].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[4], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[4], SeriesCounter].Value));
                     }
-                    catch (Exception ex4)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex4);
-                        Exception ex5 = ex4;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -189,10 +184,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[5].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[5], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[5], SeriesCounter].Value));
                     }
-                    catch (Exception ex5)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex5);
-                        Exception ex6 = ex5;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -214,10 +208,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[6].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[6], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[6], SeriesCounter].Value));
                     }
-                    catch (Exception ex6)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex6);
-                        Exception ex7 = ex6;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -239,10 +232,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[7].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[7], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[7], SeriesCounter].Value));
                     }
-                    catch (Exception ex7)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex7);
-                        Exception ex8 = ex7;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -264,10 +256,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[8].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[8], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[8], SeriesCounter].Value));
                     }
-                    catch (Exception ex8)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex8);
-                        Exception ex9 = ex8;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -289,10 +280,9 @@ namespace ServiceToolTestPlatform
                     {
                         RealTimeGraph.Series[9].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[9], SeriesCounter].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[9], SeriesCounter].Value));
                     }
-                    catch (Exception ex9)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex9);
-                        Exception ex10 = ex9;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -350,7 +340,6 @@ namespace ServiceToolTestPlatform
                         catch (Exception ex)
                         {
                             ProjectData.SetProjectError(ex);
-                            Exception ex1 = ex;
                             ProjectData.ClearProjectError();
                         }
 
