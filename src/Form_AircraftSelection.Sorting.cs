@@ -14,7 +14,7 @@ namespace ServiceToolTestPlatform
             int TempValue;
             DataColumn TempUserTextDataColumn;
             DataRow AFSDataRow;
-            int IndexA;
+            int RecordRow;
             ushort RowCrc = 0;
 
             // Any table left from a previous call is dropped before the sort rebuilds it.
@@ -58,81 +58,81 @@ namespace ServiceToolTestPlatform
             // record rows.
             TempUserTextFileTable.Rows[0][1] = 1;
 
-            for (IndexA = 1; IndexA <= 208; IndexA++)
+            for (RecordRow = 1; RecordRow <= 208; RecordRow++)
             {
                 // Cell 0 stores the zero-based record number, one less than the row index.
-                TempUserTextFileTable.Rows[IndexA][0] = IndexA - 1;
+                TempUserTextFileTable.Rows[RecordRow][0] = RecordRow - 1;
                 // The three airport code characters are stored as their character codes so the
                 // empty check on read-back can compare them with 0.
-                TempUserTextFileTable.Rows[IndexA][1] = Strings.Asc(IATACodeText[IndexA][0]);
-                TempUserTextFileTable.Rows[IndexA][2] = Strings.Asc(IATACodeText[IndexA][1]);
-                TempUserTextFileTable.Rows[IndexA][3] = Strings.Asc(IATACodeText[IndexA][2]);
+                TempUserTextFileTable.Rows[RecordRow][1] = Strings.Asc(IATACodeText[RecordRow][0]);
+                TempUserTextFileTable.Rows[RecordRow][2] = Strings.Asc(IATACodeText[RecordRow][1]);
+                TempUserTextFileTable.Rows[RecordRow][3] = Strings.Asc(IATACodeText[RecordRow][2]);
 
                 //Reserved
-                TempUserTextFileTable.Rows[IndexA][4] = 0;
+                TempUserTextFileTable.Rows[RecordRow][4] = 0;
 
-                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowSingleIndex[IndexA]));
+                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowSingleIndex[RecordRow]));
                 // Values are split into low byte and high byte cells so each cell fits one byte;
                 // values above 65535 would lose their upper bits here.
-                TempUserTextFileTable.Rows[IndexA][5] = TempValue & 0xFF;
-                TempUserTextFileTable.Rows[IndexA][6] = TempValue >> 8;
-                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowDualIndex[IndexA]));
-                TempUserTextFileTable.Rows[IndexA][7] = TempValue & 0xFF;
-                TempUserTextFileTable.Rows[IndexA][8] = TempValue >> 8;
-                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)4000, (decimal)50, PressureSingleIndex[IndexA]));
-                TempUserTextFileTable.Rows[IndexA][9] = TempValue & 0xFF;
-                TempUserTextFileTable.Rows[IndexA][10] = TempValue >> 8;
-                TempUserTextFileTable.Rows[IndexA][11] = AirFlowDualMax[IndexA] & 0xFF;
-                TempUserTextFileTable.Rows[IndexA][12] = AirFlowDualMax[IndexA] >> 8;
+                TempUserTextFileTable.Rows[RecordRow][5] = TempValue & 0xFF;
+                TempUserTextFileTable.Rows[RecordRow][6] = TempValue >> 8;
+                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowDualIndex[RecordRow]));
+                TempUserTextFileTable.Rows[RecordRow][7] = TempValue & 0xFF;
+                TempUserTextFileTable.Rows[RecordRow][8] = TempValue >> 8;
+                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)4000, (decimal)50, PressureSingleIndex[RecordRow]));
+                TempUserTextFileTable.Rows[RecordRow][9] = TempValue & 0xFF;
+                TempUserTextFileTable.Rows[RecordRow][10] = TempValue >> 8;
+                TempUserTextFileTable.Rows[RecordRow][11] = AirFlowDualMax[RecordRow] & 0xFF;
+                TempUserTextFileTable.Rows[RecordRow][12] = AirFlowDualMax[RecordRow] >> 8;
 
                 // Set Reserved, body type and category values 
-                switch (AircraftCategoryText[IndexA])
+                switch (AircraftCategoryText[RecordRow])
                 {
                     case "Other":
-                        TempUserTextFileTable.Rows[IndexA][13] = 0;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 0;
                         break;
                     case "Category A":
-                        TempUserTextFileTable.Rows[IndexA][13] = 1;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 1;
                         break;
                     case "Category B":
-                        TempUserTextFileTable.Rows[IndexA][13] = 2;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 2;
                         break;
                     case "Category C":
-                        TempUserTextFileTable.Rows[IndexA][13] = 3;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 3;
                         break;
                     case "Category D":
-                        TempUserTextFileTable.Rows[IndexA][13] = 4;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 4;
                         break;
                     case "Category E":
-                        TempUserTextFileTable.Rows[IndexA][13] = 5;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 5;
                         break;
                     case "Category F":
-                        TempUserTextFileTable.Rows[IndexA][13] = 6;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 6;
                         break;
                     default:
-                        TempUserTextFileTable.Rows[IndexA][13] = 0;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 0;
                         break;
                 }
 
-                TempValue = AircraftBodyTypeIndex[IndexA];
+                TempValue = AircraftBodyTypeIndex[RecordRow];
                 // Body type is shifted into the high nibble and added to the category; a body type
                 // above 15 would spill past the byte.
-                TempUserTextFileTable.Rows[IndexA][13] = Operators.AddObject(TempUserTextFileTable.Rows[IndexA][13], TempValue << 4);
+                TempUserTextFileTable.Rows[RecordRow][13] = Operators.AddObject(TempUserTextFileTable.Rows[RecordRow][13], TempValue << 4);
 
                 // Set Reserved and manufacturer.
-                if (AircraftMfrText[IndexA] == "Other")
+                if (AircraftMfrText[RecordRow] == "Other")
                 {
                     // "ZZZ" stands in for "Other" so these rows sort after every named
                     // manufacturer; it is only a sort key and is replaced by a numeric code in the
                     // second table.
-                    TempUserTextFileTable.Rows[IndexA][14] = "ZZZ";
+                    TempUserTextFileTable.Rows[RecordRow][14] = "ZZZ";
                 }
                 else
                 {
-                    TempUserTextFileTable.Rows[IndexA][14] = AircraftMfrText[IndexA];
+                    TempUserTextFileTable.Rows[RecordRow][14] = AircraftMfrText[RecordRow];
                 }
 
-                if (AircraftVisibleBool[IndexA] == true)
+                if (AircraftVisibleBool[RecordRow] == true)
                 {
                     TempValue = 1;
                 }
@@ -143,21 +143,21 @@ namespace ServiceToolTestPlatform
 
                 // Reserved
                 TempValue = TempValue + (0 << 1);
-                TempUserTextFileTable.Rows[IndexA][15] = TempValue;
+                TempUserTextFileTable.Rows[RecordRow][15] = TempValue;
 
                 // Reserved bit 0;
-                TempUserTextFileTable.Rows[IndexA][16] = 0;
+                TempUserTextFileTable.Rows[RecordRow][16] = 0;
 
                 // Set Aircraft Type                   
-                if (AircraftTypeText[IndexA] == "0")
+                if (AircraftTypeText[RecordRow] == "0")
                 {
                     // Type "0" becomes "Z999" so untyped rows sort last within a manufacturer; the
                     // second table maps "Z999" back to "0".
-                    TempUserTextFileTable.Rows[IndexA][17] = "Z999";
+                    TempUserTextFileTable.Rows[RecordRow][17] = "Z999";
                 }
                 else
                 {
-                    TempUserTextFileTable.Rows[IndexA][17] = AircraftTypeText[IndexA];
+                    TempUserTextFileTable.Rows[RecordRow][17] = AircraftTypeText[RecordRow];
                 }
 
             }
@@ -184,17 +184,17 @@ namespace ServiceToolTestPlatform
             {
                 // Grid row 0 holds the header row, so records are read back from grid rows 1 to
                 // 208, matching the slots the arrays were filled from.
-                for (IndexA = 1; IndexA <= 208; IndexA++)
+                for (RecordRow = 1; RecordRow <= 208; RecordRow++)
                 {
-                    IATACodeText[IndexA] = Conversions.ToString(Strings.Chr(Conversions.ToInteger(DataGridView2.Rows[IndexA].Cells[1].Value))) + Conversions.ToString(Strings.Chr(Conversions.ToInteger(DataGridView2.Rows[IndexA].Cells[2].Value))) + Conversions.ToString(Strings.Chr(Conversions.ToInteger(DataGridView2.Rows[IndexA].Cells[3].Value)));
+                    IATACodeText[RecordRow] = Conversions.ToString(Strings.Chr(Conversions.ToInteger(DataGridView2.Rows[RecordRow].Cells[1].Value))) + Conversions.ToString(Strings.Chr(Conversions.ToInteger(DataGridView2.Rows[RecordRow].Cells[2].Value))) + Conversions.ToString(Strings.Chr(Conversions.ToInteger(DataGridView2.Rows[RecordRow].Cells[3].Value)));
                     // Compute worst case page limits.
-                    if (Conversions.ToBoolean(IndexA < AFSMaxRecords & Operators.ConditionalCompareObjectEqual(DataGridView2.Rows[IndexA].Cells[1].Value, 0, false) & Operators.ConditionalCompareObjectEqual(DataGridView2.Rows[IndexA].Cells[2].Value, 0, false) & Operators.ConditionalCompareObjectEqual(DataGridView2.Rows[IndexA].Cells[3].Value, 0, false)))
+                    if (Conversions.ToBoolean(RecordRow < AFSMaxRecords & Operators.ConditionalCompareObjectEqual(DataGridView2.Rows[RecordRow].Cells[1].Value, 0, false) & Operators.ConditionalCompareObjectEqual(DataGridView2.Rows[RecordRow].Cells[2].Value, 0, false) & Operators.ConditionalCompareObjectEqual(DataGridView2.Rows[RecordRow].Cells[3].Value, 0, false)))
                     {
                         {
                             // Pages hold 16 records each, e.g. a stop at row 40 gives 3 pages. If
                             // no empty row is found, AFSMaxRecords stays 208 and AFSMaxPages keeps
                             // its previous value.
-                            AFSMaxRecords = (ushort)IndexA;
+                            AFSMaxRecords = (ushort)RecordRow;
 
                             if (AFSMaxRecords <= 16)
                             {
@@ -262,71 +262,71 @@ namespace ServiceToolTestPlatform
                     // Cells 5 and 6 rebuild the value as low byte + high byte * 256, e.g. 0x10 and
                     // 0x27 give 10000, which is then turned back into an index over the 2500 to
                     // 10000 range in steps of 50.
-                    AirFlowSingleIndex[IndexA] = (ushort)Module1.GetIndexvalue(2500, 10000, 50, Conversions.ToString(Operators.AddObject(DataGridView2.Rows[IndexA].Cells[5].Value, Operators.MultiplyObject(DataGridView2.Rows[IndexA].Cells[6].Value, 256))));
-                    AirFlowDualIndex[IndexA] = (ushort)Module1.GetIndexvalue(2500, 10000, 50, Conversions.ToString(Operators.AddObject(DataGridView2.Rows[IndexA].Cells[7].Value, Operators.MultiplyObject(DataGridView2.Rows[IndexA].Cells[8].Value, 256))));
+                    AirFlowSingleIndex[RecordRow] = (ushort)Module1.GetIndexvalue(2500, 10000, 50, Conversions.ToString(Operators.AddObject(DataGridView2.Rows[RecordRow].Cells[5].Value, Operators.MultiplyObject(DataGridView2.Rows[RecordRow].Cells[6].Value, 256))));
+                    AirFlowDualIndex[RecordRow] = (ushort)Module1.GetIndexvalue(2500, 10000, 50, Conversions.ToString(Operators.AddObject(DataGridView2.Rows[RecordRow].Cells[7].Value, Operators.MultiplyObject(DataGridView2.Rows[RecordRow].Cells[8].Value, 256))));
 
 
                     // The dual maximum is stored as a raw index, not a converted value, so it is
                     // reassembled without GetIndexvalue.
-                    AirFlowDualMax[IndexA] = Conversions.ToUShort(Operators.AddObject(DataGridView2.Rows[IndexA].Cells[11].Value, Operators.MultiplyObject(DataGridView2.Rows[IndexA].Cells[12].Value, 256)));
+                    AirFlowDualMax[RecordRow] = Conversions.ToUShort(Operators.AddObject(DataGridView2.Rows[RecordRow].Cells[11].Value, Operators.MultiplyObject(DataGridView2.Rows[RecordRow].Cells[12].Value, 256)));
 
 
-                    PressureSingleIndex[IndexA] = (ushort)Module1.GetIndexvalue(4000, 10000, 50, Conversions.ToString(Operators.AddObject(DataGridView2.Rows[IndexA].Cells[9].Value, Operators.MultiplyObject(DataGridView2.Rows[IndexA].Cells[10].Value, 256))));
+                    PressureSingleIndex[RecordRow] = (ushort)Module1.GetIndexvalue(4000, 10000, 50, Conversions.ToString(Operators.AddObject(DataGridView2.Rows[RecordRow].Cells[9].Value, Operators.MultiplyObject(DataGridView2.Rows[RecordRow].Cells[10].Value, 256))));
 
                     // Cell 13 packs the body type in the high nibble and the category in the low
                     // nibble, e.g. body type 2 with Category C gives 0x23 (35).
-                    TempValue = (int)(Conversions.ToInteger(DataGridView2.Rows[IndexA].Cells[13].Value) & 0xF0) >> 4;
+                    TempValue = (int)(Conversions.ToInteger(DataGridView2.Rows[RecordRow].Cells[13].Value) & 0xF0) >> 4;
 
-                    AircraftBodyTypeIndex[IndexA] = (ushort)TempValue;
+                    AircraftBodyTypeIndex[RecordRow] = (ushort)TempValue;
 
                     // Any category code above 6 falls into the default case and reads back as
                     // "Other".
-                    AircraftCategoryText[IndexA] = Conversions.ToString(Conversions.ToInteger(DataGridView2.Rows[IndexA].Cells[13].Value) & 0xF);
-                    switch (AircraftCategoryText[IndexA])
+                    AircraftCategoryText[RecordRow] = Conversions.ToString(Conversions.ToInteger(DataGridView2.Rows[RecordRow].Cells[13].Value) & 0xF);
+                    switch (AircraftCategoryText[RecordRow])
                     {
                         case "0":
-                            AircraftCategoryText[IndexA] = "Other";
+                            AircraftCategoryText[RecordRow] = "Other";
                             break;
                         case "1":
-                            AircraftCategoryText[IndexA] = "Category A";
+                            AircraftCategoryText[RecordRow] = "Category A";
                             break;
                         case "2":
-                            AircraftCategoryText[IndexA] = "Category B";
+                            AircraftCategoryText[RecordRow] = "Category B";
                             break;
                         case "3":
-                            AircraftCategoryText[IndexA] = "Category C";
+                            AircraftCategoryText[RecordRow] = "Category C";
                             break;
                         case "4":
-                            AircraftCategoryText[IndexA] = "Category D";
+                            AircraftCategoryText[RecordRow] = "Category D";
                             break;
                         case "5":
-                            AircraftCategoryText[IndexA] = "Category E";
+                            AircraftCategoryText[RecordRow] = "Category E";
                             break;
                         case "6":
-                            AircraftCategoryText[IndexA] = "Category F";
+                            AircraftCategoryText[RecordRow] = "Category F";
                             break;
                         default:
-                            AircraftCategoryText[IndexA] = "Other";
+                            AircraftCategoryText[RecordRow] = "Other";
                             break;
                     }
 
                     // The "ZZZ" sort key is read back as "Other" again.
-                    AircraftMfrText[IndexA] = Conversions.ToString(DataGridView2.Rows[IndexA].Cells[14].Value);
-                    if (AircraftMfrText[IndexA] == "ZZZ") AircraftMfrText[IndexA] = "Other";
+                    AircraftMfrText[RecordRow] = Conversions.ToString(DataGridView2.Rows[RecordRow].Cells[14].Value);
+                    if (AircraftMfrText[RecordRow] == "ZZZ") AircraftMfrText[RecordRow] = "Other";
 
                     // Only bit 0 of cell 15 carries visibility; the other bits are reserved.
-                    if ((Conversions.ToByte(Operators.AndObject(DataGridView2.Rows[IndexA].Cells[15].Value, 255)) & 1) == 1)
+                    if ((Conversions.ToByte(Operators.AndObject(DataGridView2.Rows[RecordRow].Cells[15].Value, 255)) & 1) == 1)
                     {
-                        AircraftVisibleBool[IndexA] = true;
+                        AircraftVisibleBool[RecordRow] = true;
                     }
                     else
                     {
-                        AircraftVisibleBool[IndexA] = false;
+                        AircraftVisibleBool[RecordRow] = false;
                     }
 
                     // The "Z999" sort key is read back as "0" again.
-                    AircraftTypeText[IndexA] = Conversions.ToString(DataGridView2.Rows[IndexA].Cells[17].Value);
-                    if (AircraftTypeText[IndexA] == "Z999") AircraftTypeText[IndexA] = "0";
+                    AircraftTypeText[RecordRow] = Conversions.ToString(DataGridView2.Rows[RecordRow].Cells[17].Value);
+                    if (AircraftTypeText[RecordRow] == "Z999") AircraftTypeText[RecordRow] = "0";
 
 
                 }
@@ -379,115 +379,115 @@ namespace ServiceToolTestPlatform
             //Sort the arrays
             TempUserTextFileTable.Rows[0][0] = "WELNEZO-AIRCRAFTDATA";
             TempUserTextFileTable.Rows[0][1] = 1;
-            for (IndexA = 1; IndexA <= 208; IndexA++)
+            for (RecordRow = 1; RecordRow <= 208; RecordRow++)
             {
-                TempUserTextFileTable.Rows[IndexA][0] = IndexA - 1;
-                TempUserTextFileTable.Rows[IndexA][1] = Strings.Asc(IATACodeText[IndexA][0]);
-                TempUserTextFileTable.Rows[IndexA][2] = Strings.Asc(IATACodeText[IndexA][1]);
-                TempUserTextFileTable.Rows[IndexA][3] = Strings.Asc(IATACodeText[IndexA][2]);
+                TempUserTextFileTable.Rows[RecordRow][0] = RecordRow - 1;
+                TempUserTextFileTable.Rows[RecordRow][1] = Strings.Asc(IATACodeText[RecordRow][0]);
+                TempUserTextFileTable.Rows[RecordRow][2] = Strings.Asc(IATACodeText[RecordRow][1]);
+                TempUserTextFileTable.Rows[RecordRow][3] = Strings.Asc(IATACodeText[RecordRow][2]);
 
                 //Reserved
-                TempUserTextFileTable.Rows[IndexA][4] = 0;
+                TempUserTextFileTable.Rows[RecordRow][4] = 0;
 
-                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowSingleIndex[IndexA]));
-                TempUserTextFileTable.Rows[IndexA][5] = TempValue & 0xFF;
-                TempUserTextFileTable.Rows[IndexA][6] = TempValue >> 8;
-                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowDualIndex[IndexA]));
-                TempUserTextFileTable.Rows[IndexA][7] = TempValue & 0xFF;
-                TempUserTextFileTable.Rows[IndexA][8] = TempValue >> 8;
-                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)4000, (decimal)50, PressureSingleIndex[IndexA]));
-                TempUserTextFileTable.Rows[IndexA][9] = TempValue & 0xFF;
-                TempUserTextFileTable.Rows[IndexA][10] = TempValue >> 8;
-                TempUserTextFileTable.Rows[IndexA][11] = (AirFlowDualMax[IndexA]) & 0xFF;
-                TempUserTextFileTable.Rows[IndexA][12] = (AirFlowDualMax[IndexA]) >> 8;
+                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowSingleIndex[RecordRow]));
+                TempUserTextFileTable.Rows[RecordRow][5] = TempValue & 0xFF;
+                TempUserTextFileTable.Rows[RecordRow][6] = TempValue >> 8;
+                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowDualIndex[RecordRow]));
+                TempUserTextFileTable.Rows[RecordRow][7] = TempValue & 0xFF;
+                TempUserTextFileTable.Rows[RecordRow][8] = TempValue >> 8;
+                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)4000, (decimal)50, PressureSingleIndex[RecordRow]));
+                TempUserTextFileTable.Rows[RecordRow][9] = TempValue & 0xFF;
+                TempUserTextFileTable.Rows[RecordRow][10] = TempValue >> 8;
+                TempUserTextFileTable.Rows[RecordRow][11] = (AirFlowDualMax[RecordRow]) & 0xFF;
+                TempUserTextFileTable.Rows[RecordRow][12] = (AirFlowDualMax[RecordRow]) >> 8;
 
-                switch (AircraftCategoryText[IndexA])
+                switch (AircraftCategoryText[RecordRow])
                 {
                     case "Other":
-                        TempUserTextFileTable.Rows[IndexA][13] = 0;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 0;
                         break;
                     case "Category A":
-                        TempUserTextFileTable.Rows[IndexA][13] = 1;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 1;
                         break;
                     case "Category B":
-                        TempUserTextFileTable.Rows[IndexA][13] = 2;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 2;
                         break;
                     case "Category C":
-                        TempUserTextFileTable.Rows[IndexA][13] = 3;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 3;
                         break;
                     case "Category D":
-                        TempUserTextFileTable.Rows[IndexA][13] = 4;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 4;
                         break;
                     case "Category E":
-                        TempUserTextFileTable.Rows[IndexA][13] = 5;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 5;
                         break;
                     case "Category F":
-                        TempUserTextFileTable.Rows[IndexA][13] = 6;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 6;
                         break;
                     default:
-                        TempUserTextFileTable.Rows[IndexA][13] = 0;
+                        TempUserTextFileTable.Rows[RecordRow][13] = 0;
                         break;
                 }
 
 
-                TempValue = (int)(AircraftBodyTypeIndex[IndexA]);
-                TempUserTextFileTable.Rows[IndexA][13] = Operators.AddObject(TempUserTextFileTable.Rows[IndexA][13], TempValue << 4);
+                TempValue = (int)(AircraftBodyTypeIndex[RecordRow]);
+                TempUserTextFileTable.Rows[RecordRow][13] = Operators.AddObject(TempUserTextFileTable.Rows[RecordRow][13], TempValue << 4);
 
-                switch (AircraftMfrText[IndexA])
+                switch (AircraftMfrText[RecordRow])
                 {
                     case "Other":
                         // Manufacturer names map to fixed codes 0 to 14; names not listed,
                         // including the "ZZZ" sort key, become 0.
-                        TempUserTextFileTable.Rows[IndexA][14] = 0;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 0;
                         break;
                     case "Airbus":
-                        TempUserTextFileTable.Rows[IndexA][14] = 1;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 1;
                         break;
                     case "Boeing":
-                        TempUserTextFileTable.Rows[IndexA][14] = 2;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 2;
                         break;
                     case "Embraer":
-                        TempUserTextFileTable.Rows[IndexA][14] = 3;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 3;
                         break;
                     case "Bombardier":
-                        TempUserTextFileTable.Rows[IndexA][14] = 4;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 4;
                         break;
                     case "Comac":
-                        TempUserTextFileTable.Rows[IndexA][14] = 5;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 5;
                         break;
                     case "Sukhoi":
-                        TempUserTextFileTable.Rows[IndexA][14] = 6;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 6;
                         break;
                     case "Ilyushin":
-                        TempUserTextFileTable.Rows[IndexA][14] = 7;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 7;
                         break;
                     case "Irkut":
-                        TempUserTextFileTable.Rows[IndexA][14] = 8;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 8;
                         break;
                     case "Tupolev":
-                        TempUserTextFileTable.Rows[IndexA][14] = 9;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 9;
                         break;
                     case "Antonov":
-                        TempUserTextFileTable.Rows[IndexA][14] = 10;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 10;
                         break;
                     case "Mitsubishi":
-                        TempUserTextFileTable.Rows[IndexA][14] = 11;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 11;
                         break;
                     case "Fokker":
-                        TempUserTextFileTable.Rows[IndexA][14] = 12;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 12;
                         break;
                     case "McDonnell Douglas":
-                        TempUserTextFileTable.Rows[IndexA][14] = 13;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 13;
                         break;
                     case "Bae":
-                        TempUserTextFileTable.Rows[IndexA][14] = 14;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 14;
                         break;
                     default:
-                        TempUserTextFileTable.Rows[IndexA][14] = 0;
+                        TempUserTextFileTable.Rows[RecordRow][14] = 0;
                         break;
                 }
 
-                if (AircraftVisibleBool[IndexA] == true)
+                if (AircraftVisibleBool[RecordRow] == true)
                 {
                     TempValue = 1;
                 }
@@ -497,7 +497,7 @@ namespace ServiceToolTestPlatform
                 }
 
                 TempValue = TempValue + (0 << 1);
-                TempUserTextFileTable.Rows[IndexA][15] = TempValue;
+                TempUserTextFileTable.Rows[RecordRow][15] = TempValue;
 
                 RowCrc = 0;
                 // The row check byte is a CRC-8 over cells 1 to 15 (polynomial 0x185, i.e.
@@ -508,7 +508,7 @@ namespace ServiceToolTestPlatform
                     // Each cell is XORed into the running value before its eight shifts; cell 14
                     // here already holds the numeric manufacturer code, so the checksum covers the
                     // code, not the name used for sorting.
-                    RowCrc = (ushort)(RowCrc ^ Convert.ToInt64(Module1.GetValueFromText(Conversions.ToString(TempUserTextFileTable.Rows[IndexA][CrcByteIndex]))));
+                    RowCrc = (ushort)(RowCrc ^ Convert.ToInt64(Module1.GetValueFromText(Conversions.ToString(TempUserTextFileTable.Rows[RecordRow][CrcByteIndex]))));
                     for (ushort CrcBitCount = 0; CrcBitCount <= 7; CrcBitCount++)
                     {
                         RowCrc <<= 1;
@@ -524,15 +524,15 @@ namespace ServiceToolTestPlatform
 
                 // Only the low byte is stored; bit 8 is always cleared by the XOR with 0x185
                 // before this point.
-                TempUserTextFileTable.Rows[IndexA][16] = RowCrc & 0xFF;
+                TempUserTextFileTable.Rows[RecordRow][16] = RowCrc & 0xFF;
 
-                switch (AircraftTypeText[IndexA])
+                switch (AircraftTypeText[RecordRow])
                 {
                     case "Z999":
-                        TempUserTextFileTable.Rows[IndexA][17] = "0";
+                        TempUserTextFileTable.Rows[RecordRow][17] = "0";
                         break;
                     default:
-                        TempUserTextFileTable.Rows[IndexA][17] = AircraftTypeText[IndexA];
+                        TempUserTextFileTable.Rows[RecordRow][17] = AircraftTypeText[RecordRow];
                         break;
                 }
 
