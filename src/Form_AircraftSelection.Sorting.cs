@@ -11,7 +11,7 @@ namespace ServiceToolTestPlatform
     {
         private void SortAFSDisplayedValues()
         {
-            int TempValue;
+            int FieldValue;
             DataColumn TempUserTextDataColumn;
             DataRow AFSDataRow;
             int RecordRow;
@@ -71,17 +71,17 @@ namespace ServiceToolTestPlatform
                 //Reserved
                 TempUserTextFileTable.Rows[RecordRow][4] = 0;
 
-                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowSingleIndex[RecordRow]));
+                FieldValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowSingleIndex[RecordRow]));
                 // Values are split into low byte and high byte cells so each cell fits one byte;
                 // values above 65535 would lose their upper bits here.
-                TempUserTextFileTable.Rows[RecordRow][5] = TempValue & 0xFF;
-                TempUserTextFileTable.Rows[RecordRow][6] = TempValue >> 8;
-                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowDualIndex[RecordRow]));
-                TempUserTextFileTable.Rows[RecordRow][7] = TempValue & 0xFF;
-                TempUserTextFileTable.Rows[RecordRow][8] = TempValue >> 8;
-                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)4000, (decimal)50, PressureSingleIndex[RecordRow]));
-                TempUserTextFileTable.Rows[RecordRow][9] = TempValue & 0xFF;
-                TempUserTextFileTable.Rows[RecordRow][10] = TempValue >> 8;
+                TempUserTextFileTable.Rows[RecordRow][5] = FieldValue & 0xFF;
+                TempUserTextFileTable.Rows[RecordRow][6] = FieldValue >> 8;
+                FieldValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowDualIndex[RecordRow]));
+                TempUserTextFileTable.Rows[RecordRow][7] = FieldValue & 0xFF;
+                TempUserTextFileTable.Rows[RecordRow][8] = FieldValue >> 8;
+                FieldValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)4000, (decimal)50, PressureSingleIndex[RecordRow]));
+                TempUserTextFileTable.Rows[RecordRow][9] = FieldValue & 0xFF;
+                TempUserTextFileTable.Rows[RecordRow][10] = FieldValue >> 8;
                 TempUserTextFileTable.Rows[RecordRow][11] = AirFlowDualMax[RecordRow] & 0xFF;
                 TempUserTextFileTable.Rows[RecordRow][12] = AirFlowDualMax[RecordRow] >> 8;
 
@@ -114,10 +114,10 @@ namespace ServiceToolTestPlatform
                         break;
                 }
 
-                TempValue = AircraftBodyTypeIndex[RecordRow];
+                FieldValue = AircraftBodyTypeIndex[RecordRow];
                 // Body type is shifted into the high nibble and added to the category; a body type
                 // above 15 would spill past the byte.
-                TempUserTextFileTable.Rows[RecordRow][13] = Operators.AddObject(TempUserTextFileTable.Rows[RecordRow][13], TempValue << 4);
+                TempUserTextFileTable.Rows[RecordRow][13] = Operators.AddObject(TempUserTextFileTable.Rows[RecordRow][13], FieldValue << 4);
 
                 // Set Reserved and manufacturer.
                 if (AircraftMfrText[RecordRow] == "Other")
@@ -134,16 +134,16 @@ namespace ServiceToolTestPlatform
 
                 if (AircraftVisibleBool[RecordRow] == true)
                 {
-                    TempValue = 1;
+                    FieldValue = 1;
                 }
                 else
                 {
-                    TempValue = 0;
+                    FieldValue = 0;
                 }
 
                 // Reserved
-                TempValue = TempValue + (0 << 1);
-                TempUserTextFileTable.Rows[RecordRow][15] = TempValue;
+                FieldValue = FieldValue + (0 << 1);
+                TempUserTextFileTable.Rows[RecordRow][15] = FieldValue;
 
                 // Reserved bit 0;
                 TempUserTextFileTable.Rows[RecordRow][16] = 0;
@@ -275,9 +275,9 @@ namespace ServiceToolTestPlatform
 
                     // Cell 13 packs the body type in the high nibble and the category in the low
                     // nibble, e.g. body type 2 with Category C gives 0x23 (35).
-                    TempValue = (int)(Conversions.ToInteger(DataGridView2.Rows[RecordRow].Cells[13].Value) & 0xF0) >> 4;
+                    FieldValue = (int)(Conversions.ToInteger(DataGridView2.Rows[RecordRow].Cells[13].Value) & 0xF0) >> 4;
 
-                    AircraftBodyTypeIndex[RecordRow] = (ushort)TempValue;
+                    AircraftBodyTypeIndex[RecordRow] = (ushort)FieldValue;
 
                     // Any category code above 6 falls into the default case and reads back as
                     // "Other".
@@ -389,15 +389,15 @@ namespace ServiceToolTestPlatform
                 //Reserved
                 TempUserTextFileTable.Rows[RecordRow][4] = 0;
 
-                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowSingleIndex[RecordRow]));
-                TempUserTextFileTable.Rows[RecordRow][5] = TempValue & 0xFF;
-                TempUserTextFileTable.Rows[RecordRow][6] = TempValue >> 8;
-                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowDualIndex[RecordRow]));
-                TempUserTextFileTable.Rows[RecordRow][7] = TempValue & 0xFF;
-                TempUserTextFileTable.Rows[RecordRow][8] = TempValue >> 8;
-                TempValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)4000, (decimal)50, PressureSingleIndex[RecordRow]));
-                TempUserTextFileTable.Rows[RecordRow][9] = TempValue & 0xFF;
-                TempUserTextFileTable.Rows[RecordRow][10] = TempValue >> 8;
+                FieldValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowSingleIndex[RecordRow]));
+                TempUserTextFileTable.Rows[RecordRow][5] = FieldValue & 0xFF;
+                TempUserTextFileTable.Rows[RecordRow][6] = FieldValue >> 8;
+                FieldValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)2500, (decimal)50, AirFlowDualIndex[RecordRow]));
+                TempUserTextFileTable.Rows[RecordRow][7] = FieldValue & 0xFF;
+                TempUserTextFileTable.Rows[RecordRow][8] = FieldValue >> 8;
+                FieldValue = Convert.ToInt32(Module1.GetValueFromIndex((decimal)4000, (decimal)50, PressureSingleIndex[RecordRow]));
+                TempUserTextFileTable.Rows[RecordRow][9] = FieldValue & 0xFF;
+                TempUserTextFileTable.Rows[RecordRow][10] = FieldValue >> 8;
                 TempUserTextFileTable.Rows[RecordRow][11] = (AirFlowDualMax[RecordRow]) & 0xFF;
                 TempUserTextFileTable.Rows[RecordRow][12] = (AirFlowDualMax[RecordRow]) >> 8;
 
@@ -430,8 +430,8 @@ namespace ServiceToolTestPlatform
                 }
 
 
-                TempValue = (int)(AircraftBodyTypeIndex[RecordRow]);
-                TempUserTextFileTable.Rows[RecordRow][13] = Operators.AddObject(TempUserTextFileTable.Rows[RecordRow][13], TempValue << 4);
+                FieldValue = (int)(AircraftBodyTypeIndex[RecordRow]);
+                TempUserTextFileTable.Rows[RecordRow][13] = Operators.AddObject(TempUserTextFileTable.Rows[RecordRow][13], FieldValue << 4);
 
                 switch (AircraftMfrText[RecordRow])
                 {
@@ -489,15 +489,15 @@ namespace ServiceToolTestPlatform
 
                 if (AircraftVisibleBool[RecordRow] == true)
                 {
-                    TempValue = 1;
+                    FieldValue = 1;
                 }
                 else
                 {
-                    TempValue = 0;
+                    FieldValue = 0;
                 }
 
-                TempValue = TempValue + (0 << 1);
-                TempUserTextFileTable.Rows[RecordRow][15] = TempValue;
+                FieldValue = FieldValue + (0 << 1);
+                TempUserTextFileTable.Rows[RecordRow][15] = FieldValue;
 
                 RowCrc = 0;
                 // The row check byte is a CRC-8 over cells 1 to 15 (polynomial 0x185, i.e.
