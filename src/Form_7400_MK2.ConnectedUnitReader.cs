@@ -209,7 +209,7 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[8][1] = Module1.CustAddressFromDecimal(Conversions.ToDecimal(IDParameters[10])) + ":" + Module1.CustAddressFromDecimal(Conversions.ToDecimal(IDParameters[11])) + ":" + Module1.CustAddressFromDecimal(Conversions.ToDecimal(IDParameters[12]));
             Module1.DataTextFileTable.Rows[0][3] = "SETUP VALUES";
             byte TempDecimal1 = checked((byte)(SetupParameters[0] & 255));
-            byte TempDecimal2 = checked((byte)(SetupParameters[0] >> 8));
+            byte SetupWord0HighByte = checked((byte)(SetupParameters[0] >> 8));
             Module1.DataTextFileTable.Rows[8][3] = "Fan Control";
             if ((TempDecimal1 & 8) == 8)
             {
@@ -229,7 +229,7 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[1][4] = "Enabled";
             }
             Module1.DataTextFileTable.Rows[2][3] = "GPU Enabled";
-            if ((TempDecimal2 & 1) == 1)
+            if ((SetupWord0HighByte & 1) == 1)
             {
                 Module1.DataTextFileTable.Rows[2][4] = "Bypassed";
             }
@@ -238,7 +238,7 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[2][4] = "Enabled";
             }
             Module1.DataTextFileTable.Rows[3][3] = "Aircraft Connector Detection";
-            if ((TempDecimal2 & 2) == 2)
+            if ((SetupWord0HighByte & 2) == 2)
             {
                 Module1.DataTextFileTable.Rows[3][4] = "Disabled";
             }
@@ -247,7 +247,7 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[3][4] = "Enabled";
             }
             Module1.DataTextFileTable.Rows[4][3] = "Plug Temperature";
-            if ((TempDecimal2 & 8) == 8)
+            if ((SetupWord0HighByte & 8) == 8)
             {
                 Module1.DataTextFileTable.Rows[4][4] = "Normally Closed";
             }
@@ -256,7 +256,7 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[4][4] = "Normally Open";
             }
             Module1.DataTextFileTable.Rows[9][3] = "Output Mode";
-            if ((TempDecimal2 & 16) == 16)
+            if ((SetupWord0HighByte & 16) == 16)
             {
                 Module1.DataTextFileTable.Rows[9][4] = "Individual";
             }
@@ -265,9 +265,9 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[9][4] = "Simultaneous";
             }
             StatusBarValue = 7;
-            byte TempDecimal3 = checked((byte)(SetupParameters[1] >> 8));
+            byte SetupWord1HighByte = checked((byte)(SetupParameters[1] >> 8));
             Module1.DataTextFileTable.Rows[5][3] = "Menu Lock";
-            if ((TempDecimal3 & 16) == 16)
+            if ((SetupWord1HighByte & 16) == 16)
             {
                 Module1.DataTextFileTable.Rows[5][4] = "Enabled";
             }
