@@ -1518,10 +1518,10 @@ namespace ServiceToolTestPlatform
             tempcounter = 118;
             do
             {
-                long TempLong = BlackBox[checked(tempcounter - 118), 127];
-                TempLong = TempLong << 16;
-                TempLong = checked(TempLong + BlackBox[tempcounter - 118, 126]);
-                var pTime = new TimeSpan(checked(10000000L * TempLong));
+                long EngineSeconds = BlackBox[checked(tempcounter - 118), 127];
+                EngineSeconds = EngineSeconds << 16;
+                EngineSeconds = checked(EngineSeconds + BlackBox[tempcounter - 118, 126]);
+                var pTime = new TimeSpan(checked(10000000L * EngineSeconds));
                 Module1.DataTextFileTable.Rows[tempcounter][62] = pTime.Days.ToString("00") + ":" + pTime.Hours.ToString("00") + ":" + pTime.Minutes.ToString("00") + ":" + pTime.Seconds.ToString("00");
                 tempcounter = checked(tempcounter + 1);
             }
