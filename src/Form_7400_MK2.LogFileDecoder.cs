@@ -116,11 +116,11 @@ namespace ServiceToolTestPlatform {
 				}
 			}
 			
-			byte Key0 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[10][0], 0xFF));
-			byte Key1 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[10][0], 8), 0xFF));
+			byte Word0LowByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[10][0], 0xFF));
+			byte Word0HighByte = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[10][0], 8), 0xFF));
 			
 			Module1.DataTextFileTable.Rows[5][0] = "High Input Voltage";
-			if (((Key0 & 0x2) == 0x2)) {
+			if (((Word0LowByte & 0x2) == 0x2)) {
 				Module1.DataTextFileTable.Rows[5][1] = "Yes";
 			} else {
 				Module1.DataTextFileTable.Rows[5][1] = "No";
@@ -151,35 +151,35 @@ namespace ServiceToolTestPlatform {
 			//Setup button
 			Module1.DataTextFileTable.Rows[0][3] = "SETUP VALUES";
 			
-			Key0 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][0], 0xFF));
-			Key1 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8), 0xFF));
+			Word0LowByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][0], 0xFF));
+			Word0HighByte = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8), 0xFF));
 			
 			Module1.DataTextFileTable.Rows[1][3] = "Interlock Bypassed";
-			if (((Key0 & 0x10) == 0x10)) {
+			if (((Word0LowByte & 0x10) == 0x10)) {
 				Module1.DataTextFileTable.Rows[1][4] = "Yes";
 			} else {
 				Module1.DataTextFileTable.Rows[1][4] = "No";
 			}
 			Module1.DataTextFileTable.Rows[2][3] = "GPU Enabled";
-			if (((Key1 & 0x1) == 0x1)) {
+			if (((Word0HighByte & 0x1) == 0x1)) {
 				Module1.DataTextFileTable.Rows[2][4] = "Yes";
 			} else {
 				Module1.DataTextFileTable.Rows[2][4] = "No";
 			}
 			Module1.DataTextFileTable.Rows[3][3] = "Aircraft Connector Insertion";
-			if (((Key1 & 0x2) == 0x2)) {
+			if (((Word0HighByte & 0x2) == 0x2)) {
 				Module1.DataTextFileTable.Rows[3][4] = "Disabled";
 			} else {
 				Module1.DataTextFileTable.Rows[3][4] = "Enabled";
 			}
 			Module1.DataTextFileTable.Rows[4][3] = "Plug Temp";
-			if (((Key1 & 0x8) == 0x8)) {
+			if (((Word0HighByte & 0x8) == 0x8)) {
 				Module1.DataTextFileTable.Rows[4][4] = "Normally Closed";
 			} else {
 				Module1.DataTextFileTable.Rows[4][4] = "Normally Open";
 			}
 			Module1.DataTextFileTable.Rows[5][3] = "Output Mode";
-			if (((Key1 & 0x10) == 0x10)) {
+			if (((Word0HighByte & 0x10) == 0x10)) {
 				Module1.DataTextFileTable.Rows[5][4] = "Single Use";
 			} else {
 				Module1.DataTextFileTable.Rows[5][4] = "Simultaneous Use";
