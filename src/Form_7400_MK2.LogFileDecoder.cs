@@ -476,12 +476,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[19];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[18];
-			TimeSpan TS1 = new TimeSpan(10000000 * (long)Value1);
+			TimeSpan Battery1TimeUsed = new TimeSpan(10000000 * (long)Value1);
 			Module1.DataTextFileTable.Rows[1][22] =
-				TS1.Days.ToString("00") + ":" +
-				TS1.Hours.ToString("00") + ":" +
-				TS1.Minutes.ToString("00") + ":" +
-				TS1.Seconds.ToString("00");
+				Battery1TimeUsed.Days.ToString("00") + ":" +
+				Battery1TimeUsed.Hours.ToString("00") + ":" +
+				Battery1TimeUsed.Minutes.ToString("00") + ":" +
+				Battery1TimeUsed.Seconds.ToString("00");
 			Module1.DataTextFileTable.Rows[0][23] = "Power Used";
 			Value1 = BMSLogParameters[21];
 			Value1 *= 65536;
@@ -513,12 +513,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[67];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[66];
-			TimeSpan TS2 = new TimeSpan(10000000 * (long)Value1);
+			TimeSpan Battery2TimeUsed = new TimeSpan(10000000 * (long)Value1);
 			Module1.DataTextFileTable.Rows[2][22] =
-				TS2.Days.ToString("00") + ":" +
-				TS2.Hours.ToString("00") + ":" +
-				TS2.Minutes.ToString("00") + ":" +
-				TS2.Seconds.ToString("00");
+				Battery2TimeUsed.Days.ToString("00") + ":" +
+				Battery2TimeUsed.Hours.ToString("00") + ":" +
+				Battery2TimeUsed.Minutes.ToString("00") + ":" +
+				Battery2TimeUsed.Seconds.ToString("00");
 			Value1 = BMSLogParameters[69];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[68];
@@ -548,12 +548,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[115];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[114];
-			TimeSpan TS3 = new TimeSpan(10000000 * (long)Value1);
+			TimeSpan Battery3TimeUsed = new TimeSpan(10000000 * (long)Value1);
 			Module1.DataTextFileTable.Rows[3][22] =
-				TS3.Days.ToString("00") + ":" +
-				TS3.Hours.ToString("00") + ":" +
-				TS3.Minutes.ToString("00") + ":" +
-				TS3.Seconds.ToString("00");
+				Battery3TimeUsed.Days.ToString("00") + ":" +
+				Battery3TimeUsed.Hours.ToString("00") + ":" +
+				Battery3TimeUsed.Minutes.ToString("00") + ":" +
+				Battery3TimeUsed.Seconds.ToString("00");
 			Value1 = BMSLogParameters[117];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[116];
@@ -583,12 +583,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[163];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[162];
-			TimeSpan TS4 = new TimeSpan(10000000 * (long)Value1);
+			TimeSpan Battery4TimeUsed = new TimeSpan(10000000 * (long)Value1);
 			Module1.DataTextFileTable.Rows[4][22] =
-				TS4.Days.ToString("00") + ":" +
-				TS4.Hours.ToString("00") + ":" +
-				TS4.Minutes.ToString("00") + ":" +
-				TS4.Seconds.ToString("00");
+				Battery4TimeUsed.Days.ToString("00") + ":" +
+				Battery4TimeUsed.Hours.ToString("00") + ":" +
+				Battery4TimeUsed.Minutes.ToString("00") + ":" +
+				Battery4TimeUsed.Seconds.ToString("00");
 			Value1 = BMSLogParameters[165];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[164];
@@ -640,12 +640,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = Convert.ToInt64(Module1.DataTextFileTable.Rows[14][7]);
 			Value1 *= 65536;
 			Value1 = Convert.ToInt64(Operators.AddObject(Value1, Module1.DataTextFileTable.Rows[14][6]));
-			TimeSpan TS5 = new TimeSpan(10000000 * (long)Value1);
+			TimeSpan TotalRunTime = new TimeSpan(10000000 * (long)Value1);
 			Module1.DataTextFileTable.Rows[13][6] =
-				TS5.Days.ToString("00") + ":" +
-				TS5.Hours.ToString("00") + ":" +
-				TS5.Minutes.ToString("00") + ":" +
-				TS5.Seconds.ToString("00");
+				TotalRunTime.Days.ToString("00") + ":" +
+				TotalRunTime.Hours.ToString("00") + ":" +
+				TotalRunTime.Minutes.ToString("00") + ":" +
+				TotalRunTime.Seconds.ToString("00");
 			Module1.DataTextFileTable.Rows[13][7] = "Total Power Used";
 			Value1 = Convert.ToInt64(Module1.DataTextFileTable.Rows[14][9]);
 			Value1 *= 65536;
@@ -1431,12 +1431,12 @@ namespace ServiceToolTestPlatform {
 					Value1 = Convert.ToInt64(Module1.DataTextFileTable.Rows[i][127]);
 					Value1 *= 65536;
 					Value1 = Convert.ToInt64(Operators.AddObject(Value1, Module1.DataTextFileTable.Rows[i][126]));
-					TimeSpan TS6 = new TimeSpan(10000000 * (long)Value1);
+					TimeSpan EngineTime = new TimeSpan(10000000 * (long)Value1);
 					Module1.DataTextFileTable.Rows[i][54] =
-					TS6.Days.ToString("00") + ":" +
-					TS6.Hours.ToString("00") + ":" +
-					TS6.Minutes.ToString("00") + ":" +
-					TS6.Seconds.ToString("00");
+					EngineTime.Days.ToString("00") + ":" +
+					EngineTime.Hours.ToString("00") + ":" +
+					EngineTime.Minutes.ToString("00") + ":" +
+					EngineTime.Seconds.ToString("00");
 				}
 			}
 			
