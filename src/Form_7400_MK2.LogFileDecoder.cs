@@ -35,11 +35,11 @@ namespace ServiceToolTestPlatform {
 			}
 			
 			//Add 2 additional Rows to table
-			DataRow DataRow2;
-			DataRow2 = Module1.DataTextFileTable.NewRow();
-			Module1.DataTextFileTable.Rows.InsertAt(DataRow2, 12);
-			DataRow2 = Module1.DataTextFileTable.NewRow();
-			Module1.DataTextFileTable.Rows.InsertAt(DataRow2, 12);
+			DataRow ExtraRow;
+			ExtraRow = Module1.DataTextFileTable.NewRow();
+			Module1.DataTextFileTable.Rows.InsertAt(ExtraRow, 12);
+			ExtraRow = Module1.DataTextFileTable.NewRow();
+			Module1.DataTextFileTable.Rows.InsertAt(ExtraRow, 12);
 			
 			//Unit Configuration Items
 			Module1.DataTextFileTable.Rows[0][0] = "UNIT CONFIGURATION";
@@ -747,10 +747,10 @@ namespace ServiceToolTestPlatform {
 			}
 			
 			//Add 2 additional Rows to table
-			DataRow2 = Module1.DataTextFileTable.NewRow();
-			Module1.DataTextFileTable.Rows.InsertAt(DataRow2, 115);
-			DataRow2 = Module1.DataTextFileTable.NewRow();
-			Module1.DataTextFileTable.Rows.InsertAt(DataRow2, 115);
+			ExtraRow = Module1.DataTextFileTable.NewRow();
+			Module1.DataTextFileTable.Rows.InsertAt(ExtraRow, 115);
+			ExtraRow = Module1.DataTextFileTable.NewRow();
+			Module1.DataTextFileTable.Rows.InsertAt(ExtraRow, 115);
 			
 			//BlackBox Button
 			Module1.DataTextFileTable.Rows[116][0] = "BLACK BOX LOG";
