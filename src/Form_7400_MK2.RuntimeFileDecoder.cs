@@ -62,30 +62,30 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[5][1] = Module1.CustIDFromDecimal(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][121])) + Module1.CustIDFromDecimal(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][122])) + Module1.CustIDFromDecimal(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][123]));
 
             Module1.DataTextFileTable.Rows[0][3] = "SETUP VALUES";
-            byte Byte1 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][1], 255));
-            byte Byte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][1], 8), 255));
+            byte setupWord0LowByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][1], 255));
+            byte setupWord0HighByte = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][1], 8), 255));
             Module1.DataTextFileTable.Rows[1][3] = "Interlock Bypassed";
-            if ((Byte1 & 16) == 16)
+            if ((setupWord0LowByte & 16) == 16)
                 Module1.DataTextFileTable.Rows[1][4] = "Yes";
             else
                 Module1.DataTextFileTable.Rows[1][4] = "No";
             Module1.DataTextFileTable.Rows[2][3] = "GPU Enabled";
-            if ((Byte2 & 1) == 1)
+            if ((setupWord0HighByte & 1) == 1)
                 Module1.DataTextFileTable.Rows[2][4] = "Yes";
             else
                 Module1.DataTextFileTable.Rows[2][4] = "No";
             Module1.DataTextFileTable.Rows[3][3] = "Aircraft Connector Insertion";
-            if ((Byte2 & 2) == 2)
+            if ((setupWord0HighByte & 2) == 2)
                 Module1.DataTextFileTable.Rows[3][4] = "Disabled";
             else
                 Module1.DataTextFileTable.Rows[3][4] = "Enabled";
             Module1.DataTextFileTable.Rows[4][3] = "Plug Temp";
-            if ((Byte2 & 8) == 8)
+            if ((setupWord0HighByte & 8) == 8)
                 Module1.DataTextFileTable.Rows[4][4] = "Normally Closed";
             else
                 Module1.DataTextFileTable.Rows[4][4] = "Normally Open";
             Module1.DataTextFileTable.Rows[5][3] = "Output Mode";
-            if ((Byte2 & 16) == 16)
+            if ((setupWord0HighByte & 16) == 16)
                 Module1.DataTextFileTable.Rows[5][4] = "Single Use";
             else
                 Module1.DataTextFileTable.Rows[5][4] = "Simultaneous Use";
