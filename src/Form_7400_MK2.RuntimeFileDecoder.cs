@@ -151,8 +151,8 @@ namespace ServiceToolTestPlatform
 
 
             Module1.DataTextFileTable.Rows[3][12] = "Next Service Time";
-            string sCharDate = Conversion.Hex(Module1.DataTextFileTable.Rows[11][48]);
-            switch (sCharDate.Substring(Strings.Len(sCharDate) - 1, 1))
+            string nextServiceHex = Conversion.Hex(Module1.DataTextFileTable.Rows[11][48]);
+            switch (nextServiceHex.Substring(Strings.Len(nextServiceHex) - 1, 1))
             {
                 case "1":
                     {
@@ -227,23 +227,23 @@ namespace ServiceToolTestPlatform
                     }
             }
 
-            switch (Strings.Len(sCharDate))
+            switch (Strings.Len(nextServiceHex))
             {
                 case 2:
                     {
-                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + sCharDate.Substring(0, 1));
+                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + nextServiceHex.Substring(0, 1));
                         break;
                     }
 
                 case 3:
                     {
-                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + sCharDate.Substring(0, 2));
+                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + nextServiceHex.Substring(0, 2));
                         break;
                     }
 
                 case 4:
                     {
-                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + sCharDate.Substring(0, 3));
+                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + nextServiceHex.Substring(0, 3));
                         break;
                     }
             }
