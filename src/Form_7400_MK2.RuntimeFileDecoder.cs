@@ -271,8 +271,8 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[4][15] = "Time Used";
             iChargeTr1 = BMSLogParameters[19];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[18];
-            var timespan1 = new TimeSpan(10000000L * iChargeTr1);
-            Module1.DataTextFileTable.Rows[4][16] = timespan1.Days.ToString("00") + ":" + timespan1.Hours.ToString("00") + ":" + timespan1.Minutes.ToString("00") + ":" + timespan1.Seconds.ToString("00");
+            var battery1TimeUsed = new TimeSpan(10000000L * iChargeTr1);
+            Module1.DataTextFileTable.Rows[4][16] = battery1TimeUsed.Days.ToString("00") + ":" + battery1TimeUsed.Hours.ToString("00") + ":" + battery1TimeUsed.Minutes.ToString("00") + ":" + battery1TimeUsed.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[5][15] = "Power Used";
             iChargeTr1 = BMSLogParameters[21];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[20];
@@ -302,8 +302,8 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[4][18] = "Time Used";
             iChargeTr1 = BMSLogParameters[67];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[66];
-            var timespan2 = new TimeSpan(10000000L * iChargeTr1);
-            Module1.DataTextFileTable.Rows[4][19] = timespan2.Days.ToString("00") + ":" + timespan2.Hours.ToString("00") + ":" + timespan2.Minutes.ToString("00") + ":" + timespan2.Seconds.ToString("00");
+            var battery2TimeUsed = new TimeSpan(10000000L * iChargeTr1);
+            Module1.DataTextFileTable.Rows[4][19] = battery2TimeUsed.Days.ToString("00") + ":" + battery2TimeUsed.Hours.ToString("00") + ":" + battery2TimeUsed.Minutes.ToString("00") + ":" + battery2TimeUsed.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[5][18] = "Power Used";
             iChargeTr1 = BMSLogParameters[69];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[68];
@@ -333,8 +333,8 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[4][21] = "Time Used";
             iChargeTr1 = BMSLogParameters[115];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[114];
-            var timespan3 = new TimeSpan(10000000L * iChargeTr1);
-            Module1.DataTextFileTable.Rows[4][22] = timespan3.Days.ToString("00") + ":" + timespan3.Hours.ToString("00") + ":" + timespan3.Minutes.ToString("00") + ":" + timespan3.Seconds.ToString("00");
+            var battery3TimeUsed = new TimeSpan(10000000L * iChargeTr1);
+            Module1.DataTextFileTable.Rows[4][22] = battery3TimeUsed.Days.ToString("00") + ":" + battery3TimeUsed.Hours.ToString("00") + ":" + battery3TimeUsed.Minutes.ToString("00") + ":" + battery3TimeUsed.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[5][21] = "Power Used";
             iChargeTr1 = BMSLogParameters[117];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[116];
@@ -364,8 +364,8 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[4][24] = "Time Used";
             iChargeTr1 = BMSLogParameters[163];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[162];
-            var timespan4 = new TimeSpan(10000000L * iChargeTr1);
-            Module1.DataTextFileTable.Rows[4][25] = timespan4.Days.ToString("00") + ":" + timespan4.Hours.ToString("00") + ":" + timespan4.Minutes.ToString("00") + ":" + timespan4.Seconds.ToString("00");
+            var battery4TimeUsed = new TimeSpan(10000000L * iChargeTr1);
+            Module1.DataTextFileTable.Rows[4][25] = battery4TimeUsed.Days.ToString("00") + ":" + battery4TimeUsed.Hours.ToString("00") + ":" + battery4TimeUsed.Minutes.ToString("00") + ":" + battery4TimeUsed.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[5][24] = "Power Used";
             iChargeTr1 = BMSLogParameters[165];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[164];
@@ -854,8 +854,8 @@ namespace ServiceToolTestPlatform
                     Module1.DataTextFileTable.Rows[12][83] = "RE Time Used";
                     Int64 reTimeUsed = Conversions.ToLong(Module1.DataTextFileTable.Rows[i][96]);
                     reTimeUsed = Conversions.ToLong(Operators.AddObject(reTimeUsed << 16, Module1.DataTextFileTable.Rows[i][95]));
-                    var timespan5 = new TimeSpan(10000000L * reTimeUsed);
-                    Module1.DataTextFileTable.Rows[i][83] = timespan5.Days.ToString("00") + ":" + timespan5.Hours.ToString("00") + ":" + timespan5.Minutes.ToString("00") + ":" + timespan5.Seconds.ToString("00");
+                    var reTimeUsedSpan = new TimeSpan(10000000L * reTimeUsed);
+                    Module1.DataTextFileTable.Rows[i][83] = reTimeUsedSpan.Days.ToString("00") + ":" + reTimeUsedSpan.Hours.ToString("00") + ":" + reTimeUsedSpan.Minutes.ToString("00") + ":" + reTimeUsedSpan.Seconds.ToString("00");
                 }
                 catch (Exception ex)
                 {
