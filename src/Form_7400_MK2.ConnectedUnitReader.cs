@@ -313,8 +313,8 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[3][9] = "Max Grid Current";
             Module1.DataTextFileTable.Rows[3][10] = Strings.FormatNumber(Convert.ToDouble(SetupParameters[60]) / 1.0, 1) + " A";
             Module1.DataTextFileTable.Rows[4][9] = "Next Service Date";
-            string NSDString = Conversion.Hex(Conversions.ToInteger(SetupParameters[47]));
-            char LastChar = NSDString.Last();
+            string NextServiceHex = Conversion.Hex(Conversions.ToInteger(SetupParameters[47]));
+            char LastChar = NextServiceHex.Last();
             switch (LastChar)
             {
                 case '1':
@@ -395,24 +395,24 @@ namespace ServiceToolTestPlatform
                     break;
                 }
             }
-            int StringLength = Strings.Len(NSDString);
+            int StringLength = Strings.Len(NextServiceHex);
             switch (StringLength)
             {
                 case 2:
                 {
-                    Module1.DataTextFileTable.Rows[4][10] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[4][10], " "), Conversions.ToDecimal("&H" + NSDString.Substring(0, 1)));
+                    Module1.DataTextFileTable.Rows[4][10] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[4][10], " "), Conversions.ToDecimal("&H" + NextServiceHex.Substring(0, 1)));
                     break;
                 }
 
                 case 3:
                 {
-                    Module1.DataTextFileTable.Rows[4][10] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[4][10], " "), Conversions.ToDecimal("&H" + NSDString.Substring(0, 2)));
+                    Module1.DataTextFileTable.Rows[4][10] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[4][10], " "), Conversions.ToDecimal("&H" + NextServiceHex.Substring(0, 2)));
                     break;
                 }
 
                 case 4:
                 {
-                    Module1.DataTextFileTable.Rows[4][10] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[4][10], " "), Conversions.ToDecimal("&H" + NSDString.Substring(0, 3)));
+                    Module1.DataTextFileTable.Rows[4][10] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[4][10], " "), Conversions.ToDecimal("&H" + NextServiceHex.Substring(0, 3)));
                     break;
                 }
 
