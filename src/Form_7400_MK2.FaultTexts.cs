@@ -8,9 +8,9 @@ namespace ServiceToolTestPlatform
 	{
 		private string GetFaultText(string FaultNumber)
 		{
-			int num = checked((int)Math.Round(Conversion.Val(FaultNumber)));
+			int FaultCode = checked((int)Math.Round(Conversion.Val(FaultNumber)));
 			string result;
-			switch (num)
+			switch (FaultCode)
 			{
 			case 0:
 				result = Conversions.ToString(0);
