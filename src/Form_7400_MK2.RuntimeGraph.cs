@@ -142,12 +142,12 @@ namespace ServiceToolTestPlatform
 		{
 			//We could have as high as 10 sets of data with a max plot scale OF 0-everything
 			//Clear all graphs
-			int n = 0;
+			int SeriesIndex = 0;
 			do {
-				ChartMain.Series[n].Name = "Series" + Conversions.ToString(n);
-				ChartMain.Series[n].Points.Clear();
-				n++;
-			} while (n <= 9);
+				ChartMain.Series[SeriesIndex].Name = "Series" + Conversions.ToString(SeriesIndex);
+				ChartMain.Series[SeriesIndex].Points.Clear();
+				SeriesIndex++;
+			} while (SeriesIndex <= 9);
 
 			//Plot any 1 or all of the 10 series
 			//Series 1
