@@ -982,8 +982,8 @@ namespace ServiceToolTestPlatform
             tempcounter = 118;
             do
             {
-                int switchVar = BlackBox[checked(tempcounter - 118), 75];
-                switch (switchVar)
+                int Battery1Mode = BlackBox[checked(tempcounter - 118), 75];
+                switch (Battery1Mode)
                 {
                     case 0:
                     {
@@ -1093,8 +1093,8 @@ namespace ServiceToolTestPlatform
             tempcounter = 118;
             do
             {
-                int switchVar = BlackBox[checked(tempcounter - 118), 85];
-                switch (switchVar)
+                int Battery2Mode = BlackBox[checked(tempcounter - 118), 85];
+                switch (Battery2Mode)
                 {
                     case 0:
                     {
@@ -1204,8 +1204,8 @@ namespace ServiceToolTestPlatform
             tempcounter = 118;
             do
             {
-                int switchVar = BlackBox[checked(tempcounter - 118), 95];
-                switch (switchVar)
+                int Battery3Mode = BlackBox[checked(tempcounter - 118), 95];
+                switch (Battery3Mode)
                 {
                     case 0:
                     {
@@ -1315,8 +1315,8 @@ namespace ServiceToolTestPlatform
             tempcounter = 118;
             do
             {
-                int switchVar = BlackBox[checked(tempcounter - 118), 105];
-                switch (switchVar)
+                int Battery4Mode = BlackBox[checked(tempcounter - 118), 105];
+                switch (Battery4Mode)
                 {
                     case 0:
                     {
