@@ -56,30 +56,30 @@ namespace ServiceToolTestPlatform {
 			{
 				ARUInstalled = false;
 				Show270Data = false;
-				var switchValue_1 = Module1.DataTextFileTable.Rows[10][7];
-				if (Operators.ConditionalCompareObjectEqual(switchValue_1, 769, false)) {
+				var UnitTypeCode = Module1.DataTextFileTable.Rows[10][7];
+				if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 769, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 770, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 770, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Dual Output";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 771, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 771, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output, TRU";
 					ARUInstalled = true;
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 772, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 772, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output, ARU";
 					ARUInstalled = true;
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 775, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 775, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 270 VDC";
 					Show270Data = true;
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 777, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 777, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output, 270 VDC";
 					Show270Data = true;
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 785, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 785, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output, Range Extender";
 					ShowRangeExtender = true;
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 786, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 786, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output, Range Extender";
 					ShowRangeExtender = true;
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 788, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 788, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output, ARU, Range Extender";
 					ShowRangeExtender = true;
 					ARUInstalled = true;
@@ -90,26 +90,26 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[3][0] = "Power Rating";
 			{
-				var switchValue_2 = Module1.DataTextFileTable.Rows[10][8];
-				if (Operators.ConditionalCompareObjectEqual(switchValue_2, 1, false)) {
+				var PowerRatingCode = Module1.DataTextFileTable.Rows[10][8];
+				if (Operators.ConditionalCompareObjectEqual(PowerRatingCode, 1, false)) {
 					Module1.DataTextFileTable.Rows[3][1] = "30 kVA";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_2, 2, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(PowerRatingCode, 2, false)) {
 					Module1.DataTextFileTable.Rows[3][1] = "45 kVA";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_2, 3, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(PowerRatingCode, 3, false)) {
 					Module1.DataTextFileTable.Rows[3][1] = "60 kVA";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_2, 4, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(PowerRatingCode, 4, false)) {
 					Module1.DataTextFileTable.Rows[3][1] = "90 kVA";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_2, 5, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(PowerRatingCode, 5, false)) {
 					Module1.DataTextFileTable.Rows[3][1] = "120 kVA";
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[4][0] = "ARU Rating";
 			{
-				var switchValue_3 = Module1.DataTextFileTable.Rows[10][58];
-				if (Operators.ConditionalCompareObjectEqual(switchValue_3, 1, false)) {
+				var ARURatingCode = Module1.DataTextFileTable.Rows[10][58];
+				if (Operators.ConditionalCompareObjectEqual(ARURatingCode, 1, false)) {
 					Module1.DataTextFileTable.Rows[4][1] = "400 A";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_3, 0, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(ARURatingCode, 0, false)) {
 					Module1.DataTextFileTable.Rows[4][1] = "600 A";
 				} else {
 					Module1.DataTextFileTable.Rows[4][1] = "N/A";
@@ -278,12 +278,12 @@ namespace ServiceToolTestPlatform {
 				);
 			Module1.DataTextFileTable.Rows[6][9] = "ARU Interlock Bypassed";
 			{
-				var switchValue_4 = Module1.DataTextFileTable.Rows[11][38];
-				if (Operators.ConditionalCompareObjectEqual(switchValue_4, 0, false)) {
+				var ARUInterlockSetting = Module1.DataTextFileTable.Rows[11][38];
+				if (Operators.ConditionalCompareObjectEqual(ARUInterlockSetting, 0, false)) {
 					Module1.DataTextFileTable.Rows[6][10] = "Enabled";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_4, 1, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(ARUInterlockSetting, 1, false)) {
 					Module1.DataTextFileTable.Rows[6][10] = "Bypassed";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_4, 2, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(ARUInterlockSetting, 2, false)) {
 					Module1.DataTextFileTable.Rows[6][10] = "Disabled";
 				}
 			}
@@ -396,12 +396,12 @@ namespace ServiceToolTestPlatform {
 			Module1.DataTextFileTable.Rows[0][15] = "NETWORK";
 			Module1.DataTextFileTable.Rows[1][15] = "IP Mode";
 			{
-				var switchValue_5 = Module1.DataTextFileTable.Rows[11][13];
-				if (Operators.ConditionalCompareObjectEqual(switchValue_5, 0, false)) {
+				var IPModeCode = Module1.DataTextFileTable.Rows[11][13];
+				if (Operators.ConditionalCompareObjectEqual(IPModeCode, 0, false)) {
 					Module1.DataTextFileTable.Rows[1][16] = "Disabled";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_5, 1, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(IPModeCode, 1, false)) {
 					Module1.DataTextFileTable.Rows[1][16] = "Manual";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_5, 2, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(IPModeCode, 2, false)) {
 					Module1.DataTextFileTable.Rows[1][16] = "DHCP";
 				}
 			}
@@ -1390,26 +1390,26 @@ namespace ServiceToolTestPlatform {
 			Module1.DataTextFileTable.Rows[117][52] = "Engine Mode";
 			{
 				for (int i = 118; i <= 217; i++) {
-					var switchValue_6 = Module1.DataTextFileTable.Rows[i][122];
-					if (Operators.ConditionalCompareObjectEqual(switchValue_6, 0, false)) {
+					var EngineModeCode = Module1.DataTextFileTable.Rows[i][122];
+					if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 0, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "0: Not Installed";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 10, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 10, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "10: Off";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 20, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 20, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "20: Ignition On";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 30, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 30, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "30: Cranking";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 40, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 40, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "40: Engine Running";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 50, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 50, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "50: Cooling Down";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 60, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 60, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "60: Error Mode";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 120, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 120, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "120: Ignition Switching";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 130, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 130, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "130: Starter Switching";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 140, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 140, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "140: Run Mode Switching";
 					} else {
 						Module1.DataTextFileTable.Rows[i][52] = Module1.DataTextFileTable.Rows[i][122] + ": Unknown";
