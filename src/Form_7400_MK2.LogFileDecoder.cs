@@ -435,16 +435,16 @@ namespace ServiceToolTestPlatform {
 			
 			//Battery 1 Button
 			{
-				for (int i1 = 0; i1 <= 127; i1++) {
-					if (Information.IsDBNull(Module1.DataTextFileTable.Rows[216][i1])) {
-						BMSLogParameters[i1] = 0;
+				for (int Register = 0; Register <= 127; Register++) {
+					if (Information.IsDBNull(Module1.DataTextFileTable.Rows[216][Register])) {
+						BMSLogParameters[Register] = 0;
 					} else {
-						BMSLogParameters[i1] = Convert.ToInt32(Module1.DataTextFileTable.Rows[216][i1]);
+						BMSLogParameters[Register] = Convert.ToInt32(Module1.DataTextFileTable.Rows[216][Register]);
 					}
-					if (Information.IsDBNull(Module1.DataTextFileTable.Rows[217][i1])) {
-						BMSLogParameters[i1 + 128] = 0;
+					if (Information.IsDBNull(Module1.DataTextFileTable.Rows[217][Register])) {
+						BMSLogParameters[Register + 128] = 0;
 					} else {
-						BMSLogParameters[i1 + 128] = Convert.ToInt32(Module1.DataTextFileTable.Rows[217][i1]);
+						BMSLogParameters[Register + 128] = Convert.ToInt32(Module1.DataTextFileTable.Rows[217][Register]);
 					}
 				}
 			}
@@ -740,8 +740,8 @@ namespace ServiceToolTestPlatform {
 			
 			{
 				for (int i = 9; i <= 127; i++) {
-					for (int o = 13; o <= 114; o++) {
-						Module1.DataTextFileTable.Rows[o][i] = "";
+					for (int Row = 13; Row <= 114; Row++) {
+						Module1.DataTextFileTable.Rows[Row][i] = "";
 					}
 				}
 			}
