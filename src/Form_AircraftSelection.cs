@@ -23,20 +23,20 @@ namespace ServiceToolTestPlatform
 			// the failing row.
 			try
 			{
-				int c = 1;
+				int RecordRow = 1;
 				do
 				{
 					// The three code letters are stored one character code per column. The code is
 					// built even for the all-zero end row.
-					IATACodeDefaultText[c] = Conversions.ToString(Strings.Chr(Conversions.ToInteger(TempUserTextFileTable.Rows[c][1]))) + Conversions.ToString(Strings.Chr(Conversions.ToInteger(TempUserTextFileTable.Rows[c][2]))) + Conversions.ToString(Strings.Chr(Conversions.ToInteger(TempUserTextFileTable.Rows[c][3])));
+					IATACodeDefaultText[RecordRow] = Conversions.ToString(Strings.Chr(Conversions.ToInteger(TempUserTextFileTable.Rows[RecordRow][1]))) + Conversions.ToString(Strings.Chr(Conversions.ToInteger(TempUserTextFileTable.Rows[RecordRow][2]))) + Conversions.ToString(Strings.Chr(Conversions.ToInteger(TempUserTextFileTable.Rows[RecordRow][3])));
 					// A row whose three code columns are all 0 marks the end of the valid records.
-					// Once the count has been lowered to c, later rows fail c <
+					// Once the count has been lowered to RecordRow, later rows fail RecordRow <
 					// AFSMaxDefaultRecords, so only the first such row sets the count.
-					if (Conversions.ToBoolean(Operators.AndObject(c < AFSMaxDefaultRecords, Operators.AndObject(Operators.AndObject(Operators.CompareObjectEqual(TempUserTextFileTable.Rows[c][1], 0, false), Operators.CompareObjectEqual(TempUserTextFileTable.Rows[c][2], 0, false)), Operators.CompareObjectEqual(TempUserTextFileTable.Rows[c][3], 0, false)))))
+					if (Conversions.ToBoolean(Operators.AndObject(RecordRow < AFSMaxDefaultRecords, Operators.AndObject(Operators.AndObject(Operators.CompareObjectEqual(TempUserTextFileTable.Rows[RecordRow][1], 0, false), Operators.CompareObjectEqual(TempUserTextFileTable.Rows[RecordRow][2], 0, false)), Operators.CompareObjectEqual(TempUserTextFileTable.Rows[RecordRow][3], 0, false)))))
 					{
 						// The count is the index of the end row, since rows start at 1. Example:
 						// end row at 40 gives a count of 40.
-						AFSMaxDefaultRecords = (ushort)c;
+						AFSMaxDefaultRecords = (ushort)RecordRow;
 						// Pages hold 16 records each, so this gives ceil(count / 16). Example: 40
 						// gives 3 pages and 208 gives 13.
 						if (AFSMaxDefaultRecords <= 16)
@@ -95,132 +95,132 @@ namespace ServiceToolTestPlatform
 					// Each setting is a 16-bit value split over two columns, low byte first.
 					// Example: 16 and 39 give 16 + 39 * 256 = 10000. The checked cast throws if
 					// the result does not fit a ushort, and the catch then ends loading.
-					AirFlowSingleDefaultIndex[c] = checked((ushort)Module1.GetIndexvalue(new decimal(2500L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[c][5], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][6], 256)))));
-					AirFlowDualDefaultIndex[c] = checked((ushort)Module1.GetIndexvalue(new decimal(2500L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[c][7], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][8], 256)))));
-					PressureSingleDefaultIndex[c] = checked((ushort)Module1.GetIndexvalue(new decimal(4000L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[c][9], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][10], 256)))));
+					AirFlowSingleDefaultIndex[RecordRow] = checked((ushort)Module1.GetIndexvalue(new decimal(2500L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[RecordRow][5], Operators.MultiplyObject(TempUserTextFileTable.Rows[RecordRow][6], 256)))));
+					AirFlowDualDefaultIndex[RecordRow] = checked((ushort)Module1.GetIndexvalue(new decimal(2500L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[RecordRow][7], Operators.MultiplyObject(TempUserTextFileTable.Rows[RecordRow][8], 256)))));
+					PressureSingleDefaultIndex[RecordRow] = checked((ushort)Module1.GetIndexvalue(new decimal(4000L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[RecordRow][9], Operators.MultiplyObject(TempUserTextFileTable.Rows[RecordRow][10], 256)))));
 					// The max dual airflow is kept as the raw 16-bit value and is not passed
 					// through GetIndexvalue.
-					AirFlowDualMaxDefault[c] = Conversions.ToUShort(Operators.AddObject(TempUserTextFileTable.Rows[c][11], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][12], 256)));
+					AirFlowDualMaxDefault[RecordRow] = Conversions.ToUShort(Operators.AddObject(TempUserTextFileTable.Rows[RecordRow][11], Operators.MultiplyObject(TempUserTextFileTable.Rows[RecordRow][12], 256)));
 					// The upper nibble of column 13 is the body type. Example: 0x23 gives body
 					// type 2.
-					AircraftBodyTypeDefaultIndex[c] = (ushort)((Conversions.ToInteger(TempUserTextFileTable.Rows[c][13]) & 240) >> 4);
+					AircraftBodyTypeDefaultIndex[RecordRow] = (ushort)((Conversions.ToInteger(TempUserTextFileTable.Rows[RecordRow][13]) & 240) >> 4);
 					// The lower nibble of the same byte is the category. Example: 0x23 gives 3,
 					// shown as "Category C". Values 7 to 15 show as "Other".
-					AircraftCategoryDefaultText[c] = Conversions.ToString(Conversions.ToInteger(TempUserTextFileTable.Rows[c][13]) & 15);
-					string CategoryCode = AircraftCategoryDefaultText[c];
+					AircraftCategoryDefaultText[RecordRow] = Conversions.ToString(Conversions.ToInteger(TempUserTextFileTable.Rows[RecordRow][13]) & 15);
+					string CategoryCode = AircraftCategoryDefaultText[RecordRow];
 					if (Operators.CompareString(CategoryCode, Conversions.ToString(0), false) == 0)
 					{
-						AircraftCategoryDefaultText[c] = "Other";
+						AircraftCategoryDefaultText[RecordRow] = "Other";
 					}
 					else if (Operators.CompareString(CategoryCode, Conversions.ToString(1), false) == 0)
 					{
-						AircraftCategoryDefaultText[c] = "Category A";
+						AircraftCategoryDefaultText[RecordRow] = "Category A";
 					}
 					else if (Operators.CompareString(CategoryCode, Conversions.ToString(2), false) == 0)
 					{
-						AircraftCategoryDefaultText[c] = "Category B";
+						AircraftCategoryDefaultText[RecordRow] = "Category B";
 					}
 					else if (Operators.CompareString(CategoryCode, Conversions.ToString(3), false) == 0)
 					{
-						AircraftCategoryDefaultText[c] = "Category C";
+						AircraftCategoryDefaultText[RecordRow] = "Category C";
 					}
 					else if (Operators.CompareString(CategoryCode, Conversions.ToString(4), false) == 0)
 					{
-						AircraftCategoryDefaultText[c] = "Category D";
+						AircraftCategoryDefaultText[RecordRow] = "Category D";
 					}
 					else if (Operators.CompareString(CategoryCode, Conversions.ToString(5), false) == 0)
 					{
-						AircraftCategoryDefaultText[c] = "Category E";
+						AircraftCategoryDefaultText[RecordRow] = "Category E";
 					}
 					else if (Operators.CompareString(CategoryCode, Conversions.ToString(6), false) == 0)
 					{
-						AircraftCategoryDefaultText[c] = "Category F";
+						AircraftCategoryDefaultText[RecordRow] = "Category F";
 					}
 					else
 					{
-						AircraftCategoryDefaultText[c] = "Other";
+						AircraftCategoryDefaultText[RecordRow] = "Other";
 					}
 					// The manufacturer is the low 5 bits of column 14, giving 0 to 31. Only 1 to
 					// 14 have names; 0 and 15 to 31 show as "Other".
-					AircraftMfrDefaultText[c] = Conversions.ToString(Conversions.ToInteger(TempUserTextFileTable.Rows[c][14]) & 31);
-					string MfrCode = AircraftMfrDefaultText[c];
+					AircraftMfrDefaultText[RecordRow] = Conversions.ToString(Conversions.ToInteger(TempUserTextFileTable.Rows[RecordRow][14]) & 31);
+					string MfrCode = AircraftMfrDefaultText[RecordRow];
 					if (Operators.CompareString(MfrCode, Conversions.ToString(0), false) == 0)
 					{
-						AircraftMfrDefaultText[c] = "Other";
+						AircraftMfrDefaultText[RecordRow] = "Other";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(1), false) == 0)
 					{
-						AircraftMfrDefaultText[c] = "Airbus";
+						AircraftMfrDefaultText[RecordRow] = "Airbus";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(2), false) == 0)
 					{
-						AircraftMfrDefaultText[c] = "Boeing";
+						AircraftMfrDefaultText[RecordRow] = "Boeing";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(3), false) == 0)
 					{
-						AircraftMfrDefaultText[c] = "Embraer";
+						AircraftMfrDefaultText[RecordRow] = "Embraer";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(4), false) == 0)
 					{
-						AircraftMfrDefaultText[c] = "Bombardier";
+						AircraftMfrDefaultText[RecordRow] = "Bombardier";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(5), false) == 0)
 					{
-						AircraftMfrDefaultText[c] = "Comac";
+						AircraftMfrDefaultText[RecordRow] = "Comac";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(6), false) == 0)
 					{
-						AircraftMfrDefaultText[c] = "Sukhoi";
+						AircraftMfrDefaultText[RecordRow] = "Sukhoi";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(7), false) == 0)
 					{
-						AircraftMfrDefaultText[c] = "Ilyushin";
+						AircraftMfrDefaultText[RecordRow] = "Ilyushin";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(8), false) == 0)
 					{
-						AircraftMfrDefaultText[c] = "Irkut";
+						AircraftMfrDefaultText[RecordRow] = "Irkut";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(9), false) == 0)
 					{
-						AircraftMfrDefaultText[c] = "Tupolev";
+						AircraftMfrDefaultText[RecordRow] = "Tupolev";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(10), false) == 0)
 					{
-						AircraftMfrDefaultText[c] = "Antonov";
+						AircraftMfrDefaultText[RecordRow] = "Antonov";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(11), false) == 0)
 					{
-						AircraftMfrDefaultText[c] = "Mitsubishi";
+						AircraftMfrDefaultText[RecordRow] = "Mitsubishi";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(12), false) == 0)
 					{
-						AircraftMfrDefaultText[c] = "Fokker";
+						AircraftMfrDefaultText[RecordRow] = "Fokker";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(13), false) == 0)
 					{
-						AircraftMfrDefaultText[c] = "McDonnell Douglas";
+						AircraftMfrDefaultText[RecordRow] = "McDonnell Douglas";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(14), false) == 0)
 					{
-						AircraftMfrDefaultText[c] = "Bae";
+						AircraftMfrDefaultText[RecordRow] = "Bae";
 					}
 					else
 					{
-						AircraftMfrDefaultText[c] = "Other";
+						AircraftMfrDefaultText[RecordRow] = "Other";
 					}
 					// Only bit 0 of column 15 sets visibility. The other bits are ignored.
-					if ((Conversions.ToByte(Operators.AndObject(TempUserTextFileTable.Rows[c][15], 255)) & 1) == 1)
+					if ((Conversions.ToByte(Operators.AndObject(TempUserTextFileTable.Rows[RecordRow][15], 255)) & 1) == 1)
 					{
-						AircraftVisibleDefaultBool[c] = true;
+						AircraftVisibleDefaultBool[RecordRow] = true;
 					}
 					else
 					{
-						AircraftVisibleDefaultBool[c] = false;
+						AircraftVisibleDefaultBool[RecordRow] = false;
 					}
 					// The type name is read as text from column 17. Column 16 is not read.
-					AircraftTypeDefaultText[c] = Conversions.ToString(TempUserTextFileTable.Rows[c][17]);
-					c = checked(c + 1);
-				} while (c <= 208);
+					AircraftTypeDefaultText[RecordRow] = Conversions.ToString(TempUserTextFileTable.Rows[RecordRow][17]);
+					RecordRow = checked(RecordRow + 1);
+				} while (RecordRow <= 208);
 			}
 			catch (Exception ex)
 			{
@@ -241,17 +241,17 @@ namespace ServiceToolTestPlatform
 			// instead.
 			try
 			{
-				int c = 1;
+				int RecordRow = 1;
 				do
 				{
-					IATACodeText[c] = Conversions.ToString(Strings.Chr(Conversions.ToInteger(TempUserTextFileTable.Rows[c][1]))) + Conversions.ToString(Strings.Chr(Conversions.ToInteger(TempUserTextFileTable.Rows[c][2]))) + Conversions.ToString(Strings.Chr(Conversions.ToInteger(TempUserTextFileTable.Rows[c][3])));
+					IATACodeText[RecordRow] = Conversions.ToString(Strings.Chr(Conversions.ToInteger(TempUserTextFileTable.Rows[RecordRow][1]))) + Conversions.ToString(Strings.Chr(Conversions.ToInteger(TempUserTextFileTable.Rows[RecordRow][2]))) + Conversions.ToString(Strings.Chr(Conversions.ToInteger(TempUserTextFileTable.Rows[RecordRow][3])));
 					// As in the default loader, only the first row with all three code columns 0
 					// sets the record count.
-					if (Conversions.ToBoolean(Operators.AndObject(c < AFSMaxRecords, Operators.AndObject(Operators.AndObject(Operators.CompareObjectEqual(TempUserTextFileTable.Rows[c][1], 0, false), Operators.CompareObjectEqual(TempUserTextFileTable.Rows[c][2], 0, false)), Operators.CompareObjectEqual(TempUserTextFileTable.Rows[c][3], 0, false)))))
+					if (Conversions.ToBoolean(Operators.AndObject(RecordRow < AFSMaxRecords, Operators.AndObject(Operators.AndObject(Operators.CompareObjectEqual(TempUserTextFileTable.Rows[RecordRow][1], 0, false), Operators.CompareObjectEqual(TempUserTextFileTable.Rows[RecordRow][2], 0, false)), Operators.CompareObjectEqual(TempUserTextFileTable.Rows[RecordRow][3], 0, false)))))
 					{
 						// The record count is the index of the end row. Example: end row at 17
 						// gives a count of 17 and 2 pages.
-						AFSMaxRecords = (ushort)c;
+						AFSMaxRecords = (ushort)RecordRow;
 						// Pages hold 16 records each, giving ceil(count / 16), from 1 up to 13 for
 						// 208.
 						if (AFSMaxRecords <= 16)
@@ -309,128 +309,128 @@ namespace ServiceToolTestPlatform
 					}
 					// Low byte plus high byte * 256 is passed to GetIndexvalue. The checked cast
 					// throws if the result does not fit a ushort.
-					AirFlowSingleIndex[c] = checked((ushort)Module1.GetIndexvalue(new decimal(2500L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[c][5], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][6], 256)))));
-					AirFlowDualIndex[c] = checked((ushort)Module1.GetIndexvalue(new decimal(2500L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[c][7], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][8], 256)))));
+					AirFlowSingleIndex[RecordRow] = checked((ushort)Module1.GetIndexvalue(new decimal(2500L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[RecordRow][5], Operators.MultiplyObject(TempUserTextFileTable.Rows[RecordRow][6], 256)))));
+					AirFlowDualIndex[RecordRow] = checked((ushort)Module1.GetIndexvalue(new decimal(2500L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[RecordRow][7], Operators.MultiplyObject(TempUserTextFileTable.Rows[RecordRow][8], 256)))));
 					// Stored as the raw 16-bit value, with no index conversion.
-					AirFlowDualMax[c] = Conversions.ToUShort(Operators.AddObject(TempUserTextFileTable.Rows[c][11], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][12], 256)));
-					PressureSingleIndex[c] = checked((ushort)Module1.GetIndexvalue(new decimal(4000L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[c][9], Operators.MultiplyObject(TempUserTextFileTable.Rows[c][10], 256)))));
+					AirFlowDualMax[RecordRow] = Conversions.ToUShort(Operators.AddObject(TempUserTextFileTable.Rows[RecordRow][11], Operators.MultiplyObject(TempUserTextFileTable.Rows[RecordRow][12], 256)));
+					PressureSingleIndex[RecordRow] = checked((ushort)Module1.GetIndexvalue(new decimal(4000L), new decimal(10000L), new decimal(50L), Conversions.ToString(Operators.AddObject(TempUserTextFileTable.Rows[RecordRow][9], Operators.MultiplyObject(TempUserTextFileTable.Rows[RecordRow][10], 256)))));
 					// The upper nibble of column 13 is the body type and the lower nibble is the
 					// category.
-					AircraftBodyTypeIndex[c] = (ushort)((Conversions.ToInteger(TempUserTextFileTable.Rows[c][13]) & 240) >> 4);
-					AircraftCategoryText[c] = Conversions.ToString(Conversions.ToInteger(TempUserTextFileTable.Rows[c][13]) & 15);
-					string CategoryCode = AircraftCategoryText[c];
+					AircraftBodyTypeIndex[RecordRow] = (ushort)((Conversions.ToInteger(TempUserTextFileTable.Rows[RecordRow][13]) & 240) >> 4);
+					AircraftCategoryText[RecordRow] = Conversions.ToString(Conversions.ToInteger(TempUserTextFileTable.Rows[RecordRow][13]) & 15);
+					string CategoryCode = AircraftCategoryText[RecordRow];
 					if (Operators.CompareString(CategoryCode, Conversions.ToString(0), false) == 0)
 					{
-						AircraftCategoryText[c] = "Other";
+						AircraftCategoryText[RecordRow] = "Other";
 					}
 					else if (Operators.CompareString(CategoryCode, Conversions.ToString(1), false) == 0)
 					{
-						AircraftCategoryText[c] = "Category A";
+						AircraftCategoryText[RecordRow] = "Category A";
 					}
 					else if (Operators.CompareString(CategoryCode, Conversions.ToString(2), false) == 0)
 					{
-						AircraftCategoryText[c] = "Category B";
+						AircraftCategoryText[RecordRow] = "Category B";
 					}
 					else if (Operators.CompareString(CategoryCode, Conversions.ToString(3), false) == 0)
 					{
-						AircraftCategoryText[c] = "Category C";
+						AircraftCategoryText[RecordRow] = "Category C";
 					}
 					else if (Operators.CompareString(CategoryCode, Conversions.ToString(4), false) == 0)
 					{
-						AircraftCategoryText[c] = "Category D";
+						AircraftCategoryText[RecordRow] = "Category D";
 					}
 					else if (Operators.CompareString(CategoryCode, Conversions.ToString(5), false) == 0)
 					{
-						AircraftCategoryText[c] = "Category E";
+						AircraftCategoryText[RecordRow] = "Category E";
 					}
 					else if (Operators.CompareString(CategoryCode, Conversions.ToString(6), false) == 0)
 					{
-						AircraftCategoryText[c] = "Category F";
+						AircraftCategoryText[RecordRow] = "Category F";
 					}
 					else
 					{
-						AircraftCategoryText[c] = "Other";
+						AircraftCategoryText[RecordRow] = "Other";
 					}
 					// The low 5 bits of column 14 select the manufacturer; 0 and 15 to 31 map to
 					// "Other".
-					AircraftMfrText[c] = Conversions.ToString(Conversions.ToInteger(TempUserTextFileTable.Rows[c][14]) & 31);
-					string MfrCode = AircraftMfrText[c];
+					AircraftMfrText[RecordRow] = Conversions.ToString(Conversions.ToInteger(TempUserTextFileTable.Rows[RecordRow][14]) & 31);
+					string MfrCode = AircraftMfrText[RecordRow];
 					if (Operators.CompareString(MfrCode, Conversions.ToString(0), false) == 0)
 					{
-						AircraftMfrText[c] = "Other";
+						AircraftMfrText[RecordRow] = "Other";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(1), false) == 0)
 					{
-						AircraftMfrText[c] = "Airbus";
+						AircraftMfrText[RecordRow] = "Airbus";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(2), false) == 0)
 					{
-						AircraftMfrText[c] = "Boeing";
+						AircraftMfrText[RecordRow] = "Boeing";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(3), false) == 0)
 					{
-						AircraftMfrText[c] = "Embraer";
+						AircraftMfrText[RecordRow] = "Embraer";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(4), false) == 0)
 					{
-						AircraftMfrText[c] = "Bombardier";
+						AircraftMfrText[RecordRow] = "Bombardier";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(5), false) == 0)
 					{
-						AircraftMfrText[c] = "Comac";
+						AircraftMfrText[RecordRow] = "Comac";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(6), false) == 0)
 					{
-						AircraftMfrText[c] = "Sukhoi";
+						AircraftMfrText[RecordRow] = "Sukhoi";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(7), false) == 0)
 					{
-						AircraftMfrText[c] = "Ilyushin";
+						AircraftMfrText[RecordRow] = "Ilyushin";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(8), false) == 0)
 					{
-						AircraftMfrText[c] = "Irkut";
+						AircraftMfrText[RecordRow] = "Irkut";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(9), false) == 0)
 					{
-						AircraftMfrText[c] = "Tupolev";
+						AircraftMfrText[RecordRow] = "Tupolev";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(10), false) == 0)
 					{
-						AircraftMfrText[c] = "Antonov";
+						AircraftMfrText[RecordRow] = "Antonov";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(11), false) == 0)
 					{
-						AircraftMfrText[c] = "Mitsubishi";
+						AircraftMfrText[RecordRow] = "Mitsubishi";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(12), false) == 0)
 					{
-						AircraftMfrText[c] = "Fokker";
+						AircraftMfrText[RecordRow] = "Fokker";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(13), false) == 0)
 					{
-						AircraftMfrText[c] = "McDonnell Douglas";
+						AircraftMfrText[RecordRow] = "McDonnell Douglas";
 					}
 					else if (Operators.CompareString(MfrCode, Conversions.ToString(14), false) == 0)
 					{
-						AircraftMfrText[c] = "Bae";
+						AircraftMfrText[RecordRow] = "Bae";
 					}
 					else
 					{
-						AircraftMfrText[c] = "Other";
+						AircraftMfrText[RecordRow] = "Other";
 					}
 					// Visibility comes from bit 0 of column 15 only.
-					if ((Conversions.ToByte(Operators.AndObject(TempUserTextFileTable.Rows[c][15], 255)) & 1) == 1)
+					if ((Conversions.ToByte(Operators.AndObject(TempUserTextFileTable.Rows[RecordRow][15], 255)) & 1) == 1)
 					{
-						AircraftVisibleBool[c] = true;
+						AircraftVisibleBool[RecordRow] = true;
 					}
 					else
 					{
-						AircraftVisibleBool[c] = false;
+						AircraftVisibleBool[RecordRow] = false;
 					}
-					AircraftTypeText[c] = Conversions.ToString(TempUserTextFileTable.Rows[c][17]);
-					c = checked(c + 1);
-				} while (c <= 208);
+					AircraftTypeText[RecordRow] = Conversions.ToString(TempUserTextFileTable.Rows[RecordRow][17]);
+					RecordRow = checked(RecordRow + 1);
+				} while (RecordRow <= 208);
 				// Runs only after every row has loaded, so the first page never shows partly
 				// filled arrays.
 				LoadValuesIntoTabPage((short)AFSPageNumber);
