@@ -21,8 +21,8 @@ namespace ServiceToolTestPlatform
             // associated with a database update? Either way this code works to pad and keep up
             // to date any aircraft type lists.
 
-            int x;
-            int y;
+            int StoredRecord;
+            int DefaultRecord;
 
             if (AFSMaxDefaultRecords != AFSMaxRecords)
             {
@@ -35,34 +35,34 @@ namespace ServiceToolTestPlatform
                 }
                 else
                 {
-                    y = 1;
+                    DefaultRecord = 1;
                     do
                     {
-                        x = 1;
+                        StoredRecord = 1;
                         do
                         {
                             // Reaching past the last stored record means no stored IATA code
                             // matched this default entry, so it is appended at the AFSMaxRecords
                             // slot before the count is raised.
-                            if (x > AFSMaxRecords)
+                            if (StoredRecord > AFSMaxRecords)
                             {
-                                IATACodeText[AFSMaxRecords] = IATACodeDefaultText[y];
-                                AircraftTypeText[AFSMaxRecords] = AircraftTypeDefaultText[y];
-                                AircraftMfrText[AFSMaxRecords] = AircraftMfrDefaultText[y];
-                                AircraftCategoryText[AFSMaxRecords] = AircraftCategoryDefaultText[y];
-                                AircraftVisibleBool[AFSMaxRecords] = AircraftVisibleDefaultBool[y];
-                                AircraftBodyTypeIndex[AFSMaxRecords] = AircraftBodyTypeDefaultIndex[y];
-                                AirFlowSingleIndex[AFSMaxRecords] = AirFlowSingleDefaultIndex[y];
-                                AirFlowDualIndex[AFSMaxRecords] = AirFlowDualDefaultIndex[y];
-                                AirFlowDualMax[AFSMaxRecords] = AirFlowDualMaxDefault[y];
-                                PressureSingleIndex[AFSMaxRecords] = PressureSingleDefaultIndex[y];
+                                IATACodeText[AFSMaxRecords] = IATACodeDefaultText[DefaultRecord];
+                                AircraftTypeText[AFSMaxRecords] = AircraftTypeDefaultText[DefaultRecord];
+                                AircraftMfrText[AFSMaxRecords] = AircraftMfrDefaultText[DefaultRecord];
+                                AircraftCategoryText[AFSMaxRecords] = AircraftCategoryDefaultText[DefaultRecord];
+                                AircraftVisibleBool[AFSMaxRecords] = AircraftVisibleDefaultBool[DefaultRecord];
+                                AircraftBodyTypeIndex[AFSMaxRecords] = AircraftBodyTypeDefaultIndex[DefaultRecord];
+                                AirFlowSingleIndex[AFSMaxRecords] = AirFlowSingleDefaultIndex[DefaultRecord];
+                                AirFlowDualIndex[AFSMaxRecords] = AirFlowDualDefaultIndex[DefaultRecord];
+                                AirFlowDualMax[AFSMaxRecords] = AirFlowDualMaxDefault[DefaultRecord];
+                                PressureSingleIndex[AFSMaxRecords] = PressureSingleDefaultIndex[DefaultRecord];
                                 AFSMaxPages = AFSMaxDefaultPages;
 
                                 // Default entries whose type is "0" are still copied, but no
                                 // message is shown for them.
-                                if (Operators.CompareString(AircraftTypeDefaultText[y], "0", false) != 0)
+                                if (Operators.CompareString(AircraftTypeDefaultText[DefaultRecord], "0", false) != 0)
                                 {
-                                    Microsoft.VisualBasic.Interaction.MsgBox(AircraftMfrDefaultText[y] + " " + AircraftTypeDefaultText[y] + " added to the aircraft list.");
+                                    Microsoft.VisualBasic.Interaction.MsgBox(AircraftMfrDefaultText[DefaultRecord] + " " + AircraftTypeDefaultText[DefaultRecord] + " added to the aircraft list.");
                                 }
 
                                 // checked makes an overflow of the ushort count throw instead of
@@ -73,12 +73,12 @@ namespace ServiceToolTestPlatform
 
                             // A matching IATA code means this default type is already stored, so
                             // it is skipped.
-                            if (Operators.CompareString(IATACodeText[x], IATACodeDefaultText[y], false) == 0)
+                            if (Operators.CompareString(IATACodeText[StoredRecord], IATACodeDefaultText[DefaultRecord], false) == 0)
                             {
                                 break;
                             }
-                            x++;
-                        } while (x <= 209);
+                            StoredRecord++;
+                        } while (StoredRecord <= 209);
 
                         // Stops once the stored count equals the default count, even if later
                         // default entries were never checked.
@@ -86,8 +86,8 @@ namespace ServiceToolTestPlatform
                         {
                             break;
                         }
-                        y++;
-                    } while (y <= AFSMaxDefaultRecords);
+                        DefaultRecord++;
+                    } while (DefaultRecord <= AFSMaxDefaultRecords);
                 }
 
                 LoadValuesIntoTabPage((short)AFSPageNumber);
