@@ -118,7 +118,7 @@ namespace ServiceToolTestPlatform
 
 			RealTimeGraph.Series[0].Name = Conversions.ToString(DataGridView3[ItemNumberY[0], 220].Value);
 
-			for (int i = FirstRealTimePoint, loopTo = DataGridView3.RowCount - 1; i <= loopTo; i++)
+			for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 			{
 				try
 				{
@@ -138,7 +138,7 @@ namespace ServiceToolTestPlatform
 			{
 				RealTimeGraph.Series[1].Name = Conversions.ToString(DataGridView3[ItemNumberY[1], 220].Value);
 
-				for (int i = FirstRealTimePoint, loopTo1 = DataGridView3.RowCount - 1; i <= loopTo1; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -162,7 +162,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 2)
 			{
 				RealTimeGraph.Series[2].Name = Conversions.ToString(DataGridView3[ItemNumberY[2], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo2 = DataGridView3.RowCount - 1; i <= loopTo2; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -186,7 +186,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 3)
 			{
 				RealTimeGraph.Series[3].Name = Conversions.ToString(DataGridView3[ItemNumberY[3], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo3 = DataGridView3.RowCount - 1; i <= loopTo3; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -210,7 +210,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 4)
 			{
 				RealTimeGraph.Series[4].Name = Conversions.ToString(DataGridView3[ItemNumberY[4], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo4 = DataGridView3.RowCount - 1; i <= loopTo4; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -234,7 +234,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 5)
 			{
 				RealTimeGraph.Series[5].Name = Conversions.ToString(DataGridView3[ItemNumberY[5], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo5 = DataGridView3.RowCount - 1; i <= loopTo5; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -258,7 +258,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 6)
 			{
 				RealTimeGraph.Series[6].Name = Conversions.ToString(DataGridView3[ItemNumberY[6], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo6 = DataGridView3.RowCount - 1; i <= loopTo6; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -282,7 +282,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 7)
 			{
 				RealTimeGraph.Series[7].Name = Conversions.ToString(DataGridView3[ItemNumberY[7], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo7 = DataGridView3.RowCount - 1; i <= loopTo7; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -306,7 +306,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 8)
 			{
 				RealTimeGraph.Series[8].Name = Conversions.ToString(DataGridView3[ItemNumberY[8], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo8 = DataGridView3.RowCount - 1; i <= loopTo8; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -330,7 +330,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 9)
 			{
 				RealTimeGraph.Series[9].Name = Conversions.ToString(DataGridView3[ItemNumberY[9], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo9 = DataGridView3.RowCount - 1; i <= loopTo9; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
