@@ -21,7 +21,7 @@ namespace ServiceToolTestPlatform
 				DataGridView1.SuspendLayout();
 				DataGridView1.DataSource = Module1.DataTextFileTable;
 				DataGridView1.ResumeLayout();
-				for (int c = DataGridView1.ColumnCount - 1, i = 0; i <= c; i++) {
+				for (int LastColumn = DataGridView1.ColumnCount - 1, i = 0; i <= LastColumn; i++) {
 					DataGridView1.Columns[i].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
 					DataGridView1.Columns[i].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 					DataGridView1.Columns[i].ReadOnly = true;
@@ -153,7 +153,7 @@ namespace ServiceToolTestPlatform
 			//Series 1
 			//Set the series name for the legend
 			ChartMain.Series[0].Name = Conversions.ToString(DataGridView1[ItemNumberY[0], 12].Value);
-			for (int c = DataGridView1.RowCount - 1, i = 13; i <= c; i++) {
+			for (int LastRow = DataGridView1.RowCount - 1, i = 13; i <= LastRow; i++) {
 				try {
 					ChartMain.Series[0].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[0], i].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[0], i].Value));
 				}
@@ -168,7 +168,7 @@ namespace ServiceToolTestPlatform
 			//Series 2
 			if (ItemQty > 1) {
 				ChartMain.Series[1].Name = Conversions.ToString(DataGridView1[ItemNumberY[1], 12].Value);
-				for (int c = DataGridView1.RowCount - 1, i = 13; i <= c; i++) {
+				for (int LastRow = DataGridView1.RowCount - 1, i = 13; i <= LastRow; i++) {
 					try {
 						ChartMain.Series[1].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[1], i].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[1], i].Value));
 					}
@@ -187,7 +187,7 @@ namespace ServiceToolTestPlatform
 			//Series 3
 			if (ItemQty > 2) {
 				ChartMain.Series[2].Name = Conversions.ToString(DataGridView1[ItemNumberY[2], 12].Value);
-				for (int c = DataGridView1.RowCount - 1, i = 13; i <= c; i++) {
+				for (int LastRow = DataGridView1.RowCount - 1, i = 13; i <= LastRow; i++) {
 					try {
 						ChartMain.Series[2].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[2], i].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[2], i].Value));
 					}
@@ -206,7 +206,7 @@ namespace ServiceToolTestPlatform
 			//Series 4
 			if (ItemQty > 3) {
 				ChartMain.Series[3].Name = Conversions.ToString(DataGridView1[ItemNumberY[3], 12].Value);
-				for (int c = DataGridView1.RowCount - 1, i = 13; i <= c; i++) {
+				for (int LastRow = DataGridView1.RowCount - 1, i = 13; i <= LastRow; i++) {
 					try {
 						ChartMain.Series[3].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[3], i].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[3], i].Value));
 					}
@@ -225,7 +225,7 @@ namespace ServiceToolTestPlatform
 			//Series 5
 			if (ItemQty > 4) {
 				ChartMain.Series[4].Name = Conversions.ToString(DataGridView1[ItemNumberY[4], 12].Value);
-				for (int c = DataGridView1.RowCount - 1, i = 13; i <= c; i++) {
+				for (int LastRow = DataGridView1.RowCount - 1, i = 13; i <= LastRow; i++) {
 					try {
 						ChartMain.Series[4].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[4], i].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[4], i].Value));
 					}
@@ -244,7 +244,7 @@ namespace ServiceToolTestPlatform
 			//Series 6
 			if (ItemQty > 5) {
 				ChartMain.Series[5].Name = Conversions.ToString(DataGridView1[ItemNumberY[5], 12].Value);
-				for (int c = DataGridView1.RowCount - 1, i = 13; i <= c; i++) {
+				for (int LastRow = DataGridView1.RowCount - 1, i = 13; i <= LastRow; i++) {
 					try {
 						ChartMain.Series[5].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[5], i].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[5], i].Value));
 					}
@@ -263,7 +263,7 @@ namespace ServiceToolTestPlatform
 			//Series 7
 			if (ItemQty > 6) {
 				ChartMain.Series[6].Name = Conversions.ToString(DataGridView1[ItemNumberY[6], 12].Value);
-				for (int c = DataGridView1.RowCount - 1, i = 13; i <= c; i++) {
+				for (int LastRow = DataGridView1.RowCount - 1, i = 13; i <= LastRow; i++) {
 					try {
 						ChartMain.Series[6].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[6], i].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[6], i].Value));
 					}
@@ -282,7 +282,7 @@ namespace ServiceToolTestPlatform
 			//Series 8
 			if (ItemQty > 7) {
 				ChartMain.Series[7].Name = Conversions.ToString(DataGridView1[ItemNumberY[7], 12].Value);
-				for (int c = DataGridView1.RowCount - 1, i = 13; i <= c; i++) {
+				for (int LastRow = DataGridView1.RowCount - 1, i = 13; i <= LastRow; i++) {
 					try {
 						ChartMain.Series[7].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[7], i].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[7], i].Value));
 					}
@@ -301,7 +301,7 @@ namespace ServiceToolTestPlatform
 			//Series 9
 			if (ItemQty > 8) {
 				ChartMain.Series[8].Name = Conversions.ToString(DataGridView1[ItemNumberY[8], 12].Value);
-				for (int c = DataGridView1.RowCount - 1, i = 13; i <= c; i++) {
+				for (int LastRow = DataGridView1.RowCount - 1, i = 13; i <= LastRow; i++) {
 					try {
 						ChartMain.Series[8].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[8], i].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[8], i].Value));
 					}
@@ -320,7 +320,7 @@ namespace ServiceToolTestPlatform
 			//Series 10
 			if (ItemQty > 9) {
 				ChartMain.Series[9].Name = Conversions.ToString(DataGridView1[ItemNumberY[9], 12].Value);
-				for (int c = DataGridView1.RowCount - 1, i = 13; i <= c; i++) {
+				for (int LastRow = DataGridView1.RowCount - 1, i = 13; i <= LastRow; i++) {
 					try {
 						ChartMain.Series[9].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[9], i].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[9], i].Value));
 					}
