@@ -491,12 +491,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[45];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[44];
-			decimal Value2 = BMSLogParameters[47];
-			Value2 *= 65536;
-			Value2 += BMSLogParameters[46];
-			if (Value2 > 0) {
+			decimal TemperatureReadings = BMSLogParameters[47];
+			TemperatureReadings *= 65536;
+			TemperatureReadings += BMSLogParameters[46];
+			if (TemperatureReadings > 0) {
 				//Prevent Division by Zero
-				Module1.DataTextFileTable.Rows[1][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / Value2, 0);
+				Module1.DataTextFileTable.Rows[1][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / TemperatureReadings, 0);
 			} else {
 				Module1.DataTextFileTable.Rows[1][24] = 0;
 			}
@@ -526,12 +526,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[93];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[92];
-			Value2 = BMSLogParameters[95];
-			Value2 *= 65536;
-			Value2 += BMSLogParameters[94];
-			if (Value2 > 0) {
+			TemperatureReadings = BMSLogParameters[95];
+			TemperatureReadings *= 65536;
+			TemperatureReadings += BMSLogParameters[94];
+			if (TemperatureReadings > 0) {
 				//Prevent Division by Zero
-				Module1.DataTextFileTable.Rows[2][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / Value2, 0);
+				Module1.DataTextFileTable.Rows[2][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / TemperatureReadings, 0);
 			} else {
 				Module1.DataTextFileTable.Rows[2][24] = 0;
 			}
@@ -561,12 +561,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[141];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[140];
-			Value2 = BMSLogParameters[143];
-			Value2 *= 65536;
-			Value2 += BMSLogParameters[142];
-			if (Value2 > 0) {
+			TemperatureReadings = BMSLogParameters[143];
+			TemperatureReadings *= 65536;
+			TemperatureReadings += BMSLogParameters[142];
+			if (TemperatureReadings > 0) {
 				//Prevent Division by Zero
-				Module1.DataTextFileTable.Rows[3][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / Value2, 0);
+				Module1.DataTextFileTable.Rows[3][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / TemperatureReadings, 0);
 			} else {
 				Module1.DataTextFileTable.Rows[3][24] = 0;
 			}
@@ -596,12 +596,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[189];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[188];
-			Value2 = BMSLogParameters[191];
-			Value2 *= 65536;
-			Value2 += BMSLogParameters[190];
-			if (Value2 > 0) {
+			TemperatureReadings = BMSLogParameters[191];
+			TemperatureReadings *= 65536;
+			TemperatureReadings += BMSLogParameters[190];
+			if (TemperatureReadings > 0) {
 				//Prevent Division by Zero
-				Module1.DataTextFileTable.Rows[4][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / Value2, 0);
+				Module1.DataTextFileTable.Rows[4][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / TemperatureReadings, 0);
 			} else {
 				Module1.DataTextFileTable.Rows[4][24] = 0;
 			}

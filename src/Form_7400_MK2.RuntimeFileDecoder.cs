@@ -280,12 +280,12 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[6][15] = "Average Temp";
             iChargeTr1 = BMSLogParameters[45];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[44];
-            System.Int64 iTempTr = BMSLogParameters[47];
-            iTempTr = (iTempTr << 16) + BMSLogParameters[46];
-            if (iTempTr == 0)
+            System.Int64 temperatureReadings = BMSLogParameters[47];
+            temperatureReadings = (temperatureReadings << 16) + BMSLogParameters[46];
+            if (temperatureReadings == 0)
                 Module1.DataTextFileTable.Rows[6][16] = "0";
             else
-                Module1.DataTextFileTable.Rows[6][16] = Strings.FormatNumber(decimal.Divide(iChargeTr1, iTempTr), 0);
+                Module1.DataTextFileTable.Rows[6][16] = Strings.FormatNumber(decimal.Divide(iChargeTr1, temperatureReadings), 0);
 
             // Battery 2
             Module1.DataTextFileTable.Rows[0][18] = "BATTERY 2";
@@ -311,12 +311,12 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[6][18] = "Average Temp";
             iChargeTr1 = BMSLogParameters[93];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[92];
-            iTempTr = BMSLogParameters[95];
-            iTempTr = (iTempTr << 16) + BMSLogParameters[94];
-            if (iTempTr == 0)
+            temperatureReadings = BMSLogParameters[95];
+            temperatureReadings = (temperatureReadings << 16) + BMSLogParameters[94];
+            if (temperatureReadings == 0)
                 Module1.DataTextFileTable.Rows[6][19] = "0";
             else
-                Module1.DataTextFileTable.Rows[6][19] = Strings.FormatNumber(decimal.Divide(iChargeTr1, iTempTr), 0);
+                Module1.DataTextFileTable.Rows[6][19] = Strings.FormatNumber(decimal.Divide(iChargeTr1, temperatureReadings), 0);
 
             // Battery 3
             Module1.DataTextFileTable.Rows[0][21] = "BATTERY 3";
@@ -342,12 +342,12 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[6][21] = "Average Temp";
             iChargeTr1 = BMSLogParameters[141];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[140];
-            iTempTr = BMSLogParameters[143];
-            iTempTr = (iTempTr << 16) + BMSLogParameters[142];
-            if (iTempTr == 0)
+            temperatureReadings = BMSLogParameters[143];
+            temperatureReadings = (temperatureReadings << 16) + BMSLogParameters[142];
+            if (temperatureReadings == 0)
                 Module1.DataTextFileTable.Rows[6][22] = "0";
             else
-                Module1.DataTextFileTable.Rows[6][22] = Strings.FormatNumber(decimal.Divide(iChargeTr1, iTempTr), 0);
+                Module1.DataTextFileTable.Rows[6][22] = Strings.FormatNumber(decimal.Divide(iChargeTr1, temperatureReadings), 0);
 
             // Battery 4
             Module1.DataTextFileTable.Rows[0][24] = "BATTERY 4";
@@ -373,12 +373,12 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[6][24] = "Average Temp";
             iChargeTr1 = BMSLogParameters[189];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[188];
-            iTempTr = BMSLogParameters[191];
-            iTempTr = (iTempTr << 16) + BMSLogParameters[190];
-            if (iTempTr == 0)
+            temperatureReadings = BMSLogParameters[191];
+            temperatureReadings = (temperatureReadings << 16) + BMSLogParameters[190];
+            if (temperatureReadings == 0)
                 Module1.DataTextFileTable.Rows[6][25] = "0";
             else
-                Module1.DataTextFileTable.Rows[6][25] = Strings.FormatNumber(decimal.Divide(iChargeTr1, iTempTr), 0);
+                Module1.DataTextFileTable.Rows[6][25] = Strings.FormatNumber(decimal.Divide(iChargeTr1, temperatureReadings), 0);
             Module1.DataTextFileTable.Rows[7][0] = "";
             Module1.DataTextFileTable.Rows[8][0] = "";
             Module1.DataTextFileTable.Rows[9][0] = "";
