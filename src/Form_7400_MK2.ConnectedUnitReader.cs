@@ -60,7 +60,6 @@ namespace ServiceToolTestPlatform
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
                 Interaction.MsgBox("Unable to receive data", MsgBoxStyle.OkOnly);
                 ProjectData.ClearProjectError();
             }
@@ -897,7 +896,6 @@ namespace ServiceToolTestPlatform
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     Module1.DataTextFileTable.Rows[tempcounter][25] = 0;
                     ProjectData.ClearProjectError();
                 }

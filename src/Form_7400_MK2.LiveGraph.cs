@@ -127,7 +127,6 @@ namespace ServiceToolTestPlatform
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex1 = ex;
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -147,7 +146,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -171,7 +169,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -195,7 +192,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -219,7 +215,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -243,7 +238,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -267,7 +261,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -291,7 +284,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -315,7 +307,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -339,7 +330,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}

@@ -159,7 +159,6 @@ namespace ServiceToolTestPlatform
 				}
 				catch(Exception ex) {
 					ProjectData.SetProjectError(ex);
-					Exception s = ex;
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -174,7 +173,6 @@ namespace ServiceToolTestPlatform
 					}
 					catch(Exception ex) {
 						ProjectData.SetProjectError(ex);
-						Exception s = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -193,7 +191,6 @@ namespace ServiceToolTestPlatform
 					}
 					catch(Exception ex) {
 						ProjectData.SetProjectError(ex);
-						Exception s = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -212,7 +209,6 @@ namespace ServiceToolTestPlatform
 					}
 					catch(Exception ex) {
 						ProjectData.SetProjectError(ex);
-						Exception s = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -231,7 +227,6 @@ namespace ServiceToolTestPlatform
 					}
 					catch(Exception ex) {
 						ProjectData.SetProjectError(ex);
-						Exception s = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -250,7 +245,6 @@ namespace ServiceToolTestPlatform
 					}
 					catch(Exception ex) {
 						ProjectData.SetProjectError(ex);
-						Exception s = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -269,7 +263,6 @@ namespace ServiceToolTestPlatform
 					}
 					catch(Exception ex) {
 						ProjectData.SetProjectError(ex);
-						Exception s = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -288,7 +281,6 @@ namespace ServiceToolTestPlatform
 					}
 					catch(Exception ex) {
 						ProjectData.SetProjectError(ex);
-						Exception s = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -307,7 +299,6 @@ namespace ServiceToolTestPlatform
 					}
 					catch(Exception ex) {
 						ProjectData.SetProjectError(ex);
-						Exception s = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -326,7 +317,6 @@ namespace ServiceToolTestPlatform
 					}
 					catch(Exception ex) {
 						ProjectData.SetProjectError(ex);
-						Exception s = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
