@@ -65,12 +65,12 @@ namespace ServiceToolTestPlatform
             }
             Module1.DataTextFileTable = null;
             Module1.DataTextFileTable = new DataTable("TextFileTable");
-            int Column1Index = 0;
+            int FirstColumnIndex = 0;
             {
                 var withBlock = new DataColumn();
                 withBlock.DataType = Type.GetType("System.String");
-                withBlock.ColumnName = "Column" + Conversions.ToString(Column1Index);
-                withBlock.Caption = "Column" + Conversions.ToString(Column1Index);
+                withBlock.ColumnName = "Column" + Conversions.ToString(FirstColumnIndex);
+                withBlock.Caption = "Column" + Conversions.ToString(FirstColumnIndex);
                 withBlock.ReadOnly = false;
                 withBlock.Unique = false;
                 Module1.DataTextFileTable.Columns.Add(withBlock);
