@@ -60,18 +60,17 @@ namespace ServiceToolTestPlatform
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
                 Interaction.MsgBox("Unable to receive data", MsgBoxStyle.OkOnly);
                 ProjectData.ClearProjectError();
             }
             Module1.DataTextFileTable = null;
             Module1.DataTextFileTable = new DataTable("TextFileTable");
-            int Column1Index = 0;
+            int FirstColumnIndex = 0;
             {
                 var withBlock = new DataColumn();
                 withBlock.DataType = Type.GetType("System.String");
-                withBlock.ColumnName = "Column" + Conversions.ToString(Column1Index);
-                withBlock.Caption = "Column" + Conversions.ToString(Column1Index);
+                withBlock.ColumnName = "Column" + Conversions.ToString(FirstColumnIndex);
+                withBlock.Caption = "Column" + Conversions.ToString(FirstColumnIndex);
                 withBlock.ReadOnly = false;
                 withBlock.Unique = false;
                 Module1.DataTextFileTable.Columns.Add(withBlock);
@@ -209,7 +208,7 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[8][1] = Module1.CustAddressFromDecimal(Conversions.ToDecimal(IDParameters[10])) + ":" + Module1.CustAddressFromDecimal(Conversions.ToDecimal(IDParameters[11])) + ":" + Module1.CustAddressFromDecimal(Conversions.ToDecimal(IDParameters[12]));
             Module1.DataTextFileTable.Rows[0][3] = "SETUP VALUES";
             byte TempDecimal1 = checked((byte)(SetupParameters[0] & 255));
-            byte TempDecimal2 = checked((byte)(SetupParameters[0] >> 8));
+            byte SetupWord0HighByte = checked((byte)(SetupParameters[0] >> 8));
             Module1.DataTextFileTable.Rows[8][3] = "Fan Control";
             if ((TempDecimal1 & 8) == 8)
             {
@@ -229,7 +228,7 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[1][4] = "Enabled";
             }
             Module1.DataTextFileTable.Rows[2][3] = "GPU Enabled";
-            if ((TempDecimal2 & 1) == 1)
+            if ((SetupWord0HighByte & 1) == 1)
             {
                 Module1.DataTextFileTable.Rows[2][4] = "Bypassed";
             }
@@ -238,7 +237,7 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[2][4] = "Enabled";
             }
             Module1.DataTextFileTable.Rows[3][3] = "Aircraft Connector Detection";
-            if ((TempDecimal2 & 2) == 2)
+            if ((SetupWord0HighByte & 2) == 2)
             {
                 Module1.DataTextFileTable.Rows[3][4] = "Disabled";
             }
@@ -247,7 +246,7 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[3][4] = "Enabled";
             }
             Module1.DataTextFileTable.Rows[4][3] = "Plug Temperature";
-            if ((TempDecimal2 & 8) == 8)
+            if ((SetupWord0HighByte & 8) == 8)
             {
                 Module1.DataTextFileTable.Rows[4][4] = "Normally Closed";
             }
@@ -256,7 +255,7 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[4][4] = "Normally Open";
             }
             Module1.DataTextFileTable.Rows[9][3] = "Output Mode";
-            if ((TempDecimal2 & 16) == 16)
+            if ((SetupWord0HighByte & 16) == 16)
             {
                 Module1.DataTextFileTable.Rows[9][4] = "Individual";
             }
@@ -265,9 +264,9 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[9][4] = "Simultaneous";
             }
             StatusBarValue = 7;
-            byte TempDecimal3 = checked((byte)(SetupParameters[1] >> 8));
+            byte SetupWord1HighByte = checked((byte)(SetupParameters[1] >> 8));
             Module1.DataTextFileTable.Rows[5][3] = "Menu Lock";
-            if ((TempDecimal3 & 16) == 16)
+            if ((SetupWord1HighByte & 16) == 16)
             {
                 Module1.DataTextFileTable.Rows[5][4] = "Enabled";
             }
@@ -313,8 +312,8 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[3][9] = "Max Grid Current";
             Module1.DataTextFileTable.Rows[3][10] = Strings.FormatNumber(Convert.ToDouble(SetupParameters[60]) / 1.0, 1) + " A";
             Module1.DataTextFileTable.Rows[4][9] = "Next Service Date";
-            string NSDString = Conversion.Hex(Conversions.ToInteger(SetupParameters[47]));
-            char LastChar = NSDString.Last();
+            string NextServiceHex = Conversion.Hex(Conversions.ToInteger(SetupParameters[47]));
+            char LastChar = NextServiceHex.Last();
             switch (LastChar)
             {
                 case '1':
@@ -395,24 +394,24 @@ namespace ServiceToolTestPlatform
                     break;
                 }
             }
-            int StringLength = Strings.Len(NSDString);
+            int StringLength = Strings.Len(NextServiceHex);
             switch (StringLength)
             {
                 case 2:
                 {
-                    Module1.DataTextFileTable.Rows[4][10] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[4][10], " "), Conversions.ToDecimal("&H" + NSDString.Substring(0, 1)));
+                    Module1.DataTextFileTable.Rows[4][10] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[4][10], " "), Conversions.ToDecimal("&H" + NextServiceHex.Substring(0, 1)));
                     break;
                 }
 
                 case 3:
                 {
-                    Module1.DataTextFileTable.Rows[4][10] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[4][10], " "), Conversions.ToDecimal("&H" + NSDString.Substring(0, 2)));
+                    Module1.DataTextFileTable.Rows[4][10] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[4][10], " "), Conversions.ToDecimal("&H" + NextServiceHex.Substring(0, 2)));
                     break;
                 }
 
                 case 4:
                 {
-                    Module1.DataTextFileTable.Rows[4][10] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[4][10], " "), Conversions.ToDecimal("&H" + NSDString.Substring(0, 3)));
+                    Module1.DataTextFileTable.Rows[4][10] = Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[4][10], " "), Conversions.ToDecimal("&H" + NextServiceHex.Substring(0, 3)));
                     break;
                 }
 
@@ -897,7 +896,6 @@ namespace ServiceToolTestPlatform
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     Module1.DataTextFileTable.Rows[tempcounter][25] = 0;
                     ProjectData.ClearProjectError();
                 }
@@ -982,8 +980,8 @@ namespace ServiceToolTestPlatform
             tempcounter = 118;
             do
             {
-                int switchVar = BlackBox[checked(tempcounter - 118), 75];
-                switch (switchVar)
+                int Battery1Mode = BlackBox[checked(tempcounter - 118), 75];
+                switch (Battery1Mode)
                 {
                     case 0:
                     {
@@ -1093,8 +1091,8 @@ namespace ServiceToolTestPlatform
             tempcounter = 118;
             do
             {
-                int switchVar = BlackBox[checked(tempcounter - 118), 85];
-                switch (switchVar)
+                int Battery2Mode = BlackBox[checked(tempcounter - 118), 85];
+                switch (Battery2Mode)
                 {
                     case 0:
                     {
@@ -1204,8 +1202,8 @@ namespace ServiceToolTestPlatform
             tempcounter = 118;
             do
             {
-                int switchVar = BlackBox[checked(tempcounter - 118), 95];
-                switch (switchVar)
+                int Battery3Mode = BlackBox[checked(tempcounter - 118), 95];
+                switch (Battery3Mode)
                 {
                     case 0:
                     {
@@ -1315,8 +1313,8 @@ namespace ServiceToolTestPlatform
             tempcounter = 118;
             do
             {
-                int switchVar = BlackBox[checked(tempcounter - 118), 105];
-                switch (switchVar)
+                int Battery4Mode = BlackBox[checked(tempcounter - 118), 105];
+                switch (Battery4Mode)
                 {
                     case 0:
                     {
@@ -1518,10 +1516,10 @@ namespace ServiceToolTestPlatform
             tempcounter = 118;
             do
             {
-                long TempLong = BlackBox[checked(tempcounter - 118), 127];
-                TempLong = TempLong << 16;
-                TempLong = checked(TempLong + BlackBox[tempcounter - 118, 126]);
-                var pTime = new TimeSpan(checked(10000000L * TempLong));
+                long EngineSeconds = BlackBox[checked(tempcounter - 118), 127];
+                EngineSeconds = EngineSeconds << 16;
+                EngineSeconds = checked(EngineSeconds + BlackBox[tempcounter - 118, 126]);
+                var pTime = new TimeSpan(checked(10000000L * EngineSeconds));
                 Module1.DataTextFileTable.Rows[tempcounter][62] = pTime.Days.ToString("00") + ":" + pTime.Hours.ToString("00") + ":" + pTime.Minutes.ToString("00") + ":" + pTime.Seconds.ToString("00");
                 tempcounter = checked(tempcounter + 1);
             }

@@ -118,7 +118,7 @@ namespace ServiceToolTestPlatform
 
 			RealTimeGraph.Series[0].Name = Conversions.ToString(DataGridView3[ItemNumberY[0], 220].Value);
 
-			for (int i = FirstRealTimePoint, loopTo = DataGridView3.RowCount - 1; i <= loopTo; i++)
+			for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 			{
 				try
 				{
@@ -127,7 +127,6 @@ namespace ServiceToolTestPlatform
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex1 = ex;
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -138,7 +137,7 @@ namespace ServiceToolTestPlatform
 			{
 				RealTimeGraph.Series[1].Name = Conversions.ToString(DataGridView3[ItemNumberY[1], 220].Value);
 
-				for (int i = FirstRealTimePoint, loopTo1 = DataGridView3.RowCount - 1; i <= loopTo1; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -147,7 +146,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -162,7 +160,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 2)
 			{
 				RealTimeGraph.Series[2].Name = Conversions.ToString(DataGridView3[ItemNumberY[2], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo2 = DataGridView3.RowCount - 1; i <= loopTo2; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -171,7 +169,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -186,7 +183,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 3)
 			{
 				RealTimeGraph.Series[3].Name = Conversions.ToString(DataGridView3[ItemNumberY[3], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo3 = DataGridView3.RowCount - 1; i <= loopTo3; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -195,7 +192,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -210,7 +206,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 4)
 			{
 				RealTimeGraph.Series[4].Name = Conversions.ToString(DataGridView3[ItemNumberY[4], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo4 = DataGridView3.RowCount - 1; i <= loopTo4; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -219,7 +215,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -234,7 +229,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 5)
 			{
 				RealTimeGraph.Series[5].Name = Conversions.ToString(DataGridView3[ItemNumberY[5], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo5 = DataGridView3.RowCount - 1; i <= loopTo5; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -243,7 +238,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -258,7 +252,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 6)
 			{
 				RealTimeGraph.Series[6].Name = Conversions.ToString(DataGridView3[ItemNumberY[6], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo6 = DataGridView3.RowCount - 1; i <= loopTo6; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -267,7 +261,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -282,7 +275,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 7)
 			{
 				RealTimeGraph.Series[7].Name = Conversions.ToString(DataGridView3[ItemNumberY[7], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo7 = DataGridView3.RowCount - 1; i <= loopTo7; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -291,7 +284,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -306,7 +298,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 8)
 			{
 				RealTimeGraph.Series[8].Name = Conversions.ToString(DataGridView3[ItemNumberY[8], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo8 = DataGridView3.RowCount - 1; i <= loopTo8; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -315,7 +307,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -330,7 +321,7 @@ namespace ServiceToolTestPlatform
 			if (ItemQty > 9)
 			{
 				RealTimeGraph.Series[9].Name = Conversions.ToString(DataGridView3[ItemNumberY[9], 220].Value);
-				for (int i = FirstRealTimePoint, loopTo9 = DataGridView3.RowCount - 1; i <= loopTo9; i++)
+				for (int i = FirstRealTimePoint, LastRow = DataGridView3.RowCount - 1; i <= LastRow; i++)
 				{
 					try
 					{
@@ -339,7 +330,6 @@ namespace ServiceToolTestPlatform
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex1 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}

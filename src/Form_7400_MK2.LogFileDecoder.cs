@@ -35,11 +35,11 @@ namespace ServiceToolTestPlatform {
 			}
 			
 			//Add 2 additional Rows to table
-			DataRow DataRow2;
-			DataRow2 = Module1.DataTextFileTable.NewRow();
-			Module1.DataTextFileTable.Rows.InsertAt(DataRow2, 12);
-			DataRow2 = Module1.DataTextFileTable.NewRow();
-			Module1.DataTextFileTable.Rows.InsertAt(DataRow2, 12);
+			DataRow ExtraRow;
+			ExtraRow = Module1.DataTextFileTable.NewRow();
+			Module1.DataTextFileTable.Rows.InsertAt(ExtraRow, 12);
+			ExtraRow = Module1.DataTextFileTable.NewRow();
+			Module1.DataTextFileTable.Rows.InsertAt(ExtraRow, 12);
 			
 			//Unit Configuration Items
 			Module1.DataTextFileTable.Rows[0][0] = "UNIT CONFIGURATION";
@@ -56,30 +56,30 @@ namespace ServiceToolTestPlatform {
 			{
 				ARUInstalled = false;
 				Show270Data = false;
-				var switchValue_1 = Module1.DataTextFileTable.Rows[10][7];
-				if (Operators.ConditionalCompareObjectEqual(switchValue_1, 769, false)) {
+				var UnitTypeCode = Module1.DataTextFileTable.Rows[10][7];
+				if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 769, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 770, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 770, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Dual Output";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 771, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 771, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output, TRU";
 					ARUInstalled = true;
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 772, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 772, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output, ARU";
 					ARUInstalled = true;
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 775, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 775, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 270 VDC";
 					Show270Data = true;
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 777, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 777, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output, 270 VDC";
 					Show270Data = true;
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 785, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 785, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output, Range Extender";
 					ShowRangeExtender = true;
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 786, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 786, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output, Range Extender";
 					ShowRangeExtender = true;
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_1, 788, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(UnitTypeCode, 788, false)) {
 					Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output, ARU, Range Extender";
 					ShowRangeExtender = true;
 					ARUInstalled = true;
@@ -90,37 +90,37 @@ namespace ServiceToolTestPlatform {
 			
 			Module1.DataTextFileTable.Rows[3][0] = "Power Rating";
 			{
-				var switchValue_2 = Module1.DataTextFileTable.Rows[10][8];
-				if (Operators.ConditionalCompareObjectEqual(switchValue_2, 1, false)) {
+				var PowerRatingCode = Module1.DataTextFileTable.Rows[10][8];
+				if (Operators.ConditionalCompareObjectEqual(PowerRatingCode, 1, false)) {
 					Module1.DataTextFileTable.Rows[3][1] = "30 kVA";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_2, 2, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(PowerRatingCode, 2, false)) {
 					Module1.DataTextFileTable.Rows[3][1] = "45 kVA";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_2, 3, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(PowerRatingCode, 3, false)) {
 					Module1.DataTextFileTable.Rows[3][1] = "60 kVA";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_2, 4, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(PowerRatingCode, 4, false)) {
 					Module1.DataTextFileTable.Rows[3][1] = "90 kVA";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_2, 5, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(PowerRatingCode, 5, false)) {
 					Module1.DataTextFileTable.Rows[3][1] = "120 kVA";
 				}
 			}
 			
 			Module1.DataTextFileTable.Rows[4][0] = "ARU Rating";
 			{
-				var switchValue_3 = Module1.DataTextFileTable.Rows[10][58];
-				if (Operators.ConditionalCompareObjectEqual(switchValue_3, 1, false)) {
+				var ARURatingCode = Module1.DataTextFileTable.Rows[10][58];
+				if (Operators.ConditionalCompareObjectEqual(ARURatingCode, 1, false)) {
 					Module1.DataTextFileTable.Rows[4][1] = "400 A";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_3, 0, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(ARURatingCode, 0, false)) {
 					Module1.DataTextFileTable.Rows[4][1] = "600 A";
 				} else {
 					Module1.DataTextFileTable.Rows[4][1] = "N/A";
 				}
 			}
 			
-			byte Key0 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[10][0], 0xFF));
-			byte Key1 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[10][0], 8), 0xFF));
+			byte Word0LowByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[10][0], 0xFF));
+			byte Word0HighByte = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[10][0], 8), 0xFF));
 			
 			Module1.DataTextFileTable.Rows[5][0] = "High Input Voltage";
-			if (((Key0 & 0x2) == 0x2)) {
+			if (((Word0LowByte & 0x2) == 0x2)) {
 				Module1.DataTextFileTable.Rows[5][1] = "Yes";
 			} else {
 				Module1.DataTextFileTable.Rows[5][1] = "No";
@@ -151,35 +151,35 @@ namespace ServiceToolTestPlatform {
 			//Setup button
 			Module1.DataTextFileTable.Rows[0][3] = "SETUP VALUES";
 			
-			Key0 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][0], 0xFF));
-			Key1 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8), 0xFF));
+			Word0LowByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][0], 0xFF));
+			Word0HighByte = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8), 0xFF));
 			
 			Module1.DataTextFileTable.Rows[1][3] = "Interlock Bypassed";
-			if (((Key0 & 0x10) == 0x10)) {
+			if (((Word0LowByte & 0x10) == 0x10)) {
 				Module1.DataTextFileTable.Rows[1][4] = "Yes";
 			} else {
 				Module1.DataTextFileTable.Rows[1][4] = "No";
 			}
 			Module1.DataTextFileTable.Rows[2][3] = "GPU Enabled";
-			if (((Key1 & 0x1) == 0x1)) {
+			if (((Word0HighByte & 0x1) == 0x1)) {
 				Module1.DataTextFileTable.Rows[2][4] = "Yes";
 			} else {
 				Module1.DataTextFileTable.Rows[2][4] = "No";
 			}
 			Module1.DataTextFileTable.Rows[3][3] = "Aircraft Connector Insertion";
-			if (((Key1 & 0x2) == 0x2)) {
+			if (((Word0HighByte & 0x2) == 0x2)) {
 				Module1.DataTextFileTable.Rows[3][4] = "Disabled";
 			} else {
 				Module1.DataTextFileTable.Rows[3][4] = "Enabled";
 			}
 			Module1.DataTextFileTable.Rows[4][3] = "Plug Temp";
-			if (((Key1 & 0x8) == 0x8)) {
+			if (((Word0HighByte & 0x8) == 0x8)) {
 				Module1.DataTextFileTable.Rows[4][4] = "Normally Closed";
 			} else {
 				Module1.DataTextFileTable.Rows[4][4] = "Normally Open";
 			}
 			Module1.DataTextFileTable.Rows[5][3] = "Output Mode";
-			if (((Key1 & 0x10) == 0x10)) {
+			if (((Word0HighByte & 0x10) == 0x10)) {
 				Module1.DataTextFileTable.Rows[5][4] = "Single Use";
 			} else {
 				Module1.DataTextFileTable.Rows[5][4] = "Simultaneous Use";
@@ -278,12 +278,12 @@ namespace ServiceToolTestPlatform {
 				);
 			Module1.DataTextFileTable.Rows[6][9] = "ARU Interlock Bypassed";
 			{
-				var switchValue_4 = Module1.DataTextFileTable.Rows[11][38];
-				if (Operators.ConditionalCompareObjectEqual(switchValue_4, 0, false)) {
+				var ARUInterlockSetting = Module1.DataTextFileTable.Rows[11][38];
+				if (Operators.ConditionalCompareObjectEqual(ARUInterlockSetting, 0, false)) {
 					Module1.DataTextFileTable.Rows[6][10] = "Enabled";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_4, 1, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(ARUInterlockSetting, 1, false)) {
 					Module1.DataTextFileTable.Rows[6][10] = "Bypassed";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_4, 2, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(ARUInterlockSetting, 2, false)) {
 					Module1.DataTextFileTable.Rows[6][10] = "Disabled";
 				}
 			}
@@ -396,12 +396,12 @@ namespace ServiceToolTestPlatform {
 			Module1.DataTextFileTable.Rows[0][15] = "NETWORK";
 			Module1.DataTextFileTable.Rows[1][15] = "IP Mode";
 			{
-				var switchValue_5 = Module1.DataTextFileTable.Rows[11][13];
-				if (Operators.ConditionalCompareObjectEqual(switchValue_5, 0, false)) {
+				var IPModeCode = Module1.DataTextFileTable.Rows[11][13];
+				if (Operators.ConditionalCompareObjectEqual(IPModeCode, 0, false)) {
 					Module1.DataTextFileTable.Rows[1][16] = "Disabled";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_5, 1, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(IPModeCode, 1, false)) {
 					Module1.DataTextFileTable.Rows[1][16] = "Manual";
-				} else if (Operators.ConditionalCompareObjectEqual(switchValue_5, 2, false)) {
+				} else if (Operators.ConditionalCompareObjectEqual(IPModeCode, 2, false)) {
 					Module1.DataTextFileTable.Rows[1][16] = "DHCP";
 				}
 			}
@@ -435,16 +435,16 @@ namespace ServiceToolTestPlatform {
 			
 			//Battery 1 Button
 			{
-				for (int i1 = 0; i1 <= 127; i1++) {
-					if (Information.IsDBNull(Module1.DataTextFileTable.Rows[216][i1])) {
-						BMSLogParameters[i1] = 0;
+				for (int Register = 0; Register <= 127; Register++) {
+					if (Information.IsDBNull(Module1.DataTextFileTable.Rows[216][Register])) {
+						BMSLogParameters[Register] = 0;
 					} else {
-						BMSLogParameters[i1] = Convert.ToInt32(Module1.DataTextFileTable.Rows[216][i1]);
+						BMSLogParameters[Register] = Convert.ToInt32(Module1.DataTextFileTable.Rows[216][Register]);
 					}
-					if (Information.IsDBNull(Module1.DataTextFileTable.Rows[217][i1])) {
-						BMSLogParameters[i1 + 128] = 0;
+					if (Information.IsDBNull(Module1.DataTextFileTable.Rows[217][Register])) {
+						BMSLogParameters[Register + 128] = 0;
 					} else {
-						BMSLogParameters[i1 + 128] = Convert.ToInt32(Module1.DataTextFileTable.Rows[217][i1]);
+						BMSLogParameters[Register + 128] = Convert.ToInt32(Module1.DataTextFileTable.Rows[217][Register]);
 					}
 				}
 			}
@@ -476,12 +476,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[19];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[18];
-			TimeSpan TS1 = new TimeSpan(10000000 * (long)Value1);
+			TimeSpan Battery1TimeUsed = new TimeSpan(10000000 * (long)Value1);
 			Module1.DataTextFileTable.Rows[1][22] =
-				TS1.Days.ToString("00") + ":" +
-				TS1.Hours.ToString("00") + ":" +
-				TS1.Minutes.ToString("00") + ":" +
-				TS1.Seconds.ToString("00");
+				Battery1TimeUsed.Days.ToString("00") + ":" +
+				Battery1TimeUsed.Hours.ToString("00") + ":" +
+				Battery1TimeUsed.Minutes.ToString("00") + ":" +
+				Battery1TimeUsed.Seconds.ToString("00");
 			Module1.DataTextFileTable.Rows[0][23] = "Power Used";
 			Value1 = BMSLogParameters[21];
 			Value1 *= 65536;
@@ -491,12 +491,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[45];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[44];
-			decimal Value2 = BMSLogParameters[47];
-			Value2 *= 65536;
-			Value2 += BMSLogParameters[46];
-			if (Value2 > 0) {
+			decimal TemperatureReadings = BMSLogParameters[47];
+			TemperatureReadings *= 65536;
+			TemperatureReadings += BMSLogParameters[46];
+			if (TemperatureReadings > 0) {
 				//Prevent Division by Zero
-				Module1.DataTextFileTable.Rows[1][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / Value2, 0);
+				Module1.DataTextFileTable.Rows[1][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / TemperatureReadings, 0);
 			} else {
 				Module1.DataTextFileTable.Rows[1][24] = 0;
 			}
@@ -513,12 +513,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[67];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[66];
-			TimeSpan TS2 = new TimeSpan(10000000 * (long)Value1);
+			TimeSpan Battery2TimeUsed = new TimeSpan(10000000 * (long)Value1);
 			Module1.DataTextFileTable.Rows[2][22] =
-				TS2.Days.ToString("00") + ":" +
-				TS2.Hours.ToString("00") + ":" +
-				TS2.Minutes.ToString("00") + ":" +
-				TS2.Seconds.ToString("00");
+				Battery2TimeUsed.Days.ToString("00") + ":" +
+				Battery2TimeUsed.Hours.ToString("00") + ":" +
+				Battery2TimeUsed.Minutes.ToString("00") + ":" +
+				Battery2TimeUsed.Seconds.ToString("00");
 			Value1 = BMSLogParameters[69];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[68];
@@ -526,12 +526,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[93];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[92];
-			Value2 = BMSLogParameters[95];
-			Value2 *= 65536;
-			Value2 += BMSLogParameters[94];
-			if (Value2 > 0) {
+			TemperatureReadings = BMSLogParameters[95];
+			TemperatureReadings *= 65536;
+			TemperatureReadings += BMSLogParameters[94];
+			if (TemperatureReadings > 0) {
 				//Prevent Division by Zero
-				Module1.DataTextFileTable.Rows[2][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / Value2, 0);
+				Module1.DataTextFileTable.Rows[2][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / TemperatureReadings, 0);
 			} else {
 				Module1.DataTextFileTable.Rows[2][24] = 0;
 			}
@@ -548,12 +548,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[115];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[114];
-			TimeSpan TS3 = new TimeSpan(10000000 * (long)Value1);
+			TimeSpan Battery3TimeUsed = new TimeSpan(10000000 * (long)Value1);
 			Module1.DataTextFileTable.Rows[3][22] =
-				TS3.Days.ToString("00") + ":" +
-				TS3.Hours.ToString("00") + ":" +
-				TS3.Minutes.ToString("00") + ":" +
-				TS3.Seconds.ToString("00");
+				Battery3TimeUsed.Days.ToString("00") + ":" +
+				Battery3TimeUsed.Hours.ToString("00") + ":" +
+				Battery3TimeUsed.Minutes.ToString("00") + ":" +
+				Battery3TimeUsed.Seconds.ToString("00");
 			Value1 = BMSLogParameters[117];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[116];
@@ -561,12 +561,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[141];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[140];
-			Value2 = BMSLogParameters[143];
-			Value2 *= 65536;
-			Value2 += BMSLogParameters[142];
-			if (Value2 > 0) {
+			TemperatureReadings = BMSLogParameters[143];
+			TemperatureReadings *= 65536;
+			TemperatureReadings += BMSLogParameters[142];
+			if (TemperatureReadings > 0) {
 				//Prevent Division by Zero
-				Module1.DataTextFileTable.Rows[3][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / Value2, 0);
+				Module1.DataTextFileTable.Rows[3][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / TemperatureReadings, 0);
 			} else {
 				Module1.DataTextFileTable.Rows[3][24] = 0;
 			}
@@ -583,12 +583,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[163];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[162];
-			TimeSpan TS4 = new TimeSpan(10000000 * (long)Value1);
+			TimeSpan Battery4TimeUsed = new TimeSpan(10000000 * (long)Value1);
 			Module1.DataTextFileTable.Rows[4][22] =
-				TS4.Days.ToString("00") + ":" +
-				TS4.Hours.ToString("00") + ":" +
-				TS4.Minutes.ToString("00") + ":" +
-				TS4.Seconds.ToString("00");
+				Battery4TimeUsed.Days.ToString("00") + ":" +
+				Battery4TimeUsed.Hours.ToString("00") + ":" +
+				Battery4TimeUsed.Minutes.ToString("00") + ":" +
+				Battery4TimeUsed.Seconds.ToString("00");
 			Value1 = BMSLogParameters[165];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[164];
@@ -596,12 +596,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[189];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[188];
-			Value2 = BMSLogParameters[191];
-			Value2 *= 65536;
-			Value2 += BMSLogParameters[190];
-			if (Value2 > 0) {
+			TemperatureReadings = BMSLogParameters[191];
+			TemperatureReadings *= 65536;
+			TemperatureReadings += BMSLogParameters[190];
+			if (TemperatureReadings > 0) {
 				//Prevent Division by Zero
-				Module1.DataTextFileTable.Rows[4][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / Value2, 0);
+				Module1.DataTextFileTable.Rows[4][24] = Microsoft.VisualBasic.Strings.FormatNumber(Value1 / TemperatureReadings, 0);
 			} else {
 				Module1.DataTextFileTable.Rows[4][24] = 0;
 			}
@@ -640,12 +640,12 @@ namespace ServiceToolTestPlatform {
 			Value1 = Convert.ToInt64(Module1.DataTextFileTable.Rows[14][7]);
 			Value1 *= 65536;
 			Value1 = Convert.ToInt64(Operators.AddObject(Value1, Module1.DataTextFileTable.Rows[14][6]));
-			TimeSpan TS5 = new TimeSpan(10000000 * (long)Value1);
+			TimeSpan TotalRunTime = new TimeSpan(10000000 * (long)Value1);
 			Module1.DataTextFileTable.Rows[13][6] =
-				TS5.Days.ToString("00") + ":" +
-				TS5.Hours.ToString("00") + ":" +
-				TS5.Minutes.ToString("00") + ":" +
-				TS5.Seconds.ToString("00");
+				TotalRunTime.Days.ToString("00") + ":" +
+				TotalRunTime.Hours.ToString("00") + ":" +
+				TotalRunTime.Minutes.ToString("00") + ":" +
+				TotalRunTime.Seconds.ToString("00");
 			Module1.DataTextFileTable.Rows[13][7] = "Total Power Used";
 			Value1 = Convert.ToInt64(Module1.DataTextFileTable.Rows[14][9]);
 			Value1 *= 65536;
@@ -740,17 +740,17 @@ namespace ServiceToolTestPlatform {
 			
 			{
 				for (int i = 9; i <= 127; i++) {
-					for (int o = 13; o <= 114; o++) {
-						Module1.DataTextFileTable.Rows[o][i] = "";
+					for (int Row = 13; Row <= 114; Row++) {
+						Module1.DataTextFileTable.Rows[Row][i] = "";
 					}
 				}
 			}
 			
 			//Add 2 additional Rows to table
-			DataRow2 = Module1.DataTextFileTable.NewRow();
-			Module1.DataTextFileTable.Rows.InsertAt(DataRow2, 115);
-			DataRow2 = Module1.DataTextFileTable.NewRow();
-			Module1.DataTextFileTable.Rows.InsertAt(DataRow2, 115);
+			ExtraRow = Module1.DataTextFileTable.NewRow();
+			Module1.DataTextFileTable.Rows.InsertAt(ExtraRow, 115);
+			ExtraRow = Module1.DataTextFileTable.NewRow();
+			Module1.DataTextFileTable.Rows.InsertAt(ExtraRow, 115);
 			
 			//BlackBox Button
 			Module1.DataTextFileTable.Rows[116][0] = "BLACK BOX LOG";
@@ -1390,26 +1390,26 @@ namespace ServiceToolTestPlatform {
 			Module1.DataTextFileTable.Rows[117][52] = "Engine Mode";
 			{
 				for (int i = 118; i <= 217; i++) {
-					var switchValue_6 = Module1.DataTextFileTable.Rows[i][122];
-					if (Operators.ConditionalCompareObjectEqual(switchValue_6, 0, false)) {
+					var EngineModeCode = Module1.DataTextFileTable.Rows[i][122];
+					if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 0, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "0: Not Installed";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 10, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 10, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "10: Off";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 20, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 20, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "20: Ignition On";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 30, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 30, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "30: Cranking";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 40, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 40, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "40: Engine Running";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 50, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 50, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "50: Cooling Down";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 60, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 60, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "60: Error Mode";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 120, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 120, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "120: Ignition Switching";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 130, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 130, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "130: Starter Switching";
-					} else if (Operators.ConditionalCompareObjectEqual(switchValue_6, 140, false)) {
+					} else if (Operators.ConditionalCompareObjectEqual(EngineModeCode, 140, false)) {
 						Module1.DataTextFileTable.Rows[i][52] = "140: Run Mode Switching";
 					} else {
 						Module1.DataTextFileTable.Rows[i][52] = Module1.DataTextFileTable.Rows[i][122] + ": Unknown";
@@ -1431,12 +1431,12 @@ namespace ServiceToolTestPlatform {
 					Value1 = Convert.ToInt64(Module1.DataTextFileTable.Rows[i][127]);
 					Value1 *= 65536;
 					Value1 = Convert.ToInt64(Operators.AddObject(Value1, Module1.DataTextFileTable.Rows[i][126]));
-					TimeSpan TS6 = new TimeSpan(10000000 * (long)Value1);
+					TimeSpan EngineTime = new TimeSpan(10000000 * (long)Value1);
 					Module1.DataTextFileTable.Rows[i][54] =
-					TS6.Days.ToString("00") + ":" +
-					TS6.Hours.ToString("00") + ":" +
-					TS6.Minutes.ToString("00") + ":" +
-					TS6.Seconds.ToString("00");
+					EngineTime.Days.ToString("00") + ":" +
+					EngineTime.Hours.ToString("00") + ":" +
+					EngineTime.Minutes.ToString("00") + ":" +
+					EngineTime.Seconds.ToString("00");
 				}
 			}
 			

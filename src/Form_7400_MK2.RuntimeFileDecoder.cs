@@ -62,30 +62,30 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[5][1] = Module1.CustIDFromDecimal(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][121])) + Module1.CustIDFromDecimal(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][122])) + Module1.CustIDFromDecimal(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][123]));
 
             Module1.DataTextFileTable.Rows[0][3] = "SETUP VALUES";
-            byte Byte1 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][1], 255));
-            byte Byte2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][1], 8), 255));
+            byte setupWord0LowByte = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][1], 255));
+            byte setupWord0HighByte = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][1], 8), 255));
             Module1.DataTextFileTable.Rows[1][3] = "Interlock Bypassed";
-            if ((Byte1 & 16) == 16)
+            if ((setupWord0LowByte & 16) == 16)
                 Module1.DataTextFileTable.Rows[1][4] = "Yes";
             else
                 Module1.DataTextFileTable.Rows[1][4] = "No";
             Module1.DataTextFileTable.Rows[2][3] = "GPU Enabled";
-            if ((Byte2 & 1) == 1)
+            if ((setupWord0HighByte & 1) == 1)
                 Module1.DataTextFileTable.Rows[2][4] = "Yes";
             else
                 Module1.DataTextFileTable.Rows[2][4] = "No";
             Module1.DataTextFileTable.Rows[3][3] = "Aircraft Connector Insertion";
-            if ((Byte2 & 2) == 2)
+            if ((setupWord0HighByte & 2) == 2)
                 Module1.DataTextFileTable.Rows[3][4] = "Disabled";
             else
                 Module1.DataTextFileTable.Rows[3][4] = "Enabled";
             Module1.DataTextFileTable.Rows[4][3] = "Plug Temp";
-            if ((Byte2 & 8) == 8)
+            if ((setupWord0HighByte & 8) == 8)
                 Module1.DataTextFileTable.Rows[4][4] = "Normally Closed";
             else
                 Module1.DataTextFileTable.Rows[4][4] = "Normally Open";
             Module1.DataTextFileTable.Rows[5][3] = "Output Mode";
-            if ((Byte2 & 16) == 16)
+            if ((setupWord0HighByte & 16) == 16)
                 Module1.DataTextFileTable.Rows[5][4] = "Single Use";
             else
                 Module1.DataTextFileTable.Rows[5][4] = "Simultaneous Use";
@@ -151,8 +151,8 @@ namespace ServiceToolTestPlatform
 
 
             Module1.DataTextFileTable.Rows[3][12] = "Next Service Time";
-            string sCharDate = Conversion.Hex(Module1.DataTextFileTable.Rows[11][48]);
-            switch (sCharDate.Substring(Strings.Len(sCharDate) - 1, 1))
+            string nextServiceHex = Conversion.Hex(Module1.DataTextFileTable.Rows[11][48]);
+            switch (nextServiceHex.Substring(Strings.Len(nextServiceHex) - 1, 1))
             {
                 case "1":
                     {
@@ -227,23 +227,23 @@ namespace ServiceToolTestPlatform
                     }
             }
 
-            switch (Strings.Len(sCharDate))
+            switch (Strings.Len(nextServiceHex))
             {
                 case 2:
                     {
-                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + sCharDate.Substring(0, 1));
+                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + nextServiceHex.Substring(0, 1));
                         break;
                     }
 
                 case 3:
                     {
-                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + sCharDate.Substring(0, 2));
+                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + nextServiceHex.Substring(0, 2));
                         break;
                     }
 
                 case 4:
                     {
-                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + sCharDate.Substring(0, 3));
+                        Module1.DataTextFileTable.Rows[3][13] = Module1.DataTextFileTable.Rows[3][13] + " " + Conversions.ToDecimal("&H" + nextServiceHex.Substring(0, 3));
                         break;
                     }
             }
@@ -271,8 +271,8 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[4][15] = "Time Used";
             iChargeTr1 = BMSLogParameters[19];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[18];
-            var timespan1 = new TimeSpan(10000000L * iChargeTr1);
-            Module1.DataTextFileTable.Rows[4][16] = timespan1.Days.ToString("00") + ":" + timespan1.Hours.ToString("00") + ":" + timespan1.Minutes.ToString("00") + ":" + timespan1.Seconds.ToString("00");
+            var battery1TimeUsed = new TimeSpan(10000000L * iChargeTr1);
+            Module1.DataTextFileTable.Rows[4][16] = battery1TimeUsed.Days.ToString("00") + ":" + battery1TimeUsed.Hours.ToString("00") + ":" + battery1TimeUsed.Minutes.ToString("00") + ":" + battery1TimeUsed.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[5][15] = "Power Used";
             iChargeTr1 = BMSLogParameters[21];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[20];
@@ -280,12 +280,12 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[6][15] = "Average Temp";
             iChargeTr1 = BMSLogParameters[45];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[44];
-            System.Int64 iTempTr = BMSLogParameters[47];
-            iTempTr = (iTempTr << 16) + BMSLogParameters[46];
-            if (iTempTr == 0)
+            System.Int64 temperatureReadings = BMSLogParameters[47];
+            temperatureReadings = (temperatureReadings << 16) + BMSLogParameters[46];
+            if (temperatureReadings == 0)
                 Module1.DataTextFileTable.Rows[6][16] = "0";
             else
-                Module1.DataTextFileTable.Rows[6][16] = Strings.FormatNumber(decimal.Divide(iChargeTr1, iTempTr), 0);
+                Module1.DataTextFileTable.Rows[6][16] = Strings.FormatNumber(decimal.Divide(iChargeTr1, temperatureReadings), 0);
 
             // Battery 2
             Module1.DataTextFileTable.Rows[0][18] = "BATTERY 2";
@@ -302,8 +302,8 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[4][18] = "Time Used";
             iChargeTr1 = BMSLogParameters[67];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[66];
-            var timespan2 = new TimeSpan(10000000L * iChargeTr1);
-            Module1.DataTextFileTable.Rows[4][19] = timespan2.Days.ToString("00") + ":" + timespan2.Hours.ToString("00") + ":" + timespan2.Minutes.ToString("00") + ":" + timespan2.Seconds.ToString("00");
+            var battery2TimeUsed = new TimeSpan(10000000L * iChargeTr1);
+            Module1.DataTextFileTable.Rows[4][19] = battery2TimeUsed.Days.ToString("00") + ":" + battery2TimeUsed.Hours.ToString("00") + ":" + battery2TimeUsed.Minutes.ToString("00") + ":" + battery2TimeUsed.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[5][18] = "Power Used";
             iChargeTr1 = BMSLogParameters[69];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[68];
@@ -311,12 +311,12 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[6][18] = "Average Temp";
             iChargeTr1 = BMSLogParameters[93];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[92];
-            iTempTr = BMSLogParameters[95];
-            iTempTr = (iTempTr << 16) + BMSLogParameters[94];
-            if (iTempTr == 0)
+            temperatureReadings = BMSLogParameters[95];
+            temperatureReadings = (temperatureReadings << 16) + BMSLogParameters[94];
+            if (temperatureReadings == 0)
                 Module1.DataTextFileTable.Rows[6][19] = "0";
             else
-                Module1.DataTextFileTable.Rows[6][19] = Strings.FormatNumber(decimal.Divide(iChargeTr1, iTempTr), 0);
+                Module1.DataTextFileTable.Rows[6][19] = Strings.FormatNumber(decimal.Divide(iChargeTr1, temperatureReadings), 0);
 
             // Battery 3
             Module1.DataTextFileTable.Rows[0][21] = "BATTERY 3";
@@ -333,8 +333,8 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[4][21] = "Time Used";
             iChargeTr1 = BMSLogParameters[115];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[114];
-            var timespan3 = new TimeSpan(10000000L * iChargeTr1);
-            Module1.DataTextFileTable.Rows[4][22] = timespan3.Days.ToString("00") + ":" + timespan3.Hours.ToString("00") + ":" + timespan3.Minutes.ToString("00") + ":" + timespan3.Seconds.ToString("00");
+            var battery3TimeUsed = new TimeSpan(10000000L * iChargeTr1);
+            Module1.DataTextFileTable.Rows[4][22] = battery3TimeUsed.Days.ToString("00") + ":" + battery3TimeUsed.Hours.ToString("00") + ":" + battery3TimeUsed.Minutes.ToString("00") + ":" + battery3TimeUsed.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[5][21] = "Power Used";
             iChargeTr1 = BMSLogParameters[117];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[116];
@@ -342,12 +342,12 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[6][21] = "Average Temp";
             iChargeTr1 = BMSLogParameters[141];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[140];
-            iTempTr = BMSLogParameters[143];
-            iTempTr = (iTempTr << 16) + BMSLogParameters[142];
-            if (iTempTr == 0)
+            temperatureReadings = BMSLogParameters[143];
+            temperatureReadings = (temperatureReadings << 16) + BMSLogParameters[142];
+            if (temperatureReadings == 0)
                 Module1.DataTextFileTable.Rows[6][22] = "0";
             else
-                Module1.DataTextFileTable.Rows[6][22] = Strings.FormatNumber(decimal.Divide(iChargeTr1, iTempTr), 0);
+                Module1.DataTextFileTable.Rows[6][22] = Strings.FormatNumber(decimal.Divide(iChargeTr1, temperatureReadings), 0);
 
             // Battery 4
             Module1.DataTextFileTable.Rows[0][24] = "BATTERY 4";
@@ -364,8 +364,8 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[4][24] = "Time Used";
             iChargeTr1 = BMSLogParameters[163];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[162];
-            var timespan4 = new TimeSpan(10000000L * iChargeTr1);
-            Module1.DataTextFileTable.Rows[4][25] = timespan4.Days.ToString("00") + ":" + timespan4.Hours.ToString("00") + ":" + timespan4.Minutes.ToString("00") + ":" + timespan4.Seconds.ToString("00");
+            var battery4TimeUsed = new TimeSpan(10000000L * iChargeTr1);
+            Module1.DataTextFileTable.Rows[4][25] = battery4TimeUsed.Days.ToString("00") + ":" + battery4TimeUsed.Hours.ToString("00") + ":" + battery4TimeUsed.Minutes.ToString("00") + ":" + battery4TimeUsed.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[5][24] = "Power Used";
             iChargeTr1 = BMSLogParameters[165];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[164];
@@ -373,12 +373,12 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[6][24] = "Average Temp";
             iChargeTr1 = BMSLogParameters[189];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[188];
-            iTempTr = BMSLogParameters[191];
-            iTempTr = (iTempTr << 16) + BMSLogParameters[190];
-            if (iTempTr == 0)
+            temperatureReadings = BMSLogParameters[191];
+            temperatureReadings = (temperatureReadings << 16) + BMSLogParameters[190];
+            if (temperatureReadings == 0)
                 Module1.DataTextFileTable.Rows[6][25] = "0";
             else
-                Module1.DataTextFileTable.Rows[6][25] = Strings.FormatNumber(decimal.Divide(iChargeTr1, iTempTr), 0);
+                Module1.DataTextFileTable.Rows[6][25] = Strings.FormatNumber(decimal.Divide(iChargeTr1, temperatureReadings), 0);
             Module1.DataTextFileTable.Rows[7][0] = "";
             Module1.DataTextFileTable.Rows[8][0] = "";
             Module1.DataTextFileTable.Rows[9][0] = "";
@@ -854,8 +854,8 @@ namespace ServiceToolTestPlatform
                     Module1.DataTextFileTable.Rows[12][83] = "RE Time Used";
                     Int64 reTimeUsed = Conversions.ToLong(Module1.DataTextFileTable.Rows[i][96]);
                     reTimeUsed = Conversions.ToLong(Operators.AddObject(reTimeUsed << 16, Module1.DataTextFileTable.Rows[i][95]));
-                    var timespan5 = new TimeSpan(10000000L * reTimeUsed);
-                    Module1.DataTextFileTable.Rows[i][83] = timespan5.Days.ToString("00") + ":" + timespan5.Hours.ToString("00") + ":" + timespan5.Minutes.ToString("00") + ":" + timespan5.Seconds.ToString("00");
+                    var reTimeUsedSpan = new TimeSpan(10000000L * reTimeUsed);
+                    Module1.DataTextFileTable.Rows[i][83] = reTimeUsedSpan.Days.ToString("00") + ":" + reTimeUsedSpan.Hours.ToString("00") + ":" + reTimeUsedSpan.Minutes.ToString("00") + ":" + reTimeUsedSpan.Seconds.ToString("00");
                 }
                 catch (Exception ex)
                 {
