@@ -307,8 +307,13 @@ namespace ServiceToolTestPlatform
                 tempLog = Conversions.ToLong(Operators.AddObject(tempLog, Module1.DataTextFileTable.Rows[14][8]));
                 Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString(tempLog / 10d) + " kWh";
 
-                PowerLogPowerUsedText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[13][8]);
-                PowerLogRunTimeText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[13][6]);
+                string powerUsedText = Conversions.ToString(Module1.DataTextFileTable.Rows[13][8]);
+                string runTimeText = Conversions.ToString(Module1.DataTextFileTable.Rows[13][6]);
+                Invoke(new MethodInvoker(() =>
+                {
+                    PowerLogPowerUsedText.Text = powerUsedText;
+                    PowerLogRunTimeText.Text = runTimeText;
+                }));
 
                 // Populates record numbers.
                 int recordRow = 15;
