@@ -76,7 +76,7 @@ namespace ServiceToolTestPlatform
                     RealTimeGraph.Series[4].YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Secondary;
                     RealTimeGraph.Series[4].BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
 
-                    PlotGraphRealTime(4, new[] { 0, 0, 0, 0, 0, 0, 0 }, new[] { 6, 14, 17, 15, 7 });
+                    PlotGraphRealTime(5, new[] { 0, 0, 0, 0, 0, 0, 0 }, new[] { 6, 14, 17, 15, 7 });
                     break;
             }
         }
