@@ -599,13 +599,13 @@ namespace ServiceToolTestPlatform
                         if (decimal.Compare(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][45]), new decimal(32768L)) < 0)
                             Module1.DataTextFileTable.Rows[i][23] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][45])) * 0.18d + 32d, 0);
                         else
-                            Module1.DataTextFileTable.Rows[i][23] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[i][45], 65536))) * -0.18d + 32d, 0);
+                            Module1.DataTextFileTable.Rows[i][23] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[i][45], 65536))) * 0.18d + 32d, 0);
                         if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[i][23]))), new decimal(200L)) > 0)
                             Module1.DataTextFileTable.Rows[i][23] = "---";
                         if (decimal.Compare(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][46]), new decimal(32768L)) < 0)
                             Module1.DataTextFileTable.Rows[i][24] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][46])) * 0.18d + 32d, 0);
                         else
-                            Module1.DataTextFileTable.Rows[i][24] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[i][46], 65536))) * -0.18d + 32d, 0);
+                            Module1.DataTextFileTable.Rows[i][24] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[i][46], 65536))) * 0.18d + 32d, 0);
                         if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[i][24]))), new decimal(200L)) > 0)
                             Module1.DataTextFileTable.Rows[i][24] = "---";
                     }
@@ -646,7 +646,7 @@ namespace ServiceToolTestPlatform
                     if (Module1.MeasureIndex == 0)
                         Module1.DataTextFileTable.Rows[i][35] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][135]), new decimal(2L)), 0);
                     else
-                        Module1.DataTextFileTable.Rows[i][35] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][135])) * 3.6d + 32d, 0);
+                        Module1.DataTextFileTable.Rows[i][35] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][135])) * 0.9d + 32d, 0);
                     Module1.DataTextFileTable.Rows[12][36] = "Useable Power";
                     Module1.DataTextFileTable.Rows[i][36] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][136])) / 116.12d, 1);
                     Module1.DataTextFileTable.Rows[12][37] = "State of Charge";
@@ -702,7 +702,7 @@ namespace ServiceToolTestPlatform
                     if (Module1.MeasureIndex == 0)
                         Module1.DataTextFileTable.Rows[i][52] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][156]), new decimal(2L)), 0);
                     else
-                        Module1.DataTextFileTable.Rows[i][52] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][156])) * 3.6d + 32d, 0);
+                        Module1.DataTextFileTable.Rows[i][52] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][156])) * 0.9d + 32d, 0);
                     // Battery 2
                     Module1.DataTextFileTable.Rows[12][53] = "Battery 2 Voltage";
                     Module1.DataTextFileTable.Rows[i][53] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][159])) / 2d, 1);
@@ -740,7 +740,7 @@ namespace ServiceToolTestPlatform
                     if (Module1.MeasureIndex == 0)
                         Module1.DataTextFileTable.Rows[i][60] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][166]), new decimal(2L)), 0);
                     else
-                        Module1.DataTextFileTable.Rows[i][60] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][166])) * 3.6d + 32d, 0);
+                        Module1.DataTextFileTable.Rows[i][60] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][166])) * 0.9d + 32d, 0);
                     // Battery 3
                     Module1.DataTextFileTable.Rows[12][61] = "Battery 3 Voltage";
                     Module1.DataTextFileTable.Rows[i][61] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][169])) / 2d, 1);
@@ -778,7 +778,7 @@ namespace ServiceToolTestPlatform
                     if (Module1.MeasureIndex == 0)
                         Module1.DataTextFileTable.Rows[i][68] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][176]), new decimal(2L)), 0);
                     else
-                        Module1.DataTextFileTable.Rows[i][68] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][176])) * 3.6d + 32d, 0);
+                        Module1.DataTextFileTable.Rows[i][68] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][176])) * 0.9d + 32d, 0);
                     // Battery 4
                     Module1.DataTextFileTable.Rows[12][69] = "Battery 4 Voltage";
                     Module1.DataTextFileTable.Rows[i][69] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][179])) / 2d, 1);
@@ -816,7 +816,7 @@ namespace ServiceToolTestPlatform
                     if (Module1.MeasureIndex == 0)
                         Module1.DataTextFileTable.Rows[i][76] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][186]), new decimal(2L)), 0);
                     else
-                        Module1.DataTextFileTable.Rows[i][76] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][186])) * 3.6d + 32d, 0);
+                        Module1.DataTextFileTable.Rows[i][76] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][186])) * 0.9d + 32d, 0);
                     Module1.DataTextFileTable.Rows[12][77] = "270 Voltage";
                     Module1.DataTextFileTable.Rows[i][77] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][101])) / 5.475d, 1);
                     Module1.DataTextFileTable.Rows[12][78] = "270 Current";
