@@ -716,7 +716,7 @@ namespace ServiceToolTestPlatform
                             Module1.DataTextFileTable.Rows[collect24][6] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[collect24][35], 65536))) * 0.18 + 32, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + "°F";
                         }
 
-                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[collect24][6]))), 200m) > 0)
+                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[collect24][6]))), 392m) > 0)
                         {
                             Module1.DataTextFileTable.Rows[collect24][6] = "---";
                         }
@@ -752,10 +752,17 @@ namespace ServiceToolTestPlatform
             int collect26 = 118;
             do
             {
-                if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[collect26][51], 64000, false))
-                    Module1.DataTextFileTable.Rows[collect26][8] = "0.0 V";
-                else
-                    Module1.DataTextFileTable.Rows[collect26][8] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[collect26][51])) / 25.46, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " V";
+                try
+                {
+                    if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[collect26][51], 64000, false))
+                        Module1.DataTextFileTable.Rows[collect26][8] = "0.0 V";
+                    else
+                        Module1.DataTextFileTable.Rows[collect26][8] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[collect26][51])) / 25.46, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " V";
+                }
+                catch (Exception ex26)
+                {
+                }
+
                 collect26 = collect26 + 1;
             }
             while (collect26 <= 217);
@@ -763,10 +770,17 @@ namespace ServiceToolTestPlatform
             int collect27 = 118;
             do
             {
-                if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[collect27][52], 64000, false))
-                    Module1.DataTextFileTable.Rows[collect27][9] = "0.0 A";
-                else
-                    Module1.DataTextFileTable.Rows[collect27][9] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[collect27][52])) / 18.2436, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " A";
+                try
+                {
+                    if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[collect27][52], 64000, false))
+                        Module1.DataTextFileTable.Rows[collect27][9] = "0.0 A";
+                    else
+                        Module1.DataTextFileTable.Rows[collect27][9] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[collect27][52])) / 18.2436, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " A";
+                }
+                catch (Exception ex27)
+                {
+                }
+
                 collect27 = collect27 + 1;
             }
             while (collect27 <= 217);
@@ -856,8 +870,15 @@ namespace ServiceToolTestPlatform
             TimeSpan time1;
             do
             {
-                time1 = new TimeSpan(Conversions.ToLong(Operators.MultiplyObject(10000000L, Module1.DataTextFileTable.Rows[collect33][40])));
-                Module1.DataTextFileTable.Rows[collect33][15] = time1.Hours.ToString("00") + ":" + time1.Minutes.ToString("00") + ":" + time1.Seconds.ToString("00");
+                try
+                {
+                    time1 = new TimeSpan(Conversions.ToLong(Operators.MultiplyObject(10000000L, Module1.DataTextFileTable.Rows[collect33][40])));
+                    Module1.DataTextFileTable.Rows[collect33][15] = time1.Hours.ToString("00") + ":" + time1.Minutes.ToString("00") + ":" + time1.Seconds.ToString("00");
+                }
+                catch (Exception ex28)
+                {
+                }
+
                 collect33 = collect33 + 1;
             }
             while (collect33 <= 217);
