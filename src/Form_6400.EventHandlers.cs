@@ -246,7 +246,8 @@ namespace ServiceToolTestPlatform
                     area.AxisY2.Minimum = 0.0;
                     area.AxisY2.Maximum = 2000.0;
                     SetSecondary(ChartMain.Series[3]);
-                    PlotGraph(4, new int[4], new int[] { 6, 14, 17, 15 });
+                    SetSecondary(ChartMain.Series[4]);
+                    PlotGraph(5, new int[5], new int[] { 6, 14, 17, 15, 7 });
                     break;
             }
         }

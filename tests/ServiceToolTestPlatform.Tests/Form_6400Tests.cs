@@ -110,6 +110,9 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("Fuel Level", series[2].Name);
                     Assert.Equal("28VDC Current", series[3].Name);
                     Assert.Equal(AxisType.Secondary, series[3].YAxisType);
+                    Assert.Equal("Engine Speed", series[4].Name);
+                    Assert.Equal(AxisType.Secondary, series[4].YAxisType);
+                    Assert.Equal(series[0].Points.Count, series[4].Points.Count);
                     Assert.Equal(AxisType.Primary, series[1].YAxisType);
                     Assert.Equal(100.0, form.ChartMain.ChartAreas[0].AxisY.Maximum);
                 });
@@ -382,6 +385,8 @@ namespace ServiceToolTestPlatform.Tests
                         Assert.Equal("Fuel Level", series[2].Name);
                         Assert.Equal("28VDC Current", series[3].Name);
                         Assert.Equal(AxisType.Secondary, series[3].YAxisType);
+                        Assert.Equal("Engine Speed", series[4].Name);
+                        Assert.Equal(series[0].Points.Count, series[4].Points.Count);
                         Assert.Equal(AxisType.Primary, series[1].YAxisType);
                         form.PauseGraphButton.PerformClick();
                         Assert.Equal("Restart Graph", form.PauseGraphButton.Text);
