@@ -885,7 +885,7 @@ namespace ServiceToolTestPlatform
 							}
 							else
 							{
-								Module1.DataTextFileTable.Rows[rowIndex][17] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][109], 65536))) * -0.185 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+								Module1.DataTextFileTable.Rows[rowIndex][17] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][109], 65536))) * 0.185 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 							}
 							Module1.DataTextFileTable.Rows[rowIndex][17] = Module1.CheckOverRange(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][17]));
 						}
@@ -897,7 +897,7 @@ namespace ServiceToolTestPlatform
 							}
 							else
 							{
-								Module1.DataTextFileTable.Rows[rowIndex][17] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][40], 65536))) * -0.185 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+								Module1.DataTextFileTable.Rows[rowIndex][17] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][40], 65536))) * 0.185 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 							}
 							Module1.DataTextFileTable.Rows[rowIndex][17] = Module1.CheckOverRange(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][17]));
 						}
@@ -908,7 +908,7 @@ namespace ServiceToolTestPlatform
 						}
 						else
 						{
-							Module1.DataTextFileTable.Rows[rowIndex][18] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][41], 65536))) * -0.055 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+							Module1.DataTextFileTable.Rows[rowIndex][18] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][41], 65536))) * 0.055 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 						}
 						Module1.DataTextFileTable.Rows[rowIndex][18] = Module1.CheckOverRange(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][18]));
 
@@ -918,7 +918,7 @@ namespace ServiceToolTestPlatform
 						}
 						else
 						{
-							Module1.DataTextFileTable.Rows[rowIndex][19] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][42], 65536))) * -0.185 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+							Module1.DataTextFileTable.Rows[rowIndex][19] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][42], 65536))) * 0.185 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 						}
 						Module1.DataTextFileTable.Rows[rowIndex][19] = Module1.CheckOverRange(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][19]));
 
@@ -930,7 +930,7 @@ namespace ServiceToolTestPlatform
 							}
 							else
 							{
-								Module1.DataTextFileTable.Rows[rowIndex][20] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][46], 65536))) * -0.11 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+								Module1.DataTextFileTable.Rows[rowIndex][20] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][46], 65536))) * 0.11 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 							}
 							Module1.DataTextFileTable.Rows[rowIndex][20] = Module1.CheckOverRange(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][20]));
 						}
@@ -942,7 +942,7 @@ namespace ServiceToolTestPlatform
 							}
 							else
 							{
-								Module1.DataTextFileTable.Rows[rowIndex][20] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][46], 65536))) * -0.185 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+								Module1.DataTextFileTable.Rows[rowIndex][20] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][46], 65536))) * 0.185 + 32.0, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
 							}
 							Module1.DataTextFileTable.Rows[rowIndex][20] = Module1.CheckOverRange(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][20]));
 						}

@@ -524,7 +524,7 @@ namespace ServiceToolTestPlatform
                     if (Module1.MeasureIndex == 0)
                         Module1.DataTextFileTable.Rows[rowIndex][29] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][68]), new decimal(2L)), 0);      // PT 100 Temp 0
                     else
-                        Module1.DataTextFileTable.Rows[rowIndex][29] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][68])) * 3.6 + 32, 0); // PT 100 Temp 1
+                        Module1.DataTextFileTable.Rows[rowIndex][29] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][68])) * 0.9 + 32, 0); // PT 100 Temp 1
                     Module1.DataTextFileTable.Rows[12][30] = "Useable Power";
                     Module1.DataTextFileTable.Rows[rowIndex][30] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][65])) / 116.12, 1); // Useable Power
                     Module1.DataTextFileTable.Rows[12][31] = "State of Charge";
@@ -580,7 +580,7 @@ namespace ServiceToolTestPlatform
                     if (Module1.MeasureIndex == 0)
                         Module1.DataTextFileTable.Rows[rowIndex][46] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][93]), new decimal(2L)), 0); // Battery 1 Temperature 0
                     else
-                        Module1.DataTextFileTable.Rows[rowIndex][46] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][93])) * 3.6 + 32, 0); // Battery 1 Temperature 1
+                        Module1.DataTextFileTable.Rows[rowIndex][46] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][93])) * 0.9 + 32, 0); // Battery 1 Temperature 1
                     Module1.DataTextFileTable.Rows[12][47] = "Battery 2 Voltage";
                     Module1.DataTextFileTable.Rows[rowIndex][47] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][96])) / 2, 1); // Battery 2 Voltage
                     Module1.DataTextFileTable.Rows[12][48] = "Battery 2 Current";
@@ -617,7 +617,7 @@ namespace ServiceToolTestPlatform
                     if (Module1.MeasureIndex == 0)
                         Module1.DataTextFileTable.Rows[rowIndex][54] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][103]), new decimal(2L)), 0); // Battery 2 Temperature 0
                     else
-                        Module1.DataTextFileTable.Rows[rowIndex][54] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][103])) * 3.6 + 32, 0); // Battery 2 Temperature 1
+                        Module1.DataTextFileTable.Rows[rowIndex][54] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][103])) * 0.9 + 32, 0); // Battery 2 Temperature 1
 
                     Module1.DataTextFileTable.Rows[12][55] = "Battery 3 Voltage";
                     Module1.DataTextFileTable.Rows[rowIndex][55] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][106])) / 2, 1); // Battery 3 Voltage
@@ -655,7 +655,7 @@ namespace ServiceToolTestPlatform
                     if (Module1.MeasureIndex == 0)
                         Module1.DataTextFileTable.Rows[rowIndex][62] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][113]), new decimal(2L)), 0); // Battery 3 Temperature 0
                     else
-                        Module1.DataTextFileTable.Rows[rowIndex][62] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][113])) * 3.6 + 32, 0); // Battery 3 Temperature 1
+                        Module1.DataTextFileTable.Rows[rowIndex][62] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][113])) * 0.9 + 32, 0); // Battery 3 Temperature 1
 
                     Module1.DataTextFileTable.Rows[12][63] = "Battery 4 Voltage";
                     Module1.DataTextFileTable.Rows[rowIndex][63] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][116])) / 2, 1); // Battery 4 Voltage
@@ -693,7 +693,7 @@ namespace ServiceToolTestPlatform
                     if (Module1.MeasureIndex == 0)
                         Module1.DataTextFileTable.Rows[rowIndex][70] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][123]), new decimal(2L)), 0); // Battery 4 Temperature 0
                     else
-                        Module1.DataTextFileTable.Rows[rowIndex][70] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][123])) * 3.6 + 32, 0); // Battery 4 Temperature 1
+                        Module1.DataTextFileTable.Rows[rowIndex][70] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][123])) * 0.9 + 32, 0); // Battery 4 Temperature 1
                 }
                 catch (Exception ex)
                 {
