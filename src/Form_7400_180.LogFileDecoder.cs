@@ -917,7 +917,7 @@ namespace ServiceToolTestPlatform
                     else
                         Module1.DataTextFileTable.Rows[r][20] = Strings.FormatNumber((object)(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[r][35], 65536))) * 0.18d + 32d), 0) + "°F";
 
-                    if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[r][20]))), new decimal(200L)) > 0)
+                    if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[r][20]))), new decimal(392L)) > 0)
                         Module1.DataTextFileTable.Rows[r][20] = "---";
                 }
 
@@ -929,7 +929,7 @@ namespace ServiceToolTestPlatform
                     else
                         Module1.DataTextFileTable.Rows[r][21] = Strings.FormatNumber((object)(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[r][36], 65536))) * 0.18d + 32d), 0) + "°F";
 
-                    if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[r][21]))), new decimal(200L)) > 0)
+                    if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[r][21]))), new decimal(392L)) > 0)
                         Module1.DataTextFileTable.Rows[r][21] = "---";
                 }
             }

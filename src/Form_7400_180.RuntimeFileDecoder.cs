@@ -740,7 +740,7 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
                     Module1.DataTextFileTable.Rows[m][23] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[m][45], 65536))) * 0.18d + 32d, 0);
                 }
 
-                if (Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[m][23]))) > 200m)
+                if (Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[m][23]))) > 392m)
                 {
                     Module1.DataTextFileTable.Rows[m][23] = "---";
                 }
@@ -754,7 +754,7 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
                     Module1.DataTextFileTable.Rows[m][24] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[m][46], 65536))) * 0.18d + 32d, 0);
                 }
 
-                if (Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[m][24]))) > 200m)
+                if (Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[m][24]))) > 392m)
                 {
                     Module1.DataTextFileTable.Rows[m][24] = "---";
                 }

@@ -1031,7 +1031,7 @@ namespace ServiceToolTestPlatform {
 								Convert.ToDouble(Operators.SubtractObject(Module1.DataTextFileTable.Rows[i][35], 65536)) * 0.18 + 32, 0
 							) + "°F";
 					}
-					if ((Math.Abs(Module1.GetValueFromText(Module1.DataTextFileTable.Rows[i][20].ToString())) > (decimal) 200)) {
+					if ((Math.Abs(Module1.GetValueFromText(Module1.DataTextFileTable.Rows[i][20].ToString())) > (decimal) 392)) {
 						Module1.DataTextFileTable.Rows[i][20] = "---";
 					}
 				}
@@ -1050,7 +1050,7 @@ namespace ServiceToolTestPlatform {
 								Convert.ToDouble(Operators.SubtractObject(Module1.DataTextFileTable.Rows[i][36], 65536)) * 0.18 + 32, 0
 							) + "°F";
 					}
-					if ((Math.Abs(Module1.GetValueFromText(Module1.DataTextFileTable.Rows[i][21].ToString())) > (decimal) 200)) {
+					if ((Math.Abs(Module1.GetValueFromText(Module1.DataTextFileTable.Rows[i][21].ToString())) > (decimal) 392)) {
 						Module1.DataTextFileTable.Rows[i][21] = "---";
 					}
 				}

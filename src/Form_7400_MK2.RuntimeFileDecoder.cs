@@ -600,13 +600,13 @@ namespace ServiceToolTestPlatform
                             Module1.DataTextFileTable.Rows[i][23] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][45])) * 0.18d + 32d, 0);
                         else
                             Module1.DataTextFileTable.Rows[i][23] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[i][45], 65536))) * 0.18d + 32d, 0);
-                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[i][23]))), new decimal(200L)) > 0)
+                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[i][23]))), new decimal(392L)) > 0)
                             Module1.DataTextFileTable.Rows[i][23] = "---";
                         if (decimal.Compare(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][46]), new decimal(32768L)) < 0)
                             Module1.DataTextFileTable.Rows[i][24] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[i][46])) * 0.18d + 32d, 0);
                         else
                             Module1.DataTextFileTable.Rows[i][24] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[i][46], 65536))) * 0.18d + 32d, 0);
-                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[i][24]))), new decimal(200L)) > 0)
+                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[i][24]))), new decimal(392L)) > 0)
                             Module1.DataTextFileTable.Rows[i][24] = "---";
                     }
                     Module1.DataTextFileTable.Rows[12][25] = "Input Status";

@@ -883,7 +883,7 @@ namespace ServiceToolTestPlatform {
                             Module1.DataTextFileTable.Rows[R][20] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[R][35], 65536))) * 0.18 + 32, 0) + "°F";
                         }
 
-                        if (Math.Abs((double)Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[R][20]))) > 200)
+                        if (Math.Abs((double)Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[R][20]))) > 392)
                             Module1.DataTextFileTable.Rows[R][20] = "---";
                     }
                     catch (Exception ex) {
@@ -900,7 +900,7 @@ namespace ServiceToolTestPlatform {
                             Module1.DataTextFileTable.Rows[R][21] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[R][36], 65536))) * 0.18 + 32, 0) + "°F";
                         }
 
-                        if (Math.Abs((double)Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[R][21]))) > 200)
+                        if (Math.Abs((double)Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[R][21]))) > 392)
                             Module1.DataTextFileTable.Rows[R][21] = "---";
                     }
                     catch (Exception ex) {

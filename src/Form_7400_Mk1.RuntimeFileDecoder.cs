@@ -500,13 +500,13 @@ namespace ServiceToolTestPlatform
                             Module1.DataTextFileTable.Rows[rowIndex][23] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][45])) * 0.18 + 32, 0); // IGBT1 Temp 1
                         else
                             Module1.DataTextFileTable.Rows[rowIndex][23] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][45], 65536))) * 0.18 + 32, 0); // IGBT1 Temp 1
-                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][23]))), new decimal(200L)) > 0)
+                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][23]))), new decimal(392L)) > 0)
                             Module1.DataTextFileTable.Rows[rowIndex][23] = "---";
                         if (decimal.Compare(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][46]), new decimal(32768L)) < 0)
                             Module1.DataTextFileTable.Rows[rowIndex][24] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][46])) * 0.18 + 32, 0); // IGBT2 Temp 1
                         else
                             Module1.DataTextFileTable.Rows[rowIndex][24] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Operators.SubtractObject(Module1.DataTextFileTable.Rows[rowIndex][46], 65536))) * 0.18 + 32, 0); // IGBT2 Temp 1
-                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][24]))), new decimal(200L)) > 0)
+                        if (decimal.Compare(Math.Abs(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][24]))), new decimal(392L)) > 0)
                             Module1.DataTextFileTable.Rows[rowIndex][24] = "---";
                     }
                     Module1.DataTextFileTable.Rows[12][25] = "Input Status";

@@ -352,7 +352,7 @@ namespace ServiceToolTestPlatform
 						Module1.DataTextFileTable.Rows[ThisNewRow][8] = Strings.FormatNumber(System.Convert.ToDouble(GlobalParameters[22] - 65536) * 0.18 + 32.0, 0);
 					}
 
-					if (Math.Abs(Conversions.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[ThisNewRow][8])))) > 200)
+					if (Math.Abs(Conversions.ToDouble(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[ThisNewRow][8])))) > 392)
 					{
 						Module1.DataTextFileTable.Rows[ThisNewRow][8] = "---";
 					}

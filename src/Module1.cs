@@ -35,12 +35,12 @@ namespace ServiceToolTestPlatform
         // The 38 codes of a customer ID character.
         private const string CustIDCharacters = " 0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ-";
 
-        /// <summary>A formatted reading beyond what a sensor can give is shown as "---".</summary>
+        /// <summary>A formatted temperature beyond what a sensor can give (200 °C, 392 °F) is shown as "---".</summary>
         public static string CheckOverRange(string value)
         {
             try
             {
-                if (Math.Abs(GetValueFromText(value)) > 200m)
+                if (Math.Abs(GetValueFromText(value)) > (MeasureIndex == 0 ? 200m : 392m))
                 {
                     return "---";
                 }
