@@ -76,6 +76,25 @@ namespace ServiceToolTestPlatform.Tests
         }
 
         [Fact]
+        public void RuntimeFileInFahrenheitShowsTheTemperaturesInFahrenheit()
+        {
+            var form = Ui.OpenUnit<Form_7400_MK2>(Unit, "runtime", Ui.Data("Form_7400_MK2/runtime.csv"), measure: 1);
+            Ui.WaitFor(() => !form.CYNEZALogo.Visible && form.DataGridView1.RowCount > 13, "the runtime data", 60000);
+            try
+            {
+                // 25 °C (PT100 and battery 1), -10 °C and 100 °C (the IGBTs of the last sample)
+                Assert.Equal("77", Cell(13, 35));
+                Assert.Equal("77", Cell(13, 52));
+                Assert.Equal("14", Cell(24, 23));
+                Assert.Equal("212", Cell(24, 24));
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
         public void RuntimeGraphViewsPlotTheirColumns()
         {
             var form = OpenRuntime();
