@@ -94,18 +94,18 @@ namespace ServiceToolTestPlatform
 
             int EndIndex = DataGridView3.RowCount - 1;
 
-            for (int J = 0; J <= 9; J++)
+            for (int i = 0; i <= 9; i++)
             {
-                RealTimeGraph.Series[J].Name = "Series" + Conversions.ToString(J);
-                RealTimeGraph.Series[J].Points.Clear();
+                RealTimeGraph.Series[i].Name = "Series" + Conversions.ToString(i);
+                RealTimeGraph.Series[i].Points.Clear();
             }
 
             RealTimeGraph.Series[0].Name = Conversions.ToString(DataGridView3[ItemNumberY[0], 220].Value);
-            for (int I = StartIndex; I <= EndIndex; I++)
+            for (int row = StartIndex; row <= EndIndex; row++)
             {
                 try
                 {
-                    RealTimeGraph.Series[0].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[0], I].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[0], I].Value));
+                    RealTimeGraph.Series[0].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[0], row].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[0], row].Value));
                 }
                 catch (Exception ex)
                 {
@@ -118,11 +118,11 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 1)
             {
                 RealTimeGraph.Series[1].Name = Conversions.ToString(DataGridView3[ItemNumberY[1], 220].Value);
-                for (int I = StartIndex; I <= EndIndex; I++)
+                for (int row = StartIndex; row <= EndIndex; row++)
                 {
                     try
                     {
-                        RealTimeGraph.Series[1].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[1], I].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[1], I].Value));
+                        RealTimeGraph.Series[1].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[1], row].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[1], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -141,11 +141,11 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 2)
             {
                 RealTimeGraph.Series[2].Name = Conversions.ToString(DataGridView3[ItemNumberY[2], 220].Value);
-                for (int I = StartIndex; I <= EndIndex; I++)
+                for (int row = StartIndex; row <= EndIndex; row++)
                 {
                     try
                     {
-                        RealTimeGraph.Series[2].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[2], I].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[2], I].Value));
+                        RealTimeGraph.Series[2].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[2], row].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[2], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -164,11 +164,11 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 3)
             {
                 RealTimeGraph.Series[3].Name = Conversions.ToString(DataGridView3[ItemNumberY[3], 220].Value);
-                for (int I = StartIndex; I <= EndIndex; I++)
+                for (int row = StartIndex; row <= EndIndex; row++)
                 {
                     try
                     {
-                        RealTimeGraph.Series[3].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[3], I].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[3], I].Value));
+                        RealTimeGraph.Series[3].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[3], row].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[3], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -187,11 +187,11 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 4)
             {
                 RealTimeGraph.Series[4].Name = Conversions.ToString(DataGridView3[ItemNumberY[4], 220].Value);
-                for (int I = StartIndex; I <= EndIndex; I++)
+                for (int row = StartIndex; row <= EndIndex; row++)
                 {
                     try
                     {
-                        RealTimeGraph.Series[4].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[4], I].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[4], I].Value));
+                        RealTimeGraph.Series[4].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[4], row].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[4], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -210,11 +210,11 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 5)
             {
                 RealTimeGraph.Series[5].Name = Conversions.ToString(DataGridView3[ItemNumberY[5], 220].Value);
-                for (int I = StartIndex; I <= EndIndex; I++)
+                for (int row = StartIndex; row <= EndIndex; row++)
                 {
                     try
                     {
-                        RealTimeGraph.Series[5].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[5], I].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[5], I].Value));
+                        RealTimeGraph.Series[5].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[5], row].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[5], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -233,11 +233,11 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 6)
             {
                 RealTimeGraph.Series[6].Name = Conversions.ToString(DataGridView3[ItemNumberY[6], 220].Value);
-                for (int I = StartIndex; I <= EndIndex; I++)
+                for (int row = StartIndex; row <= EndIndex; row++)
                 {
                     try
                     {
-                        RealTimeGraph.Series[6].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[6], I].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[6], I].Value));
+                        RealTimeGraph.Series[6].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[6], row].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[6], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -256,11 +256,11 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 7)
             {
                 RealTimeGraph.Series[7].Name = Conversions.ToString(DataGridView3[ItemNumberY[7], 220].Value);
-                for (int I = StartIndex; I <= EndIndex; I++)
+                for (int row = StartIndex; row <= EndIndex; row++)
                 {
                     try
                     {
-                        RealTimeGraph.Series[7].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[7], I].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[7], I].Value));
+                        RealTimeGraph.Series[7].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[7], row].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[7], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -279,11 +279,11 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 8)
             {
                 RealTimeGraph.Series[8].Name = Conversions.ToString(DataGridView3[ItemNumberY[8], 220].Value);
-                for (int I = StartIndex; I <= EndIndex; I++)
+                for (int row = StartIndex; row <= EndIndex; row++)
                 {
                     try
                     {
-                        RealTimeGraph.Series[8].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[8], I].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[8], I].Value));
+                        RealTimeGraph.Series[8].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[8], row].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[8], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -302,11 +302,11 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 9)
             {
                 RealTimeGraph.Series[9].Name = Conversions.ToString(DataGridView3[ItemNumberY[9], 220].Value);
-                for (int I = StartIndex; I <= EndIndex; I++)
+                for (int row = StartIndex; row <= EndIndex; row++)
                 {
                     try
                     {
-                        RealTimeGraph.Series[9].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[9], I].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[9], I].Value));
+                        RealTimeGraph.Series[9].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[9], row].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[9], row].Value));
                     }
                     catch (Exception ex)
                     {
