@@ -434,7 +434,7 @@ namespace ServiceToolTestPlatform
         /// </summary>
         private void GetRealTimeData_Tick(object sender, EventArgs e)
         {
-            int num;
+            int rowIndex;
             DataRow row;
             try
             {
@@ -442,9 +442,9 @@ namespace ServiceToolTestPlatform
                 StoreDataLower(1, 0);
                 SendRequest(3, 0x0440, 64);
                 StoreDataUpper(1, 0);
-                num = checked(221 + NewDataCounter);
+                rowIndex = checked(221 + NewDataCounter);
                 row = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.InsertAt(row, num);
+                Module1.DataTextFileTable.Rows.InsertAt(row, rowIndex);
                 row[0] = NewDataCounter;
             }
             catch (Exception ex)
@@ -463,7 +463,7 @@ namespace ServiceToolTestPlatform
                 {
                     ComboBox1.SelectedIndex = 0;
                 }
-                UpdateRealTimeScreen(num);
+                UpdateRealTimeScreen(rowIndex);
                 DataPointQty.Text = Conversions.ToString(NewDataCounter);
                 TotalDataPoints2.Text = Conversions.ToString(NewDataCounter);
                 if (NewDataCounter % 4 == 0 && !LiveGraphPaused)
