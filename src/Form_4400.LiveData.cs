@@ -398,7 +398,7 @@ namespace ServiceToolTestPlatform
                 // "13117.2 kWh".
                 energyRaw <<= 16;
                 energyRaw = checked(energyRaw + GlobalParameters[84]);
-                Module1.DataTextFileTable.Rows[rowIndex][46] = Conversions.ToString((double)energyRaw / 10.0) + " kWh";
+                Module1.DataTextFileTable.Rows[rowIndex][46] = Conversions.ToString(energyRaw / 10.0) + " kWh";
 
                 // Current time
                 Module1.DataTextFileTable.Rows[rowIndex][47] = DateAndTime.Now.ToString("HH:mm:ss.f");

@@ -197,7 +197,7 @@ namespace ServiceToolTestPlatform
 				// Each word is two bytes, high byte first, starting at offset 9. For example,
 				// bytes 1 and 44 give 300. The loop reads 65 words, so InStream must hold at least
 				// 139 bytes.
-				int value = checked(((int)Module1.InStream[streamIndex] * 256) + (int)Module1.InStream[streamIndex + 1]);
+				int value = checked((Module1.InStream[streamIndex] * 256) + Module1.InStream[streamIndex + 1]);
 				streamIndex = checked(streamIndex + 2);
 				// A SelectData outside these cases still reads the words but stores none of them.
 				switch (SelectData)
@@ -229,7 +229,7 @@ namespace ServiceToolTestPlatform
 			int index = 0;
 			do
 			{
-				int value = checked(((int)Module1.InStream[streamIndex] * 256) + (int)Module1.InStream[streamIndex + 1]);
+				int value = checked((Module1.InStream[streamIndex] * 256) + Module1.InStream[streamIndex + 1]);
 				streamIndex = checked(streamIndex + 2);
 				switch (SelectData)
 				{

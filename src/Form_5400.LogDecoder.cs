@@ -274,7 +274,7 @@ namespace ServiceToolTestPlatform
                 total = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
                 total = total << 16;
                 total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[14][8]));
-                Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString((double)total / 10.0) + " kWh";
+                Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString(total / 10.0) + " kWh";
                 int num7 = 15;
                 do
                 {
