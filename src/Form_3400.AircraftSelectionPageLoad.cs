@@ -8,7 +8,7 @@ namespace ServiceToolTestPlatform
         {
             // Showing a page's values is no edit: the dual-airflow warnings stay quiet.
             IgnoreIndexChanges = true;
-            this.AFSPageNumberText.Text = "Page " + Conversions.ToString((int)PageNumber) + " of " + Conversions.ToString((uint)this.AFSMaxPages);
+            this.AFSPageNumberText.Text = "Page " + Conversions.ToString(PageNumber) + " of " + Conversions.ToString(this.AFSMaxPages);
             this.AFSIATACodeText1.Text = this.IATACodeText[(PageNumber - 1) * 16 + 1];
             this.AFSIATACodeText2.Text = this.IATACodeText[(PageNumber - 1) * 16 + 2];
             this.AFSIATACodeText3.Text = this.IATACodeText[(PageNumber - 1) * 16 + 3];
