@@ -37,7 +37,6 @@ namespace ServiceToolTestPlatform
             catch (global::Microsoft.VisualBasic.FileIO.MalformedLineException ex)
             {
                 ProjectData.SetProjectError(ex);
-                global::Microsoft.VisualBasic.FileIO.MalformedLineException exc = ex;
                 ProjectData.ClearProjectError();
             }
 
@@ -229,7 +228,6 @@ namespace ServiceToolTestPlatform
             catch (global::Microsoft.VisualBasic.FileIO.MalformedLineException ex)
             {
                 ProjectData.SetProjectError(ex);
-                global::Microsoft.VisualBasic.FileIO.MalformedLineException exc = ex;
                 ProjectData.ClearProjectError();
             }
 

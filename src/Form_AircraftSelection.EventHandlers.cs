@@ -112,7 +112,6 @@ namespace ServiceToolTestPlatform
                         }
                         catch (Exception ex)
                         {
-                            Exception TempException = ex;
                         }
                         
                         TempUserTextFileTable.Rows.Add(TempRow);
@@ -122,7 +121,6 @@ namespace ServiceToolTestPlatform
                 }
                 catch (Microsoft.VisualBasic.FileIO.MalformedLineException ex)
                 {
-                    Microsoft.VisualBasic.FileIO.MalformedLineException TempException = ex;
                 }
             }
             MyReader.Dispose();

@@ -120,7 +120,6 @@ namespace ServiceToolTestPlatform
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
                 // Disabling the timer stops later ticks only. The loop logic below still runs for
                 // this tick, and it may try the stream again.
                 VGDSTransmissionHandler.Enabled = false;
@@ -200,7 +199,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var ex2 = ex;
                         VGDSTransmissionHandler.Enabled = false;
                         Interaction.MsgBox("Connection Lost", MsgBoxStyle.OkOnly);
                         ProjectData.ClearProjectError();
@@ -237,7 +235,6 @@ namespace ServiceToolTestPlatform
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var ex2 = ex;
                         VGDSTransmissionHandler.Enabled = false;
                         Interaction.MsgBox("Connection Lost", MsgBoxStyle.OkOnly);
                         ProjectData.ClearProjectError();
