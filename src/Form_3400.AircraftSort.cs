@@ -31,7 +31,7 @@ namespace ServiceToolTestPlatform
                     TempUserTextFileTable.Columns.Add(column);
                 }
 
-                for (int i = 0, loopTo = 209 - 1; i <= loopTo; i++)
+                for (int i = 0; i <= 208; i++)
                     TempUserTextFileTable.Rows.InsertAt(TempUserTextFileTable.NewRow(), 0);
             }
             catch (global::Microsoft.VisualBasic.FileIO.MalformedLineException ex)
@@ -44,7 +44,7 @@ namespace ServiceToolTestPlatform
             TempUserTextFileTable.Rows[0][0] = "WELNEZO-AIRCRAFTDATA";
             TempUserTextFileTable.Rows[0][1] = 1;
 
-            for (int k = 1, loopTo1 = 208; k <= loopTo1; k++)
+            for (int k = 1; k <= 208; k++)
             {
                 TempUserTextFileTable.Rows[k][0] = k - 1;
 
@@ -222,7 +222,7 @@ namespace ServiceToolTestPlatform
                     TempUserTextFileTable.Columns.Add(column);
                 }
 
-                for (int i = 0, loopTo = 209 - 1; i <= loopTo; i++)
+                for (int i = 0; i <= 208; i++)
                     TempUserTextFileTable.Rows.InsertAt(TempUserTextFileTable.NewRow(), 0);
             }
             catch (global::Microsoft.VisualBasic.FileIO.MalformedLineException ex)
@@ -235,7 +235,7 @@ namespace ServiceToolTestPlatform
             TempUserTextFileTable.Rows[0][0] = "WELNEZO-AIRCRAFTDATA";
             TempUserTextFileTable.Rows[0][1] = 1;
 
-            for (int k = 1, loopTo1 = 208; k <= loopTo1; k++)
+            for (int k = 1; k <= 208; k++)
             {
                 // Fill nodes
                 TempUserTextFileTable.Rows[k][0] = k - 1;

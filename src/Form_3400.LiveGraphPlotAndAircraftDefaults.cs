@@ -43,7 +43,7 @@ namespace ServiceToolTestPlatform
         {
             int SeriesCounter;
             int XPointsStartAt;
-            int loopTo;
+            int LastRow;
 
             if (NewDataCounter < (240))
             {
@@ -55,16 +55,15 @@ namespace ServiceToolTestPlatform
             }
 
             //Clear curve
-            var loopTo0 = 9;
-            for (SeriesCounter = 0; SeriesCounter <= loopTo0; SeriesCounter++)
+            for (SeriesCounter = 0; SeriesCounter <= 9; SeriesCounter++)
             {
                 RealTimeGraph.Series[SeriesCounter].Name = "Series" + Conversions.ToString(SeriesCounter);
                 RealTimeGraph.Series[SeriesCounter].Points.Clear();
             }
 
             RealTimeGraph.Series[0].Name = Conversions.ToString(DataGridView3[ItemNumberY[0], 220].Value);
-            loopTo = DataGridView3.RowCount - 1;
-            for (SeriesCounter = XPointsStartAt; SeriesCounter <= loopTo; SeriesCounter++)
+            LastRow = DataGridView3.RowCount - 1;
+            for (SeriesCounter = XPointsStartAt; SeriesCounter <= LastRow; SeriesCounter++)
             {
                 try
                 {
@@ -81,8 +80,8 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 1)
             {
                 RealTimeGraph.Series[1].Name = Conversions.ToString(DataGridView3[ItemNumberY[1], 220].Value);
-                var loopTo1 = DataGridView3.RowCount - 1;
-                for (SeriesCounter = XPointsStartAt; SeriesCounter <= loopTo1; SeriesCounter++)
+                LastRow = DataGridView3.RowCount - 1;
+                for (SeriesCounter = XPointsStartAt; SeriesCounter <= LastRow; SeriesCounter++)
                 {
                     try
                     {
@@ -105,8 +104,8 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 2)
             {
                 RealTimeGraph.Series[2].Name = Conversions.ToString(DataGridView3[ItemNumberY[2], 220].Value);
-                var loopTo2 = DataGridView3.RowCount - 1;
-                for (SeriesCounter = XPointsStartAt; SeriesCounter <= loopTo2; SeriesCounter++)
+                LastRow = DataGridView3.RowCount - 1;
+                for (SeriesCounter = XPointsStartAt; SeriesCounter <= LastRow; SeriesCounter++)
                 {
                     try
                     {
@@ -129,8 +128,8 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 3)
             {
                 RealTimeGraph.Series[3].Name = Conversions.ToString(DataGridView3[ItemNumberY[3], 220].Value);
-                var loopTo3 = DataGridView3.RowCount - 1;
-                for (SeriesCounter = XPointsStartAt; SeriesCounter <= loopTo3; SeriesCounter++)
+                LastRow = DataGridView3.RowCount - 1;
+                for (SeriesCounter = XPointsStartAt; SeriesCounter <= LastRow; SeriesCounter++)
                 {
                     try
                     {
@@ -153,8 +152,8 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 4)
             {
                 RealTimeGraph.Series[4].Name = Conversions.ToString(DataGridView3[ItemNumberY[4], 220].Value);
-                var loopTo4 = DataGridView3.RowCount - 1;
-                for (SeriesCounter = XPointsStartAt; SeriesCounter <= loopTo4; SeriesCounter++)
+                LastRow = DataGridView3.RowCount - 1;
+                for (SeriesCounter = XPointsStartAt; SeriesCounter <= LastRow; SeriesCounter++)
                 {
                     try
                     {
@@ -177,8 +176,8 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 5)
             {
                 RealTimeGraph.Series[5].Name = Conversions.ToString(DataGridView3[ItemNumberY[5], 220].Value);
-                var loopTo5 = DataGridView3.RowCount - 1;
-                for (SeriesCounter = XPointsStartAt; SeriesCounter <= loopTo5; SeriesCounter++)
+                LastRow = DataGridView3.RowCount - 1;
+                for (SeriesCounter = XPointsStartAt; SeriesCounter <= LastRow; SeriesCounter++)
                 {
                     try
                     {
@@ -201,8 +200,8 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 6)
             {
                 RealTimeGraph.Series[6].Name = Conversions.ToString(DataGridView3[ItemNumberY[6], 220].Value);
-                var loopTo6 = DataGridView3.RowCount - 1;
-                for (SeriesCounter = XPointsStartAt; SeriesCounter <= loopTo6; SeriesCounter++)
+                LastRow = DataGridView3.RowCount - 1;
+                for (SeriesCounter = XPointsStartAt; SeriesCounter <= LastRow; SeriesCounter++)
                 {
                     try
                     {
@@ -225,8 +224,8 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 7)
             {
                 RealTimeGraph.Series[7].Name = Conversions.ToString(DataGridView3[ItemNumberY[7], 220].Value);
-                var loopTo7 = DataGridView3.RowCount - 1;
-                for (SeriesCounter = XPointsStartAt; SeriesCounter <= loopTo7; SeriesCounter++)
+                LastRow = DataGridView3.RowCount - 1;
+                for (SeriesCounter = XPointsStartAt; SeriesCounter <= LastRow; SeriesCounter++)
                 {
                     try
                     {
@@ -249,8 +248,8 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 8)
             {
                 RealTimeGraph.Series[8].Name = Conversions.ToString(DataGridView3[ItemNumberY[8], 220].Value);
-                var loopTo8 = DataGridView3.RowCount - 1;
-                for (SeriesCounter = XPointsStartAt; SeriesCounter <= loopTo8; SeriesCounter++)
+                LastRow = DataGridView3.RowCount - 1;
+                for (SeriesCounter = XPointsStartAt; SeriesCounter <= LastRow; SeriesCounter++)
                 {
                     try
                     {
@@ -273,8 +272,8 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 9)
             {
                 RealTimeGraph.Series[9].Name = Conversions.ToString(DataGridView3[ItemNumberY[9], 220].Value);
-                var loopTo9 = DataGridView3.RowCount - 1;
-                for (SeriesCounter = XPointsStartAt; SeriesCounter <= loopTo9; SeriesCounter++)
+                LastRow = DataGridView3.RowCount - 1;
+                for (SeriesCounter = XPointsStartAt; SeriesCounter <= LastRow; SeriesCounter++)
                 {
                     try
                     {
@@ -317,8 +316,7 @@ namespace ServiceToolTestPlatform
                         if (TempUserTextFileTable is null)
                         {
                             TempUserTextFileTable = new DataTable("TempUserTextFileTable");
-                            var loopTo = 17;
-                            for (SeriesCounter = 0; SeriesCounter <= loopTo; SeriesCounter++)
+                            for (SeriesCounter = 0; SeriesCounter <= 17; SeriesCounter++)
                             {
                                 TempDataColumn = new DataColumn();
                                 TempDataColumn.DataType = Type.GetType("System.String");
@@ -333,8 +331,7 @@ namespace ServiceToolTestPlatform
                         TempDataRow = TempUserTextFileTable.NewRow();
                         try
                         {
-                            var loopTo1 = 17;
-                            for (SeriesCounter = 0; SeriesCounter <= loopTo1; SeriesCounter++)
+                            for (SeriesCounter = 0; SeriesCounter <= 17; SeriesCounter++)
                                 TempDataRow["Column" + Conversions.ToString(SeriesCounter)] = TempDataFields[SeriesCounter].ToString();
                         }
                         catch (Exception ex)
