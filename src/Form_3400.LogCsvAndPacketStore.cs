@@ -32,31 +32,31 @@ namespace ServiceToolTestPlatform
 		// =====================================
 		private void StoreDataLower(int SelectData, int ArrayLocation)
 		{
-			int iData;
+			int word;
 			int i = 0;
 			int byteOffset = 9;
 
 			for (i = 0; i <= 64; i++)
 			{
-				iData = Convert.ToInt32((Module1.InStream[byteOffset] * 256) + Module1.InStream[byteOffset + 1]);
+				word = Convert.ToInt32((Module1.InStream[byteOffset] * 256) + Module1.InStream[byteOffset + 1]);
 				byteOffset = byteOffset + 2;
 
 				switch (SelectData)
 				{
 					case 1:
-						GlobalParameters[i] = iData;
+						GlobalParameters[i] = word;
 						break;
 					case 2:
-						SetupParameters[i] = iData;
+						SetupParameters[i] = word;
 						break;
 					case 3:
-						IDParameters[i] = iData;
+						IDParameters[i] = word;
 						break;
 					case 4:
-						PowerLog[ArrayLocation, i] = iData;
+						PowerLog[ArrayLocation, i] = word;
 						break;
 					case 5:
-						BlackBox[ArrayLocation, i] = iData;
+						BlackBox[ArrayLocation, i] = word;
 						break;
 				}
 			}
@@ -67,27 +67,27 @@ namespace ServiceToolTestPlatform
 		// =====================================      
 		private void StoreDataUpper(int SelectData, int ArrayLocation)
 		{
-			int iData;
+			int word;
 			int i = 0;
 			int byteOffset = 9;
 
 			for (i = 0; i <= 64; i++)
 			{
-				iData = Convert.ToInt32((Module1.InStream[byteOffset] * 256) + Module1.InStream[byteOffset + 1]);
+				word = Convert.ToInt32((Module1.InStream[byteOffset] * 256) + Module1.InStream[byteOffset + 1]);
 				byteOffset = byteOffset + 2;
 				switch (SelectData)
 				{
 					case 1:
-						GlobalParameters[64 + i] = iData;
+						GlobalParameters[64 + i] = word;
 						break;
 					case 2:
-						SetupParameters[64 + i] = iData;
+						SetupParameters[64 + i] = word;
 						break;
 					case 3:
-						IDParameters[64 + i] = iData;
+						IDParameters[64 + i] = word;
 						break;
 					case 5:
-						BlackBox[ArrayLocation, 64 + i] = iData;
+						BlackBox[ArrayLocation, 64 + i] = word;
 						break;
 				}
 			}
