@@ -908,12 +908,12 @@ namespace ServiceToolTestPlatform
 
                 try
                 {
-                    decimal myValue = Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][31]));
-                    myValue = decimal.Add(myValue, Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][39])));
-                    myValue = decimal.Add(myValue, Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][47])));
-                    myValue = decimal.Add(myValue, Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][55])));
-                    myValue = decimal.Add(myValue, Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][63])));
-                    Module1.DataTextFileTable.Rows[liveRow][75] = Strings.FormatNumber(new decimal(Convert.ToDouble(decimal.Divide(myValue, Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[3][1])))) / 0.75), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
+                    decimal compressorSum = Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][31]));
+                    compressorSum = decimal.Add(compressorSum, Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][39])));
+                    compressorSum = decimal.Add(compressorSum, Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][47])));
+                    compressorSum = decimal.Add(compressorSum, Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][55])));
+                    compressorSum = decimal.Add(compressorSum, Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[liveRow][63])));
+                    Module1.DataTextFileTable.Rows[liveRow][75] = Strings.FormatNumber(new decimal(Convert.ToDouble(decimal.Divide(compressorSum, Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[3][1])))) / 0.75), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                 }
 
                 catch (System.Exception ex)
