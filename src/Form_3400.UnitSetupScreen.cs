@@ -382,62 +382,62 @@ namespace ServiceToolTestPlatform
 
             // IP address registers (packed bytes)
             var bytes112 = BitConverter.GetBytes(SetupParameters[112]);
-            byte b1;
-            byte b2;
-            b2 = bytes112[1];
-            b1 = bytes112[0];
-            RTIPAddress1TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
-            RTIPAddress2TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
+            byte wordLowByte;
+            byte wordHighByte;
+            wordHighByte = bytes112[1];
+            wordLowByte = bytes112[0];
+            RTIPAddress1TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordLowByte));
+            RTIPAddress2TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordHighByte));
 
             var bytes113 = BitConverter.GetBytes(SetupParameters[113]);
-            b2 = bytes113[1]; b1 = bytes113[0];
-            RTIPAddress3TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
-            RTIPAddress4TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
+            wordHighByte = bytes113[1]; wordLowByte = bytes113[0];
+            RTIPAddress3TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordLowByte));
+            RTIPAddress4TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordHighByte));
 
             var bytes114 = BitConverter.GetBytes(SetupParameters[114]);
-            b2 = bytes114[1]; b1 = bytes114[0];
-            RTIPNetmask1TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
-            RTIPNetmask2TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
+            wordHighByte = bytes114[1]; wordLowByte = bytes114[0];
+            RTIPNetmask1TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordLowByte));
+            RTIPNetmask2TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordHighByte));
 
             var bytes115 = BitConverter.GetBytes(SetupParameters[115]);
-            b2 = bytes115[1]; b1 = bytes115[0];
-            RTIPNetmask3TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
-            RTIPNetmask4TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
+            wordHighByte = bytes115[1]; wordLowByte = bytes115[0];
+            RTIPNetmask3TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordLowByte));
+            RTIPNetmask4TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordHighByte));
 
             var bytes116 = BitConverter.GetBytes(SetupParameters[116]);
-            b2 = bytes116[1]; b1 = bytes116[0];
-            RTIPGateway1TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
-            RTIPGateway2TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
+            wordHighByte = bytes116[1]; wordLowByte = bytes116[0];
+            RTIPGateway1TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordLowByte));
+            RTIPGateway2TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordHighByte));
 
             var bytes117 = BitConverter.GetBytes(SetupParameters[117]);
-            b2 = bytes117[1]; b1 = bytes117[0];
-            RTIPGateway3TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
-            RTIPGateway4TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
+            wordHighByte = bytes117[1]; wordLowByte = bytes117[0];
+            RTIPGateway3TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordLowByte));
+            RTIPGateway4TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordHighByte));
 
             var bytes118 = BitConverter.GetBytes(SetupParameters[118]);
-            b2 = bytes118[1]; b1 = bytes118[0];
-            RTIPDNSServer1TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
-            RTIPDNSServer2TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
+            wordHighByte = bytes118[1]; wordLowByte = bytes118[0];
+            RTIPDNSServer1TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordLowByte));
+            RTIPDNSServer2TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordHighByte));
 
             var bytes119 = BitConverter.GetBytes(SetupParameters[119]);
-            b2 = bytes119[1]; b1 = bytes119[0];
-            RTIPDNSServer3TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b1));
-            RTIPDNSServer4TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(b2));
+            wordHighByte = bytes119[1]; wordLowByte = bytes119[0];
+            RTIPDNSServer3TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordLowByte));
+            RTIPDNSServer4TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)255, decimal.One, Conversions.ToString(wordHighByte));
 
             var bytes120 = BitConverter.GetBytes(SetupParameters[120]);
-            b2 = bytes120[1]; b1 = bytes120[0];
-            RTCustomerID1TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(b1));
-            RTCustomerID2TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(b2));
+            wordHighByte = bytes120[1]; wordLowByte = bytes120[0];
+            RTCustomerID1TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(wordLowByte));
+            RTCustomerID2TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(wordHighByte));
 
             var bytes121 = BitConverter.GetBytes(SetupParameters[121]);
-            b2 = bytes121[1]; b1 = bytes121[0];
-            RTCustomerID3TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(b1));
-            RTCustomerID4TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(b2));
+            wordHighByte = bytes121[1]; wordLowByte = bytes121[0];
+            RTCustomerID3TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(wordLowByte));
+            RTCustomerID4TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(wordHighByte));
 
             var bytes122 = BitConverter.GetBytes(SetupParameters[122]);
-            b2 = bytes122[1]; b1 = bytes122[0];
-            RTCustomerID5TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(b1));
-            RTCustomerID6TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(b2));
+            wordHighByte = bytes122[1]; wordLowByte = bytes122[0];
+            RTCustomerID5TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(wordLowByte));
+            RTCustomerID6TextUnit.SelectedIndex = Module1.GetIndexvalue((decimal)0, (decimal)37, decimal.One, Conversions.ToString(wordHighByte));
 
             RTEthernetModeTextUnit.SelectedIndex = SetupParameters[13];
             RTSlaveAddressTextUnit.SelectedIndex = SetupParameters[14];
