@@ -19,7 +19,7 @@ namespace ServiceToolTestPlatform
 			ShowModule5 = false;
 			ShowModule4 = false;
 			ShowModule3 = false;
-			DataColumn c;
+			DataColumn newColumn;
 			DataRow row;
 			DataRow newRow;
 			int column;
@@ -87,13 +87,13 @@ namespace ServiceToolTestPlatform
 			Module1.DataTextFileTable = new DataTable("TextFileTable");
 			//---- have to do first to avoid error ----
 			column = 0;
-			c = new DataColumn();
-			c.DataType = Type.GetType("System.String");
-			c.ColumnName = "Column" + Conversions.ToString(column);
-			c.Caption = "Column" + Conversions.ToString(column);
-			c.ReadOnly = false;
-			c.Unique = false;
-			Module1.DataTextFileTable.Columns.Add(c);
+			newColumn = new DataColumn();
+			newColumn.DataType = Type.GetType("System.String");
+			newColumn.ColumnName = "Column" + Conversions.ToString(column);
+			newColumn.Caption = "Column" + Conversions.ToString(column);
+			newColumn.ReadOnly = false;
+			newColumn.Unique = false;
+			Module1.DataTextFileTable.Columns.Add(newColumn);
 			row = Module1.DataTextFileTable.NewRow();
 			Module1.DataTextFileTable.Rows.Add(row);
 			//---- now do rest ----
@@ -2023,13 +2023,13 @@ namespace ServiceToolTestPlatform
 				column = 0;
 				do
 				{
-					c = new DataColumn();
-					c.DataType = Type.GetType("System.String");
-					c.ColumnName = "Column" + Conversions.ToString(column);
-					c.Caption = "Column" + Conversions.ToString(column);
-					c.ReadOnly = false;
-					c.Unique = false;
-					AFSUnitDataFileTable.Columns.Add(c);
+					newColumn = new DataColumn();
+					newColumn.DataType = Type.GetType("System.String");
+					newColumn.ColumnName = "Column" + Conversions.ToString(column);
+					newColumn.Caption = "Column" + Conversions.ToString(column);
+					newColumn.ReadOnly = false;
+					newColumn.Unique = false;
+					AFSUnitDataFileTable.Columns.Add(newColumn);
 					column++;
 				}
 				while (column <= 17);
