@@ -344,8 +344,7 @@ namespace ServiceToolTestPlatform
 
                     for (ushort j = 1; j <= 15; j++)
                     {
-                        string rs = Conversions.ToString(TempUserTextFileTable.Rows[k][j]);
-                        crc = checked((ushort)((long)crc ^ Convert.ToInt64(Module1.GetValueFromText(rs))));
+                        crc = checked((ushort)((long)crc ^ Convert.ToInt64(Module1.GetValueFromText(Conversions.ToString(TempUserTextFileTable.Rows[k][j])))));
 
                         for (ushort m = 0; m <= 7; m++)
                         {

@@ -16,15 +16,12 @@ namespace ServiceToolTestPlatform
             // description before reaching the return.
             string GM_Aircraft_Type = "";
 
-            // Copying the parameter has no effect on matching. The switch compares string
-            // contents, not references.
-            string switchOnVariable = IATANumber;
             // Case order does not affect the result. Each label must be a unique compile-time
             // constant, so adding a code that is already listed is a compile error rather than a
             // silent override. Entries are kept roughly in alphanumeric order only to make them
             // easy to find. Several different codes can produce the same description, so this
             // table cannot be inverted to recover a code from its text.
-            switch (switchOnVariable)
+            switch (IATANumber)
             {
                 // For some codes the description is identical to the code ("100", "146", "717",
                 // "727", "737", "747", "757", "767", "777"). A caller therefore cannot treat
