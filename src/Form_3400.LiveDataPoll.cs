@@ -1177,7 +1177,7 @@ namespace ServiceToolTestPlatform
                 long counterValue = GlobalParameters[17];
                 counterValue <<= 16;
                 counterValue = checked(counterValue + GlobalParameters[16]);
-                TimeSpan runTime = new TimeSpan(checked(10000000L * counterValue));
+                TimeSpan runTime = new TimeSpan(checked(TimeSpan.TicksPerSecond * counterValue));
                 Module1.DataTextFileTable.Rows[liveRow][88] = runTime.Days.ToString("00") + ":" + runTime.Hours.ToString("00") + ":" + runTime.Minutes.ToString("00") + ":" + runTime.Seconds.ToString("00");
 
                 counterValue = GlobalParameters[19];

@@ -1075,7 +1075,7 @@ namespace ServiceToolTestPlatform
 			i6 = 118;
 			do
 			{
-				var timeUsed = new TimeSpan(System.Convert.ToInt64(decimal.Multiply(10000000m, Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[i6][40])))));
+				var timeUsed = new TimeSpan(System.Convert.ToInt64(decimal.Multiply(TimeSpan.TicksPerSecond, Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[i6][40])))));
 				Module1.DataTextFileTable.Rows[i6][63] = timeUsed.Hours.ToString("00") + ":" + timeUsed.Minutes.ToString("00") + ":" + timeUsed.Seconds.ToString("00");
 				i6 = checked(i6 + 1);
 			}

@@ -107,7 +107,7 @@ namespace ServiceToolTestPlatform {
                     {
                         for (int i = 0; i <= MaxPowerLog - 1; i++)
                         {
-                            TimeSpan onTime = new TimeSpan(Convert.ToInt64(10000000m * Module1.GetValueFromText(Module1.DataTextFileTable.Rows[i + 15][4].ToString()))); //text to value
+                            TimeSpan onTime = new TimeSpan(Convert.ToInt64(TimeSpan.TicksPerSecond * Module1.GetValueFromText(Module1.DataTextFileTable.Rows[i + 15][4].ToString()))); //text to value
                             time = onTime.Hours.ToString("00") + ":" + onTime.Minutes.ToString("00") + ":" + onTime.Seconds.ToString("00");
 
                             EventNumberPad2 = 3 - Strings.Len((i + 1).ToString());

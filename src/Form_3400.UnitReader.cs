@@ -1125,7 +1125,7 @@ namespace ServiceToolTestPlatform
 			Module1.DataTextFileTable.Rows[117][63] = "Time Used";
 			for (j = 118; j <= 217; j++)
 			{
-				TimeSpan timespan = new TimeSpan(Convert.ToInt64(10000000 * Module1.GetValueFromText(Conversions.ToString(BlackBox[j - 118,40]))));
+				TimeSpan timespan = new TimeSpan(Convert.ToInt64(TimeSpan.TicksPerSecond * Module1.GetValueFromText(Conversions.ToString(BlackBox[j - 118,40]))));
 				Module1.DataTextFileTable.Rows[j][63] = Conversions.ToString(timespan.Hours.ToString("00")) + ":" + Conversions.ToString(timespan.Minutes.ToString("00")) + ":" + Conversions.ToString(timespan.Seconds.ToString("00"));
 			}
 			Module1.DataTextFileTable.Rows[117][64] = "Power Used";
