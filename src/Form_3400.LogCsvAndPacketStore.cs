@@ -38,7 +38,7 @@ namespace ServiceToolTestPlatform
 
 			for (i = 0; i <= 64; i++)
 			{
-				word = Convert.ToInt32((Module1.InStream[byteOffset] * 256) + Module1.InStream[byteOffset + 1]);
+				word = (Module1.InStream[byteOffset] * 256) + Module1.InStream[byteOffset + 1];
 				byteOffset = byteOffset + 2;
 
 				switch (SelectData)
@@ -73,7 +73,7 @@ namespace ServiceToolTestPlatform
 
 			for (i = 0; i <= 64; i++)
 			{
-				word = Convert.ToInt32((Module1.InStream[byteOffset] * 256) + Module1.InStream[byteOffset + 1]);
+				word = (Module1.InStream[byteOffset] * 256) + Module1.InStream[byteOffset + 1];
 				byteOffset = byteOffset + 2;
 				switch (SelectData)
 				{
