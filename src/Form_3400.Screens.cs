@@ -344,10 +344,10 @@ namespace ServiceToolTestPlatform
             }
             else
             {
-                double step1 = area.AxisY.Maximum - area.AxisY.Minimum;
-                double step2 = YSecondaryMax - YSecondaryMin;
-                area.AxisY2.Minimum = Math.Round((area.AxisY.ScaleView.ViewMinimum - area.AxisY.Minimum) / step1 * step2) + YSecondaryMin;
-                area.AxisY2.Maximum = Math.Round((area.AxisY.ScaleView.ViewMaximum - area.AxisY.Minimum) / step1 * step2) + YSecondaryMin;
+                double yRange = area.AxisY.Maximum - area.AxisY.Minimum;
+                double ySecondaryRange = YSecondaryMax - YSecondaryMin;
+                area.AxisY2.Minimum = Math.Round((area.AxisY.ScaleView.ViewMinimum - area.AxisY.Minimum) / yRange * ySecondaryRange) + YSecondaryMin;
+                area.AxisY2.Maximum = Math.Round((area.AxisY.ScaleView.ViewMaximum - area.AxisY.Minimum) / yRange * ySecondaryRange) + YSecondaryMin;
             }
         }
 
