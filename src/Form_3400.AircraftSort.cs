@@ -31,13 +31,12 @@ namespace ServiceToolTestPlatform
                     TempUserTextFileTable.Columns.Add(column);
                 }
 
-                for (int i = 0, loopTo = 209 - 1; i <= loopTo; i++)
+                for (int i = 0; i <= 208; i++)
                     TempUserTextFileTable.Rows.InsertAt(TempUserTextFileTable.NewRow(), 0);
             }
             catch (global::Microsoft.VisualBasic.FileIO.MalformedLineException ex)
             {
                 ProjectData.SetProjectError(ex);
-                global::Microsoft.VisualBasic.FileIO.MalformedLineException exc = ex;
                 ProjectData.ClearProjectError();
             }
 
@@ -45,7 +44,7 @@ namespace ServiceToolTestPlatform
             TempUserTextFileTable.Rows[0][0] = "WELNEZO-AIRCRAFTDATA";
             TempUserTextFileTable.Rows[0][1] = 1;
 
-            for (int k = 1, loopTo1 = 208; k <= loopTo1; k++)
+            for (int k = 1; k <= 208; k++)
             {
                 TempUserTextFileTable.Rows[k][0] = k - 1;
 
@@ -223,13 +222,12 @@ namespace ServiceToolTestPlatform
                     TempUserTextFileTable.Columns.Add(column);
                 }
 
-                for (int i = 0, loopTo = 209 - 1; i <= loopTo; i++)
+                for (int i = 0; i <= 208; i++)
                     TempUserTextFileTable.Rows.InsertAt(TempUserTextFileTable.NewRow(), 0);
             }
             catch (global::Microsoft.VisualBasic.FileIO.MalformedLineException ex)
             {
                 ProjectData.SetProjectError(ex);
-                global::Microsoft.VisualBasic.FileIO.MalformedLineException exc = ex;
                 ProjectData.ClearProjectError();
             }
 
@@ -237,7 +235,7 @@ namespace ServiceToolTestPlatform
             TempUserTextFileTable.Rows[0][0] = "WELNEZO-AIRCRAFTDATA";
             TempUserTextFileTable.Rows[0][1] = 1;
 
-            for (int k = 1, loopTo1 = 208; k <= loopTo1; k++)
+            for (int k = 1; k <= 208; k++)
             {
                 // Fill nodes
                 TempUserTextFileTable.Rows[k][0] = k - 1;
@@ -346,8 +344,7 @@ namespace ServiceToolTestPlatform
 
                     for (ushort j = 1; j <= 15; j++)
                     {
-                        string rs = Conversions.ToString(TempUserTextFileTable.Rows[k][j]);
-                        crc = checked((ushort)((long)crc ^ Convert.ToInt64(Module1.GetValueFromText(rs))));
+                        crc = checked((ushort)((long)crc ^ Convert.ToInt64(Module1.GetValueFromText(Conversions.ToString(TempUserTextFileTable.Rows[k][j])))));
 
                         for (ushort m = 0; m <= 7; m++)
                         {

@@ -19,7 +19,7 @@ namespace ServiceToolTestPlatform
 			ShowModule5 = false;
 			ShowModule4 = false;
 			ShowModule3 = false;
-			DataColumn c;
+			DataColumn newColumn;
 			DataRow row;
 			DataRow newRow;
 			int column;
@@ -87,13 +87,13 @@ namespace ServiceToolTestPlatform
 			Module1.DataTextFileTable = new DataTable("TextFileTable");
 			//---- have to do first to avoid error ----
 			column = 0;
-			c = new DataColumn();
-			c.DataType = Type.GetType("System.String");
-			c.ColumnName = "Column" + Conversions.ToString(column);
-			c.Caption = "Column" + Conversions.ToString(column);
-			c.ReadOnly = false;
-			c.Unique = false;
-			Module1.DataTextFileTable.Columns.Add(c);
+			newColumn = new DataColumn();
+			newColumn.DataType = Type.GetType("System.String");
+			newColumn.ColumnName = "Column" + Conversions.ToString(column);
+			newColumn.Caption = "Column" + Conversions.ToString(column);
+			newColumn.ReadOnly = false;
+			newColumn.Unique = false;
+			Module1.DataTextFileTable.Columns.Add(newColumn);
 			row = Module1.DataTextFileTable.NewRow();
 			Module1.DataTextFileTable.Rows.Add(row);
 			//---- now do rest ----
@@ -1125,7 +1125,7 @@ namespace ServiceToolTestPlatform
 			Module1.DataTextFileTable.Rows[117][63] = "Time Used";
 			for (j = 118; j <= 217; j++)
 			{
-				TimeSpan timespan = new TimeSpan(Convert.ToInt64(10000000 * Module1.GetValueFromText(Conversions.ToString(BlackBox[j - 118,40]))));
+				TimeSpan timespan = new TimeSpan(Convert.ToInt64(TimeSpan.TicksPerSecond * Module1.GetValueFromText(Conversions.ToString(BlackBox[j - 118,40]))));
 				Module1.DataTextFileTable.Rows[j][63] = Conversions.ToString(timespan.Hours.ToString("00")) + ":" + Conversions.ToString(timespan.Minutes.ToString("00")) + ":" + Conversions.ToString(timespan.Seconds.ToString("00"));
 			}
 			Module1.DataTextFileTable.Rows[117][64] = "Power Used";
@@ -2023,13 +2023,13 @@ namespace ServiceToolTestPlatform
 				column = 0;
 				do
 				{
-					c = new DataColumn();
-					c.DataType = Type.GetType("System.String");
-					c.ColumnName = "Column" + Conversions.ToString(column);
-					c.Caption = "Column" + Conversions.ToString(column);
-					c.ReadOnly = false;
-					c.Unique = false;
-					AFSUnitDataFileTable.Columns.Add(c);
+					newColumn = new DataColumn();
+					newColumn.DataType = Type.GetType("System.String");
+					newColumn.ColumnName = "Column" + Conversions.ToString(column);
+					newColumn.Caption = "Column" + Conversions.ToString(column);
+					newColumn.ReadOnly = false;
+					newColumn.Unique = false;
+					AFSUnitDataFileTable.Columns.Add(newColumn);
 					column++;
 				}
 				while (column <= 17);
