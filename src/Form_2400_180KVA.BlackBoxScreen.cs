@@ -108,16 +108,16 @@ namespace ServiceToolTestPlatform
             byte bits16to23;
 			try {
 				bits16to23 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 16), 0xFF));
-			} catch (Exception ex3) {
-                ProjectData.SetProjectError(ex3);
+			} catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
                 bits16to23 = 0;
                 ProjectData.ClearProjectError();
 			}
             byte bits24to31;
 			try {
 				bits24to31 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[47], 24), 0xFF));
-			} catch (Exception ex5) {
-                ProjectData.SetProjectError(ex5);
+			} catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
                 bits24to31 = 0;
                 ProjectData.ClearProjectError();
 			}
@@ -286,22 +286,22 @@ namespace ServiceToolTestPlatform
 			bits0to7 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 0xFF));
 			try {
 				bits8to15 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 8), 0xFF));
-			} catch (Exception ex7) {
-                ProjectData.SetProjectError(ex7);
+			} catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
                 bits8to15 = 0;
                 ProjectData.ClearProjectError();
 			}
 			try {
 				bits16to23 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 16), 0xFF));
-			} catch (Exception ex9) {
-                ProjectData.SetProjectError(ex9);
+			} catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
                 bits16to23 = 0;
                 ProjectData.ClearProjectError();
 			}
 			try {
 				bits24to31 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118].ItemArray[48], 24), 0xFF));
-			} catch (Exception ex11) {
-                ProjectData.SetProjectError(ex11);
+			} catch (Exception ex) {
+                ProjectData.SetProjectError(ex);
                 bits24to31 = 0;
                 ProjectData.ClearProjectError();
 			}
