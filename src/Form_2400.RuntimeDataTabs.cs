@@ -164,9 +164,9 @@ namespace ServiceToolTestPlatform
                     {
                         Series[1].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[1], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[1], row].Value));
                     }
-                    catch (global::System.Exception ex3)
+                    catch (global::System.Exception ex)
                     {
-                        ProjectData.SetProjectError(ex3);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -188,9 +188,9 @@ namespace ServiceToolTestPlatform
                     {
                         Series[2].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[2], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[2], row].Value));
                     }
-                    catch (global::System.Exception ex5)
+                    catch (global::System.Exception ex)
                     {
-                        ProjectData.SetProjectError(ex5);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -212,9 +212,9 @@ namespace ServiceToolTestPlatform
                     {
                         Series[3].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[3], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[3], row].Value));
                     }
-                    catch (global::System.Exception ex7)
+                    catch (global::System.Exception ex)
                     {
-                        ProjectData.SetProjectError(ex7);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -236,9 +236,9 @@ namespace ServiceToolTestPlatform
                     {
                         Series[4].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[4], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[4], row].Value));
                     }
-                    catch (global::System.Exception ex9)
+                    catch (global::System.Exception ex)
                     {
-                        ProjectData.SetProjectError(ex9);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -260,9 +260,9 @@ namespace ServiceToolTestPlatform
                     {
                         Series[5].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[5], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[5], row].Value));
                     }
-                    catch (global::System.Exception ex11)
+                    catch (global::System.Exception ex)
                     {
-                        ProjectData.SetProjectError(ex11);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -284,9 +284,9 @@ namespace ServiceToolTestPlatform
                     {
                         Series[6].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[6], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[6], row].Value));
                     }
-                    catch (global::System.Exception ex13)
+                    catch (global::System.Exception ex)
                     {
-                        ProjectData.SetProjectError(ex13);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -308,9 +308,9 @@ namespace ServiceToolTestPlatform
                     {
                         Series[7].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[7], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[7], row].Value));
                     }
-                    catch (global::System.Exception ex15)
+                    catch (global::System.Exception ex)
                     {
-                        ProjectData.SetProjectError(ex15);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -332,9 +332,9 @@ namespace ServiceToolTestPlatform
                     {
                         Series[8].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[8], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[8], row].Value));
                     }
-                    catch (global::System.Exception ex17)
+                    catch (global::System.Exception ex)
                     {
-                        ProjectData.SetProjectError(ex17);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -356,9 +356,9 @@ namespace ServiceToolTestPlatform
                     {
                         Series[9].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[9], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[9], row].Value));
                     }
-                    catch (global::System.Exception ex19)
+                    catch (global::System.Exception ex)
                     {
-                        ProjectData.SetProjectError(ex19);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
