@@ -145,7 +145,6 @@ namespace ServiceToolTestPlatform {
                     // handles an exception it swallows. Err is left clear after each skipped
                     // point.
                     ProjectData.SetProjectError(exception1);
-                    var ex = exception1;
                     ProjectData.ClearProjectError();
                 }
             }
@@ -165,7 +164,6 @@ namespace ServiceToolTestPlatform {
                     catch (Exception exception1)
                     {
                         ProjectData.SetProjectError(exception1);
-                        var ex1 = exception1;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -186,7 +184,6 @@ namespace ServiceToolTestPlatform {
                     catch (Exception exception1)
                     {
                         ProjectData.SetProjectError(exception1);
-                        var ex2 = exception1;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -207,7 +204,6 @@ namespace ServiceToolTestPlatform {
                     catch (Exception exception1)
                     {
                         ProjectData.SetProjectError(exception1);
-                        var ex3 = exception1;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -228,7 +224,6 @@ namespace ServiceToolTestPlatform {
                     catch (Exception exception1)
                     {
                         ProjectData.SetProjectError(exception1);
-                        var ex4 = exception1;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -249,7 +244,6 @@ namespace ServiceToolTestPlatform {
                     catch (Exception exception1)
                     {
                         ProjectData.SetProjectError(exception1);
-                        var ex5 = exception1;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -270,7 +264,6 @@ namespace ServiceToolTestPlatform {
                     catch (Exception exception1)
                     {
                         ProjectData.SetProjectError(exception1);
-                        var ex6 = exception1;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -291,7 +284,6 @@ namespace ServiceToolTestPlatform {
                     catch (Exception exception1)
                     {
                         ProjectData.SetProjectError(exception1);
-                        var ex7 = exception1;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -312,7 +304,6 @@ namespace ServiceToolTestPlatform {
                     catch (Exception exception1)
                     {
                         ProjectData.SetProjectError(exception1);
-                        var ex8 = exception1;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -334,7 +325,6 @@ namespace ServiceToolTestPlatform {
                     catch (Exception exception1)
                     {
                         ProjectData.SetProjectError(exception1);
-                        var ex9 = exception1;
                         ProjectData.ClearProjectError();
                     }
                 }
