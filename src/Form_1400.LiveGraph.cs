@@ -139,12 +139,12 @@ namespace ServiceToolTestPlatform {
                 {
                     RealTimeGraph.Series[0].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[0], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[0], j].Value));
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
                     // Sets and then clears the Visual Basic Err state, which is how Visual Basic
                     // handles an exception it swallows. Err is left clear after each skipped
                     // point.
-                    ProjectData.SetProjectError(exception1);
+                    ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
                 }
             }
@@ -161,9 +161,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[1].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[1], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[1], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -181,9 +181,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[2].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[2], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[2], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -201,9 +201,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[3].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[3], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[3], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -221,9 +221,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[4].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[4], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[4], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -241,9 +241,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[5].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[5], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[5], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -261,9 +261,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[6].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[6], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[6], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -281,9 +281,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[7].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[7], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[7], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -301,9 +301,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[8].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[8], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[8], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -322,9 +322,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[9].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[9], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[9], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
