@@ -124,7 +124,7 @@ namespace ServiceToolTestPlatform {
             // so setting a new name from the grid could clash with a stale name still held by
             // another series. All points are cleared too, so each call redraws from scratch and
             // unused series end up empty.
-            for (int i = 0, loopTo = 9; i <= loopTo; i++)
+            for (int i = 0; i <= 9; i++)
             {
                 RealTimeGraph.Series[i].Name = "Series" + Conversions.ToString(i);
                 RealTimeGraph.Series[i].Points.Clear();

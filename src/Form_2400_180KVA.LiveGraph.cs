@@ -112,7 +112,7 @@ namespace ServiceToolTestPlatform
                 XValIndexStart = NewDataCounter - 240 + 221;
             }
 
-            for (int i = 0, loopTo = 10 * 1 - 1; i <= loopTo; i++)
+            for (int i = 0; i <= 9; i++)
             {
                 RealTimeGraph.Series[i].Name = "Series" + Conversions.ToString(i);
                 RealTimeGraph.Series[i].Points.Clear();
