@@ -6,13 +6,13 @@ namespace ServiceToolTestPlatform
         {
             if ((NewDataCounter < 240))
             {
-                RealTimeGraph.ChartAreas[0].AxisX.Minimum = (double)(0);
-                RealTimeGraph.ChartAreas[0].AxisX2.Minimum = (double)(0);
+                RealTimeGraph.ChartAreas[0].AxisX.Minimum = 0;
+                RealTimeGraph.ChartAreas[0].AxisX2.Minimum = 0;
             }
             else
             {
-                RealTimeGraph.ChartAreas[0].AxisX.Minimum = (double)((NewDataCounter - 240));
-                RealTimeGraph.ChartAreas[0].AxisX2.Minimum = (double)((NewDataCounter - 240));
+                RealTimeGraph.ChartAreas[0].AxisX.Minimum = NewDataCounter - 240;
+                RealTimeGraph.ChartAreas[0].AxisX2.Minimum = NewDataCounter - 240;
             }
             RealTimeGraph.ChartAreas[0].AxisX.Maximum = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView3[0, (DataGridView3.RowCount - 1)].Value);
             RealTimeGraph.ChartAreas[0].AxisX2.Maximum = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView3[0, (DataGridView3.RowCount - 1)].Value);
@@ -35,20 +35,20 @@ namespace ServiceToolTestPlatform
             {
                 case 0:
                     {
-                        RealTimeGraph.ChartAreas[0].AxisY.Minimum = (double)(0);
-                        RealTimeGraph.ChartAreas[0].AxisY.Maximum = (double)(300);
+                        RealTimeGraph.ChartAreas[0].AxisY.Minimum = 0;
+                        RealTimeGraph.ChartAreas[0].AxisY.Maximum = 300;
                         PlotGraphRealTime(9, new int[] {0, 0, 0, 0, 0, 0, 0, 0, 0}, new int[] {10, 11, 12, 13, 14, 15, 16, 17, 18});
                         break;
                     }
 
                 case 1:
                     {
-                        RealTimeGraph.ChartAreas[0].AxisY.Minimum = (double)(0);
-                        RealTimeGraph.ChartAreas[0].AxisY.Maximum = (double)(35);
-                        RealTimeGraph.ChartAreas[0].AxisY2.Minimum = (double)(0);
-                        RealTimeGraph.ChartAreas[0].AxisY2.Maximum = (double)(2400);
-                        YSecondaryMin = (short)(0);
-                        YSecondaryMax = (short)(2400);
+                        RealTimeGraph.ChartAreas[0].AxisY.Minimum = 0;
+                        RealTimeGraph.ChartAreas[0].AxisY.Maximum = 35;
+                        RealTimeGraph.ChartAreas[0].AxisY2.Minimum = 0;
+                        RealTimeGraph.ChartAreas[0].AxisY2.Maximum = 2400;
+                        YSecondaryMin = 0;
+                        YSecondaryMax = 2400;
                         RealTimeGraph.Series[1].XAxisType = global::System.Windows.Forms.DataVisualization.Charting.AxisType.Secondary;
                         RealTimeGraph.Series[1].YAxisType = global::System.Windows.Forms.DataVisualization.Charting.AxisType.Secondary;
                         RealTimeGraph.Series[1].BorderDashStyle = global::System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
@@ -58,20 +58,20 @@ namespace ServiceToolTestPlatform
 
                 case 2:
                     {
-                        RealTimeGraph.ChartAreas[0].AxisY.Minimum = (double)(0);
-                        RealTimeGraph.ChartAreas[0].AxisY.Maximum = (double)(300);
+                        RealTimeGraph.ChartAreas[0].AxisY.Minimum = 0;
+                        RealTimeGraph.ChartAreas[0].AxisY.Maximum = 300;
                         PlotGraphRealTime(2, new int[] {0, 0}, new int[] {33, 34});
                         break;
                     }
 
                 case 3:
                     {
-                        RealTimeGraph.ChartAreas[0].AxisY.Minimum = (double)(0);
-                        RealTimeGraph.ChartAreas[0].AxisY.Maximum = (double)(130);
-                        RealTimeGraph.ChartAreas[0].AxisY2.Minimum = (double)(0);
-                        RealTimeGraph.ChartAreas[0].AxisY2.Maximum = (double)(800);
-                        YSecondaryMin = (short)(0);
-                        YSecondaryMax = (short)(600);
+                        RealTimeGraph.ChartAreas[0].AxisY.Minimum = 0;
+                        RealTimeGraph.ChartAreas[0].AxisY.Maximum = 130;
+                        RealTimeGraph.ChartAreas[0].AxisY2.Minimum = 0;
+                        RealTimeGraph.ChartAreas[0].AxisY2.Maximum = 800;
+                        YSecondaryMin = 0;
+                        YSecondaryMax = 600;
                         RealTimeGraph.Series[0].XAxisType = global::System.Windows.Forms.DataVisualization.Charting.AxisType.Secondary;
                         RealTimeGraph.Series[0].YAxisType = global::System.Windows.Forms.DataVisualization.Charting.AxisType.Secondary;
                         RealTimeGraph.Series[0].BorderDashStyle = global::System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
