@@ -20,7 +20,7 @@ namespace ServiceToolTestPlatform
             ShowARUData = false;
             Show270Data = false;
             DataColumn c;
-            DataRow row, drow;
+            DataRow headerRow, blankRow;
             int index;
             byte byValue;
             bool toggle;
@@ -141,11 +141,11 @@ namespace ServiceToolTestPlatform
             // (indices 0-37). Index 37 is used by the realtime header row.
             Module1.DataTextFileTable.Columns.Add(c);
 
-            row = Module1.DataTextFileTable.NewRow();
+            headerRow = Module1.DataTextFileTable.NewRow();
 
             // This first row ends up last. The 220 rows below are inserted at index 0, which
             // pushes it to index 220, the realtime header row.
-            Module1.DataTextFileTable.Rows.Add(row);
+            Module1.DataTextFileTable.Rows.Add(headerRow);
 
             for (int col = 1; col <= 37; col++)
                 Module1.DataTextFileTable.Columns.Add("Column" + col.ToString(), typeof(string));
@@ -155,8 +155,8 @@ namespace ServiceToolTestPlatform
             // headings.
             for (int row1 = 1; row1 <= 220; row1++)
             {
-                drow = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.InsertAt(drow, 0);
+                blankRow = Module1.DataTextFileTable.NewRow();
+                Module1.DataTextFileTable.Rows.InsertAt(blankRow, 0);
             }
             Module1.DataTextFileTable.Rows[0][0] = "UNIT CONFIGURATION";
             Module1.DataTextFileTable.Rows[1][0] = "Serial Number";
