@@ -153,7 +153,7 @@ namespace ServiceToolTestPlatform
             // Gives 221 rows in total, indices 0-220. The layout uses rows 0-10 for settings,
             // 13-114 for the power log, 116-217 for the black box and 219-220 for realtime
             // headings.
-            for (int row1 = 1; row1 <= 220; row1++)
+            for (int row = 1; row <= 220; row++)
             {
                 blankRow = Module1.DataTextFileTable.NewRow();
                 Module1.DataTextFileTable.Rows.InsertAt(blankRow, 0);
@@ -600,54 +600,54 @@ namespace ServiceToolTestPlatform
             }
 
             Module1.DataTextFileTable.Rows[14][0] = "Record Number";
-            for (int row1 = 15; row1 <= 114; row1++)
-                Module1.DataTextFileTable.Rows[row1][0] = row1 - 14;
+            for (int row = 15; row <= 114; row++)
+                Module1.DataTextFileTable.Rows[row][0] = row - 14;
             Module1.DataTextFileTable.Rows[14][1] = "Date";
             // TimeDateIndex 0 orders the date as field 4 / field 5 / field 3. Any other value
             // swaps the first two fields. The second and third parts are zero-padded to two
             // digits.
             if (Module1.TimeDateIndex == 0)
             {
-                for (int row1 = 15; row1 <= 114; row1++)
-                    Module1.DataTextFileTable.Rows[row1][1] = PowerLog[row1 - 15, 4] + "/" + (PowerLog[row1 - 15, 5].ToString().PadLeft(2, '0')) + "/" + (PowerLog[row1 - 15, 3].ToString().PadLeft(2, '0'));
+                for (int row = 15; row <= 114; row++)
+                    Module1.DataTextFileTable.Rows[row][1] = PowerLog[row - 15, 4] + "/" + (PowerLog[row - 15, 5].ToString().PadLeft(2, '0')) + "/" + (PowerLog[row - 15, 3].ToString().PadLeft(2, '0'));
             }
             else
             {
-                for (int row1 = 15; row1 <= 114; row1++)
-                    Module1.DataTextFileTable.Rows[row1][1] = PowerLog[row1 - 15, 5] + "/" + (PowerLog[row1 - 15, 4].ToString().PadLeft(2, '0')) + "/" + (PowerLog[row1 - 15, 3].ToString().PadLeft(2, '0'));
+                for (int row = 15; row <= 114; row++)
+                    Module1.DataTextFileTable.Rows[row][1] = PowerLog[row - 15, 5] + "/" + (PowerLog[row - 15, 4].ToString().PadLeft(2, '0')) + "/" + (PowerLog[row - 15, 3].ToString().PadLeft(2, '0'));
             }
             Module1.DataTextFileTable.Rows[14][2] = "Time";
             if (Module1.TimeDateIndex == 0)
             {
                 // TimeDateIndex 0 shows a 12-hour time through ConvertAMPM. Otherwise the 24-hour
                 // fields are joined with colons.
-                for (int row1 = 15; row1 <= 114; row1++)
-                    Module1.DataTextFileTable.Rows[row1][2] = Module1.ConvertAMPM(PowerLog[row1 - 15, 6].ToString(), (PowerLog[row1 - 15, 7].ToString().PadLeft(2, '0')), (PowerLog[row1 - 15, 8].ToString().PadLeft(2, '0')));
+                for (int row = 15; row <= 114; row++)
+                    Module1.DataTextFileTable.Rows[row][2] = Module1.ConvertAMPM(PowerLog[row - 15, 6].ToString(), (PowerLog[row - 15, 7].ToString().PadLeft(2, '0')), (PowerLog[row - 15, 8].ToString().PadLeft(2, '0')));
             }
             else
             {
-                for (int row1 = 15; row1 <= 114; row1++)
-                    Module1.DataTextFileTable.Rows[row1][2] = PowerLog[row1 - 15, 6] + ":" + (PowerLog[row1 - 15, 7].ToString().PadLeft(2, '0')) + ":" + (PowerLog[row1 - 15, 8].ToString().PadLeft(2, '0'));
+                for (int row = 15; row <= 114; row++)
+                    Module1.DataTextFileTable.Rows[row][2] = PowerLog[row - 15, 6] + ":" + (PowerLog[row - 15, 7].ToString().PadLeft(2, '0')) + ":" + (PowerLog[row - 15, 8].ToString().PadLeft(2, '0'));
             }
             Module1.DataTextFileTable.Rows[14][4] = "Total Time (s)";
-            for (int row1 = 15; row1 <= 114; row1++)
-                Module1.DataTextFileTable.Rows[row1][4] = PowerLog[row1 - 15, 10];
+            for (int row = 15; row <= 114; row++)
+                Module1.DataTextFileTable.Rows[row][4] = PowerLog[row - 15, 10];
             Module1.DataTextFileTable.Rows[14][3] = "Total Power (kWh)";
-            for (int row1 = 15; row1 <= 114; row1++)
-                Module1.DataTextFileTable.Rows[row1][3] = global::Microsoft.VisualBasic.Strings.FormatNumber(PowerLog[row1 - 15, 12] / 10.0D, 1);
+            for (int row = 15; row <= 114; row++)
+                Module1.DataTextFileTable.Rows[row][3] = global::Microsoft.VisualBasic.Strings.FormatNumber(PowerLog[row - 15, 12] / 10.0D, 1);
 
             Module1.DataTextFileTable.Rows[14][5] = "0-30kW (s)";
-            for (int row1 = 15; row1 <= 114; row1++)
-                Module1.DataTextFileTable.Rows[row1][5] = PowerLog[row1 - 15, 14];
+            for (int row = 15; row <= 114; row++)
+                Module1.DataTextFileTable.Rows[row][5] = PowerLog[row - 15, 14];
             Module1.DataTextFileTable.Rows[14][6] = "30-60kW (s)";
-            for (int row1 = 15; row1 <= 114; row1++)
-                Module1.DataTextFileTable.Rows[row1][6] = PowerLog[row1 - 15, 16];
+            for (int row = 15; row <= 114; row++)
+                Module1.DataTextFileTable.Rows[row][6] = PowerLog[row - 15, 16];
             Module1.DataTextFileTable.Rows[14][7] = "60-90kW (s)";
-            for (int row1 = 15; row1 <= 114; row1++)
-                Module1.DataTextFileTable.Rows[row1][7] = PowerLog[row1 - 15, 18];
+            for (int row = 15; row <= 114; row++)
+                Module1.DataTextFileTable.Rows[row][7] = PowerLog[row - 15, 18];
             Module1.DataTextFileTable.Rows[14][8] = ">90kW (s)";
-            for (int row1 = 15; row1 <= 114; row1++)
-                Module1.DataTextFileTable.Rows[row1][8] = PowerLog[row1 - 15, 20];
+            for (int row = 15; row <= 114; row++)
+                Module1.DataTextFileTable.Rows[row][8] = PowerLog[row - 15, 20];
 
             //**************** Black Box *******************************
             Module1.DataTextFileTable.Rows[116][0] = "BLACK BOX LOG";
@@ -698,129 +698,129 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[116][3] = MaxBlackBox;
 
             Module1.DataTextFileTable.Rows[117][0] = "Record Number";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][0] = row1 - 117;
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][0] = row - 117;
             Module1.DataTextFileTable.Rows[117][1] = "Date";
             if (Module1.TimeDateIndex == 0)
             {
-                for (int row1 = 118; row1 <= 217; row1++)
-                    Module1.DataTextFileTable.Rows[row1][1] = BlackBox[row1 - 118, 4] + "/" + (BlackBox[row1 - 118, 5].ToString().PadLeft(2, '0')) + "/" + (BlackBox[row1 - 118, 3].ToString().PadLeft(2, '0'));
+                for (int row = 118; row <= 217; row++)
+                    Module1.DataTextFileTable.Rows[row][1] = BlackBox[row - 118, 4] + "/" + (BlackBox[row - 118, 5].ToString().PadLeft(2, '0')) + "/" + (BlackBox[row - 118, 3].ToString().PadLeft(2, '0'));
             }
             else
             {
-                for (int row1 = 118; row1 <= 217; row1++)
-                    Module1.DataTextFileTable.Rows[row1][1] = BlackBox[row1 - 118, 5] + "/" + (BlackBox[row1 - 118, 4].ToString().PadLeft(2, '0')) + "/" + (BlackBox[row1 - 118, 3].ToString().PadLeft(2, '0'));
+                for (int row = 118; row <= 217; row++)
+                    Module1.DataTextFileTable.Rows[row][1] = BlackBox[row - 118, 5] + "/" + (BlackBox[row - 118, 4].ToString().PadLeft(2, '0')) + "/" + (BlackBox[row - 118, 3].ToString().PadLeft(2, '0'));
             }
             Module1.DataTextFileTable.Rows[117][2] = "Time";
             if (Module1.TimeDateIndex == 0)
             {
-                for (int row1 = 118; row1 <= 217; row1++)
-                    Module1.DataTextFileTable.Rows[row1][2] = Module1.ConvertAMPM(BlackBox[row1 - 118, 6].ToString(), (BlackBox[row1 - 118, 7].ToString().PadLeft(2, '0')), (BlackBox[row1 - 118, 8].ToString().PadLeft(2, '0')));
+                for (int row = 118; row <= 217; row++)
+                    Module1.DataTextFileTable.Rows[row][2] = Module1.ConvertAMPM(BlackBox[row - 118, 6].ToString(), (BlackBox[row - 118, 7].ToString().PadLeft(2, '0')), (BlackBox[row - 118, 8].ToString().PadLeft(2, '0')));
             }
             else
             {
-                for (int row1 = 118; row1 <= 217; row1++)
-                    Module1.DataTextFileTable.Rows[row1][2] = BlackBox[row1 - 118, 6] + ":" + (BlackBox[row1 - 118, 7].ToString().PadLeft(2, '0')) + ":" + (BlackBox[row1 - 118, 8].ToString().PadLeft(2, '0'));
+                for (int row = 118; row <= 217; row++)
+                    Module1.DataTextFileTable.Rows[row][2] = BlackBox[row - 118, 6] + ":" + (BlackBox[row - 118, 7].ToString().PadLeft(2, '0')) + ":" + (BlackBox[row - 118, 8].ToString().PadLeft(2, '0'));
             }
             Module1.DataTextFileTable.Rows[117][3] = "Error";
             // The Error column is written twice with the same values. The second pass leaves the
             // result unchanged.
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][3] = GetFaultText(BlackBox[row1 - 118, 9].ToString());
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][3] = GetFaultText(BlackBox[row - 118, 9].ToString());
             Module1.DataTextFileTable.Rows[117][3] = "Error";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][3] = GetFaultText(BlackBox[row1 - 118, 9].ToString());
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][3] = GetFaultText(BlackBox[row - 118, 9].ToString());
             Module1.DataTextFileTable.Rows[117][4] = "DC Link Volts";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][4] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 10] * 1.0D / 2.234), 0) + " V";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][4] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 10] * 1.0D / 2.234), 0) + " V";
             Module1.DataTextFileTable.Rows[117][5] = "DC Link Ripple";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][5] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 13] * 1.0D / 2.234), 0) + " V";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][5] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 13] * 1.0D / 2.234), 0) + " V";
             Module1.DataTextFileTable.Rows[117][6] = "Inverter Current A";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][6] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 15] * 1.0D / 3.12), 0) + " A";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][6] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 15] * 1.0D / 3.12), 0) + " A";
             Module1.DataTextFileTable.Rows[117][7] = "Inverter Current B";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][7] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 16] * 1.0D / 3.12), 0) + " A";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][7] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 16] * 1.0D / 3.12), 0) + " A";
             Module1.DataTextFileTable.Rows[117][8] = "Inverter Current C";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][8] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 17] * 1.0D / 3.12), 0) + " A";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][8] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 17] * 1.0D / 3.12), 0) + " A";
             Module1.DataTextFileTable.Rows[117][9] = "Output Voltage A";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][9] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 19] * 1.0D / 10.163), 1) + " V";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][9] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 19] * 1.0D / 10.163), 1) + " V";
             Module1.DataTextFileTable.Rows[117][10] = "Output Voltage B";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][10] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 20] * 1.0D / 10.163), 1) + " V";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][10] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 20] * 1.0D / 10.163), 1) + " V";
             Module1.DataTextFileTable.Rows[117][11] = "Output Voltage C";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][11] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 21] * 1.0D / 10.163), 1) + " V";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][11] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 21] * 1.0D / 10.163), 1) + " V";
             Module1.DataTextFileTable.Rows[117][12] = "Output Current A";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][12] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 27] * 1.0D / 3.12), 0) + " A";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][12] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 27] * 1.0D / 3.12), 0) + " A";
             Module1.DataTextFileTable.Rows[117][13] = "Output Current B";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][13] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 28] * 1.0D / 3.12), 0) + " A";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][13] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 28] * 1.0D / 3.12), 0) + " A";
             Module1.DataTextFileTable.Rows[117][14] = "OUtput Current C";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][14] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 29] * 1.0D / 3.12), 0) + " A";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][14] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 29] * 1.0D / 3.12), 0) + " A";
             Module1.DataTextFileTable.Rows[117][15] = "Active Power A";
             // Divided by 116.12 to get kW. For example, 1161 shows as 10.0 kW.
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][15] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 31] * 1.0D / 116.12), 1) + " kW";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][15] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 31] * 1.0D / 116.12), 1) + " kW";
             Module1.DataTextFileTable.Rows[117][16] = "Active Power B";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][16] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 32] * 1.0D / 116.12), 1) + " kW";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][16] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 32] * 1.0D / 116.12), 1) + " kW";
             Module1.DataTextFileTable.Rows[117][17] = "Active Power C";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][17] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 33] * 1.0D / 116.12), 1) + " kW";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][17] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 33] * 1.0D / 116.12), 1) + " kW";
             Module1.DataTextFileTable.Rows[117][18] = "Apparent Power A";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][18] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 39] * 1.0D / 123.86), 1) + " kVA";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][18] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 39] * 1.0D / 123.86), 1) + " kVA";
             Module1.DataTextFileTable.Rows[117][19] = "Apparent Power B";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][19] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 40] * 1.0D / 123.86), 1) + " kVA";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][19] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 40] * 1.0D / 123.86), 1) + " kVA";
             Module1.DataTextFileTable.Rows[117][20] = "Apparent Power C";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][20] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 41] * 1.0D / 123.86), 1) + " kVA";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][20] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 41] * 1.0D / 123.86), 1) + " kVA";
             Module1.DataTextFileTable.Rows[117][21] = "F1 Volts";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][21] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 43] * 1.0D / 34.174), 0) + " V";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][21] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 43] * 1.0D / 34.174), 0) + " V";
             Module1.DataTextFileTable.Rows[117][22] = "F2 Volts";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][22] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 45] * 1.0D / 34.174), 0) + " V";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][22] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 45] * 1.0D / 34.174), 0) + " V";
             // Raw temperatures are tenths of a degree Celsius. MeasureIndex 0 shows °C (raw / 10).
             // Otherwise °F is raw * 0.18 + 32. For example, 250 shows as 25 °C or 77 °F.
             if (Module1.MeasureIndex == 0)
             {
                 Module1.DataTextFileTable.Rows[117][23] = "IGBT1 Temperature";
-                for (int row1 = 118; row1 <= 217; row1++)
-                    Module1.DataTextFileTable.Rows[row1][23] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(BlackBox[row1 - 118, 47] / 10.0D, 0) + "°C";
+                for (int row = 118; row <= 217; row++)
+                    Module1.DataTextFileTable.Rows[row][23] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(BlackBox[row - 118, 47] / 10.0D, 0) + "°C";
                 Module1.DataTextFileTable.Rows[117][24] = "IGBT2 Temperature";
-                for (int row1 = 118; row1 <= 217; row1++)
-                    Module1.DataTextFileTable.Rows[row1][24] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(BlackBox[row1 - 118, 48] / 10.0D, 0) + "°C";
+                for (int row = 118; row <= 217; row++)
+                    Module1.DataTextFileTable.Rows[row][24] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(BlackBox[row - 118, 48] / 10.0D, 0) + "°C";
             }
             else
             {
                 Module1.DataTextFileTable.Rows[117][23] = "IGBT1 Temperature";
-                for (int row1 = 118; row1 <= 217; row1++)
-                    Module1.DataTextFileTable.Rows[row1][23] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 47] * 0.18D + 32.0D), 0) + "°F";
+                for (int row = 118; row <= 217; row++)
+                    Module1.DataTextFileTable.Rows[row][23] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 47] * 0.18D + 32.0D), 0) + "°F";
                 Module1.DataTextFileTable.Rows[117][24] = "IGBT2 Temperature";
-                for (int row1 = 118; row1 <= 217; row1++)
-                    Module1.DataTextFileTable.Rows[row1][24] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 48] * 0.18D + 32.0D), 0) + "°F";
+                for (int row = 118; row <= 217; row++)
+                    Module1.DataTextFileTable.Rows[row][24] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 48] * 0.18D + 32.0D), 0) + "°F";
             }
 
             StatusBarValue = 210;
             Module1.DataTextFileTable.Rows[117][25] = "Earth Leakage";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][25] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 49] * 1.0D / 40.96), 0) + " A";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][25] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 49] * 1.0D / 40.96), 0) + " A";
             Module1.DataTextFileTable.Rows[117][26] = "Supply volts";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][26] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 50] * 1.0D / 68.23), 1) + " V";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][26] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 50] * 1.0D / 68.23), 1) + " V";
             Module1.DataTextFileTable.Rows[117][27] = "NVS Volts";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][27] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 51] * 1.0D / 814.808), 0) + " V";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][27] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 51] * 1.0D / 814.808), 0) + " V";
             Module1.DataTextFileTable.Rows[117][28] = "Input Status";
-            for (int row1 = 118; row1 <= 217; row1++)
+            for (int row = 118; row <= 217; row++)
             {
                 {
                     var withBlock = BlackBox;
@@ -829,48 +829,48 @@ namespace ServiceToolTestPlatform
                         // Word 60 is the high half and word 58 the low half. For example, 1 and 5
                         // give 65541. Text that GetValueFromText cannot handle makes the cell 0
                         // instead of aborting the loop.
-                        Module1.DataTextFileTable.Rows[row1][28] = Module1.GetValueFromText(withBlock[row1 - 118, 60].ToString()) * 65536 + Module1.GetValueFromText(withBlock[row1 - 118, 58].ToString());
+                        Module1.DataTextFileTable.Rows[row][28] = Module1.GetValueFromText(withBlock[row - 118, 60].ToString()) * 65536 + Module1.GetValueFromText(withBlock[row - 118, 58].ToString());
                     }
                     catch (global::System.Exception ex)
                     {
                         global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                        Module1.DataTextFileTable.Rows[row1][28] = 0;
+                        Module1.DataTextFileTable.Rows[row][28] = 0;
                         global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
                     }
                 }
             }
             Module1.DataTextFileTable.Rows[117][29] = "Output Status";
-            for (int row1 = 118; row1 <= 217; row1++)
+            for (int row = 118; row <= 217; row++)
             {
                 {
                     // This column has no try/catch. A conversion failure here propagates out of
                     // DoWork.
-                    Module1.DataTextFileTable.Rows[row1][29] = Module1.GetValueFromText(BlackBox[row1 - 118, 59].ToString());
+                    Module1.DataTextFileTable.Rows[row][29] = Module1.GetValueFromText(BlackBox[row - 118, 59].ToString());
                 }
             }
             Module1.DataTextFileTable.Rows[117][30] = "28VDC Voltage";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][30] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 61] * 1.0D / 25.46), 1) + " V";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][30] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 61] * 1.0D / 25.46), 1) + " V";
             Module1.DataTextFileTable.Rows[117][31] = "28VDC Current";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][31] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 62] * 1.0D / 18.2436), 1) + " A";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][31] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 62] * 1.0D / 18.2436), 1) + " A";
             Module1.DataTextFileTable.Rows[117][32] = "270VDC Voltage";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][32] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 70] * 1.0D / 5.475), 1) + " V";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][32] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 70] * 1.0D / 5.475), 1) + " V";
             Module1.DataTextFileTable.Rows[117][33] = "270VDC Current";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][33] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row1 - 118, 71] * 1.0D / 4.85), 1) + " A";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][33] = "" + global::Microsoft.VisualBasic.Strings.FormatNumber(System.Convert.ToDouble(BlackBox[row - 118, 71] * 1.0D / 4.85), 1) + " A";
             Module1.DataTextFileTable.Rows[117][34] = "Run Time";
-            for (int row1 = 118; row1 <= 217; row1++)
+            for (int row = 118; row <= 217; row++)
             {
                 // Word 52 counts seconds, and one second is 10,000,000 ticks. Only the Hours,
                 // Minutes and Seconds components are shown, so 90000 s shows as 01:00:00.
-                var time = new System.TimeSpan(10000000L * BlackBox[row1 - 118, 52]);
-                Module1.DataTextFileTable.Rows[row1][34] = time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00");
+                var time = new System.TimeSpan(10000000L * BlackBox[row - 118, 52]);
+                Module1.DataTextFileTable.Rows[row][34] = time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00");
             }
             Module1.DataTextFileTable.Rows[117][35] = "Used Power";
-            for (int row1 = 118; row1 <= 217; row1++)
-                Module1.DataTextFileTable.Rows[row1][35] = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(BlackBox[row1 - 118, 53] / 10.0D) + " kWh";
+            for (int row = 118; row <= 217; row++)
+                Module1.DataTextFileTable.Rows[row][35] = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(BlackBox[row - 118, 53] / 10.0D) + " kWh";
 
             //********************** Real time data ******************************
             Module1.DataTextFileTable.Rows[219][0] = "REALTIME DATA";
