@@ -41,11 +41,11 @@ namespace ServiceToolTestPlatform
 		{
 			double InData;
 			int Looper = 0;
-			int Counter = 9;
+			int replyByte = 9;
 			for (Looper = 0; Looper <= 64; Looper++)
 			{
-				InData = System.Convert.ToInt32((Module1.InStream[Counter] * 256) + Module1.InStream[Counter + 1]);
-				Counter = Counter + 2;
+				InData = System.Convert.ToInt32((Module1.InStream[replyByte] * 256) + Module1.InStream[replyByte + 1]);
+				replyByte = replyByte + 2;
 				switch (SelectData)
 				{
 					case 1:
@@ -87,11 +87,11 @@ namespace ServiceToolTestPlatform
 		{
 			double InData;
 			int Looper = 0;
-			int Counter = 9;
+			int replyByte = 9;
 			for (Looper = 0; Looper <= 64; Looper++)
 			{
-				InData = System.Convert.ToInt32((Module1.InStream[Counter] * 256) + Module1.InStream[Counter + 1]);
-				Counter = Counter + 2;
+				InData = System.Convert.ToInt32((Module1.InStream[replyByte] * 256) + Module1.InStream[replyByte + 1]);
+				replyByte = replyByte + 2;
 				switch (SelectData)
 				{
 					case 1:

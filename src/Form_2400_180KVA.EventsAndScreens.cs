@@ -432,11 +432,11 @@ namespace ServiceToolTestPlatform
         /// </summary>
         private void StoreDataLower(int SelectData, int ArrayLocation)
         {
-            int Counter = 9;
+            int replyByte = 9;
             for (int Looper = 0; Looper <= 64; Looper++)
             {
-                int InData = Module1.InStream[Counter] * 256 + Module1.InStream[Counter + 1];
-                Counter += 2;
+                int InData = Module1.InStream[replyByte] * 256 + Module1.InStream[replyByte + 1];
+                replyByte += 2;
                 switch (SelectData)
                 {
                     case 1: GlobalParameters[Looper] = InData; break;
@@ -451,11 +451,11 @@ namespace ServiceToolTestPlatform
         /// <summary>As StoreDataLower, for the second 64 registers of a block.</summary>
         private void StoreDataUpper(int SelectData, int ArrayLocation)
         {
-            int Counter = 9;
+            int replyByte = 9;
             for (int Looper = 0; Looper <= 64; Looper++)
             {
-                int InData = Module1.InStream[Counter] * 256 + Module1.InStream[Counter + 1];
-                Counter += 2;
+                int InData = Module1.InStream[replyByte] * 256 + Module1.InStream[replyByte + 1];
+                replyByte += 2;
                 switch (SelectData)
                 {
                     case 1: GlobalParameters[64 + Looper] = InData; break;
