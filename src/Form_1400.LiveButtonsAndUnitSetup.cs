@@ -251,26 +251,26 @@ namespace ServiceToolTestPlatform
         private void StoreDataLower(int SelectData, int ArrayLocation)
         {
             int replyByte = 9;
-            for (int Looper = 0; Looper <= 64; Looper++)
+            for (int register = 0; register <= 64; register++)
             {
                 int InData = Module1.InStream[replyByte] * 256 + Module1.InStream[replyByte + 1];
                 replyByte = replyByte + 2;
                 switch (SelectData)
                 {
                     case 1:
-                        GlobalParameters[Looper] = InData;
+                        GlobalParameters[register] = InData;
                         break;
                     case 2:
-                        SetupParameters[Looper] = InData;
+                        SetupParameters[register] = InData;
                         break;
                     case 3:
-                        IDParameters[Looper] = InData;
+                        IDParameters[register] = InData;
                         break;
                     case 4:
-                        PowerLog[ArrayLocation, Looper] = InData;
+                        PowerLog[ArrayLocation, register] = InData;
                         break;
                     case 5:
-                        BlackBox[ArrayLocation, Looper] = InData;
+                        BlackBox[ArrayLocation, register] = InData;
                         break;
                 }
             }
@@ -279,23 +279,23 @@ namespace ServiceToolTestPlatform
         private void StoreDataUpper(int SelectData, int ArrayLocation)
         {
             int replyByte = 9;
-            for (int Looper = 0; Looper <= 64; Looper++)
+            for (int register = 0; register <= 64; register++)
             {
                 int InData = Module1.InStream[replyByte] * 256 + Module1.InStream[replyByte + 1];
                 replyByte = replyByte + 2;
                 switch (SelectData)
                 {
                     case 1:
-                        GlobalParameters[64 + Looper] = InData;
+                        GlobalParameters[64 + register] = InData;
                         break;
                     case 2:
-                        SetupParameters[64 + Looper] = InData;
+                        SetupParameters[64 + register] = InData;
                         break;
                     case 3:
-                        IDParameters[64 + Looper] = InData;
+                        IDParameters[64 + register] = InData;
                         break;
                     case 5:
-                        BlackBox[ArrayLocation, 64 + Looper] = InData;
+                        BlackBox[ArrayLocation, 64 + register] = InData;
                         break;
                 }
             }

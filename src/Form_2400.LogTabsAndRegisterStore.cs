@@ -40,9 +40,9 @@ namespace ServiceToolTestPlatform
 		private void StoreDataLower(int SelectData, int ArrayLocation)
 		{
 			double InData;
-			int Looper = 0;
+			int register = 0;
 			int replyByte = 9;
-			for (Looper = 0; Looper <= 64; Looper++)
+			for (register = 0; register <= 64; register++)
 			{
 				InData = System.Convert.ToInt32((Module1.InStream[replyByte] * 256) + Module1.InStream[replyByte + 1]);
 				replyByte = replyByte + 2;
@@ -50,32 +50,32 @@ namespace ServiceToolTestPlatform
 				{
 					case 1:
 						{
-							GlobalParameters[Looper] = (int)InData;
+							GlobalParameters[register] = (int)InData;
 							break;
 						}
 
 					case 2:
 						{
-							SetupParameters[Looper] = (int)InData;
+							SetupParameters[register] = (int)InData;
 							break;
 						}
 
 					case 3:
 						{
-							IDParameters[Looper] = (int)InData;
+							IDParameters[register] = (int)InData;
 							break;
 						}
 
 					case 4:
 						{
-							PowerLog[ArrayLocation, Looper] = (int)InData;
+							PowerLog[ArrayLocation, register] = (int)InData;
 
 							break;
 						}
 
 					case 5:
 						{
-							BlackBox[ArrayLocation, Looper] = (int)InData;
+							BlackBox[ArrayLocation, register] = (int)InData;
 
 							break;
 						}
@@ -86,9 +86,9 @@ namespace ServiceToolTestPlatform
 		private void StoreDataUpper(int SelectData, int ArrayLocation)
 		{
 			double InData;
-			int Looper = 0;
+			int register = 0;
 			int replyByte = 9;
-			for (Looper = 0; Looper <= 64; Looper++)
+			for (register = 0; register <= 64; register++)
 			{
 				InData = System.Convert.ToInt32((Module1.InStream[replyByte] * 256) + Module1.InStream[replyByte + 1]);
 				replyByte = replyByte + 2;
@@ -96,26 +96,26 @@ namespace ServiceToolTestPlatform
 				{
 					case 1:
 						{
-							GlobalParameters[64 + Looper] = (int)InData;
+							GlobalParameters[64 + register] = (int)InData;
 							break;
 						}
 
 					case 2:
 						{
-							SetupParameters[64 + Looper] = (int)InData;
+							SetupParameters[64 + register] = (int)InData;
 							break;
 						}
 
 					case 3:
 						{
-							IDParameters[64 + Looper] = (int)InData;
+							IDParameters[64 + register] = (int)InData;
 							break;
 						}
 
 
 					case 5:
 						{
-							BlackBox[ArrayLocation, 64 + Looper] = (int)InData;
+							BlackBox[ArrayLocation, 64 + register] = (int)InData;
 
 							break;
 						}
