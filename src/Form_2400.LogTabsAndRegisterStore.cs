@@ -39,43 +39,43 @@ namespace ServiceToolTestPlatform
 
 		private void StoreDataLower(int SelectData, int ArrayLocation)
 		{
-			double InData;
+			int InData;
 			int register = 0;
 			int replyByte = 9;
 			for (register = 0; register <= 64; register++)
 			{
-				InData = System.Convert.ToInt32((Module1.InStream[replyByte] * 256) + Module1.InStream[replyByte + 1]);
+				InData = (Module1.InStream[replyByte] * 256) + Module1.InStream[replyByte + 1];
 				replyByte = replyByte + 2;
 				switch (SelectData)
 				{
 					case 1:
 						{
-							GlobalParameters[register] = (int)InData;
+							GlobalParameters[register] = InData;
 							break;
 						}
 
 					case 2:
 						{
-							SetupParameters[register] = (int)InData;
+							SetupParameters[register] = InData;
 							break;
 						}
 
 					case 3:
 						{
-							IDParameters[register] = (int)InData;
+							IDParameters[register] = InData;
 							break;
 						}
 
 					case 4:
 						{
-							PowerLog[ArrayLocation, register] = (int)InData;
+							PowerLog[ArrayLocation, register] = InData;
 
 							break;
 						}
 
 					case 5:
 						{
-							BlackBox[ArrayLocation, register] = (int)InData;
+							BlackBox[ArrayLocation, register] = InData;
 
 							break;
 						}
@@ -85,37 +85,37 @@ namespace ServiceToolTestPlatform
 
 		private void StoreDataUpper(int SelectData, int ArrayLocation)
 		{
-			double InData;
+			int InData;
 			int register = 0;
 			int replyByte = 9;
 			for (register = 0; register <= 64; register++)
 			{
-				InData = System.Convert.ToInt32((Module1.InStream[replyByte] * 256) + Module1.InStream[replyByte + 1]);
+				InData = (Module1.InStream[replyByte] * 256) + Module1.InStream[replyByte + 1];
 				replyByte = replyByte + 2;
 				switch (SelectData)
 				{
 					case 1:
 						{
-							GlobalParameters[64 + register] = (int)InData;
+							GlobalParameters[64 + register] = InData;
 							break;
 						}
 
 					case 2:
 						{
-							SetupParameters[64 + register] = (int)InData;
+							SetupParameters[64 + register] = InData;
 							break;
 						}
 
 					case 3:
 						{
-							IDParameters[64 + register] = (int)InData;
+							IDParameters[64 + register] = InData;
 							break;
 						}
 
 
 					case 5:
 						{
-							BlackBox[ArrayLocation, 64 + register] = (int)InData;
+							BlackBox[ArrayLocation, 64 + register] = InData;
 
 							break;
 						}
