@@ -186,7 +186,7 @@ namespace ServiceToolTestPlatform
 
         private static string Duration(long seconds)
         {
-            var t = new TimeSpan(10000000L * seconds);
+            var t = new TimeSpan(TimeSpan.TicksPerSecond * seconds);
             return t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
         }
 

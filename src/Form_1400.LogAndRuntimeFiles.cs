@@ -72,7 +72,7 @@ namespace ServiceToolTestPlatform
                 for (int i = 0; i <= MaxPowerLog - 1; i++)
                 {
                     DataRow record = table.Rows[i + 15];
-                    var onTime = new TimeSpan(Convert.ToInt64(10000000m * Module1.GetValueFromText(Convert.ToString(record[4]))));
+                    var onTime = new TimeSpan(Convert.ToInt64(TimeSpan.TicksPerSecond * Module1.GetValueFromText(Convert.ToString(record[4]))));
                     powerLogPicker.Items.Add((i + 1) + " of " + MaxPowerLog + "    " + record[1] + "    " + record[2] + "    "
                         + ((int)onTime.TotalHours).ToString("00") + ":" + onTime.Minutes.ToString("00") + ":" + onTime.Seconds.ToString("00")
                         + "    " + record[3] + " kWh");

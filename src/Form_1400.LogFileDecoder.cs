@@ -189,7 +189,7 @@ namespace ServiceToolTestPlatform
 			total = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
 			total <<= 16;
 			total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[14][6]));
-			t = new TimeSpan(checked(10000000L * total));
+			t = new TimeSpan(checked(TimeSpan.TicksPerSecond * total));
 			Module1.DataTextFileTable.Rows[13][6] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 			Module1.DataTextFileTable.Rows[13][7] = "Total Power Used";
 			total = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
@@ -430,7 +430,7 @@ namespace ServiceToolTestPlatform
 			for (i = 118; i <= 217; i++) {
 				// Per-record run time is in seconds and is converted to ticks the same way as the
 				// total run time.
-				t = new TimeSpan(Conversions.ToLong(Operators.MultiplyObject(10000000L, Module1.DataTextFileTable.Rows[i][38])));
+				t = new TimeSpan(Conversions.ToLong(Operators.MultiplyObject(TimeSpan.TicksPerSecond, Module1.DataTextFileTable.Rows[i][38])));
 				Module1.DataTextFileTable.Rows[i][15] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 			}
 			Module1.DataTextFileTable.Rows[117][16] = "Power Used";
@@ -445,7 +445,7 @@ namespace ServiceToolTestPlatform
 				total = Conversions.ToLong(Module1.DataTextFileTable.Rows[i][33]);
 				total <<= 16;
 				total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[i][32]));
-				t = new TimeSpan(checked(10000000L * total));
+				t = new TimeSpan(checked(TimeSpan.TicksPerSecond * total));
 				Module1.DataTextFileTable.Rows[i][17] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 			}
 			Module1.DataTextFileTable.Rows[117][18] = "Total Power Used";

@@ -344,7 +344,7 @@ namespace ServiceToolTestPlatform
             rows[13][0] = "POWER LOG";
             rows[13][2] = "Record Count";
             rows[13][3] = MaxPowerLog;
-            var total = new TimeSpan(10000000L * runTime);
+            var total = new TimeSpan(TimeSpan.TicksPerSecond * runTime);
             rows[13][5] = "Total Run Time DD:HH:MM:SS";
             rows[13][6] = total.Days.ToString("00") + ":" + total.Hours.ToString("00") + ":" + total.Minutes.ToString("00") + ":" + total.Seconds.ToString("00");
             rows[13][7] = "Total Power Used";
@@ -416,7 +416,7 @@ namespace ServiceToolTestPlatform
                 r[31] = Value(62, 18.2436, 1, " A");
                 r[32] = Value(70, 5.475, 1, " V");
                 r[33] = Value(71, 4.85, 1, " A");
-                var time = new TimeSpan(10000000L * BlackBox[record, 52]);
+                var time = new TimeSpan(TimeSpan.TicksPerSecond * BlackBox[record, 52]);
                 r[34] = time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00");
                 r[35] = Conversions.ToString(BlackBox[record, 53] / 10.0) + " kWh";
             }

@@ -238,7 +238,7 @@ namespace ServiceToolTestPlatform
 				long doubleWord = GlobalParameters[51];
 				doubleWord <<= 16;
 				doubleWord += GlobalParameters[50];
-				TimeSpan timeSpan = new TimeSpan(10000000L * doubleWord);
+				TimeSpan timeSpan = new TimeSpan(TimeSpan.TicksPerSecond * doubleWord);
 				Module1.DataTextFileTable.Rows[row][35] = timeSpan.Days.ToString("00") + ":" + timeSpan.Hours.ToString("00") + ":" + timeSpan.Minutes.ToString("00") + ":" + timeSpan.Seconds.ToString("00");
 				doubleWord = GlobalParameters[53];
 				doubleWord <<= 16;

@@ -865,7 +865,7 @@ namespace ServiceToolTestPlatform
             {
                 // Word 52 counts seconds, and one second is 10,000,000 ticks. Only the Hours,
                 // Minutes and Seconds components are shown, so 90000 s shows as 01:00:00.
-                var time = new System.TimeSpan(10000000L * BlackBox[row - 118, 52]);
+                var time = new System.TimeSpan(System.TimeSpan.TicksPerSecond * BlackBox[row - 118, 52]);
                 Module1.DataTextFileTable.Rows[row][34] = time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00");
             }
             Module1.DataTextFileTable.Rows[117][35] = "Used Power";

@@ -451,7 +451,7 @@ namespace ServiceToolTestPlatform
             total = GlobalParameters[117];
             total <<= 16;
             total += GlobalParameters[116];
-            runTime = new TimeSpan(Convert.ToInt64((10000000)) * total);
+            runTime = new TimeSpan(TimeSpan.TicksPerSecond * total);
             Module1.DataTextFileTable.Rows[CurrentLocation][51] = runTime.Days.ToString("00") + ":" + runTime.Hours.ToString("00") + ":" + runTime.Minutes.ToString("00") + ":" + runTime.Seconds.ToString("00");
             total = GlobalParameters[119];
             total <<= 16;

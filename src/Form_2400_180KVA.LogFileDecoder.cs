@@ -299,7 +299,7 @@ namespace ServiceToolTestPlatform
                 long tempLog = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
                 tempLog <<= 16;
                 tempLog = Conversions.ToLong(Operators.AddObject(tempLog, Module1.DataTextFileTable.Rows[14][6]));
-                var runTime = new TimeSpan(checked(10000000L * tempLog));
+                var runTime = new TimeSpan(checked(TimeSpan.TicksPerSecond * tempLog));
                 Module1.DataTextFileTable.Rows[13][6] = runTime.Days.ToString("00") + ":" + runTime.Hours.ToString("00") + ":" + runTime.Minutes.ToString("00") + ":" + runTime.Seconds.ToString("00");
                 Module1.DataTextFileTable.Rows[13][7] = "Total Power Used";
                 tempLog = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
@@ -935,7 +935,7 @@ namespace ServiceToolTestPlatform
                     int sas_j = 118;
                     do
                     {
-                        TimeSpan recordRunTime = new TimeSpan(Conversions.ToLong(Operators.MultiplyObject(10000000L, table.Rows[sas_j][52])));
+                        TimeSpan recordRunTime = new TimeSpan(Conversions.ToLong(Operators.MultiplyObject(TimeSpan.TicksPerSecond, table.Rows[sas_j][52])));
                         table.Rows[sas_j][49] = recordRunTime.Days.ToString("00") + ":" + recordRunTime.Hours.ToString("00") + ":" + recordRunTime.Minutes.ToString("00") + ":" + recordRunTime.Seconds.ToString("00");
                         checked { sas_j += 1; }
                     }

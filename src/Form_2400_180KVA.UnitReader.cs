@@ -1098,7 +1098,7 @@ namespace ServiceToolTestPlatform
 				int runTimeRow = 118;
 				do
 				{
-					TimeSpan timeSpan = new TimeSpan(10000000L * (long)this.BlackBox[runTimeRow - 118, 52]);
+					TimeSpan timeSpan = new TimeSpan(TimeSpan.TicksPerSecond * (long)this.BlackBox[runTimeRow - 118, 52]);
 					Module1.DataTextFileTable.Rows[runTimeRow][49] = timeSpan.Days.ToString("00") + ":" + timeSpan.Hours.ToString("00") + ":" + timeSpan.Minutes.ToString("00") + ":" + timeSpan.Seconds.ToString("00");
 					runTimeRow++;
 				}
