@@ -377,48 +377,48 @@ namespace ServiceToolTestPlatform
             
 
 
-            Module1.DataTextFileTable.Rows[CurrentLocation][7] = Strings.FormatNumber(((double)GlobalParameters[7])  / 2.234, 0);
-            Module1.DataTextFileTable.Rows[CurrentLocation][8] = Strings.FormatNumber(((double)GlobalParameters[10])  / 2.234,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][9] = Strings.FormatNumber(((double)GlobalParameters[57])  / 2.234, 0);
-            Module1.DataTextFileTable.Rows[CurrentLocation][10] = Strings.FormatNumber(((double)GlobalParameters[60])  / 2.234, 1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][7] = Strings.FormatNumber(GlobalParameters[7]  / 2.234, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][8] = Strings.FormatNumber(GlobalParameters[10]  / 2.234,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][9] = Strings.FormatNumber(GlobalParameters[57]  / 2.234, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][10] = Strings.FormatNumber(GlobalParameters[60]  / 2.234, 1);
             
-            Module1.DataTextFileTable.Rows[CurrentLocation][11] = Strings.FormatNumber(((double)GlobalParameters[12] )/ 3.12, 0);
-            Module1.DataTextFileTable.Rows[CurrentLocation][12] = Strings.FormatNumber(((double)GlobalParameters[13])  / 3.12, 0);
-            Module1.DataTextFileTable.Rows[CurrentLocation][13] = Strings.FormatNumber(((double)GlobalParameters[14]) / 3.12, 0);
-            Module1.DataTextFileTable.Rows[CurrentLocation][14] = Strings.FormatNumber(((double)GlobalParameters[62]) / 3.12, 0);
-            Module1.DataTextFileTable.Rows[CurrentLocation][15] = Strings.FormatNumber(((double)GlobalParameters[63]) / 3.12, 0);
-            Module1.DataTextFileTable.Rows[CurrentLocation][16] = Strings.FormatNumber(((double)GlobalParameters[64])  / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][11] = Strings.FormatNumber(GlobalParameters[12]/ 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][12] = Strings.FormatNumber(GlobalParameters[13]  / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][13] = Strings.FormatNumber(GlobalParameters[14] / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][14] = Strings.FormatNumber(GlobalParameters[62] / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][15] = Strings.FormatNumber(GlobalParameters[63] / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][16] = Strings.FormatNumber(GlobalParameters[64]  / 3.12, 0);
             
-            Module1.DataTextFileTable.Rows[CurrentLocation][17] = Strings.FormatNumber(((double)GlobalParameters[16]) / 10.163,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][18] = Strings.FormatNumber(((double)GlobalParameters[17])  / 10.163,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][19] = Strings.FormatNumber(((double)GlobalParameters[18])  / 10.163,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][20] = Strings.FormatNumber(((double)GlobalParameters[66]) / 10.163,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][21] = Strings.FormatNumber(((double)GlobalParameters[67]) / 10.163,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][22] = Strings.FormatNumber(((double)GlobalParameters[68]) / 10.163,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][17] = Strings.FormatNumber(GlobalParameters[16] / 10.163,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][18] = Strings.FormatNumber(GlobalParameters[17]  / 10.163,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][19] = Strings.FormatNumber(GlobalParameters[18]  / 10.163,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][20] = Strings.FormatNumber(GlobalParameters[66] / 10.163,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][21] = Strings.FormatNumber(GlobalParameters[67] / 10.163,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][22] = Strings.FormatNumber(GlobalParameters[68] / 10.163,1);
             
-            Module1.DataTextFileTable.Rows[CurrentLocation][23] = Strings.FormatNumber(((double)GlobalParameters[24]) / 3.12, 0);
-            Module1.DataTextFileTable.Rows[CurrentLocation][24] = Strings.FormatNumber(((double)GlobalParameters[25])  / 3.12, 0);
-            Module1.DataTextFileTable.Rows[CurrentLocation][25] = Strings.FormatNumber(((double)GlobalParameters[26])  / 3.12, 0);
-            Module1.DataTextFileTable.Rows[CurrentLocation][26] = Strings.FormatNumber(((double)GlobalParameters[74]) / 3.12, 0);
-            Module1.DataTextFileTable.Rows[CurrentLocation][27] = Strings.FormatNumber(((double)GlobalParameters[75]) / 3.12, 0);
-            Module1.DataTextFileTable.Rows[CurrentLocation][28] = Strings.FormatNumber(((double)GlobalParameters[76]) / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][23] = Strings.FormatNumber(GlobalParameters[24] / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][24] = Strings.FormatNumber(GlobalParameters[25]  / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][25] = Strings.FormatNumber(GlobalParameters[26]  / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][26] = Strings.FormatNumber(GlobalParameters[74] / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][27] = Strings.FormatNumber(GlobalParameters[75] / 3.12, 0);
+            Module1.DataTextFileTable.Rows[CurrentLocation][28] = Strings.FormatNumber(GlobalParameters[76] / 3.12, 0);
 
-            Module1.DataTextFileTable.Rows[CurrentLocation][29] = Strings.FormatNumber(((double)GlobalParameters[28] )/ 116.12,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][30] = Strings.FormatNumber(((double)GlobalParameters[29])  / 116.12,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][31] = Strings.FormatNumber(((double)GlobalParameters[30])  / 116.12,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][32] = Strings.FormatNumber(((double)GlobalParameters[78]) / 116.12,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][33] = Strings.FormatNumber(((double)GlobalParameters[79]) / 116.12,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][34] = Strings.FormatNumber(((double)GlobalParameters[80]) / 116.12,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][29] = Strings.FormatNumber(GlobalParameters[28]/ 116.12,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][30] = Strings.FormatNumber(GlobalParameters[29]  / 116.12,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][31] = Strings.FormatNumber(GlobalParameters[30]  / 116.12,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][32] = Strings.FormatNumber(GlobalParameters[78] / 116.12,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][33] = Strings.FormatNumber(GlobalParameters[79] / 116.12,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][34] = Strings.FormatNumber(GlobalParameters[80] / 116.12,1);
 
-            Module1.DataTextFileTable.Rows[CurrentLocation][35] = Strings.FormatNumber(((double)GlobalParameters[36] )/ 123.86,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][36] = Strings.FormatNumber(((double)GlobalParameters[37])  / 123.86,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][37] = Strings.FormatNumber(((double)GlobalParameters[38])  / 123.86,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][38] = Strings.FormatNumber(((double)GlobalParameters[86]) / 123.86,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][39] = Strings.FormatNumber(((double)GlobalParameters[87]) / 123.86,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][40] = Strings.FormatNumber(((double)GlobalParameters[88]) / 123.86,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][35] = Strings.FormatNumber(GlobalParameters[36]/ 123.86,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][36] = Strings.FormatNumber(GlobalParameters[37]  / 123.86,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][37] = Strings.FormatNumber(GlobalParameters[38]  / 123.86,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][38] = Strings.FormatNumber(GlobalParameters[86] / 123.86,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][39] = Strings.FormatNumber(GlobalParameters[87] / 123.86,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][40] = Strings.FormatNumber(GlobalParameters[88] / 123.86,1);
             
-            Module1.DataTextFileTable.Rows[CurrentLocation][41] = Strings.FormatNumber(((double)GlobalParameters[41]) / 34.174,1);
-            Module1.DataTextFileTable.Rows[CurrentLocation][42] = Strings.FormatNumber(((double)GlobalParameters[91])  / 34.174,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][41] = Strings.FormatNumber(GlobalParameters[41] / 34.174,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][42] = Strings.FormatNumber(GlobalParameters[91]  / 34.174,1);
 
             if (Module1.MeasureIndex == 0)
             {
@@ -427,8 +427,8 @@ namespace ServiceToolTestPlatform
             }
             else
             {
-                Module1.DataTextFileTable.Rows[CurrentLocation][43] = Strings.FormatNumber(((double)GlobalParameters[45] * 0.18 + 32), 0);
-                Module1.DataTextFileTable.Rows[CurrentLocation][44] = Strings.FormatNumber(((double)GlobalParameters[46] * 0.18 + 32), 0);
+                Module1.DataTextFileTable.Rows[CurrentLocation][43] = Strings.FormatNumber((GlobalParameters[45] * 0.18 + 32), 0);
+                Module1.DataTextFileTable.Rows[CurrentLocation][44] = Strings.FormatNumber((GlobalParameters[46] * 0.18 + 32), 0);
             }
             if (Module1.MeasureIndex == 0)
             {
@@ -437,12 +437,12 @@ namespace ServiceToolTestPlatform
             }
             else
             {
-                Module1.DataTextFileTable.Rows[CurrentLocation][45] = Strings.FormatNumber(((double)GlobalParameters[95] * 0.18 + 32), 0);
-                Module1.DataTextFileTable.Rows[CurrentLocation][46] = Strings.FormatNumber(((double)GlobalParameters[96] * 0.18 + 32), 0);
+                Module1.DataTextFileTable.Rows[CurrentLocation][45] = Strings.FormatNumber((GlobalParameters[95] * 0.18 + 32), 0);
+                Module1.DataTextFileTable.Rows[CurrentLocation][46] = Strings.FormatNumber((GlobalParameters[96] * 0.18 + 32), 0);
             }
 
             Module1.DataTextFileTable.Rows[CurrentLocation][47] = GetFaultText(Conversions.ToString(GlobalParameters[120]));
-            Module1.DataTextFileTable.Rows[CurrentLocation][48] = Strings.FormatNumber(((double)GlobalParameters[121])  / 2184.53,1);
+            Module1.DataTextFileTable.Rows[CurrentLocation][48] = Strings.FormatNumber(GlobalParameters[121]  / 2184.53,1);
 
             Module1.DataTextFileTable.Rows[CurrentLocation][49] = Decimal.Add(Decimal.Multiply(Module1.GetValueFromText(Conversions.ToString(GlobalParameters[126])), 65536), Module1.GetValueFromText(Conversions.ToString(GlobalParameters[124])));  
 

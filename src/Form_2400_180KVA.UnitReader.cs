@@ -116,7 +116,7 @@ namespace ServiceToolTestPlatform
 					Module1.ServerStream.Flush();
 					Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
 					this.StatusBarValue = 5;
-					this.MaxBlackBox = (int)Module1.InStream[10];
+					this.MaxBlackBox = Module1.InStream[10];
 					Module1.OutStream = new byte[]
 					{
 						0,
@@ -136,7 +136,7 @@ namespace ServiceToolTestPlatform
 					Module1.ServerStream.Flush();
 					Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
 					this.StatusBarValue = 6;
-					this.MaxPowerLog = (int)Module1.InStream[10];
+					this.MaxPowerLog = Module1.InStream[10];
 					Module1.OutStream = new byte[]
 					{
 						0,
@@ -1098,7 +1098,7 @@ namespace ServiceToolTestPlatform
 				int runTimeRow = 118;
 				do
 				{
-					TimeSpan timeSpan = new TimeSpan(TimeSpan.TicksPerSecond * (long)this.BlackBox[runTimeRow - 118, 52]);
+					TimeSpan timeSpan = new TimeSpan(TimeSpan.TicksPerSecond * this.BlackBox[runTimeRow - 118, 52]);
 					Module1.DataTextFileTable.Rows[runTimeRow][49] = timeSpan.Days.ToString("00") + ":" + timeSpan.Hours.ToString("00") + ":" + timeSpan.Minutes.ToString("00") + ":" + timeSpan.Seconds.ToString("00");
 					runTimeRow++;
 				}
@@ -1107,7 +1107,7 @@ namespace ServiceToolTestPlatform
 				int powerUsedRow = 118;
 				do
 				{
-					Module1.DataTextFileTable.Rows[powerUsedRow][50] = Conversions.ToString((double)this.BlackBox[powerUsedRow - 118, 53] / 10.0) + " kWh";
+					Module1.DataTextFileTable.Rows[powerUsedRow][50] = Conversions.ToString(this.BlackBox[powerUsedRow - 118, 53] / 10.0) + " kWh";
 					powerUsedRow++;
 				}
 				while (powerUsedRow <= 217);
