@@ -243,7 +243,7 @@ namespace ServiceToolTestPlatform
 				doubleWord = GlobalParameters[53];
 				doubleWord <<= 16;
 				doubleWord += GlobalParameters[52];
-				Module1.DataTextFileTable.Rows[row][36] = Conversions.ToString((double)doubleWord / 10.0) + " kWh";
+				Module1.DataTextFileTable.Rows[row][36] = Conversions.ToString(doubleWord / 10.0) + " kWh";
 				Module1.DataTextFileTable.Rows[row][37] = DateAndTime.Now.ToString("HH:mm:ss.f");
 				if (NewDataCounter == 1)
 				{
