@@ -35,7 +35,7 @@ namespace ServiceToolTestPlatform
 				MaxBlackBox = 100;
 			}
 			// Data Layout Parameters
-			DataRow NewRow;
+			DataRow blankRow;
 			int i, j;
 			byte optionsHighByte, optionsLowByte;
 			long total;
@@ -44,16 +44,16 @@ namespace ServiceToolTestPlatform
 			for (i = 1; i <= 10; i++) {
 				// Ten blank rows at the top move raw row 0 to row 10 and raw row 1 to row 11.
 				// Those two rows hold the configuration words read below.
-				NewRow = Module1.DataTextFileTable.NewRow();
-				Module1.DataTextFileTable.Rows.InsertAt(NewRow, 0);
+				blankRow = Module1.DataTextFileTable.NewRow();
+				Module1.DataTextFileTable.Rows.InsertAt(blankRow, 0);
 			}
-			NewRow = Module1.DataTextFileTable.NewRow();
+			blankRow = Module1.DataTextFileTable.NewRow();
 			// Two blank rows inserted at 12 move the raw power log header from row 12 to row 14.
 			// Its 100 records then sit in rows 15 to 114, and the raw black box header lands on
 			// row 115.
-			Module1.DataTextFileTable.Rows.InsertAt(NewRow, 12);
-			NewRow = Module1.DataTextFileTable.NewRow();
-			Module1.DataTextFileTable.Rows.InsertAt(NewRow, 12);
+			Module1.DataTextFileTable.Rows.InsertAt(blankRow, 12);
+			blankRow = Module1.DataTextFileTable.NewRow();
+			Module1.DataTextFileTable.Rows.InsertAt(blankRow, 12);
 			// column header labels
 			Module1.DataTextFileTable.Rows[0][0] = "UNIT INFORMATION";
 			Module1.DataTextFileTable.Rows[1][0] = "Unit Type";
@@ -298,12 +298,12 @@ namespace ServiceToolTestPlatform
 				}
 			}
 			// blackbox warning/error log
-			NewRow = Module1.DataTextFileTable.NewRow();
+			blankRow = Module1.DataTextFileTable.NewRow();
 			// The raw black box header is now row 115. Two inserts there move it to 117, and its
 			// records to rows 118 to 217.
-			Module1.DataTextFileTable.Rows.InsertAt(NewRow, 115);
-			NewRow = Module1.DataTextFileTable.NewRow();
-			Module1.DataTextFileTable.Rows.InsertAt(NewRow, 115);
+			Module1.DataTextFileTable.Rows.InsertAt(blankRow, 115);
+			blankRow = Module1.DataTextFileTable.NewRow();
+			Module1.DataTextFileTable.Rows.InsertAt(blankRow, 115);
 			Module1.DataTextFileTable.Rows[116][0] = "BLACK BOX LOG";
 			Module1.DataTextFileTable.Rows[116][2] = "Record Count";
 			Module1.DataTextFileTable.Rows[116][3] = MaxBlackBox;
