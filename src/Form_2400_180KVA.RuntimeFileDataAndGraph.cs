@@ -148,10 +148,10 @@ namespace ServiceToolTestPlatform
 		{
 
 
-			for (int Item_Count = 0; Item_Count <= 9; Item_Count++)
+			for (int series = 0; series <= 9; series++)
 			{
-				ChartMain.Series[Item_Count].Name = "Series" + Conversions.ToString(Item_Count);
-				ChartMain.Series[Item_Count].Points.Clear();
+				ChartMain.Series[series].Name = "Series" + Conversions.ToString(series);
+				ChartMain.Series[series].Points.Clear();
 			}
 
 
