@@ -124,7 +124,7 @@ namespace ServiceToolTestPlatform {
             // so setting a new name from the grid could clash with a stale name still held by
             // another series. All points are cleared too, so each call redraws from scratch and
             // unused series end up empty.
-            for (int i = 0, loopTo = 9; i <= loopTo; i++)
+            for (int i = 0; i <= 9; i++)
             {
                 RealTimeGraph.Series[i].Name = "Series" + Conversions.ToString(i);
                 RealTimeGraph.Series[i].Points.Clear();
@@ -139,13 +139,12 @@ namespace ServiceToolTestPlatform {
                 {
                     RealTimeGraph.Series[0].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[0], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[0], j].Value));
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
                     // Sets and then clears the Visual Basic Err state, which is how Visual Basic
                     // handles an exception it swallows. Err is left clear after each skipped
                     // point.
-                    ProjectData.SetProjectError(exception1);
-                    var ex = exception1;
+                    ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
                 }
             }
@@ -162,10 +161,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[1].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[1], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[1], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
-                        var ex1 = exception1;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -183,10 +181,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[2].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[2], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[2], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
-                        var ex2 = exception1;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -204,10 +201,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[3].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[3], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[3], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
-                        var ex3 = exception1;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -225,10 +221,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[4].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[4], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[4], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
-                        var ex4 = exception1;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -246,10 +241,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[5].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[5], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[5], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
-                        var ex5 = exception1;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -267,10 +261,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[6].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[6], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[6], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
-                        var ex6 = exception1;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -288,10 +281,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[7].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[7], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[7], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
-                        var ex7 = exception1;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -309,10 +301,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[8].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[8], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[8], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
-                        var ex8 = exception1;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -331,10 +322,9 @@ namespace ServiceToolTestPlatform {
                     {
                         RealTimeGraph.Series[9].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[9], j].Value), Conversions.ToDouble(DataGridView3[ItemNumberY[9], j].Value));
                     }
-                    catch (Exception exception1)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exception1);
-                        var ex9 = exception1;
+                        ProjectData.SetProjectError(ex);
                         ProjectData.ClearProjectError();
                     }
                 }

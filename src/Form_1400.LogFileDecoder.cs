@@ -35,7 +35,7 @@ namespace ServiceToolTestPlatform
 				MaxBlackBox = 100;
 			}
 			// Data Layout Parameters
-			DataRow NewRow;
+			DataRow blankRow;
 			int i, j;
 			byte optionsHighByte, optionsLowByte;
 			long total;
@@ -44,16 +44,16 @@ namespace ServiceToolTestPlatform
 			for (i = 1; i <= 10; i++) {
 				// Ten blank rows at the top move raw row 0 to row 10 and raw row 1 to row 11.
 				// Those two rows hold the configuration words read below.
-				NewRow = Module1.DataTextFileTable.NewRow();
-				Module1.DataTextFileTable.Rows.InsertAt(NewRow, 0);
+				blankRow = Module1.DataTextFileTable.NewRow();
+				Module1.DataTextFileTable.Rows.InsertAt(blankRow, 0);
 			}
-			NewRow = Module1.DataTextFileTable.NewRow();
+			blankRow = Module1.DataTextFileTable.NewRow();
 			// Two blank rows inserted at 12 move the raw power log header from row 12 to row 14.
 			// Its 100 records then sit in rows 15 to 114, and the raw black box header lands on
 			// row 115.
-			Module1.DataTextFileTable.Rows.InsertAt(NewRow, 12);
-			NewRow = Module1.DataTextFileTable.NewRow();
-			Module1.DataTextFileTable.Rows.InsertAt(NewRow, 12);
+			Module1.DataTextFileTable.Rows.InsertAt(blankRow, 12);
+			blankRow = Module1.DataTextFileTable.NewRow();
+			Module1.DataTextFileTable.Rows.InsertAt(blankRow, 12);
 			// column header labels
 			Module1.DataTextFileTable.Rows[0][0] = "UNIT INFORMATION";
 			Module1.DataTextFileTable.Rows[1][0] = "Unit Type";
@@ -189,7 +189,7 @@ namespace ServiceToolTestPlatform
 			total = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
 			total <<= 16;
 			total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[14][6]));
-			t = new TimeSpan(checked(10000000L * total));
+			t = new TimeSpan(checked(TimeSpan.TicksPerSecond * total));
 			Module1.DataTextFileTable.Rows[13][6] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 			Module1.DataTextFileTable.Rows[13][7] = "Total Power Used";
 			total = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
@@ -298,12 +298,12 @@ namespace ServiceToolTestPlatform
 				}
 			}
 			// blackbox warning/error log
-			NewRow = Module1.DataTextFileTable.NewRow();
+			blankRow = Module1.DataTextFileTable.NewRow();
 			// The raw black box header is now row 115. Two inserts there move it to 117, and its
 			// records to rows 118 to 217.
-			Module1.DataTextFileTable.Rows.InsertAt(NewRow, 115);
-			NewRow = Module1.DataTextFileTable.NewRow();
-			Module1.DataTextFileTable.Rows.InsertAt(NewRow, 115);
+			Module1.DataTextFileTable.Rows.InsertAt(blankRow, 115);
+			blankRow = Module1.DataTextFileTable.NewRow();
+			Module1.DataTextFileTable.Rows.InsertAt(blankRow, 115);
 			Module1.DataTextFileTable.Rows[116][0] = "BLACK BOX LOG";
 			Module1.DataTextFileTable.Rows[116][2] = "Record Count";
 			Module1.DataTextFileTable.Rows[116][3] = MaxBlackBox;
@@ -430,7 +430,7 @@ namespace ServiceToolTestPlatform
 			for (i = 118; i <= 217; i++) {
 				// Per-record run time is in seconds and is converted to ticks the same way as the
 				// total run time.
-				t = new TimeSpan(Conversions.ToLong(Operators.MultiplyObject(10000000L, Module1.DataTextFileTable.Rows[i][38])));
+				t = new TimeSpan(Conversions.ToLong(Operators.MultiplyObject(TimeSpan.TicksPerSecond, Module1.DataTextFileTable.Rows[i][38])));
 				Module1.DataTextFileTable.Rows[i][15] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 			}
 			Module1.DataTextFileTable.Rows[117][16] = "Power Used";
@@ -445,7 +445,7 @@ namespace ServiceToolTestPlatform
 				total = Conversions.ToLong(Module1.DataTextFileTable.Rows[i][33]);
 				total <<= 16;
 				total = Conversions.ToLong(Operators.AddObject(total, Module1.DataTextFileTable.Rows[i][32]));
-				t = new TimeSpan(checked(10000000L * total));
+				t = new TimeSpan(checked(TimeSpan.TicksPerSecond * total));
 				Module1.DataTextFileTable.Rows[i][17] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 			}
 			Module1.DataTextFileTable.Rows[117][18] = "Total Power Used";

@@ -238,12 +238,12 @@ namespace ServiceToolTestPlatform
 				long doubleWord = GlobalParameters[51];
 				doubleWord <<= 16;
 				doubleWord += GlobalParameters[50];
-				TimeSpan timeSpan = new TimeSpan(10000000L * doubleWord);
+				TimeSpan timeSpan = new TimeSpan(TimeSpan.TicksPerSecond * doubleWord);
 				Module1.DataTextFileTable.Rows[row][35] = timeSpan.Days.ToString("00") + ":" + timeSpan.Hours.ToString("00") + ":" + timeSpan.Minutes.ToString("00") + ":" + timeSpan.Seconds.ToString("00");
 				doubleWord = GlobalParameters[53];
 				doubleWord <<= 16;
 				doubleWord += GlobalParameters[52];
-				Module1.DataTextFileTable.Rows[row][36] = Conversions.ToString((double)doubleWord / 10.0) + " kWh";
+				Module1.DataTextFileTable.Rows[row][36] = Conversions.ToString(doubleWord / 10.0) + " kWh";
 				Module1.DataTextFileTable.Rows[row][37] = DateAndTime.Now.ToString("HH:mm:ss.f");
 				if (NewDataCounter == 1)
 				{

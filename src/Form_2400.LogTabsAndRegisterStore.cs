@@ -39,43 +39,43 @@ namespace ServiceToolTestPlatform
 
 		private void StoreDataLower(int SelectData, int ArrayLocation)
 		{
-			double InData;
-			int Looper = 0;
-			int Counter = 9;
-			for (Looper = 0; Looper <= 64; Looper++)
+			int InData;
+			int register = 0;
+			int replyByte = 9;
+			for (register = 0; register <= 64; register++)
 			{
-				InData = System.Convert.ToInt32((Module1.InStream[Counter] * 256) + Module1.InStream[Counter + 1]);
-				Counter = Counter + 2;
+				InData = (Module1.InStream[replyByte] * 256) + Module1.InStream[replyByte + 1];
+				replyByte = replyByte + 2;
 				switch (SelectData)
 				{
 					case 1:
 						{
-							GlobalParameters[Looper] = (int)InData;
+							GlobalParameters[register] = InData;
 							break;
 						}
 
 					case 2:
 						{
-							SetupParameters[Looper] = (int)InData;
+							SetupParameters[register] = InData;
 							break;
 						}
 
 					case 3:
 						{
-							IDParameters[Looper] = (int)InData;
+							IDParameters[register] = InData;
 							break;
 						}
 
 					case 4:
 						{
-							PowerLog[ArrayLocation, Looper] = (int)InData;
+							PowerLog[ArrayLocation, register] = InData;
 
 							break;
 						}
 
 					case 5:
 						{
-							BlackBox[ArrayLocation, Looper] = (int)InData;
+							BlackBox[ArrayLocation, register] = InData;
 
 							break;
 						}
@@ -85,37 +85,37 @@ namespace ServiceToolTestPlatform
 
 		private void StoreDataUpper(int SelectData, int ArrayLocation)
 		{
-			double InData;
-			int Looper = 0;
-			int Counter = 9;
-			for (Looper = 0; Looper <= 64; Looper++)
+			int InData;
+			int register = 0;
+			int replyByte = 9;
+			for (register = 0; register <= 64; register++)
 			{
-				InData = System.Convert.ToInt32((Module1.InStream[Counter] * 256) + Module1.InStream[Counter + 1]);
-				Counter = Counter + 2;
+				InData = (Module1.InStream[replyByte] * 256) + Module1.InStream[replyByte + 1];
+				replyByte = replyByte + 2;
 				switch (SelectData)
 				{
 					case 1:
 						{
-							GlobalParameters[64 + Looper] = (int)InData;
+							GlobalParameters[64 + register] = InData;
 							break;
 						}
 
 					case 2:
 						{
-							SetupParameters[64 + Looper] = (int)InData;
+							SetupParameters[64 + register] = InData;
 							break;
 						}
 
 					case 3:
 						{
-							IDParameters[64 + Looper] = (int)InData;
+							IDParameters[64 + register] = InData;
 							break;
 						}
 
 
 					case 5:
 						{
-							BlackBox[ArrayLocation, 64 + Looper] = (int)InData;
+							BlackBox[ArrayLocation, 64 + register] = InData;
 
 							break;
 						}

@@ -432,18 +432,18 @@ namespace ServiceToolTestPlatform
         /// </summary>
         private void StoreDataLower(int SelectData, int ArrayLocation)
         {
-            int Counter = 9;
-            for (int Looper = 0; Looper <= 64; Looper++)
+            int replyByte = 9;
+            for (int register = 0; register <= 64; register++)
             {
-                int InData = Module1.InStream[Counter] * 256 + Module1.InStream[Counter + 1];
-                Counter += 2;
+                int InData = Module1.InStream[replyByte] * 256 + Module1.InStream[replyByte + 1];
+                replyByte += 2;
                 switch (SelectData)
                 {
-                    case 1: GlobalParameters[Looper] = InData; break;
-                    case 2: SetupParameters[Looper] = InData; break;
-                    case 3: IDParameters[Looper] = InData; break;
-                    case 4: PowerLog[ArrayLocation, Looper] = InData; break;
-                    case 5: BlackBox[ArrayLocation, Looper] = InData; break;
+                    case 1: GlobalParameters[register] = InData; break;
+                    case 2: SetupParameters[register] = InData; break;
+                    case 3: IDParameters[register] = InData; break;
+                    case 4: PowerLog[ArrayLocation, register] = InData; break;
+                    case 5: BlackBox[ArrayLocation, register] = InData; break;
                 }
             }
         }
@@ -451,17 +451,17 @@ namespace ServiceToolTestPlatform
         /// <summary>As StoreDataLower, for the second 64 registers of a block.</summary>
         private void StoreDataUpper(int SelectData, int ArrayLocation)
         {
-            int Counter = 9;
-            for (int Looper = 0; Looper <= 64; Looper++)
+            int replyByte = 9;
+            for (int register = 0; register <= 64; register++)
             {
-                int InData = Module1.InStream[Counter] * 256 + Module1.InStream[Counter + 1];
-                Counter += 2;
+                int InData = Module1.InStream[replyByte] * 256 + Module1.InStream[replyByte + 1];
+                replyByte += 2;
                 switch (SelectData)
                 {
-                    case 1: GlobalParameters[64 + Looper] = InData; break;
-                    case 2: SetupParameters[64 + Looper] = InData; break;
-                    case 3: IDParameters[64 + Looper] = InData; break;
-                    case 5: BlackBox[ArrayLocation, 64 + Looper] = InData; break;
+                    case 1: GlobalParameters[64 + register] = InData; break;
+                    case 2: SetupParameters[64 + register] = InData; break;
+                    case 3: IDParameters[64 + register] = InData; break;
+                    case 5: BlackBox[ArrayLocation, 64 + register] = InData; break;
                 }
             }
         }
