@@ -378,7 +378,7 @@ namespace ServiceToolTestPlatform
                     {
                         Module1.DataTextFileTable.Rows[collect4][1] = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[collect4][5], "/"), Module1.DataTextFileTable.Rows[collect4][4].ToString().PadLeft(2, '0')), "/"), Module1.DataTextFileTable.Rows[collect4][3].ToString().PadLeft(2, '0'));
                     }
-                    catch (Exception ex3)
+                    catch (Exception ex)
                     {
                     }
 
@@ -397,7 +397,7 @@ namespace ServiceToolTestPlatform
                     {
                         Module1.DataTextFileTable.Rows[collect5][2] = Module1.ConvertAMPM(Conversions.ToString(Module1.DataTextFileTable.Rows[collect5][6]), Module1.DataTextFileTable.Rows[collect5][7].ToString().PadLeft(2, '0'), Module1.DataTextFileTable.Rows[collect5][8].ToString().PadLeft(2, '0'));
                     }
-                    catch (Exception ex2)
+                    catch (Exception ex)
                     {
                     }
 
@@ -414,7 +414,7 @@ namespace ServiceToolTestPlatform
                     {
                         Module1.DataTextFileTable.Rows[collect6][2] = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[collect6][6], ":"), Module1.DataTextFileTable.Rows[collect6][7].ToString().PadLeft(2, '0')), ":"), Module1.DataTextFileTable.Rows[collect6][8].ToString().PadLeft(2, '0'));
                     }
-                    catch (Exception ex4)
+                    catch (Exception ex)
                     {
                     }
 
@@ -431,7 +431,7 @@ namespace ServiceToolTestPlatform
                 {
                     Module1.DataTextFileTable.Rows[collect7][4] = Module1.DataTextFileTable.Rows[collect7][10];
                 }
-                catch (Exception ex5)
+                catch (Exception ex)
                 {
                 }
 
@@ -446,7 +446,7 @@ namespace ServiceToolTestPlatform
                 {
                     Module1.DataTextFileTable.Rows[collect8][3] = Strings.FormatNumber(decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[collect8][12]), new decimal(10L)), 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault);
                 }
-                catch (Exception ex6)
+                catch (Exception ex)
                 {
                 }
 
@@ -461,7 +461,7 @@ namespace ServiceToolTestPlatform
                 {
                     Module1.DataTextFileTable.Rows[collect9][5] = Module1.DataTextFileTable.Rows[collect9][14];
                 }
-                catch (Exception ex7)
+                catch (Exception ex)
                 {
                 }
 
@@ -476,7 +476,7 @@ namespace ServiceToolTestPlatform
                 {
                     Module1.DataTextFileTable.Rows[collect10][6] = Module1.DataTextFileTable.Rows[collect10][16];
                 }
-                catch (Exception ex8)
+                catch (Exception ex)
                 {
                 }
 
@@ -491,7 +491,7 @@ namespace ServiceToolTestPlatform
                 {
                     Module1.DataTextFileTable.Rows[collect11][7] = Module1.DataTextFileTable.Rows[collect11][18];
                 }
-                catch (Exception ex9)
+                catch (Exception ex)
                 {
                 }
 
@@ -506,7 +506,7 @@ namespace ServiceToolTestPlatform
                 {
                     Module1.DataTextFileTable.Rows[collect12][8] = Module1.DataTextFileTable.Rows[collect12][20];
                 }
-                catch (Exception ex10)
+                catch (Exception ex)
                 {
                 }
 
@@ -555,7 +555,7 @@ namespace ServiceToolTestPlatform
                     {
                         Module1.DataTextFileTable.Rows[collect16][1] = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[collect16][4], "/"), Module1.DataTextFileTable.Rows[collect16][5].ToString().PadLeft(2, '0')), "/"), Module1.DataTextFileTable.Rows[collect16][3].ToString().PadLeft(2, '0'));
                     }
-                    catch (Exception ex11)
+                    catch (Exception ex)
                     {
                     }
 
@@ -572,7 +572,7 @@ namespace ServiceToolTestPlatform
                     {
                         Module1.DataTextFileTable.Rows[collect17][1] = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[collect17][5], "/"), Module1.DataTextFileTable.Rows[collect17][4].ToString().PadLeft(2, '0')), "/"), Module1.DataTextFileTable.Rows[collect17][3].ToString().PadLeft(2, '0'));
                     }
-                    catch (Exception ex13)
+                    catch (Exception ex)
                     {
                     }
 
@@ -591,7 +591,7 @@ namespace ServiceToolTestPlatform
                     {
                         Module1.DataTextFileTable.Rows[collect18][2] = Module1.ConvertAMPM(Conversions.ToString(Module1.DataTextFileTable.Rows[collect18][6]), Module1.DataTextFileTable.Rows[collect18][7].ToString().PadLeft(2, '0'), Module1.DataTextFileTable.Rows[collect18][8].ToString().PadLeft(2, '0'));
                     }
-                    catch (Exception ex12)
+                    catch (Exception ex)
                     {
                     }
 
@@ -608,7 +608,7 @@ namespace ServiceToolTestPlatform
                     {
                         Module1.DataTextFileTable.Rows[collect19][2] = Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[collect19][6], ":"), Module1.DataTextFileTable.Rows[collect19][7].ToString().PadLeft(2, '0')), ":"), Module1.DataTextFileTable.Rows[collect19][8].ToString().PadLeft(2, '0'));
                     }
-                    catch (Exception ex14)
+                    catch (Exception ex)
                     {
                     }
 
@@ -625,7 +625,7 @@ namespace ServiceToolTestPlatform
                 {
                     Module1.DataTextFileTable.Rows[collect20][3] = GetFaultText(Conversions.ToString(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[collect20][9]))));
                 }
-                catch (Exception ex15)
+                catch (Exception ex)
                 {
                 }
 
@@ -643,7 +643,7 @@ namespace ServiceToolTestPlatform
                     else
                         Module1.DataTextFileTable.Rows[collect21][4] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[collect21][10])) / 4.6523, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " V";
                 }
-                catch (Exception ex16)
+                catch (Exception ex)
                 {
                 }
 
@@ -661,7 +661,7 @@ namespace ServiceToolTestPlatform
                     else
                         Module1.DataTextFileTable.Rows[collect22][5] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[collect22][31])) / 34.174, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " V";
                 }
-                catch (Exception ex17)
+                catch (Exception ex)
                 {
                 }
 
@@ -691,7 +691,7 @@ namespace ServiceToolTestPlatform
                             Module1.DataTextFileTable.Rows[collect23][6] = "---";
                         }
                     }
-                    catch (Exception ex18)
+                    catch (Exception ex)
                     {
                     }
 
@@ -721,7 +721,7 @@ namespace ServiceToolTestPlatform
                             Module1.DataTextFileTable.Rows[collect24][6] = "---";
                         }
                     }
-                    catch (Exception ex19)
+                    catch (Exception ex)
                     {
                     }
 
@@ -741,7 +741,7 @@ namespace ServiceToolTestPlatform
                     else
                         Module1.DataTextFileTable.Rows[collect25][7] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[collect25][38])) / 64.57, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " V";
                 }
-                catch (Exception ex20)
+                catch (Exception ex)
                 {
                 }
 
@@ -759,7 +759,7 @@ namespace ServiceToolTestPlatform
                     else
                         Module1.DataTextFileTable.Rows[collect26][8] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[collect26][51])) / 25.46, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " V";
                 }
-                catch (Exception ex26)
+                catch (Exception ex)
                 {
                 }
 
@@ -777,7 +777,7 @@ namespace ServiceToolTestPlatform
                     else
                         Module1.DataTextFileTable.Rows[collect27][9] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[collect27][52])) / 18.2436, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " A";
                 }
-                catch (Exception ex27)
+                catch (Exception ex)
                 {
                 }
 
@@ -795,7 +795,7 @@ namespace ServiceToolTestPlatform
                     else
                         Module1.DataTextFileTable.Rows[collect28][10] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[collect28][70])) / 2, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " V";
                 }
-                catch (Exception ex21)
+                catch (Exception ex)
                 {
                 }
 
@@ -813,7 +813,7 @@ namespace ServiceToolTestPlatform
                     else
                         Module1.DataTextFileTable.Rows[collect29][11] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[collect29][71])) / 2, 1, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " A";
                 }
-                catch (Exception ex22)
+                catch (Exception ex)
                 {
                 }
 
@@ -828,7 +828,7 @@ namespace ServiceToolTestPlatform
                 {
                     Module1.DataTextFileTable.Rows[collect30][12] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[collect30][73])) / 10.0, 0, TriState.UseDefault, TriState.UseDefault, TriState.UseDefault) + " %";
                 }
-                catch (Exception ex23)
+                catch (Exception ex)
                 {
                 }
 
@@ -843,7 +843,7 @@ namespace ServiceToolTestPlatform
                 {
                     Module1.DataTextFileTable.Rows[collect31][13] = GetBatteryModeText(Conversions.ToInteger(Module1.DataTextFileTable.Rows[collect31][75]));
                 }
-                catch (Exception ex24)
+                catch (Exception ex)
                 {
                 }
 
@@ -858,7 +858,7 @@ namespace ServiceToolTestPlatform
                 {
                     Module1.DataTextFileTable.Rows[collect32][14] = Module1.DataTextFileTable.Rows[collect32][76];
                 }
-                catch (Exception ex25)
+                catch (Exception ex)
                 {
                 }
 
@@ -875,7 +875,7 @@ namespace ServiceToolTestPlatform
                     time1 = new TimeSpan(Conversions.ToLong(Operators.MultiplyObject(10000000L, Module1.DataTextFileTable.Rows[collect33][40])));
                     Module1.DataTextFileTable.Rows[collect33][15] = time1.Hours.ToString("00") + ":" + time1.Minutes.ToString("00") + ":" + time1.Seconds.ToString("00");
                 }
-                catch (Exception ex28)
+                catch (Exception ex)
                 {
                 }
 
