@@ -320,7 +320,7 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[6][16] = Module1.DataTextFileTable.Rows[11][4];
 
             // Battery Monitoring Unit configuration parameters - first row for batteries 1 and 2, second row for batteries 3 and 4
-            for (int R = 0, loopTo = 127; R <= loopTo; R++) {
+            for (int R = 0; R <= 127; R++) {
                 if (Information.IsDBNull(Module1.DataTextFileTable.Rows[216][R]))
                     BMSLogParameters[R] = 0;
                 else
@@ -483,7 +483,7 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[11][7] = "";
             Module1.DataTextFileTable.Rows[11][9] = "";
             Module1.DataTextFileTable.Rows[11][10] = "";
-            for (int R = 11, loopTo1 = 127; R <= loopTo1; R++) {
+            for (int R = 11; R <= 127; R++) {
                 Module1.DataTextFileTable.Rows[10][R] = "";
                 Module1.DataTextFileTable.Rows[11][R] = "";
             }
@@ -503,12 +503,12 @@ namespace ServiceToolTestPlatform {
             value <<= 16;
             value = Conversions.ToLong(Operators.AddObject(value, Module1.DataTextFileTable.Rows[14][8]));
             Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString(value / (double)10) + " kWh";
-            for (int R = 15, loopTo2 = 114; R <= loopTo2; R++)
+            for (int R = 15; R <= 114; R++)
                 Module1.DataTextFileTable.Rows[R][0] = R - 14;
             Module1.DataTextFileTable.Rows[14][0] = "Record Number";
             Module1.DataTextFileTable.Rows[14][1] = "Date";
             if (Module1.TimeDateIndex == 0) {
-                for (int R = 15, loopTo3 = 114; R <= loopTo3; R++) {
+                for (int R = 15; R <= 114; R++) {
                     try {
                         Module1.DataTextFileTable.Rows[R][1] = Module1.DataTextFileTable.Rows[R][4] + "/" + Module1.DataTextFileTable.Rows[R][5].ToString().PadLeft(2, '0') + "/" + Module1.DataTextFileTable.Rows[R][3].ToString().PadLeft(2, '0');
                     }
@@ -517,7 +517,7 @@ namespace ServiceToolTestPlatform {
                 }
             }
             else {
-                for (int R = 15, loopTo4 = 114; R <= loopTo4; R++) {
+                for (int R = 15; R <= 114; R++) {
                     try {
                         Module1.DataTextFileTable.Rows[R][1] = Module1.DataTextFileTable.Rows[R][5] + "/" + Module1.DataTextFileTable.Rows[R][4].ToString().PadLeft(2, '0') + "/" + Module1.DataTextFileTable.Rows[R][3].ToString().PadLeft(2, '0');
                     }
@@ -528,7 +528,7 @@ namespace ServiceToolTestPlatform {
 
             Module1.DataTextFileTable.Rows[14][2] = "Time";
             if (Module1.TimeDateIndex == 0) {
-                for (int R = 15, loopTo5 = 114; R <= loopTo5; R++) {
+                for (int R = 15; R <= 114; R++) {
                     try {
                         Module1.DataTextFileTable.Rows[R][2] = Module1.ConvertAMPM(Conversions.ToString(Module1.DataTextFileTable.Rows[R][6]), Module1.DataTextFileTable.Rows[R][7].ToString().PadLeft(2, '0'), Module1.DataTextFileTable.Rows[R][8].ToString().PadLeft(2, '0'));
                     }
@@ -537,7 +537,7 @@ namespace ServiceToolTestPlatform {
                 }
             }
             else {
-                for (int R = 15, loopTo6 = 114; R <= loopTo6; R++) {
+                for (int R = 15; R <= 114; R++) {
                     try {
                         Module1.DataTextFileTable.Rows[R][2] = Module1.DataTextFileTable.Rows[R][6] + ":" + Module1.DataTextFileTable.Rows[R][7].ToString().PadLeft(2, '0') + ":" + Module1.DataTextFileTable.Rows[R][8].ToString().PadLeft(2, '0');
                     }
@@ -547,7 +547,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[14][4] = "Total Time (s)";
-            for (int R = 15, loopTo7 = 114; R <= loopTo7; R++) {
+            for (int R = 15; R <= 114; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][4] = Module1.DataTextFileTable.Rows[R][10];
                 }
@@ -556,7 +556,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[14][3] = "Total Power (kWh)";
-            for (int R = 15, loopTo8 = 114; R <= loopTo8; R++) {
+            for (int R = 15; R <= 114; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][3] = Strings.FormatNumber(Decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][12]), 10), 1);
                 }
@@ -565,7 +565,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[14][5] = "0-30kW (s)";
-            for (int R = 15, loopTo9 = 114; R <= loopTo9; R++) {
+            for (int R = 15; R <= 114; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][5] = Module1.DataTextFileTable.Rows[R][14];
                 }
@@ -574,7 +574,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[14][6] = "30-60kW (s)";
-            for (int R = 15, loopTo10 = 114; R <= loopTo10; R++) {
+            for (int R = 15; R <= 114; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][6] = Module1.DataTextFileTable.Rows[R][16];
                 }
@@ -583,7 +583,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[14][7] = "60-90kW (s)";
-            for (int R = 15, loopTo11 = 114; R <= loopTo11; R++) {
+            for (int R = 15; R <= 114; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][7] = Module1.DataTextFileTable.Rows[R][18];
                 }
@@ -592,7 +592,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[14][8] = ">90kW (s)";
-            for (int R = 15, loopTo12 = 114; R <= loopTo12; R++) {
+            for (int R = 15; R <= 114; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][8] = Module1.DataTextFileTable.Rows[R][20];
                 }
@@ -600,8 +600,8 @@ namespace ServiceToolTestPlatform {
                 }
             }
 
-            for (int C = 9, loopTo13 = 127; C <= loopTo13; C++) {
-                for (int R = 13, loopTo14 = 114; R <= loopTo14; R++)
+            for (int C = 9; C <= 127; C++) {
+                for (int R = 13; R <= 114; R++)
                     Module1.DataTextFileTable.Rows[R][C] = "";
             }
 
@@ -615,11 +615,11 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[116][2] = "Record Count";
             Module1.DataTextFileTable.Rows[116][3] = MaxBlackBox;
             Module1.DataTextFileTable.Rows[117][0] = "Record Number";
-            for (int R = 118, loopTo15 = 217; R <= loopTo15; R++)
+            for (int R = 118; R <= 217; R++)
                 Module1.DataTextFileTable.Rows[R][0] = R - 117;
             Module1.DataTextFileTable.Rows[117][1] = "Date";
             if (Module1.TimeDateIndex == 0) {
-                for (int R = 118, loopTo16 = 217; R <= loopTo16; R++) {
+                for (int R = 118; R <= 217; R++) {
                     try {
                         Module1.DataTextFileTable.Rows[R][1] = Module1.DataTextFileTable.Rows[R][4] + "/" + Module1.DataTextFileTable.Rows[R][5].ToString().PadLeft(2, '0') + "/" + Module1.DataTextFileTable.Rows[R][3].ToString().PadLeft(2, '0');
                     }
@@ -628,7 +628,7 @@ namespace ServiceToolTestPlatform {
                 }
             }
             else {
-                for (int R = 118, loopTo17 = 217; R <= loopTo17; R++) {
+                for (int R = 118; R <= 217; R++) {
                     try {
                         Module1.DataTextFileTable.Rows[R][1] = Module1.DataTextFileTable.Rows[R][5] + "/" + Module1.DataTextFileTable.Rows[R][4].ToString().PadLeft(2, '0') + "/" + Module1.DataTextFileTable.Rows[R][3].ToString().PadLeft(2, '0');
                     }
@@ -639,7 +639,7 @@ namespace ServiceToolTestPlatform {
 
             Module1.DataTextFileTable.Rows[117][2] = "Time";
             if (Module1.TimeDateIndex == 0) {
-                for (int R = 118, loopTo18 = 217; R <= loopTo18; R++) {
+                for (int R = 118; R <= 217; R++) {
                     try {
                         Module1.DataTextFileTable.Rows[R][2] = Module1.ConvertAMPM(Conversions.ToString(Module1.DataTextFileTable.Rows[R][6]), Module1.DataTextFileTable.Rows[R][7].ToString().PadLeft(2, '0'), Module1.DataTextFileTable.Rows[R][8].ToString().PadLeft(2, '0'));
                     }
@@ -648,7 +648,7 @@ namespace ServiceToolTestPlatform {
                 }
             }
             else {
-                for (int R = 118, loopTo19 = 217; R <= loopTo19; R++) {
+                for (int R = 118; R <= 217; R++) {
                     try {
                         Module1.DataTextFileTable.Rows[R][2] = Module1.DataTextFileTable.Rows[R][6] + ":" + Module1.DataTextFileTable.Rows[R][7].ToString().PadLeft(2, '0') + ":" + Module1.DataTextFileTable.Rows[R][8].ToString().PadLeft(2, '0');
                     }
@@ -658,7 +658,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][3] = "Error";
-            for (int R = 118, loopTo20 = 217; R <= loopTo20; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][3] = GetFaultText(Conversions.ToString(Module1.DataTextFileTable.Rows[R][9]));
                 }
@@ -667,7 +667,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][4] = "DC Link Volts";
-            for (int R = 118, loopTo21 = 217; R <= loopTo21; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][10], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][4] = "0.0 V";
@@ -683,7 +683,7 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[117][5] = "Volts: A";
             Module1.DataTextFileTable.Rows[117][6] = "Volts: B";
             Module1.DataTextFileTable.Rows[117][7] = "Volts: C";
-            for (int R = 118, loopTo22 = 217; R <= loopTo22; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][19], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][5] = "0.0 V";
@@ -713,7 +713,7 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[117][8] = "Inverter Current: A";
             Module1.DataTextFileTable.Rows[117][9] = "Inverter Current: B";
             Module1.DataTextFileTable.Rows[117][10] = "Inverter Current: C";
-            for (int R = 118, loopTo23 = 217; R <= loopTo23; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][15], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][8] = "0.0 A";
@@ -743,7 +743,7 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[117][11] = "Output Current A";
             Module1.DataTextFileTable.Rows[117][12] = "Output Current B";
             Module1.DataTextFileTable.Rows[117][13] = "Output Current C";
-            for (int R = 118, loopTo24 = 217; R <= loopTo24; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][23], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][11] = "0.0 A";
@@ -773,7 +773,7 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[117][14] = "Active Power A";
             Module1.DataTextFileTable.Rows[117][15] = "Active Power B";
             Module1.DataTextFileTable.Rows[117][16] = "Active Power C";
-            for (int R = 118, loopTo25 = 217; R <= loopTo25; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][27], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][14] = "0.0 kW";
@@ -801,7 +801,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][17] = "Power Factor";
-            for (int R = 118, loopTo26 = 217; R <= loopTo26; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][17] = Strings.FormatNumber(Decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][48]), 65535), 2);
                 }
@@ -810,7 +810,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][18] = "EF1 Volts";
-            for (int R = 118, loopTo27 = 217; R <= loopTo27; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][31], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][18] = "0.0 V";
@@ -824,7 +824,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][19] = "EF2 Volts";
-            for (int R = 118, loopTo28 = 217; R <= loopTo28; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][33], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][19] = "0.0 V";
@@ -839,7 +839,7 @@ namespace ServiceToolTestPlatform {
 
             if (Module1.MeasureIndex == 0) {
                 Module1.DataTextFileTable.Rows[117][20] = "IGBT1 Temp";
-                for (int R = 118, loopTo29 = 217; R <= loopTo29; R++) {
+                for (int R = 118; R <= 217; R++) {
                     try {
                         if (Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][35]) < 32768) {
                             Module1.DataTextFileTable.Rows[R][20] = Strings.FormatNumber(Decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][35]), 10), 0) + "°C";
@@ -856,7 +856,7 @@ namespace ServiceToolTestPlatform {
                 }
 
                 Module1.DataTextFileTable.Rows[117][21] = "IGBT2 Temp";
-                for (int R = 118, loopTo30 = 217; R <= loopTo30; R++) {
+                for (int R = 118; R <= 217; R++) {
                     try {
                         if (Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][36]) < 32768) {
                             Module1.DataTextFileTable.Rows[R][21] = Strings.FormatNumber(Decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][36]), 10), 0) + "°C";
@@ -874,7 +874,7 @@ namespace ServiceToolTestPlatform {
             }
             else {
                 Module1.DataTextFileTable.Rows[117][20] = "IGBT1 Temp";
-                for (int R = 118, loopTo31 = 217; R <= loopTo31; R++) {
+                for (int R = 118; R <= 217; R++) {
                     try {
                         if (Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][35]) < 32768) {
                             Module1.DataTextFileTable.Rows[R][20] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][35])) * 0.18 + 32, 0) + "°F";
@@ -891,7 +891,7 @@ namespace ServiceToolTestPlatform {
                 }
 
                 Module1.DataTextFileTable.Rows[117][21] = "IGBT2 Temp";
-                for (int R = 118, loopTo32 = 217; R <= loopTo32; R++) {
+                for (int R = 118; R <= 217; R++) {
                     try {
                         if (Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][36]) < 32768) {
                             Module1.DataTextFileTable.Rows[R][21] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][36])) * 0.18 + 32, 0) + "°F";
@@ -909,7 +909,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][22] = "Supply Volts";
-            for (int R = 118, loopTo33 = 217; R <= loopTo33; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][38], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][22] = "0.0 V";
@@ -923,7 +923,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][23] = "Input Status";
-            for (int R = 118, loopTo34 = 217; R <= loopTo34; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][23] = decimal.Add(decimal.Multiply(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[R][44])), 65536), Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[R][45])));
                 }
@@ -932,7 +932,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][24] = "Output Status";
-            for (int R = 118, loopTo35 = 217; R <= loopTo35; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][24] = decimal.Add(decimal.Multiply(Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[R][46])), 65536), Module1.GetValueFromText(Conversions.ToString(Module1.DataTextFileTable.Rows[R][47])));
                 }
@@ -941,7 +941,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][25] = "Active Battery Volts";
-            for (int R = 118, loopTo36 = 217; R <= loopTo36; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][62], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][25] = "0.0 V";
@@ -955,7 +955,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][26] = "Active Battery Current";
-            for (int R = 118, loopTo37 = 217; R <= loopTo37; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][63]) > 64000) {
                         Module1.DataTextFileTable.Rows[R][26] = "0.0 A";
@@ -969,7 +969,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][27] = "Active State of Charge";
-            for (int R = 118, loopTo38 = 217; R <= loopTo38; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][27] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][60])) / 10, 0) + " %";
                 }
@@ -978,7 +978,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][28] = "Battery 1 Volts";
-            for (int R = 118, loopTo39 = 217; R <= loopTo39; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][70], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][28] = "0.0 V";
@@ -992,7 +992,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][29] = "Battery 1 Current";
-            for (int R = 118, loopTo40 = 217; R <= loopTo40; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][71], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][29] = "0.0 A";
@@ -1006,7 +1006,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][30] = "Battery 1 State of Charge";
-            for (int R = 118, loopTo41 = 217; R <= loopTo41; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][30] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][73])) / 10, 0) + " %";
                 }
@@ -1015,7 +1015,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][31] = "Battery 1 Mode";
-            for (int R = 118, loopTo42 = 217; R <= loopTo42; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][31] = GetBatteryModeText(Conversions.ToInteger(Module1.DataTextFileTable.Rows[R][75]));
                 }
@@ -1024,7 +1024,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][32] = "Battery 1 Status";
-            for (int R = 118, loopTo43 = 217; R <= loopTo43; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     int statusCode;
                     statusCode = Conversions.ToInteger(Module1.DataTextFileTable.Rows[R][76]);
@@ -1036,7 +1036,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][33] = "Battery 2 Volts";
-            for (int R = 118, loopTo44 = 217; R <= loopTo44; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][80], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][33] = "0.0 V";
@@ -1050,7 +1050,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][34] = "Battery 2 Current";
-            for (int R = 118, loopTo45 = 217; R <= loopTo45; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][81], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][34] = "0.0 A";
@@ -1064,7 +1064,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][35] = "Battery 2 State of Charge";
-            for (int R = 118, loopTo46 = 217; R <= loopTo46; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][35] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][83])) / 10, 0) + " %";
                 }
@@ -1073,7 +1073,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][36] = "Battery 2 Mode";
-            for (int R = 118, loopTo47 = 217; R <= loopTo47; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][36] = GetBatteryModeText(Conversions.ToInteger(Module1.DataTextFileTable.Rows[R][85]));
                 }
@@ -1082,7 +1082,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][37] = "Battery 2 Status";
-            for (int R = 118, loopTo48 = 217; R <= loopTo48; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     int statusCode;
                     statusCode = Conversions.ToInteger(Module1.DataTextFileTable.Rows[R][86]);
@@ -1094,7 +1094,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][38] = "Battery 3 Volts";
-            for (int R = 118, loopTo49 = 217; R <= loopTo49; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][90], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][38] = "0.0 V";
@@ -1108,7 +1108,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][39] = "Battery 3 Current";
-            for (int R = 118, loopTo50 = 217; R <= loopTo50; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][91], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][39] = "0.0 A";
@@ -1122,7 +1122,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][40] = "Battery 3 State of Charge";
-            for (int R = 118, loopTo51 = 217; R <= loopTo51; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][40] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][93])) / 10, 0) + " %";
                 }
@@ -1131,7 +1131,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][41] = "Battery 3 Mode";
-            for (int R = 118, loopTo52 = 217; R <= loopTo52; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][41] = GetBatteryModeText(Conversions.ToInteger(Module1.DataTextFileTable.Rows[R][95]));
                 }
@@ -1140,7 +1140,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][42] = "Battery 3 Status";
-            for (int R = 118, loopTo53 = 217; R <= loopTo53; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     int statusCode;
                     statusCode = Conversions.ToInteger(Module1.DataTextFileTable.Rows[R][96]);
@@ -1152,7 +1152,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][43] = "Battery 4 Volts";
-            for (int R = 118, loopTo54 = 217; R <= loopTo54; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][100], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][43] = "0.0 V";
@@ -1166,7 +1166,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][44] = "Battery 4 Current";
-            for (int R = 118, loopTo55 = 217; R <= loopTo55; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     if (Operators.ConditionalCompareObjectGreater(Module1.DataTextFileTable.Rows[R][101], 64000, false)) {
                         Module1.DataTextFileTable.Rows[R][44] = "0.0 A";
@@ -1180,7 +1180,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][45] = "Battery 4 State of Charge";
-            for (int R = 118, loopTo56 = 217; R <= loopTo56; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][45] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[R][103])) / 10, 0) + " %";
                 }
@@ -1189,7 +1189,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[117][46] = "Battery 4 Mode";
-            for (int R = 118, loopTo57 = 217; R <= loopTo57; R++) {
+            for (int R = 118; R <= 217; R++) {
                 try {
                     Module1.DataTextFileTable.Rows[R][46] = GetBatteryModeText(Conversions.ToInteger(Module1.DataTextFileTable.Rows[R][105]));
                 }

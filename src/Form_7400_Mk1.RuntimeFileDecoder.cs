@@ -12,8 +12,7 @@ namespace ServiceToolTestPlatform
         {
             object r;
             int rowno;
-            var loopTo = 7;
-            for (rowno = 1; rowno <= loopTo; rowno++)
+            for (rowno = 1; rowno <= 7; rowno++)
             {
                 r = Module1.DataTextFileTable.NewRow();
                 Module1.DataTextFileTable.Rows.InsertAt((System.Data.DataRow)r, 0);
@@ -302,8 +301,7 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[10][8] = "";
 
             int column;
-            var loopTo1 = 100;
-            for (column = 11; column <= loopTo1; column++)
+            for (column = 11; column <= 100; column++)
                 Module1.DataTextFileTable.Rows[10][column] = "";
 
             Module1.DataTextFileTable.Rows.Remove(Module1.DataTextFileTable.Rows[11]);

@@ -181,7 +181,7 @@ namespace ServiceToolTestPlatform
         private void PlotGraph(int ItemQty, int[] ItemNumberX, int[] ItemNumberY)
         {
             //Clear     
-            for (int iSeries = 0, loopTo = 9; iSeries <= loopTo; iSeries++)
+            for (int iSeries = 0; iSeries <= 9; iSeries++)
             {
                 // All ten series are renamed to SeriesN before any header name is assigned. This
                 // keeps a new name from row 12 from clashing with a stale name left on another
