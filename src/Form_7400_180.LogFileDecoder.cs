@@ -361,7 +361,7 @@ namespace ServiceToolTestPlatform
                 value = BMSLogParameters[19];
                 value <<= 16;
                 value = value + BMSLogParameters[18];
-                TimeSpan time = new TimeSpan(10000000L * value);
+                TimeSpan time = new TimeSpan(TimeSpan.TicksPerSecond * value);
                 Module1.DataTextFileTable.Rows[1][22] = time.Days.ToString("00") + ":" + time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00");
             }
 
@@ -412,7 +412,7 @@ namespace ServiceToolTestPlatform
                 value = BMSLogParameters[67];
                 value <<= 16;
                 value = value + BMSLogParameters[66];
-                TimeSpan t = new TimeSpan(10000000L * value);
+                TimeSpan t = new TimeSpan(TimeSpan.TicksPerSecond * value);
                 Module1.DataTextFileTable.Rows[2][22] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 
                 value = BMSLogParameters[69];
@@ -448,7 +448,7 @@ namespace ServiceToolTestPlatform
                 value = BMSLogParameters[115];
                 value <<= 16;
                 value = value + BMSLogParameters[114];
-                TimeSpan t = new TimeSpan(10000000L * value);
+                TimeSpan t = new TimeSpan(TimeSpan.TicksPerSecond * value);
                 Module1.DataTextFileTable.Rows[3][22] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 
                 value = BMSLogParameters[117];
@@ -484,7 +484,7 @@ namespace ServiceToolTestPlatform
                 value = BMSLogParameters[163];
                 value <<= 16;
                 value = value + BMSLogParameters[162];
-                TimeSpan t = new TimeSpan(10000000L * value);
+                TimeSpan t = new TimeSpan(TimeSpan.TicksPerSecond * value);
                 Module1.DataTextFileTable.Rows[4][22] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 
                 value = BMSLogParameters[165];
@@ -520,7 +520,7 @@ namespace ServiceToolTestPlatform
                 value = BMSLogParameters[211];
                 value <<= 16;
                 value = value + BMSLogParameters[210];
-                TimeSpan t = new TimeSpan(10000000L * value);
+                TimeSpan t = new TimeSpan(TimeSpan.TicksPerSecond * value);
                 Module1.DataTextFileTable.Rows[5][22] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 
                 value = BMSLogParameters[213];
@@ -576,7 +576,7 @@ namespace ServiceToolTestPlatform
                 value = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
                 value <<= 16;
                 value = Conversions.ToLong(Operators.AddObject(value, Module1.DataTextFileTable.Rows[14][6]));
-                TimeSpan w = new TimeSpan(10000000L * value);
+                TimeSpan w = new TimeSpan(TimeSpan.TicksPerSecond * value);
                 Module1.DataTextFileTable.Rows[13][6] = w.Days.ToString("00") + ":" + w.Hours.ToString("00") + ":" + w.Minutes.ToString("00") + ":" + w.Seconds.ToString("00");
             }
 

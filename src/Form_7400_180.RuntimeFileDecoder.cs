@@ -307,7 +307,7 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     value = BMSLogParameters[19];
     value <<= 16;
     value += BMSLogParameters[18];
-    Span = new System.TimeSpan(checked(10000000L * value));
+    Span = new System.TimeSpan(checked(TimeSpan.TicksPerSecond * value));
     Module1.DataTextFileTable.Rows[4][13] = Span.Days.ToString("00") + ":" + Span.Hours.ToString("00") + ":" + Span.Minutes.ToString("00") + ":" + Span.Seconds.ToString("00");
     Module1.DataTextFileTable.Rows[5][12] = "Power Used";
     value = BMSLogParameters[21];
@@ -348,7 +348,7 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     value = BMSLogParameters[67];
     value <<= 16;
     value += BMSLogParameters[66];
-    Span = new System.TimeSpan(checked(10000000L * value));
+    Span = new System.TimeSpan(checked(TimeSpan.TicksPerSecond * value));
     Module1.DataTextFileTable.Rows[4][16] = Span.Days.ToString("00") + ":" + Span.Hours.ToString("00") + ":" + Span.Minutes.ToString("00") + ":" + Span.Seconds.ToString("00");
     Module1.DataTextFileTable.Rows[5][15] = "Power Used";
     value = BMSLogParameters[69];
@@ -389,7 +389,7 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     value = BMSLogParameters[115];
     value <<= 16;
     value += BMSLogParameters[114];
-    Span = new System.TimeSpan(checked(10000000L * value));
+    Span = new System.TimeSpan(checked(TimeSpan.TicksPerSecond * value));
     Module1.DataTextFileTable.Rows[4][19] = Span.Days.ToString("00") + ":" + Span.Hours.ToString("00") + ":" + Span.Minutes.ToString("00") + ":" + Span.Seconds.ToString("00");
     Module1.DataTextFileTable.Rows[5][18] = "Power Used";
     value = BMSLogParameters[117];
@@ -430,7 +430,7 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     value = BMSLogParameters[163];
     value <<= 16;
     value += BMSLogParameters[162];
-    Span = new System.TimeSpan(checked(10000000L * value));
+    Span = new System.TimeSpan(checked(TimeSpan.TicksPerSecond * value));
     Module1.DataTextFileTable.Rows[4][22] = Span.Days.ToString("00") + ":" + Span.Hours.ToString("00") + ":" + Span.Minutes.ToString("00") + ":" + Span.Seconds.ToString("00");
     Module1.DataTextFileTable.Rows[5][21] = "Power Used";
     value = BMSLogParameters[165];
@@ -471,7 +471,7 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     value = BMSLogParameters[211];
     value <<= 16;
     value += BMSLogParameters[210];
-    Span = new System.TimeSpan(checked(10000000L * value));
+    Span = new System.TimeSpan(checked(TimeSpan.TicksPerSecond * value));
     Module1.DataTextFileTable.Rows[4][25] = Span.Days.ToString("00") + ":" + Span.Hours.ToString("00") + ":" + Span.Minutes.ToString("00") + ":" + Span.Seconds.ToString("00");
     Module1.DataTextFileTable.Rows[5][24] = "Power Used";
     value = BMSLogParameters[213];

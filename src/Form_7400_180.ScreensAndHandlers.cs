@@ -321,7 +321,7 @@ namespace ServiceToolTestPlatform
             Func<int, long> longValue = first => ((long)BMSLogParameters[first + 1] << 16) + BMSLogParameters[first];
             Func<long, string> days = seconds =>
             {
-                TimeSpan span = new TimeSpan(10000000L * seconds);
+                TimeSpan span = new TimeSpan(TimeSpan.TicksPerSecond * seconds);
                 return span.Days.ToString("00") + ":" + span.Hours.ToString("00") + ":" + span.Minutes.ToString("00") + ":" + span.Seconds.ToString("00");
             };
 

@@ -329,7 +329,7 @@ namespace ServiceToolTestPlatform
             fillColumn(117, 26, "Output Status", record => Module1.GetValueFromText(Conversions.ToString(BlackBox[record, 47])));
             fillColumn(117, 27, "Run Time", record =>
             {
-                TimeSpan runTime = new TimeSpan(checked(10000000L * BlackBox[record, 40]));
+                TimeSpan runTime = new TimeSpan(checked(TimeSpan.TicksPerSecond * BlackBox[record, 40]));
                 return runTime.Hours.ToString("00") + ":" + runTime.Minutes.ToString("00") + ":" + runTime.Seconds.ToString("00");
             });
             fillColumn(117, 28, "Used Power", record => Conversions.ToString(BlackBox[record, 41] / 10d) + " kWh");

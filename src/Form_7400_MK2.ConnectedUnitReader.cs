@@ -915,7 +915,7 @@ namespace ServiceToolTestPlatform
             tempcounter = 118;
             do
             {
-                var pTime = new TimeSpan(checked(10000000L * BlackBox[tempcounter - 118, 40]));
+                var pTime = new TimeSpan(checked(TimeSpan.TicksPerSecond * BlackBox[tempcounter - 118, 40]));
                 Module1.DataTextFileTable.Rows[tempcounter][27] = pTime.Hours.ToString("00") + ":" + pTime.Minutes.ToString("00") + ":" + pTime.Seconds.ToString("00");
                 tempcounter = checked(tempcounter + 1);
             }
@@ -1519,7 +1519,7 @@ namespace ServiceToolTestPlatform
                 long EngineSeconds = BlackBox[checked(tempcounter - 118), 127];
                 EngineSeconds = EngineSeconds << 16;
                 EngineSeconds = checked(EngineSeconds + BlackBox[tempcounter - 118, 126]);
-                var pTime = new TimeSpan(checked(10000000L * EngineSeconds));
+                var pTime = new TimeSpan(checked(TimeSpan.TicksPerSecond * EngineSeconds));
                 Module1.DataTextFileTable.Rows[tempcounter][62] = pTime.Days.ToString("00") + ":" + pTime.Hours.ToString("00") + ":" + pTime.Minutes.ToString("00") + ":" + pTime.Seconds.ToString("00");
                 tempcounter = checked(tempcounter + 1);
             }

@@ -26,7 +26,7 @@ namespace ServiceToolTestPlatform
         // A count of seconds held in two registers, shown as DD:HH:MM:SS.
         private static string DaysText(int Low, int High)
         {
-            var time = new TimeSpan(10000000L * (((long)High << 16) + Low));
+            var time = new TimeSpan(TimeSpan.TicksPerSecond * (((long)High << 16) + Low));
             return time.Days.ToString("00") + ":" + time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00");
         }
 

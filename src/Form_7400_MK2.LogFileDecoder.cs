@@ -476,7 +476,7 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[19];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[18];
-			TimeSpan Battery1TimeUsed = new TimeSpan(10000000 * (long)Value1);
+			TimeSpan Battery1TimeUsed = new TimeSpan(TimeSpan.TicksPerSecond * (long)Value1);
 			Module1.DataTextFileTable.Rows[1][22] =
 				Battery1TimeUsed.Days.ToString("00") + ":" +
 				Battery1TimeUsed.Hours.ToString("00") + ":" +
@@ -513,7 +513,7 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[67];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[66];
-			TimeSpan Battery2TimeUsed = new TimeSpan(10000000 * (long)Value1);
+			TimeSpan Battery2TimeUsed = new TimeSpan(TimeSpan.TicksPerSecond * (long)Value1);
 			Module1.DataTextFileTable.Rows[2][22] =
 				Battery2TimeUsed.Days.ToString("00") + ":" +
 				Battery2TimeUsed.Hours.ToString("00") + ":" +
@@ -548,7 +548,7 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[115];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[114];
-			TimeSpan Battery3TimeUsed = new TimeSpan(10000000 * (long)Value1);
+			TimeSpan Battery3TimeUsed = new TimeSpan(TimeSpan.TicksPerSecond * (long)Value1);
 			Module1.DataTextFileTable.Rows[3][22] =
 				Battery3TimeUsed.Days.ToString("00") + ":" +
 				Battery3TimeUsed.Hours.ToString("00") + ":" +
@@ -583,7 +583,7 @@ namespace ServiceToolTestPlatform {
 			Value1 = BMSLogParameters[163];
 			Value1 *= 65536;
 			Value1 += BMSLogParameters[162];
-			TimeSpan Battery4TimeUsed = new TimeSpan(10000000 * (long)Value1);
+			TimeSpan Battery4TimeUsed = new TimeSpan(TimeSpan.TicksPerSecond * (long)Value1);
 			Module1.DataTextFileTable.Rows[4][22] =
 				Battery4TimeUsed.Days.ToString("00") + ":" +
 				Battery4TimeUsed.Hours.ToString("00") + ":" +
@@ -640,7 +640,7 @@ namespace ServiceToolTestPlatform {
 			Value1 = Convert.ToInt64(Module1.DataTextFileTable.Rows[14][7]);
 			Value1 *= 65536;
 			Value1 = Convert.ToInt64(Operators.AddObject(Value1, Module1.DataTextFileTable.Rows[14][6]));
-			TimeSpan TotalRunTime = new TimeSpan(10000000 * (long)Value1);
+			TimeSpan TotalRunTime = new TimeSpan(TimeSpan.TicksPerSecond * (long)Value1);
 			Module1.DataTextFileTable.Rows[13][6] =
 				TotalRunTime.Days.ToString("00") + ":" +
 				TotalRunTime.Hours.ToString("00") + ":" +
@@ -1431,7 +1431,7 @@ namespace ServiceToolTestPlatform {
 					Value1 = Convert.ToInt64(Module1.DataTextFileTable.Rows[i][127]);
 					Value1 *= 65536;
 					Value1 = Convert.ToInt64(Operators.AddObject(Value1, Module1.DataTextFileTable.Rows[i][126]));
-					TimeSpan EngineTime = new TimeSpan(10000000 * (long)Value1);
+					TimeSpan EngineTime = new TimeSpan(TimeSpan.TicksPerSecond * (long)Value1);
 					Module1.DataTextFileTable.Rows[i][54] =
 					EngineTime.Days.ToString("00") + ":" +
 					EngineTime.Hours.ToString("00") + ":" +

@@ -271,7 +271,7 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[4][15] = "Time Used";
             iChargeTr1 = BMSLogParameters[19];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[18];
-            var battery1TimeUsed = new TimeSpan(10000000L * iChargeTr1);
+            var battery1TimeUsed = new TimeSpan(TimeSpan.TicksPerSecond * iChargeTr1);
             Module1.DataTextFileTable.Rows[4][16] = battery1TimeUsed.Days.ToString("00") + ":" + battery1TimeUsed.Hours.ToString("00") + ":" + battery1TimeUsed.Minutes.ToString("00") + ":" + battery1TimeUsed.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[5][15] = "Power Used";
             iChargeTr1 = BMSLogParameters[21];
@@ -302,7 +302,7 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[4][18] = "Time Used";
             iChargeTr1 = BMSLogParameters[67];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[66];
-            var battery2TimeUsed = new TimeSpan(10000000L * iChargeTr1);
+            var battery2TimeUsed = new TimeSpan(TimeSpan.TicksPerSecond * iChargeTr1);
             Module1.DataTextFileTable.Rows[4][19] = battery2TimeUsed.Days.ToString("00") + ":" + battery2TimeUsed.Hours.ToString("00") + ":" + battery2TimeUsed.Minutes.ToString("00") + ":" + battery2TimeUsed.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[5][18] = "Power Used";
             iChargeTr1 = BMSLogParameters[69];
@@ -333,7 +333,7 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[4][21] = "Time Used";
             iChargeTr1 = BMSLogParameters[115];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[114];
-            var battery3TimeUsed = new TimeSpan(10000000L * iChargeTr1);
+            var battery3TimeUsed = new TimeSpan(TimeSpan.TicksPerSecond * iChargeTr1);
             Module1.DataTextFileTable.Rows[4][22] = battery3TimeUsed.Days.ToString("00") + ":" + battery3TimeUsed.Hours.ToString("00") + ":" + battery3TimeUsed.Minutes.ToString("00") + ":" + battery3TimeUsed.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[5][21] = "Power Used";
             iChargeTr1 = BMSLogParameters[117];
@@ -364,7 +364,7 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[4][24] = "Time Used";
             iChargeTr1 = BMSLogParameters[163];
             iChargeTr1 = (iChargeTr1 << 16) + BMSLogParameters[162];
-            var battery4TimeUsed = new TimeSpan(10000000L * iChargeTr1);
+            var battery4TimeUsed = new TimeSpan(TimeSpan.TicksPerSecond * iChargeTr1);
             Module1.DataTextFileTable.Rows[4][25] = battery4TimeUsed.Days.ToString("00") + ":" + battery4TimeUsed.Hours.ToString("00") + ":" + battery4TimeUsed.Minutes.ToString("00") + ":" + battery4TimeUsed.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[5][24] = "Power Used";
             iChargeTr1 = BMSLogParameters[165];
@@ -854,7 +854,7 @@ namespace ServiceToolTestPlatform
                     Module1.DataTextFileTable.Rows[12][83] = "RE Time Used";
                     Int64 reTimeUsed = Conversions.ToLong(Module1.DataTextFileTable.Rows[i][96]);
                     reTimeUsed = Conversions.ToLong(Operators.AddObject(reTimeUsed << 16, Module1.DataTextFileTable.Rows[i][95]));
-                    var reTimeUsedSpan = new TimeSpan(10000000L * reTimeUsed);
+                    var reTimeUsedSpan = new TimeSpan(TimeSpan.TicksPerSecond * reTimeUsed);
                     Module1.DataTextFileTable.Rows[i][83] = reTimeUsedSpan.Days.ToString("00") + ":" + reTimeUsedSpan.Hours.ToString("00") + ":" + reTimeUsedSpan.Minutes.ToString("00") + ":" + reTimeUsedSpan.Seconds.ToString("00");
                 }
                 catch (Exception ex)

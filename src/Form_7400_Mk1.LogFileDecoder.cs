@@ -356,7 +356,7 @@ namespace ServiceToolTestPlatform {
             value = BMSLogParameters[19];
             value <<= 16;
             value = value + BMSLogParameters[18];
-            var myTimeSpan = new TimeSpan(10000000 * value);
+            var myTimeSpan = new TimeSpan(TimeSpan.TicksPerSecond * value);
             Module1.DataTextFileTable.Rows[1][22] = myTimeSpan.Days.ToString("00") + ":" + myTimeSpan.Hours.ToString("00") + ":" + myTimeSpan.Minutes.ToString("00") + ":" + myTimeSpan.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[0][23] = "Power Used";
             value = BMSLogParameters[21];
@@ -388,7 +388,7 @@ namespace ServiceToolTestPlatform {
             value = BMSLogParameters[67];
             value <<= 16;
             value = value + BMSLogParameters[66];
-            myTimeSpan = new TimeSpan(10000000 * value);
+            myTimeSpan = new TimeSpan(TimeSpan.TicksPerSecond * value);
             Module1.DataTextFileTable.Rows[2][22] = myTimeSpan.Days.ToString("00") + ":" + myTimeSpan.Hours.ToString("00") + ":" + myTimeSpan.Minutes.ToString("00") + ":" + myTimeSpan.Seconds.ToString("00");
             value = BMSLogParameters[69];
             value <<= 16;
@@ -418,7 +418,7 @@ namespace ServiceToolTestPlatform {
             value = BMSLogParameters[115];
             value <<= 16;
             value = value + BMSLogParameters[114];
-            myTimeSpan = new TimeSpan(10000000 * value);
+            myTimeSpan = new TimeSpan(TimeSpan.TicksPerSecond * value);
             Module1.DataTextFileTable.Rows[3][22] = myTimeSpan.Days.ToString("00") + ":" + myTimeSpan.Hours.ToString("00") + ":" + myTimeSpan.Minutes.ToString("00") + ":" + myTimeSpan.Seconds.ToString("00");
             value = BMSLogParameters[117];
             value <<= 16;
@@ -448,7 +448,7 @@ namespace ServiceToolTestPlatform {
             value = BMSLogParameters[163];
             value <<= 16;
             value = value + BMSLogParameters[162];
-            myTimeSpan = new TimeSpan(10000000 * value);
+            myTimeSpan = new TimeSpan(TimeSpan.TicksPerSecond * value);
             Module1.DataTextFileTable.Rows[4][22] = myTimeSpan.Days.ToString("00") + ":" + myTimeSpan.Hours.ToString("00") + ":" + myTimeSpan.Minutes.ToString("00") + ":" + myTimeSpan.Seconds.ToString("00");
             value = BMSLogParameters[165];
             value <<= 16;
@@ -496,7 +496,7 @@ namespace ServiceToolTestPlatform {
             value = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
             value <<= 16;
             value = Conversions.ToLong(Operators.AddObject(value, Module1.DataTextFileTable.Rows[14][6]));
-            myTimeSpan = new TimeSpan(10000000 * value);
+            myTimeSpan = new TimeSpan(TimeSpan.TicksPerSecond * value);
             Module1.DataTextFileTable.Rows[13][6] = myTimeSpan.Days.ToString("00") + ":" + myTimeSpan.Hours.ToString("00") + ":" + myTimeSpan.Minutes.ToString("00") + ":" + myTimeSpan.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[13][7] = "Total Power Used";
             value = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);

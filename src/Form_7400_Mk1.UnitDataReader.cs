@@ -760,7 +760,7 @@ namespace ServiceToolTestPlatform
 
             Module1.DataTextFileTable.Rows[117][27] = "Run Time";
             for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][27] = new TimeSpan(unchecked(10000000L * BlackBox[xFIndex - 118, 40])).Hours.ToString("00") + ":" + new TimeSpan(unchecked(10000000L * BlackBox[xFIndex - 118, 40])).Minutes.ToString("00") + ":" + new TimeSpan(unchecked(10000000L * BlackBox[xFIndex - 118, 40])).Seconds.ToString("00");
+                Module1.DataTextFileTable.Rows[xFIndex][27] = new TimeSpan(unchecked(TimeSpan.TicksPerSecond * BlackBox[xFIndex - 118, 40])).Hours.ToString("00") + ":" + new TimeSpan(unchecked(TimeSpan.TicksPerSecond * BlackBox[xFIndex - 118, 40])).Minutes.ToString("00") + ":" + new TimeSpan(unchecked(TimeSpan.TicksPerSecond * BlackBox[xFIndex - 118, 40])).Seconds.ToString("00");
 
             Module1.DataTextFileTable.Rows[117][28] = "Used Power";
             for (var xFIndex = 118; xFIndex <= 217; xFIndex++)

@@ -38,7 +38,7 @@ namespace ServiceToolTestPlatform
 
         private static string Duration(long Seconds)
         {
-            var time = new TimeSpan(10000000L * Seconds);
+            var time = new TimeSpan(TimeSpan.TicksPerSecond * Seconds);
             return time.Days.ToString("00") + ":" + time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00");
         }
 

@@ -452,7 +452,7 @@ namespace ServiceToolTestPlatform
 				RegisterPair = GlobalParameters[33];
 				RegisterPair <<= 16;
 				RegisterPair += GlobalParameters[32];
-				RunTime = new TimeSpan(10000000L * RegisterPair);
+				RunTime = new TimeSpan(TimeSpan.TicksPerSecond * RegisterPair);
 				Module1.DataTextFileTable.Rows[ThisNewRow][20] = RunTime.Days.ToString("00") + ":" + RunTime.Hours.ToString("00") + ":" + RunTime.Minutes.ToString("00") + ":" + RunTime.Seconds.ToString("00");
 				RegisterPair = GlobalParameters[35];
 				RegisterPair <<= 16;

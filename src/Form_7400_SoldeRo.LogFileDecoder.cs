@@ -275,7 +275,7 @@ namespace ServiceToolTestPlatform
             long timeUsedSeconds = BMSLogParameters[19];
             timeUsedSeconds = timeUsedSeconds << 16;
             timeUsedSeconds = timeUsedSeconds + BMSLogParameters[18];
-            var time = new TimeSpan(10000000 * timeUsedSeconds);
+            var time = new TimeSpan(TimeSpan.TicksPerSecond * timeUsedSeconds);
             Module1.DataTextFileTable.Rows[4][13] = time.Days.ToString("00") + ":" + time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[5][12] = "Power Used";
             registerPair = BMSLogParameters[21];
@@ -334,7 +334,7 @@ namespace ServiceToolTestPlatform
             registerPair = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
             registerPair = registerPair << 16;
             registerPair = Conversions.ToLong(Operators.AddObject(registerPair, Module1.DataTextFileTable.Rows[14][6]));
-            time = new TimeSpan(10000000 * registerPair);
+            time = new TimeSpan(TimeSpan.TicksPerSecond * registerPair);
             Module1.DataTextFileTable.Rows[13][6] = time.Days.ToString("00") + ":" + time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00");
             Module1.DataTextFileTable.Rows[13][7] = "Total Power Used";
             registerPair = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][9]);
