@@ -10,28 +10,28 @@ namespace ServiceToolTestPlatform
         {
             try
             {
-                BlackBoxPowerFactorText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][17]);
-                BlackBoxBattVoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][27]);
-                BlackBoxBattVoltsText1.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][30]);
-                BlackBoxBattVoltsText2.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][35]);
-                BlackBoxBattVoltsText3.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][40]);
-                BlackBoxBattVoltsText4.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][45]);
-                BlackBoxBattCurrText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][28]);
-                BlackBoxBattCurrText1.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][31]);
-                BlackBoxBattCurrText2.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][36]);
-                BlackBoxBattCurrText3.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][41]);
-                BlackBoxBattCurrText4.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][46]);
-                BlackBoxBattLevelText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][29]);
-                BlackBoxBattLevelText1.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][32]);
-                BlackBoxBattLevelText2.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][37]);
-                BlackBoxBattLevelText3.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][42]);
-                BlackBoxBattLevelText4.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][47]);
-                BlackBoxBattModeText1.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][33]);
-                BlackBoxBattModeText2.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][38]);
-                BlackBoxBattModeText3.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][43]);
-                BlackBoxBattModeText4.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][48]);
+                BlackBoxPowerFactorText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][17]);
+                BlackBoxBattVoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][27]);
+                BlackBoxBattVoltsText1.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][30]);
+                BlackBoxBattVoltsText2.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][35]);
+                BlackBoxBattVoltsText3.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][40]);
+                BlackBoxBattVoltsText4.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][45]);
+                BlackBoxBattCurrText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][28]);
+                BlackBoxBattCurrText1.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][31]);
+                BlackBoxBattCurrText2.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][36]);
+                BlackBoxBattCurrText3.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][41]);
+                BlackBoxBattCurrText4.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][46]);
+                BlackBoxBattLevelText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][29]);
+                BlackBoxBattLevelText1.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][32]);
+                BlackBoxBattLevelText2.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][37]);
+                BlackBoxBattLevelText3.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][42]);
+                BlackBoxBattLevelText4.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][47]);
+                BlackBoxBattModeText1.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][33]);
+                BlackBoxBattModeText2.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][38]);
+                BlackBoxBattModeText3.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][43]);
+                BlackBoxBattModeText4.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][48]);
 
-                int errorStatus = Conversions.ToInteger(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][34]);
+                int errorStatus = Conversions.ToInteger(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][34]);
                 BlackBoxBattStatusRadio11.Checked = false;
                 BlackBoxBattStatusRadio12.Checked = false;
                 BlackBoxBattStatusRadio13.Checked = false;
@@ -280,7 +280,7 @@ namespace ServiceToolTestPlatform
                     }
                 }
 
-                errorStatus = Conversions.ToInteger(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][39]);
+                errorStatus = Conversions.ToInteger(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][39]);
                 BlackBoxBattStatusRadio21.Checked = false;
                 BlackBoxBattStatusRadio22.Checked = false;
                 BlackBoxBattStatusRadio23.Checked = false;
@@ -529,7 +529,7 @@ namespace ServiceToolTestPlatform
                     }
                 }
 
-                errorStatus = Conversions.ToInteger(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][44]);
+                errorStatus = Conversions.ToInteger(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][44]);
                 BlackBoxBattStatusRadio31.Checked = false;
                 BlackBoxBattStatusRadio32.Checked = false;
                 BlackBoxBattStatusRadio33.Checked = false;
@@ -778,7 +778,7 @@ namespace ServiceToolTestPlatform
                     }
                 }
 
-                errorStatus = Conversions.ToInteger(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][49]);
+                errorStatus = Conversions.ToInteger(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][49]);
                 BlackBoxBattStatusRadio41.Checked = false;
                 BlackBoxBattStatusRadio42.Checked = false;
                 BlackBoxBattStatusRadio43.Checked = false;
@@ -1027,12 +1027,12 @@ namespace ServiceToolTestPlatform
                     }
                 }
 
-                BlackBoxIGBT1TempText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][20]);
-                BlackBoxIGBT2TempText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][21]);
-                BlackBoxDCVoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][4]);
-                BlackBoxSupplyVoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][22]);
-                BlackBoxEF1VoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][18]);
-                BlackBoxEF2VoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][19]);
+                BlackBoxIGBT1TempText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][20]);
+                BlackBoxIGBT2TempText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][21]);
+                BlackBoxDCVoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][4]);
+                BlackBoxSupplyVoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][22]);
+                BlackBoxEF1VoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][18]);
+                BlackBoxEF2VoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][19]);
 
                 if (ARUInstalled | Show270Data)
                 {
@@ -1052,38 +1052,38 @@ namespace ServiceToolTestPlatform
                 }
                 if (ARUInstalled)
                 {
-                    BlackBoxTRUVoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][25]);
-                    BlackBoxTRUCurrText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][26]);
+                    BlackBoxTRUVoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][25]);
+                    BlackBoxTRUCurrText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][26]);
                 }
                 if (Show270Data)
                 {
-                    BlackBoxTRUVoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][50]);
-                    BlackBoxTRUCurrText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][51]);
+                    BlackBoxTRUVoltsText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][50]);
+                    BlackBoxTRUCurrText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][51]);
                 }
 
-                BlackBoxEngineModeText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][52]);
-                BlackBoxEngineCurrentText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][53]);
-                BlackBoxEngineHoursText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][54]);
-                BlackBoxEngineFaultText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][55]);
-                BlackBoxEngineFuelText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][56]);
-                BlackBoxOutVoltAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][5]);
-                BlackBoxOutVoltBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][6]);
-                BlackBoxOutVoltCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][7]);
-                BlackBoxOutCurrAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][11]);
-                BlackBoxOutCurrBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][12]);
-                BlackBoxOutCurrCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][13]);
-                BlackBoxActPowerAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][14]);
-                BlackBoxActPowerBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][15]);
-                BlackBoxActPowerCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][16]);
+                BlackBoxEngineModeText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][52]);
+                BlackBoxEngineCurrentText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][53]);
+                BlackBoxEngineHoursText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][54]);
+                BlackBoxEngineFaultText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][55]);
+                BlackBoxEngineFuelText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][56]);
+                BlackBoxOutVoltAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][5]);
+                BlackBoxOutVoltBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][6]);
+                BlackBoxOutVoltCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][7]);
+                BlackBoxOutCurrAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][11]);
+                BlackBoxOutCurrBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][12]);
+                BlackBoxOutCurrCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][13]);
+                BlackBoxActPowerAText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][14]);
+                BlackBoxActPowerBText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][15]);
+                BlackBoxActPowerCText.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][16]);
 
                 byte bits1;
                 byte bits2;
                 byte bits3;
                 byte bits4;
-                bits1 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][23], 255));
+                bits1 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][23], 255));
                 try
                 {
-                    bits2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][23], 8), 255));
+                    bits2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][23], 8), 255));
                 }
 
                 catch (Exception ex)
@@ -1095,7 +1095,7 @@ namespace ServiceToolTestPlatform
 
                 try
                 {
-                    bits3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][23], 16), 255));
+                    bits3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][23], 16), 255));
                 }
 
                 catch (Exception ex)
@@ -1107,7 +1107,7 @@ namespace ServiceToolTestPlatform
 
                 try
                 {
-                    bits4 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][23], 24), 255));
+                    bits4 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][23], 24), 255));
                 }
 
                 catch (Exception ex)
@@ -1310,10 +1310,10 @@ namespace ServiceToolTestPlatform
                     InStatus24.Checked = false;
                 }
 
-                bits1 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][24], 255));
+                bits1 = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][24], 255));
                 try
                 {
-                    bits2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][24], 8), 255));
+                    bits2 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][24], 8), 255));
                 }
 
                 catch (Exception ex)
@@ -1325,7 +1325,7 @@ namespace ServiceToolTestPlatform
 
                 try
                 {
-                    bits3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][24], 16), 255));
+                    bits3 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][24], 16), 255));
                 }
 
                 catch (Exception ex)
@@ -1337,7 +1337,7 @@ namespace ServiceToolTestPlatform
 
                 try
                 {
-                    bits4 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[checked((int)(unchecked((long)(ComboBox4.SelectedIndex) + 118L)))][24], 24), 255));
+                    bits4 = Conversions.ToByte(Operators.AndObject(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[ComboBox4.SelectedIndex + 118][24], 24), 255));
                 }
 
                 catch (Exception ex)
