@@ -486,14 +486,14 @@ namespace ServiceToolTestPlatform
 
             var blackBoxBit_0 = false;
             var blackBoxAddress = 0;
-            for (var xFIndex = 0; xFIndex <= 99; xFIndex++)
+            for (var record = 0; record <= 99; record++)
             {
-                StatusBarValue = 8 + xFIndex;
+                StatusBarValue = 8 + record;
 
                 if (!blackBoxBit_0)
                 {
                     tempColumn = 0;
-                    if (xFIndex > 0)
+                    if (record > 0)
                         blackBoxAddress += 1;
                     blackBoxBit_0 = true;
                 }
@@ -509,61 +509,61 @@ namespace ServiceToolTestPlatform
                 Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
-                StoreDataLower(4, xFIndex);
+                StoreDataLower(4, record);
             }
 
             Module1.DataTextFileTable.Rows[14][0] = "Record Number";
-            for (var xP1Count = 15; xP1Count <= 114; xP1Count++)
-                Module1.DataTextFileTable.Rows[xP1Count][0] = Conversions.ToString(xP1Count - 14);
+            for (var rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][0] = Conversions.ToString(rowIndex - 14);
 
             Module1.DataTextFileTable.Rows[14][1] = "Date";
             if (Conversions.ToDouble(Module1.TimeDateIndex) == 0)
             {
-                for (var xP1Count = 15; xP1Count <= 114; xP1Count++)
-                    Module1.DataTextFileTable.Rows[xP1Count][1] = Conversions.ToString(PowerLog[xP1Count - 15, 4]) + "/" + PowerLog[xP1Count - 15, 5].ToString().PadLeft(2, '0') + "/" + PowerLog[xP1Count - 15, 3].ToString().PadLeft(2, '0');
+                for (var rowIndex = 15; rowIndex <= 114; rowIndex++)
+                    Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(PowerLog[rowIndex - 15, 4]) + "/" + PowerLog[rowIndex - 15, 5].ToString().PadLeft(2, '0') + "/" + PowerLog[rowIndex - 15, 3].ToString().PadLeft(2, '0');
             }
             else
             {
-                for (var xP1Count = 15; xP1Count <= 114; xP1Count++)
-                    Module1.DataTextFileTable.Rows[xP1Count][1] = Conversions.ToString(PowerLog[xP1Count - 15, 5]) + "/" + PowerLog[xP1Count - 15, 4].ToString().PadLeft(2, '0') + "/" + PowerLog[xP1Count - 15, 3].ToString().PadLeft(2, '0');
+                for (var rowIndex = 15; rowIndex <= 114; rowIndex++)
+                    Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(PowerLog[rowIndex - 15, 5]) + "/" + PowerLog[rowIndex - 15, 4].ToString().PadLeft(2, '0') + "/" + PowerLog[rowIndex - 15, 3].ToString().PadLeft(2, '0');
             }
 
             Module1.DataTextFileTable.Rows[14][2] = "Time";
             if (Conversions.ToDouble(Module1.TimeDateIndex) == 0)
             {
-                for (var xP1Count = 15; xP1Count <= 114; xP1Count++)
-                    Module1.DataTextFileTable.Rows[xP1Count][2] = Module1.ConvertAMPM(Conversions.ToString(PowerLog[xP1Count - 15, 6]), PowerLog[xP1Count - 15, 7].ToString().PadLeft(2, '0'), PowerLog[xP1Count - 15, 8].ToString().PadLeft(2, '0'));
+                for (var rowIndex = 15; rowIndex <= 114; rowIndex++)
+                    Module1.DataTextFileTable.Rows[rowIndex][2] = Module1.ConvertAMPM(Conversions.ToString(PowerLog[rowIndex - 15, 6]), PowerLog[rowIndex - 15, 7].ToString().PadLeft(2, '0'), PowerLog[rowIndex - 15, 8].ToString().PadLeft(2, '0'));
             }
             else
             {
-                for (var xP1Count = 15; xP1Count <= 114; xP1Count++)
-                    Module1.DataTextFileTable.Rows[xP1Count][2] = Conversions.ToString(PowerLog[xP1Count - 15, 6]) + ":" + PowerLog[xP1Count - 15, 7].ToString().PadLeft(2, '0') + ":" + PowerLog[xP1Count - 15, 8].ToString().PadLeft(2, '0');
+                for (var rowIndex = 15; rowIndex <= 114; rowIndex++)
+                    Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(PowerLog[rowIndex - 15, 6]) + ":" + PowerLog[rowIndex - 15, 7].ToString().PadLeft(2, '0') + ":" + PowerLog[rowIndex - 15, 8].ToString().PadLeft(2, '0');
             }
 
 
             Module1.DataTextFileTable.Rows[14][4] = "Total Time (s)";
-            for (var xP1Count = 15; xP1Count <= 114; xP1Count++)
-                Module1.DataTextFileTable.Rows[xP1Count][4] = PowerLog[xP1Count - 15, 10];
+            for (var rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][4] = PowerLog[rowIndex - 15, 10];
 
             Module1.DataTextFileTable.Rows[14][3] = "Total Power (kWh)";
-            for (var xP1Count = 15; xP1Count <= 114; xP1Count++)
-                Module1.DataTextFileTable.Rows[xP1Count][3] = Strings.FormatNumber(PowerLog[xP1Count - 15, 12] / 10d, 1);
+            for (var rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][3] = Strings.FormatNumber(PowerLog[rowIndex - 15, 12] / 10d, 1);
 
             Module1.DataTextFileTable.Rows[14][5] = "0-30kW (s)";
-            for (var xP1Count = 15; xP1Count <= 114; xP1Count++)
-                Module1.DataTextFileTable.Rows[xP1Count][5] = PowerLog[xP1Count - 15, 14];
+            for (var rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][5] = PowerLog[rowIndex - 15, 14];
 
             Module1.DataTextFileTable.Rows[14][6] = "30-60kW (s)";
-            for (var xP1Count = 15; xP1Count <= 114; xP1Count++)
-                Module1.DataTextFileTable.Rows[xP1Count][6] = PowerLog[xP1Count - 15, 16];
+            for (var rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][6] = PowerLog[rowIndex - 15, 16];
 
             Module1.DataTextFileTable.Rows[14][7] = "60-90kW (s)";
-            for (var xP1Count = 15; xP1Count <= 114; xP1Count++)
-                Module1.DataTextFileTable.Rows[xP1Count][7] = PowerLog[xP1Count - 15, 18];
+            for (var rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][7] = PowerLog[rowIndex - 15, 18];
 
             Module1.DataTextFileTable.Rows[14][8] = ">90kW (s)";
-            for (var xP1Count = 15; xP1Count <= 114; xP1Count++)
-                Module1.DataTextFileTable.Rows[xP1Count][8] = PowerLog[xP1Count - 15, 20];
+            for (var rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][8] = PowerLog[rowIndex - 15, 20];
 
             // -----------
             // Black box log
@@ -572,14 +572,14 @@ namespace ServiceToolTestPlatform
 
             blackBoxBit_0 = false;
             blackBoxAddress = 0;
-            for (var xFIndex = 0; xFIndex <= 99; xFIndex++)
+            for (var record = 0; record <= 99; record++)
             {
-                StatusBarValue = 108 + xFIndex;
+                StatusBarValue = 108 + record;
 
                 if (!blackBoxBit_0)
                 {
                     tempColumn = 0;
-                    if (xFIndex > 0)
+                    if (record > 0)
                         blackBoxAddress += 1;
                     blackBoxBit_0 = true;
                 }
@@ -595,7 +595,7 @@ namespace ServiceToolTestPlatform
                 Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
-                StoreDataLower(5, xFIndex);
+                StoreDataLower(5, record);
 
                 tempColumn = tempColumn + 64;
 
@@ -604,537 +604,537 @@ namespace ServiceToolTestPlatform
                 Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
-                StoreDataUpper(5, xFIndex);
+                StoreDataUpper(5, record);
             }
 
             Module1.DataTextFileTable.Rows[116][3] = MaxBlackBox;
 
             Module1.DataTextFileTable.Rows[117][0] = "Record Number";
-            for (var xP1Count = 118; xP1Count <= 217; xP1Count++)
-                Module1.DataTextFileTable.Rows[xP1Count][0] = Conversions.ToString(xP1Count - 117);
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][0] = Conversions.ToString(rowIndex - 117);
 
             Module1.DataTextFileTable.Rows[117][1] = "Date";
             if (Conversions.ToDouble(Module1.TimeDateIndex) == 0)
             {
-                for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                    Module1.DataTextFileTable.Rows[xFIndex][1] = Conversions.ToString(BlackBox[xFIndex - 118, 4]) + "/" + BlackBox[xFIndex - 118, 5].ToString().PadLeft(2, '0') + "/" + BlackBox[xFIndex - 118, 3].ToString().PadLeft(2, '0');
+                for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                    Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(BlackBox[rowIndex - 118, 4]) + "/" + BlackBox[rowIndex - 118, 5].ToString().PadLeft(2, '0') + "/" + BlackBox[rowIndex - 118, 3].ToString().PadLeft(2, '0');
             }
             else
             {
-                for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                    Module1.DataTextFileTable.Rows[xFIndex][1] = Conversions.ToString(BlackBox[xFIndex - 118, 5]) + "/" + BlackBox[xFIndex - 118, 4].ToString().PadLeft(2, '0') + "/" + BlackBox[xFIndex - 118, 3].ToString().PadLeft(2, '0');
+                for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                    Module1.DataTextFileTable.Rows[rowIndex][1] = Conversions.ToString(BlackBox[rowIndex - 118, 5]) + "/" + BlackBox[rowIndex - 118, 4].ToString().PadLeft(2, '0') + "/" + BlackBox[rowIndex - 118, 3].ToString().PadLeft(2, '0');
             }
 
             Module1.DataTextFileTable.Rows[117][2] = "Time";
             if (Conversions.ToDouble(Module1.TimeDateIndex) == 0)
             {
-                for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                    Module1.DataTextFileTable.Rows[xFIndex][2] = Module1.ConvertAMPM(Conversions.ToString(BlackBox[xFIndex - 118, 6]), BlackBox[xFIndex - 118, 7].ToString().PadLeft(2, '0'), BlackBox[xFIndex - 118, 8].ToString().PadLeft(2, '0'));
+                for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                    Module1.DataTextFileTable.Rows[rowIndex][2] = Module1.ConvertAMPM(Conversions.ToString(BlackBox[rowIndex - 118, 6]), BlackBox[rowIndex - 118, 7].ToString().PadLeft(2, '0'), BlackBox[rowIndex - 118, 8].ToString().PadLeft(2, '0'));
             }
             else
             {
-                for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                    Module1.DataTextFileTable.Rows[xFIndex][2] = Conversions.ToString(BlackBox[xFIndex - 118, 6]) + ":" + BlackBox[xFIndex - 118, 7].ToString().PadLeft(2, '0') + ":" + BlackBox[xFIndex - 118, 8].ToString().PadLeft(2, '0');
+                for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                    Module1.DataTextFileTable.Rows[rowIndex][2] = Conversions.ToString(BlackBox[rowIndex - 118, 6]) + ":" + BlackBox[rowIndex - 118, 7].ToString().PadLeft(2, '0') + ":" + BlackBox[rowIndex - 118, 8].ToString().PadLeft(2, '0');
             }
 
             Module1.DataTextFileTable.Rows[117][3] = "Error";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][3] = GetFaultText(Conversions.ToString(BlackBox[xFIndex - 118, 9]));
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][3] = GetFaultText(Conversions.ToString(BlackBox[rowIndex - 118, 9]));
 
             Module1.DataTextFileTable.Rows[117][4] = "DC Link Volts";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][4] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 10]) / 4.6523, 0) + " V";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][4] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 10]) / 4.6523, 0) + " V";
 
             Module1.DataTextFileTable.Rows[117][5] = "DC Link Ripple";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][5] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 13]) / 4.6523, 0) + " V";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][5] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 13]) / 4.6523, 0) + " V";
 
             Module1.DataTextFileTable.Rows[117][6] = "Inverter Current A";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][6] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 15]) / 3.12, 0) + " A";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][6] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 15]) / 3.12, 0) + " A";
 
             Module1.DataTextFileTable.Rows[117][7] = "Inverter Current B";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][7] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 16]) / 3.12, 0) + " A";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][7] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 16]) / 3.12, 0) + " A";
 
             Module1.DataTextFileTable.Rows[117][8] = "Inverter Current C";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][8] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 17]) / 3.12, 0) + " A";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][8] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 17]) / 3.12, 0) + " A";
 
             Module1.DataTextFileTable.Rows[117][9] = "Output Voltage A";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][9] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 19]) / 10.163, 1) + " V";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][9] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 19]) / 10.163, 1) + " V";
 
             Module1.DataTextFileTable.Rows[117][10] = "Output Voltage B";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][10] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 20]) / 10.163, 1) + " V";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][10] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 20]) / 10.163, 1) + " V";
 
             Module1.DataTextFileTable.Rows[117][11] = "Output Voltage C";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][11] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 21]) / 10.163, 1) + " V";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][11] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 21]) / 10.163, 1) + " V";
 
             Module1.DataTextFileTable.Rows[117][12] = "Output Current A";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][12] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 23]) / 3.12, 0) + " A";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][12] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 23]) / 3.12, 0) + " A";
 
             Module1.DataTextFileTable.Rows[117][13] = "Output Current B";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][13] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 24]) / 3.12, 0) + " A";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][13] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 24]) / 3.12, 0) + " A";
 
             Module1.DataTextFileTable.Rows[117][14] = "OUtput Current C";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][14] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 25]) / 3.12, 0) + " A";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][14] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 25]) / 3.12, 0) + " A";
 
             Module1.DataTextFileTable.Rows[117][15] = "Active Power A";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][15] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 27]) / 116.12, 1) + " kW";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][15] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 27]) / 116.12, 1) + " kW";
 
             Module1.DataTextFileTable.Rows[117][16] = "Active Power B";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][16] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 28]) / 116.12, 1) + " kW";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][16] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 28]) / 116.12, 1) + " kW";
 
             Module1.DataTextFileTable.Rows[117][17] = "Active Power C";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][17] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 29]) / 116.12, 1) + " kW";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][17] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 29]) / 116.12, 1) + " kW";
 
             // Frequency
             StatusBarValue = 170;
 
             Module1.DataTextFileTable.Rows[117][18] = "F1 Volts";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][18] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 31]) / 34.174, 0) + " V";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][18] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 31]) / 34.174, 0) + " V";
 
             Module1.DataTextFileTable.Rows[117][19] = "F2 Volts";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][19] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 33]) / 34.174, 0) + " V";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][19] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 33]) / 34.174, 0) + " V";
 
             if (Conversions.ToDouble(Module1.MeasureIndex) == 0)
             {
                 Module1.DataTextFileTable.Rows[117][20] = "IGBT1 Temperature";
-                for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                    Module1.DataTextFileTable.Rows[xFIndex][20] = Strings.FormatNumber(unchecked(Convert.ToDouble(BlackBox[xFIndex - 118, 35]) / 10), 0) + "°C";
+                for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                    Module1.DataTextFileTable.Rows[rowIndex][20] = Strings.FormatNumber(unchecked(Convert.ToDouble(BlackBox[rowIndex - 118, 35]) / 10), 0) + "°C";
 
                 Module1.DataTextFileTable.Rows[117][21] = "IGBT2 Temperature";
-                for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                    Module1.DataTextFileTable.Rows[xFIndex][21] = Strings.FormatNumber(unchecked(Convert.ToDouble(BlackBox[xFIndex - 118, 36]) / 10), 0) + "°C";
+                for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                    Module1.DataTextFileTable.Rows[rowIndex][21] = Strings.FormatNumber(unchecked(Convert.ToDouble(BlackBox[rowIndex - 118, 36]) / 10), 0) + "°C";
             }
             else
             {
                 Module1.DataTextFileTable.Rows[117][20] = "IGBT1 Temperature";
-                for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                    Module1.DataTextFileTable.Rows[xFIndex][20] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 35]) * 0.18 + 32d, 0) + "°F";
+                for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                    Module1.DataTextFileTable.Rows[rowIndex][20] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 35]) * 0.18 + 32d, 0) + "°F";
 
                 Module1.DataTextFileTable.Rows[117][21] = "IGBT2 Temperature";
-                for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                    Module1.DataTextFileTable.Rows[xFIndex][21] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 36]) * 0.18 + 32d, 0) + "°F";
+                for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                    Module1.DataTextFileTable.Rows[rowIndex][21] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 36]) * 0.18 + 32d, 0) + "°F";
             }
 
             Module1.DataTextFileTable.Rows[117][22] = "Earth Leakage";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][22] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 37]) / 79.88, 0) + " A";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][22] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 37]) / 79.88, 0) + " A";
 
             Module1.DataTextFileTable.Rows[117][23] = "Supply volts";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][23] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 38]) / 68.23, 1) + " V";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][23] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 38]) / 68.23, 1) + " V";
 
             Module1.DataTextFileTable.Rows[117][24] = "NVS Volts";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][24] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 39]) / 814.8, 0) + " V";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][24] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 39]) / 814.8, 0) + " V";
 
             Module1.DataTextFileTable.Rows[117][25] = "Input Status";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
             {
                 try
                 {
-                    Module1.DataTextFileTable.Rows[xFIndex][25] = Module1.GetValueFromText(Conversions.ToString(BlackBox[xFIndex - 118, 44])) * 65536L + Module1.GetValueFromText(Conversions.ToString(BlackBox[xFIndex - 118, 45]));
+                    Module1.DataTextFileTable.Rows[rowIndex][25] = Module1.GetValueFromText(Conversions.ToString(BlackBox[rowIndex - 118, 44])) * 65536L + Module1.GetValueFromText(Conversions.ToString(BlackBox[rowIndex - 118, 45]));
                 }
                 catch (Exception ex)
                 {
-                    Module1.DataTextFileTable.Rows[xFIndex][25] = 0;
+                    Module1.DataTextFileTable.Rows[rowIndex][25] = 0;
                 }
             }
 
             Module1.DataTextFileTable.Rows[117][26] = "Output Status";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][26] = Module1.GetValueFromText(Conversions.ToString(BlackBox[xFIndex - 118, 47]));
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][26] = Module1.GetValueFromText(Conversions.ToString(BlackBox[rowIndex - 118, 47]));
 
             Module1.DataTextFileTable.Rows[117][27] = "Run Time";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][27] = new TimeSpan(unchecked(TimeSpan.TicksPerSecond * BlackBox[xFIndex - 118, 40])).Hours.ToString("00") + ":" + new TimeSpan(unchecked(TimeSpan.TicksPerSecond * BlackBox[xFIndex - 118, 40])).Minutes.ToString("00") + ":" + new TimeSpan(unchecked(TimeSpan.TicksPerSecond * BlackBox[xFIndex - 118, 40])).Seconds.ToString("00");
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][27] = new TimeSpan(unchecked(TimeSpan.TicksPerSecond * BlackBox[rowIndex - 118, 40])).Hours.ToString("00") + ":" + new TimeSpan(unchecked(TimeSpan.TicksPerSecond * BlackBox[rowIndex - 118, 40])).Minutes.ToString("00") + ":" + new TimeSpan(unchecked(TimeSpan.TicksPerSecond * BlackBox[rowIndex - 118, 40])).Seconds.ToString("00");
 
             Module1.DataTextFileTable.Rows[117][28] = "Used Power";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][28] = Conversions.ToString(BlackBox[xFIndex - 118, 41] / 10.0d) + " kWh";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][28] = Conversions.ToString(BlackBox[rowIndex - 118, 41] / 10.0d) + " kWh";
 
             Module1.DataTextFileTable.Rows[117][29] = "Battery Voltage";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][29] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 62]) / 2.0d, 1) + " V";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][29] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 62]) / 2.0d, 1) + " V";
 
             Module1.DataTextFileTable.Rows[117][30] = "Battery Current";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][30] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 63]) / 2.0d, 1) + " A";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][30] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 63]) / 2.0d, 1) + " A";
 
             Module1.DataTextFileTable.Rows[117][31] = "State of Charge";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][31] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 60]) / 10.0d, 1) + " %";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][31] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 60]) / 10.0d, 1) + " %";
 
             Module1.DataTextFileTable.Rows[117][32] = "Battery 1 Voltage";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][32] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 70]) / 2.0d, 1) + " V";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][32] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 70]) / 2.0d, 1) + " V";
 
             Module1.DataTextFileTable.Rows[117][33] = "Battery 1 Current";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][33] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 71]) / 2.0d, 1) + " A";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][33] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 71]) / 2.0d, 1) + " A";
 
             Module1.DataTextFileTable.Rows[117][34] = "Battery 1 State of Charge";  // SOC/10
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][34] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 73]) / 10.0d, 1) + " %";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][34] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 73]) / 10.0d, 1) + " %";
 
             Module1.DataTextFileTable.Rows[117][35] = "Battery 1 Mode";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
             {
-                switch (BlackBox[xFIndex - 118, 75])
+                switch (BlackBox[rowIndex - 118, 75])
                 {
                     case 0:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][35] = "0: Initializing";
+                            Module1.DataTextFileTable.Rows[rowIndex][35] = "0: Initializing";
                             break;
                         }
 
                     case 1:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][35] = "1: Ready For Use";
+                            Module1.DataTextFileTable.Rows[rowIndex][35] = "1: Ready For Use";
                             break;
                         }
 
                     case 2:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][35] = "2: Discharging";
+                            Module1.DataTextFileTable.Rows[rowIndex][35] = "2: Discharging";
                             break;
                         }
 
                     case 3:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][35] = "3: Charging";
+                            Module1.DataTextFileTable.Rows[rowIndex][35] = "3: Charging";
                             break;
                         }
 
                     case 4:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][35] = "4: Charge Completed";
+                            Module1.DataTextFileTable.Rows[rowIndex][35] = "4: Charge Completed";
                             break;
                         }
 
                     case 5:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][35] = "5: Fault";
+                            Module1.DataTextFileTable.Rows[rowIndex][35] = "5: Fault";
                             break;
                         }
 
                     case 6:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][35] = "6: Shutdown Initialized";
+                            Module1.DataTextFileTable.Rows[rowIndex][35] = "6: Shutdown Initialized";
                             break;
                         }
 
                     case 7:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][35] = "7: Ready for Shutdown";
+                            Module1.DataTextFileTable.Rows[rowIndex][35] = "7: Ready for Shutdown";
                             break;
                         }
 
                     default:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][35] = BlackBox[xFIndex - 118, 75];
+                            Module1.DataTextFileTable.Rows[rowIndex][35] = BlackBox[rowIndex - 118, 75];
                             break;
                         }
                 }
             }
 
             Module1.DataTextFileTable.Rows[117][36] = "Battery 1 Status";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][36] = BlackBox[xFIndex - 118, 76];
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][36] = BlackBox[rowIndex - 118, 76];
 
             Module1.DataTextFileTable.Rows[117][37] = "Battery 1 Temperature";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
             {
                 if (Conversions.ToDouble(Module1.MeasureIndex) == 0)
                 {
-                    Module1.DataTextFileTable.Rows[xFIndex][37] = Strings.FormatNumber(BlackBox[xFIndex - 118, 77] / 2d, 0) + "°C";
+                    Module1.DataTextFileTable.Rows[rowIndex][37] = Strings.FormatNumber(BlackBox[rowIndex - 118, 77] / 2d, 0) + "°C";
                 }
                 else
                 {
-                    Module1.DataTextFileTable.Rows[xFIndex][37] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 77]) * 0.9 + 32d, 0) + "°F";
+                    Module1.DataTextFileTable.Rows[rowIndex][37] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 77]) * 0.9 + 32d, 0) + "°F";
                 }
             }
 
             Module1.DataTextFileTable.Rows[117][38] = "Battery 2 Voltage";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][38] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 80]) / 2.0d, 1) + " V";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][38] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 80]) / 2.0d, 1) + " V";
 
             Module1.DataTextFileTable.Rows[117][39] = "Battery 2 Current";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][39] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 81]) / 2.0d, 1) + " A";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][39] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 81]) / 2.0d, 1) + " A";
 
             Module1.DataTextFileTable.Rows[117][40] = "Battery 2 State of Charge";  // SOC/10
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][40] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 83]) / 10.0d, 1) + " %";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][40] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 83]) / 10.0d, 1) + " %";
 
             Module1.DataTextFileTable.Rows[117][41] = "Battery 2 Mode";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
             {
-                switch (BlackBox[xFIndex - 118, 85])
+                switch (BlackBox[rowIndex - 118, 85])
                 {
                     case 0:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][41] = "0: Initializing";
+                            Module1.DataTextFileTable.Rows[rowIndex][41] = "0: Initializing";
                             break;
                         }
 
                     case 1:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][41] = "1: Ready For Use";
+                            Module1.DataTextFileTable.Rows[rowIndex][41] = "1: Ready For Use";
                             break;
                         }
 
                     case 2:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][41] = "2: Discharging";
+                            Module1.DataTextFileTable.Rows[rowIndex][41] = "2: Discharging";
                             break;
                         }
 
                     case 3:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][41] = "3: Charging";
+                            Module1.DataTextFileTable.Rows[rowIndex][41] = "3: Charging";
                             break;
                         }
 
                     case 4:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][41] = "4: Charge Completed";
+                            Module1.DataTextFileTable.Rows[rowIndex][41] = "4: Charge Completed";
                             break;
                         }
 
                     case 5:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][41] = "5: Fault";
+                            Module1.DataTextFileTable.Rows[rowIndex][41] = "5: Fault";
                             break;
                         }
 
                     case 6:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][41] = "6: Shutdown Initialized";
+                            Module1.DataTextFileTable.Rows[rowIndex][41] = "6: Shutdown Initialized";
                             break;
                         }
 
                     case 7:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][41] = "7: Ready for Shutdown";
+                            Module1.DataTextFileTable.Rows[rowIndex][41] = "7: Ready for Shutdown";
                             break;
                         }
 
                     default:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][41] = BlackBox[xFIndex - 118, 85];
+                            Module1.DataTextFileTable.Rows[rowIndex][41] = BlackBox[rowIndex - 118, 85];
                             break;
                         }
                 }
             }
 
             Module1.DataTextFileTable.Rows[117][42] = "Battery 2 Status Code";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][42] = BlackBox[xFIndex - 118, 86];
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][42] = BlackBox[rowIndex - 118, 86];
 
             Module1.DataTextFileTable.Rows[117][43] = "Battery 2 Temperature";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
             {
                 if (Conversions.ToDouble(Module1.MeasureIndex) == 0)
                 {
-                    Module1.DataTextFileTable.Rows[xFIndex][43] = Strings.FormatNumber(BlackBox[xFIndex - 118, 87] / 2d, 0) + "°C";
+                    Module1.DataTextFileTable.Rows[rowIndex][43] = Strings.FormatNumber(BlackBox[rowIndex - 118, 87] / 2d, 0) + "°C";
                 }
                 else
                 {
-                    Module1.DataTextFileTable.Rows[xFIndex][43] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 87]) * 0.9 + 32d, 0) + "°F";
+                    Module1.DataTextFileTable.Rows[rowIndex][43] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 87]) * 0.9 + 32d, 0) + "°F";
                 }
             }
 
             Module1.DataTextFileTable.Rows[117][44] = "Battery 3 Voltage";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][44] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 90]) / 2.0d, 1) + " V";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][44] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 90]) / 2.0d, 1) + " V";
 
             Module1.DataTextFileTable.Rows[117][45] = "Battery 3 Current";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][45] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 91]) / 2.0d, 1) + " A";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][45] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 91]) / 2.0d, 1) + " A";
 
             Module1.DataTextFileTable.Rows[117][46] = "Battery 3 State of Charge";  // SOC/10
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][46] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 93]) / 10.0d, 1) + " %";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][46] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 93]) / 10.0d, 1) + " %";
 
             Module1.DataTextFileTable.Rows[117][47] = "Battery 3 Mode";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
             {
-                switch (BlackBox[xFIndex - 118, 95])
+                switch (BlackBox[rowIndex - 118, 95])
                 {
                     case 0:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][47] = "0: Initializing";
+                            Module1.DataTextFileTable.Rows[rowIndex][47] = "0: Initializing";
                             break;
                         }
 
                     case 1:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][47] = "1: Ready For Use";
+                            Module1.DataTextFileTable.Rows[rowIndex][47] = "1: Ready For Use";
                             break;
                         }
 
                     case 2:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][47] = "2: Discharging";
+                            Module1.DataTextFileTable.Rows[rowIndex][47] = "2: Discharging";
                             break;
                         }
 
                     case 3:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][47] = "3: Charging";
+                            Module1.DataTextFileTable.Rows[rowIndex][47] = "3: Charging";
                             break;
                         }
 
                     case 4:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][47] = "4: Charge Completed";
+                            Module1.DataTextFileTable.Rows[rowIndex][47] = "4: Charge Completed";
                             break;
                         }
 
                     case 5:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][47] = "5: Fault";
+                            Module1.DataTextFileTable.Rows[rowIndex][47] = "5: Fault";
                             break;
                         }
 
                     case 6:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][47] = "6: Shutdown Initialized";
+                            Module1.DataTextFileTable.Rows[rowIndex][47] = "6: Shutdown Initialized";
                             break;
                         }
 
                     case 7:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][47] = "7: Ready for Shutdown";
+                            Module1.DataTextFileTable.Rows[rowIndex][47] = "7: Ready for Shutdown";
                             break;
                         }
 
                     default:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][47] = BlackBox[xFIndex - 118, 95];
+                            Module1.DataTextFileTable.Rows[rowIndex][47] = BlackBox[rowIndex - 118, 95];
                             break;
                         }
                 }
             }
 
             Module1.DataTextFileTable.Rows[117][48] = "Battery 3 Status Code";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][48] = BlackBox[xFIndex - 118, 96];
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][48] = BlackBox[rowIndex - 118, 96];
 
             Module1.DataTextFileTable.Rows[117][49] = "Battery 3 Temperature";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
             {
                 if (Conversions.ToDouble(Module1.MeasureIndex) == 0)
                 {
-                    Module1.DataTextFileTable.Rows[xFIndex][49] = Strings.FormatNumber(BlackBox[xFIndex - 118, 97] / 2d, 0) + "°C";
+                    Module1.DataTextFileTable.Rows[rowIndex][49] = Strings.FormatNumber(BlackBox[rowIndex - 118, 97] / 2d, 0) + "°C";
                 }
                 else
                 {
-                    Module1.DataTextFileTable.Rows[xFIndex][49] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 97]) * 0.9 + 32d, 0) + "°F";
+                    Module1.DataTextFileTable.Rows[rowIndex][49] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 97]) * 0.9 + 32d, 0) + "°F";
                 }
             }
 
             Module1.DataTextFileTable.Rows[117][50] = "Battery 4 Voltage";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][50] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 100]) / 2.0d, 1) + " V";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][50] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 100]) / 2.0d, 1) + " V";
 
             Module1.DataTextFileTable.Rows[117][51] = "Battery 4 Current";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][51] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 101]) / 2.0d, 1) + " A";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][51] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 101]) / 2.0d, 1) + " A";
 
             Module1.DataTextFileTable.Rows[117][52] = "Battery 4 State of Charge";  // SOC/10
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][52] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 103]) / 10.0d, 1) + " %";
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][52] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 103]) / 10.0d, 1) + " %";
 
             Module1.DataTextFileTable.Rows[117][53] = "Battery 4 Mode";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
             {
-                switch (BlackBox[xFIndex - 118, 105])
+                switch (BlackBox[rowIndex - 118, 105])
                 {
                     case 0:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][53] = "0: Initializing";
+                            Module1.DataTextFileTable.Rows[rowIndex][53] = "0: Initializing";
                             break;
                         }
 
                     case 1:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][53] = "1: Ready For Use";
+                            Module1.DataTextFileTable.Rows[rowIndex][53] = "1: Ready For Use";
                             break;
                         }
 
                     case 2:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][53] = "2: Discharging";
+                            Module1.DataTextFileTable.Rows[rowIndex][53] = "2: Discharging";
                             break;
                         }
 
                     case 3:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][53] = "3: Charging";
+                            Module1.DataTextFileTable.Rows[rowIndex][53] = "3: Charging";
                             break;
                         }
 
                     case 4:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][53] = "4: Charge Completed";
+                            Module1.DataTextFileTable.Rows[rowIndex][53] = "4: Charge Completed";
                             break;
                         }
 
                     case 5:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][53] = "5: Fault";
+                            Module1.DataTextFileTable.Rows[rowIndex][53] = "5: Fault";
                             break;
                         }
 
                     case 6:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][53] = "6: Shutdown Initialized";
+                            Module1.DataTextFileTable.Rows[rowIndex][53] = "6: Shutdown Initialized";
                             break;
                         }
 
                     case 7:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][53] = "7: Ready for Shutdown";
+                            Module1.DataTextFileTable.Rows[rowIndex][53] = "7: Ready for Shutdown";
                             break;
                         }
 
                     default:
                         {
-                            Module1.DataTextFileTable.Rows[xFIndex][53] = BlackBox[xFIndex - 118, 105];
+                            Module1.DataTextFileTable.Rows[rowIndex][53] = BlackBox[rowIndex - 118, 105];
                             break;
                         }
                 }
             }
 
             Module1.DataTextFileTable.Rows[117][54] = "Battery 4 Status Code";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
-                Module1.DataTextFileTable.Rows[xFIndex][54] = BlackBox[xFIndex - 118, 106];
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][54] = BlackBox[rowIndex - 118, 106];
 
             Module1.DataTextFileTable.Rows[117][55] = "Battery 4 Temperature";
-            for (var xFIndex = 118; xFIndex <= 217; xFIndex++)
+            for (var rowIndex = 118; rowIndex <= 217; rowIndex++)
             {
                 if (Conversions.ToDouble(Module1.MeasureIndex) == 0)
                 {
-                    Module1.DataTextFileTable.Rows[xFIndex][55] = Strings.FormatNumber(BlackBox[xFIndex - 118, 107] / 2d, 0) + "°C";
+                    Module1.DataTextFileTable.Rows[rowIndex][55] = Strings.FormatNumber(BlackBox[rowIndex - 118, 107] / 2d, 0) + "°C";
                 }
                 else
                 {
-                    Module1.DataTextFileTable.Rows[xFIndex][55] = Strings.FormatNumber(Convert.ToDouble(BlackBox[xFIndex - 118, 107]) * 0.9 + 32d, 0) + "°F";
+                    Module1.DataTextFileTable.Rows[rowIndex][55] = Strings.FormatNumber(Convert.ToDouble(BlackBox[rowIndex - 118, 107]) * 0.9 + 32d, 0) + "°F";
                 }
             }
 
