@@ -292,24 +292,24 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[6][13] = Module1.DataTextFileTable.Rows[11][4];
 
             // Build BMSLogParameters from rows 216 and 217 columns 0..127
-            for (int ind = 0; ind <= 127; ind++)
+            for (int column = 0; column <= 127; column++)
             {
-                if (Information.IsDBNull(RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[216][ind])))
+                if (Information.IsDBNull(RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[216][column])))
                 {
-                    BMSLogParameters[ind] = 0;
+                    BMSLogParameters[column] = 0;
                 }
                 else
                 {
-                    BMSLogParameters[ind] = Convert.ToInt32(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[216][ind]));
+                    BMSLogParameters[column] = Convert.ToInt32(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[216][column]));
                 }
 
-                if (Information.IsDBNull(RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[217][ind])))
+                if (Information.IsDBNull(RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[217][column])))
                 {
-                    BMSLogParameters[ind + 128] = 0;
+                    BMSLogParameters[column + 128] = 0;
                 }
                 else
                 {
-                    BMSLogParameters[ind + 128] = Convert.ToInt32(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[217][ind]));
+                    BMSLogParameters[column + 128] = Convert.ToInt32(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[217][column]));
                 }
             }
 
@@ -558,10 +558,10 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[11][7] = "";
             Module1.DataTextFileTable.Rows[11][9] = "";
             Module1.DataTextFileTable.Rows[11][10] = "";
-            for (int ind = 11; ind <= 127; ind++)
+            for (int column = 11; column <= 127; column++)
             {
-                Module1.DataTextFileTable.Rows[10][ind] = "";
-                Module1.DataTextFileTable.Rows[11][ind] = "";
+                Module1.DataTextFileTable.Rows[10][column] = "";
+                Module1.DataTextFileTable.Rows[11][column] = "";
             }
 
             // Power Log section
@@ -590,36 +590,36 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString(value / 10.0d) + " kWh";
             }
 
-            for (int rr = 15; rr <= 114; rr++)
-                Module1.DataTextFileTable.Rows[rr][0] = (rr - 14);
+            for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][0] = (rowIndex - 14);
 
             Module1.DataTextFileTable.Rows[14][0] = "Record Number";
             Module1.DataTextFileTable.Rows[14][1] = "Date";
 
             if (Module1.TimeDateIndex == 0)
             {
-                for (int rr = 15; rr <= 114; rr++)
+                for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
                 {
-                    Module1.DataTextFileTable.Rows[rr][1] =
+                    Module1.DataTextFileTable.Rows[rowIndex][1] =
                         Operators.ConcatenateObject(
                             Operators.ConcatenateObject(
                                 Operators.ConcatenateObject(
-                                    Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[rr][4], "/"),
-                                    Module1.DataTextFileTable.Rows[rr][5].ToString().PadLeft(2, '0')), "/"),
-                            Module1.DataTextFileTable.Rows[rr][3].ToString().PadLeft(2, '0'));
+                                    Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[rowIndex][4], "/"),
+                                    Module1.DataTextFileTable.Rows[rowIndex][5].ToString().PadLeft(2, '0')), "/"),
+                            Module1.DataTextFileTable.Rows[rowIndex][3].ToString().PadLeft(2, '0'));
                 }
             }
             else
             {
-                for (int rr = 15; rr <= 114; rr++)
+                for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
                 {
-                    Module1.DataTextFileTable.Rows[rr][1] =
+                    Module1.DataTextFileTable.Rows[rowIndex][1] =
                         Operators.ConcatenateObject(
                             Operators.ConcatenateObject(
                                 Operators.ConcatenateObject(
-                                    Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[rr][5], "/"),
-                                    Module1.DataTextFileTable.Rows[rr][4].ToString().PadLeft(2, '0')), "/"),
-                            Module1.DataTextFileTable.Rows[rr][3].ToString().PadLeft(2, '0'));
+                                    Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[rowIndex][5], "/"),
+                                    Module1.DataTextFileTable.Rows[rowIndex][4].ToString().PadLeft(2, '0')), "/"),
+                            Module1.DataTextFileTable.Rows[rowIndex][3].ToString().PadLeft(2, '0'));
                 }
             }
 
@@ -627,57 +627,57 @@ namespace ServiceToolTestPlatform
 
             if (Module1.TimeDateIndex == 0)
             {
-                for (int rr = 15; rr <= 114; rr++)
+                for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
                 {
-                    Module1.DataTextFileTable.Rows[rr][2] =
-                        Module1.ConvertAMPM(Conversions.ToString(Module1.DataTextFileTable.Rows[rr][6]),
-                            Module1.DataTextFileTable.Rows[rr][7].ToString().PadLeft(2, '0'),
-                            Module1.DataTextFileTable.Rows[rr][8].ToString().PadLeft(2, '0'));
+                    Module1.DataTextFileTable.Rows[rowIndex][2] =
+                        Module1.ConvertAMPM(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]),
+                            Module1.DataTextFileTable.Rows[rowIndex][7].ToString().PadLeft(2, '0'),
+                            Module1.DataTextFileTable.Rows[rowIndex][8].ToString().PadLeft(2, '0'));
                 }
             }
             else
             {
-                for (int rr = 15; rr <= 114; rr++)
+                for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
                 {
-                    Module1.DataTextFileTable.Rows[rr][2] =
+                    Module1.DataTextFileTable.Rows[rowIndex][2] =
                         Operators.ConcatenateObject(
                             Operators.ConcatenateObject(
                                 Operators.ConcatenateObject(
-                                    Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[rr][6], ":"),
-                                    Module1.DataTextFileTable.Rows[rr][7].ToString().PadLeft(2, '0')), ":"),
-                            Module1.DataTextFileTable.Rows[rr][8].ToString().PadLeft(2, '0'));
+                                    Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[rowIndex][6], ":"),
+                                    Module1.DataTextFileTable.Rows[rowIndex][7].ToString().PadLeft(2, '0')), ":"),
+                            Module1.DataTextFileTable.Rows[rowIndex][8].ToString().PadLeft(2, '0'));
                 }
             }
 
             Module1.DataTextFileTable.Rows[14][4] = "Total Time (s)";
 
-            for (int rr = 15; rr <= 114; rr++)
-                Module1.DataTextFileTable.Rows[rr][4] = Module1.DataTextFileTable.Rows[rr][10];
+            for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][4] = Module1.DataTextFileTable.Rows[rowIndex][10];
 
             Module1.DataTextFileTable.Rows[14][3] = "Total Power (kWh)";
 
-            for (int rr = 15; rr <= 114; rr++)
-                Module1.DataTextFileTable.Rows[rr][3] = Strings.FormatNumber((object)decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rr][12]), new decimal(10L)), 1);
+            for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][3] = Strings.FormatNumber((object)decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][12]), new decimal(10L)), 1);
 
             Module1.DataTextFileTable.Rows[14][5] = "0-30kW (s)";
 
-            for (int rr = 15; rr <= 114; rr++)
-                Module1.DataTextFileTable.Rows[rr][5] = Module1.DataTextFileTable.Rows[rr][14];
+            for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][5] = Module1.DataTextFileTable.Rows[rowIndex][14];
 
             Module1.DataTextFileTable.Rows[14][6] = "30-60kW (s)";
 
-            for (int rr = 15; rr <= 114; rr++)
-                Module1.DataTextFileTable.Rows[rr][6] = Module1.DataTextFileTable.Rows[rr][16];
+            for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][6] = Module1.DataTextFileTable.Rows[rowIndex][16];
 
             Module1.DataTextFileTable.Rows[14][7] = "60-90kW (s)";
 
-            for (int rr = 15; rr <= 114; rr++)
-                Module1.DataTextFileTable.Rows[rr][7] = Module1.DataTextFileTable.Rows[rr][18];
+            for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][7] = Module1.DataTextFileTable.Rows[rowIndex][18];
 
             Module1.DataTextFileTable.Rows[14][8] = ">90kW (s)";
 
-            for (int rr = 15; rr <= 114; rr++)
-                Module1.DataTextFileTable.Rows[rr][8] = Module1.DataTextFileTable.Rows[rr][20];
+            for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][8] = Module1.DataTextFileTable.Rows[rowIndex][20];
 
             for (int c = 9; c <= 127; c++)
             {
