@@ -51,12 +51,12 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[2][0] = "Unit Type";
 
             {
-                var cond = Module1.DataTextFileTable.Rows[10][7];
-                if (Operators.ConditionalCompareObjectEqual(cond, 769, false))
+                var unitTypeCode = Module1.DataTextFileTable.Rows[10][7];
+                if (Operators.ConditionalCompareObjectEqual(unitTypeCode, 769, false))
                 {
                     Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output";
                 }
-                else if (Operators.ConditionalCompareObjectEqual(cond, 770, false))
+                else if (Operators.ConditionalCompareObjectEqual(unitTypeCode, 770, false))
                 {
                     Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Dual Output";
                 }
@@ -71,14 +71,14 @@ namespace ServiceToolTestPlatform
             IDParameters[8] = Conversions.ToInteger(Module1.DataTextFileTable.Rows[10][8]);
 
             {
-                var cond = Module1.DataTextFileTable.Rows[10][8];
-                if (Operators.ConditionalCompareObjectEqual(cond, 5, false))
+                var powerRatingCode = Module1.DataTextFileTable.Rows[10][8];
+                if (Operators.ConditionalCompareObjectEqual(powerRatingCode, 5, false))
                     Module1.DataTextFileTable.Rows[3][1] = "120 kVA";
-                else if (Operators.ConditionalCompareObjectEqual(cond, 6, false))
+                else if (Operators.ConditionalCompareObjectEqual(powerRatingCode, 6, false))
                     Module1.DataTextFileTable.Rows[3][1] = "140 kVA";
-                else if (Operators.ConditionalCompareObjectEqual(cond, 7, false))
+                else if (Operators.ConditionalCompareObjectEqual(powerRatingCode, 7, false))
                     Module1.DataTextFileTable.Rows[3][1] = "160 kVA";
-                else if (Operators.ConditionalCompareObjectEqual(cond, 8, false))
+                else if (Operators.ConditionalCompareObjectEqual(powerRatingCode, 8, false))
                     Module1.DataTextFileTable.Rows[3][1] = "180 kVA";
                 else
                     Module1.DataTextFileTable.Rows[3][1] = "Unknown kVA";
@@ -263,12 +263,12 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[1][12] = "IP Mode";
 
             {
-                var cond = Module1.DataTextFileTable.Rows[11][13];
-                if (Operators.ConditionalCompareObjectEqual(cond, 0, false))
+                var ipModeCode = Module1.DataTextFileTable.Rows[11][13];
+                if (Operators.ConditionalCompareObjectEqual(ipModeCode, 0, false))
                     Module1.DataTextFileTable.Rows[1][13] = "Disabled";
-                else if (Operators.ConditionalCompareObjectEqual(cond, 1, false))
+                else if (Operators.ConditionalCompareObjectEqual(ipModeCode, 1, false))
                     Module1.DataTextFileTable.Rows[1][13] = "Manual";
-                else if (Operators.ConditionalCompareObjectEqual(cond, 2, false))
+                else if (Operators.ConditionalCompareObjectEqual(ipModeCode, 2, false))
                     Module1.DataTextFileTable.Rows[1][13] = "DHCP";
             }
 
