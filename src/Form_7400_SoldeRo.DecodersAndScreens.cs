@@ -72,55 +72,55 @@ namespace ServiceToolTestPlatform
         // workspace for data storage
         private void StoreDataLower(int SelectData, int ArrayLocation)
         {
-            int tempnum;
+            int value;
             int i = 0;
             int j = 9;
 
             for (i = 0; i <= 64; i += 1)
             {
-                tempnum = System.Convert.ToInt32(((Module1.InStream[j]) * 256) + ((Module1.InStream[j + 1])));
+                value = System.Convert.ToInt32(((Module1.InStream[j]) * 256) + ((Module1.InStream[j + 1])));
                 j += 2;
 
                 switch (SelectData)
                 {
                     case 1:
                         {
-                            GlobalParameters[i] = tempnum;
+                            GlobalParameters[i] = value;
                             break;
                         }
                     case 2:
                         {
-                            SetupParameters[i] = tempnum;
+                            SetupParameters[i] = value;
                             break;
                         }
                     case 3:
                         {
-                            IDParameters[i] = tempnum;
+                            IDParameters[i] = value;
                             break;
                         }
                     case 4:
                         {
-                            PowerLog[ArrayLocation, i] = tempnum;
+                            PowerLog[ArrayLocation, i] = value;
                             break;
                         }
                     case 5:
                         {
-                            BlackBox[ArrayLocation, i] = tempnum;
+                            BlackBox[ArrayLocation, i] = value;
                             break;
                         }
                     case 6:
                         {
-                            BMSParameters[i] = tempnum;
+                            BMSParameters[i] = value;
                             break;
                         }
                     case 7:
                         {
-                            BMSLogParameters[i] = tempnum;
+                            BMSLogParameters[i] = value;
                             break;
                         }
                     case 8:
                         {
-                            BMSLogParameters[128 + i] = tempnum;
+                            BMSLogParameters[128 + i] = value;
                             break;
                         }
                 }
@@ -130,50 +130,50 @@ namespace ServiceToolTestPlatform
         // workspace for data storage
         private void StoreDataUpper(int SelectData, int ArrayLocation)
         {
-            int tempnum;
+            int value;
             int i = 0;
             int j = 9;
 
             for (i = 0; i <= 64; i += 1)
             {
-                tempnum = System.Convert.ToInt32(((Module1.InStream[j]) * 256) + ((Module1.InStream[j + 1])));
+                value = System.Convert.ToInt32(((Module1.InStream[j]) * 256) + ((Module1.InStream[j + 1])));
                 j += 2;
 
                 switch (SelectData)
                 {
                     case 1:
                         {
-                            GlobalParameters[64 + i] = tempnum;
+                            GlobalParameters[64 + i] = value;
                             break;
                         }
                     case 2:
                         {
-                            SetupParameters[64 + i] = tempnum;
+                            SetupParameters[64 + i] = value;
                             break;
                         }
                     case 3:
                         {
-                            IDParameters[64 + i] = tempnum;
+                            IDParameters[64 + i] = value;
                             break;
                         }
                     case 5:
                         {
-                            BlackBox[ArrayLocation, 64 + i] = tempnum;
+                            BlackBox[ArrayLocation, 64 + i] = value;
                             break;
                         }
                     case 6:
                         {
-                            BMSParameters[64 + i] = tempnum;
+                            BMSParameters[64 + i] = value;
                             break;
                         }
                     case 7:
                         {
-                            BMSLogParameters[64 + i] = tempnum;
+                            BMSLogParameters[64 + i] = value;
                             break;
                         }
                     case 8:
                         {
-                            BMSLogParameters[192 + i] = tempnum;
+                            BMSLogParameters[192 + i] = value;
                             break;
                         }
                 }
