@@ -124,7 +124,7 @@ namespace ServiceToolTestPlatform {
             // Setup Values
             Module1.DataTextFileTable.Rows[0][3] = "SETUP VALUES";
             os_id_lsb = Conversions.ToByte(Operators.AndObject(Module1.DataTextFileTable.Rows[11][0], 255));
-            byte sw_lsb = Conversions.ToByte(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8));
+            byte setupWord0HighByte = Conversions.ToByte(Operators.RightShiftObject(Module1.DataTextFileTable.Rows[11][0], 8));
             Module1.DataTextFileTable.Rows[1][3] = "Interlock Bypassed";
             if ((os_id_lsb & 0x10) == 0x10) {
                 Module1.DataTextFileTable.Rows[1][4] = "Yes";
@@ -134,7 +134,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[2][3] = "GPU Enabled";
-            if ((sw_lsb & 1) == 1) {
+            if ((setupWord0HighByte & 1) == 1) {
                 Module1.DataTextFileTable.Rows[2][4] = "Yes";
             }
             else {
@@ -142,7 +142,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[3][3] = "Aircraft Connector Insertion";
-            if ((sw_lsb & 2) == 2) {
+            if ((setupWord0HighByte & 2) == 2) {
                 Module1.DataTextFileTable.Rows[3][4] = "Disabled";
             }
             else {
@@ -150,7 +150,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[4][3] = "Plug Temp";
-            if ((sw_lsb & 8) == 8) {
+            if ((setupWord0HighByte & 8) == 8) {
                 Module1.DataTextFileTable.Rows[4][4] = "Normally Closed";
             }
             else {
@@ -158,7 +158,7 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[5][3] = "Output Mode";
-            if ((sw_lsb & 16) == 16) {
+            if ((setupWord0HighByte & 16) == 16) {
                 Module1.DataTextFileTable.Rows[5][4] = "Single Use";
             }
             else {
