@@ -48,20 +48,20 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[1][0] = "Serial Number";
             Module1.DataTextFileTable.Rows[1][1] = ((Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.AddObject(Module1.DataTextFileTable.Rows[10][4], Operators.MultiplyObject(Module1.DataTextFileTable.Rows[10][5], 65536)), "/"), Module1.DataTextFileTable.Rows[10][3]), "."), Module1.DataTextFileTable.Rows[10][6])));
             Module1.DataTextFileTable.Rows[2][0] = "Unit Type";
-            object msw_ut = Module1.DataTextFileTable.Rows[10][7];
-            if (Operators.ConditionalCompareObjectEqual(msw_ut, 0x0301, false)) {
+            object unitTypeCode = Module1.DataTextFileTable.Rows[10][7];
+            if (Operators.ConditionalCompareObjectEqual(unitTypeCode, 0x0301, false)) {
                 Module1.DataTextFileTable.Rows[2][1] = "7400: Single 400Hz Output";
                 ARUInstalled = false;
             }
-            else if (Operators.ConditionalCompareObjectEqual(msw_ut, 0x0302, false)) {
+            else if (Operators.ConditionalCompareObjectEqual(unitTypeCode, 0x0302, false)) {
                 Module1.DataTextFileTable.Rows[2][1] = "7400: Dual 400Hz Output";
                 ARUInstalled = false;
             }
-            else if (Operators.ConditionalCompareObjectEqual(msw_ut, 0x0303, false)) {
+            else if (Operators.ConditionalCompareObjectEqual(unitTypeCode, 0x0303, false)) {
                 Module1.DataTextFileTable.Rows[2][1] = "7400: Single 400Hz Output with TRU";
                 ARUInstalled = true;
             }
-            else if (Operators.ConditionalCompareObjectEqual(msw_ut, 0x0304, false)) {
+            else if (Operators.ConditionalCompareObjectEqual(unitTypeCode, 0x0304, false)) {
                 Module1.DataTextFileTable.Rows[2][1] = "7400: Single 400Hz Output with ARU";
                 ARUInstalled = true;
             }
@@ -71,29 +71,29 @@ namespace ServiceToolTestPlatform {
             }
 
             Module1.DataTextFileTable.Rows[3][0] = "Power Rating";
-            object msw_pr = Module1.DataTextFileTable.Rows[10][8];
-            if (Operators.ConditionalCompareObjectEqual(msw_pr, 1, false)) {
+            object powerRatingCode = Module1.DataTextFileTable.Rows[10][8];
+            if (Operators.ConditionalCompareObjectEqual(powerRatingCode, 1, false)) {
                 Module1.DataTextFileTable.Rows[3][1] = "30 kVA";
             }
-            else if (Operators.ConditionalCompareObjectEqual(msw_pr, 2, false)) {
+            else if (Operators.ConditionalCompareObjectEqual(powerRatingCode, 2, false)) {
                 Module1.DataTextFileTable.Rows[3][1] = "45 kVA";
             }
-            else if (Operators.ConditionalCompareObjectEqual(msw_pr, 3, false)) {
+            else if (Operators.ConditionalCompareObjectEqual(powerRatingCode, 3, false)) {
                 Module1.DataTextFileTable.Rows[3][1] = "60 kVA";
             }
-            else if (Operators.ConditionalCompareObjectEqual(msw_pr, 4, false)) {
+            else if (Operators.ConditionalCompareObjectEqual(powerRatingCode, 4, false)) {
                 Module1.DataTextFileTable.Rows[3][1] = "90 kVA";
             }
-            else if (Operators.ConditionalCompareObjectEqual(msw_pr, 5, false)) {
+            else if (Operators.ConditionalCompareObjectEqual(powerRatingCode, 5, false)) {
                 Module1.DataTextFileTable.Rows[3][1] = "120 kVA";
             }
 
             Module1.DataTextFileTable.Rows[4][0] = "ARU Rating";
-            object msw_ar = Module1.DataTextFileTable.Rows[10][58];
-            if (Operators.ConditionalCompareObjectEqual(msw_ar, 1, false)) {
+            object aruRatingCode = Module1.DataTextFileTable.Rows[10][58];
+            if (Operators.ConditionalCompareObjectEqual(aruRatingCode, 1, false)) {
                 Module1.DataTextFileTable.Rows[4][1] = "400 A";
             }
-            else if (Operators.ConditionalCompareObjectEqual(msw_ar, 0, false)) {
+            else if (Operators.ConditionalCompareObjectEqual(aruRatingCode, 0, false)) {
                 Module1.DataTextFileTable.Rows[4][1] = "600 A";
             }
             else {
@@ -208,14 +208,14 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[5][9] = "ARU Current Calibration";
             Module1.DataTextFileTable.Rows[5][10] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][51])) / 32768, 3);
             Module1.DataTextFileTable.Rows[6][9] = "ARU Interlock Bypassed";
-            object msw_aru_status = Module1.DataTextFileTable.Rows[11][38];
-            if (Operators.ConditionalCompareObjectEqual(msw_aru_status, 0, false)) {
+            object aruInterlockSetting = Module1.DataTextFileTable.Rows[11][38];
+            if (Operators.ConditionalCompareObjectEqual(aruInterlockSetting, 0, false)) {
                 Module1.DataTextFileTable.Rows[6][10] = "Enabled";
             }
-            else if (Operators.ConditionalCompareObjectEqual(msw_aru_status, 1, false)) {
+            else if (Operators.ConditionalCompareObjectEqual(aruInterlockSetting, 1, false)) {
                 Module1.DataTextFileTable.Rows[6][10] = "Bypassed";
             }
-            else if (Operators.ConditionalCompareObjectEqual(msw_aru_status, 2, false)) {
+            else if (Operators.ConditionalCompareObjectEqual(aruInterlockSetting, 2, false)) {
                 Module1.DataTextFileTable.Rows[6][10] = "Disabled";
             }
 
@@ -297,14 +297,14 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[5][13] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][60])) / 1, 0) + " A";
             Module1.DataTextFileTable.Rows[0][15] = "NETWORK";
             Module1.DataTextFileTable.Rows[1][15] = "IP Mode";
-            object msw_ip_mode = Module1.DataTextFileTable.Rows[11][13];
-            if (Operators.ConditionalCompareObjectEqual(msw_ip_mode, 0, false)) {
+            object ipModeCode = Module1.DataTextFileTable.Rows[11][13];
+            if (Operators.ConditionalCompareObjectEqual(ipModeCode, 0, false)) {
                 Module1.DataTextFileTable.Rows[1][16] = "Disabled";
             }
-            else if (Operators.ConditionalCompareObjectEqual(msw_ip_mode, 1, false)) {
+            else if (Operators.ConditionalCompareObjectEqual(ipModeCode, 1, false)) {
                 Module1.DataTextFileTable.Rows[1][16] = "Manual";
             }
-            else if (Operators.ConditionalCompareObjectEqual(msw_ip_mode, 2, false)) {
+            else if (Operators.ConditionalCompareObjectEqual(ipModeCode, 2, false)) {
                 Module1.DataTextFileTable.Rows[1][16] = "DHCP";
             }
 
