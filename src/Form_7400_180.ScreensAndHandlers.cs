@@ -39,7 +39,7 @@ namespace ServiceToolTestPlatform
             // Start to store data to buffer
             for (i = 0; i <= 64; i++)
             {
-                value = Convert.ToInt32(((int)Module1.InStream[byteIndex] * 256) + ((int)Module1.InStream[byteIndex + 1]));
+                value = Convert.ToInt32((Module1.InStream[byteIndex] * 256) + (Module1.InStream[byteIndex + 1]));
                 byteIndex += 2;
                 switch (SelectData)
                 {
@@ -85,7 +85,7 @@ namespace ServiceToolTestPlatform
             int byteIndex = 9;
             for (i = 0; i <= 64; i++)
             {
-                value = Convert.ToInt32(((int)Module1.InStream[byteIndex] * 256) + ((int)Module1.InStream[byteIndex + 1]));
+                value = Convert.ToInt32((Module1.InStream[byteIndex] * 256) + (Module1.InStream[byteIndex + 1]));
                 byteIndex += 2;
                 switch (SelectData)
                 {

@@ -15,7 +15,7 @@ namespace ServiceToolTestPlatform
             // Start to store data to buffer
             for (i = 0; i <= 64; i++)
             {
-                value = Convert.ToInt32(((int)Module1.InStream[offset] * 256) + ((int)Module1.InStream[offset + 1]));
+                value = Convert.ToInt32((Module1.InStream[offset] * 256) + (Module1.InStream[offset + 1]));
                 offset += 2;
                 switch (SelectData)
                 {
@@ -61,7 +61,7 @@ namespace ServiceToolTestPlatform
             int offset = 9;
             for (i = 0; i <= 64; i++)
             {
-                value = Convert.ToInt32(((int)Module1.InStream[offset] * 256) + ((int)Module1.InStream[offset + 1]));
+                value = Convert.ToInt32((Module1.InStream[offset] * 256) + (Module1.InStream[offset + 1]));
                 offset += 2;
                 switch (SelectData)
                 {
