@@ -169,8 +169,8 @@ namespace ServiceToolTestPlatform {
         #endregion
         
         private string GetFaultText(string FaultNumber) {
-            int i = (int)Math.Round(Conversion.Val(FaultNumber));
-            switch (i) {
+            int FaultCode = (int)Math.Round(Conversion.Val(FaultNumber));
+            switch (FaultCode) {
                 case 0:
                     return Convert.ToString(0);
                 case 100:

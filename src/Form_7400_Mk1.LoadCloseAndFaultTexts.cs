@@ -134,10 +134,10 @@ namespace ServiceToolTestPlatform
 
         private string GetFaultText(string FaultNumber)
         {
-            int FaultVal = (int)Math.Round(Conversion.Val(FaultNumber));
+            int FaultCode = (int)Math.Round(Conversion.Val(FaultNumber));
             string FaultText;
 
-            switch (FaultVal)
+            switch (FaultCode)
             {
                 case 0:
                     {

@@ -23,7 +23,7 @@ namespace ServiceToolTestPlatform
             // as 0. Math.Round uses banker's rounding, so "4500.5" becomes 4500 and "4501.5"
             // becomes 4502. The checked cast throws OverflowException when the value lies outside
             // the int range, for example "99999999999", rather than wrapping into some other case.
-            int FaultInt = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(FaultNumber)));
+            int FaultCode = checked((int)Math.Round(Microsoft.VisualBasic.Conversion.Val(FaultNumber)));
             object functionReturnValue;
             // Within each phase-qualified family the last digit is a bit mask over the phases: 1
             // is A, 2 is B, 4 is C, and sums give the combinations. For example 3005 = 3000 + 1 +
@@ -31,7 +31,7 @@ namespace ServiceToolTestPlatform
             // base code with last digit 0 has no phase text. Cases are written A, B, C, then
             // pairs, so 4 comes before 3, 5 and 6; switch order has no effect on which case
             // matches.
-            switch (FaultInt) {
+            switch (FaultCode) {
                 // Code 0 is the only case that returns a bare "0" with no description, whatever
                 // form the input took. Inputs such as "", "0.4" or non-numeric text also parse to
                 // 0 and therefore yield "0", not "Undefined Error".
