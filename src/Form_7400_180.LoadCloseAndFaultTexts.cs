@@ -174,401 +174,401 @@ namespace ServiceToolTestPlatform {
                 case 0:
                     return Convert.ToString(0);
                 case 100:
-                    return Convert.ToString(FaultNumber + ": Logging Unsuccessful");
+                    return FaultNumber + ": Logging Unsuccessful";
                 case 200:
-                    return Convert.ToString(FaultNumber + ": Control Board Failure");
+                    return FaultNumber + ": Control Board Failure";
                 case 201:
-                    return Convert.ToString(FaultNumber + ": Control Board Failure");
+                    return FaultNumber + ": Control Board Failure";
                 case 202:
-                    return Convert.ToString(FaultNumber + ": Wrong Software Version");
+                    return FaultNumber + ": Wrong Software Version";
                 case 250:
-                    return Convert.ToString(FaultNumber + ": Update Failed");
+                    return FaultNumber + ": Update Failed";
                 case 300:
-                    return Convert.ToString(FaultNumber + ": Control Voltage Low");
+                    return FaultNumber + ": Control Voltage Low";
                 case 350:
-                    return Convert.ToString(FaultNumber + ": F1 or F2 Fuse Blown");
+                    return FaultNumber + ": F1 or F2 Fuse Blown";
                 case 400:
-                    return Convert.ToString(FaultNumber + ": Emergency Stop Activated");
+                    return FaultNumber + ": Emergency Stop Activated";
                 case 500:
-                    return Convert.ToString(FaultNumber + ": ADC1 Control Board ADC1 Failure");
+                    return FaultNumber + ": ADC1 Control Board ADC1 Failure";
                 case 501:
-                    return Convert.ToString(FaultNumber + ": ADC1 Control Board ADC1 Failure, Phase A");
+                    return FaultNumber + ": ADC1 Control Board ADC1 Failure, Phase A";
                 case 502:
-                    return Convert.ToString(FaultNumber + ": ADC1 Control Board ADC1 Failure, Phase B");
+                    return FaultNumber + ": ADC1 Control Board ADC1 Failure, Phase B";
                 case 504:
-                    return Convert.ToString(FaultNumber + ": ADC1 Control Board ADC1 Failure, Phase C");
+                    return FaultNumber + ": ADC1 Control Board ADC1 Failure, Phase C";
                 case 503:
-                    return Convert.ToString(FaultNumber + ": ADC1 Control Board ADC1 Failure, Phases A & B");
+                    return FaultNumber + ": ADC1 Control Board ADC1 Failure, Phases A & B";
                 case 505:
-                    return Convert.ToString(FaultNumber + ": ADC1 Control Board ADC1 Failure, Phases A & C");
+                    return FaultNumber + ": ADC1 Control Board ADC1 Failure, Phases A & C";
                 case 506:
-                    return Convert.ToString(FaultNumber + ": ADC1 Control Board ADC1 Failure, Phases B & C");
+                    return FaultNumber + ": ADC1 Control Board ADC1 Failure, Phases B & C";
                 case 507:
-                    return Convert.ToString(FaultNumber + ": ADC1 Control Board ADC1 Failure, Phases A, B, & C");
+                    return FaultNumber + ": ADC1 Control Board ADC1 Failure, Phases A, B, & C";
                 case 600:
-                    return Convert.ToString(FaultNumber + ": ADC2 Control Board ADC2 Failure");
+                    return FaultNumber + ": ADC2 Control Board ADC2 Failure";
                 case 601:
-                    return Convert.ToString(FaultNumber + ": ADC1 Control Board ADC2 Failure, Phase A");
+                    return FaultNumber + ": ADC1 Control Board ADC2 Failure, Phase A";
                 case 602:
-                    return Convert.ToString(FaultNumber + ": ADC1 Control Board ADC2 Failure, Phase B");
+                    return FaultNumber + ": ADC1 Control Board ADC2 Failure, Phase B";
                 case 604:
-                    return Convert.ToString(FaultNumber + ": ADC1 Control Board ADC2 Failure, Phase C");
+                    return FaultNumber + ": ADC1 Control Board ADC2 Failure, Phase C";
                 case 603:
-                    return Convert.ToString(FaultNumber + ": ADC1 Control Board ADC2 Failure, Phases A & B");
+                    return FaultNumber + ": ADC1 Control Board ADC2 Failure, Phases A & B";
                 case 605:
-                    return Convert.ToString(FaultNumber + ": ADC1 Control Board ADC2 Failure, Phases A & C");
+                    return FaultNumber + ": ADC1 Control Board ADC2 Failure, Phases A & C";
                 case 606:
-                    return Convert.ToString(FaultNumber + ": ADC1 Control Board ADC2 Failure, Phases B & C");
+                    return FaultNumber + ": ADC1 Control Board ADC2 Failure, Phases B & C";
                 case 607:
-                    return Convert.ToString(FaultNumber + ": ADC1 Control Board ADC2 Failure, Phases A, B, & C");
+                    return FaultNumber + ": ADC1 Control Board ADC2 Failure, Phases A, B, & C";
                 case 700:
-                    return Convert.ToString(FaultNumber + ": Control Board Battery Failure");
+                    return FaultNumber + ": Control Board Battery Failure";
                 case 750:
-                    return Convert.ToString(FaultNumber + ": Real-Time Clock Not Set");
+                    return FaultNumber + ": Real-Time Clock Not Set";
                 case 800:
-                    return Convert.ToString(FaultNumber + ": Input Voltage Too Low");
+                    return FaultNumber + ": Input Voltage Too Low";
                 case 900:
-                    return Convert.ToString(FaultNumber + ": Input Voltage Too High");
+                    return FaultNumber + ": Input Voltage Too High";
                 case 1000:
-                    return Convert.ToString(FaultNumber + ": Softstart Failure");
+                    return FaultNumber + ": Softstart Failure";
                 case 1100:
-                    return Convert.ToString(FaultNumber + ": DC Voltage Too Low");
+                    return FaultNumber + ": DC Voltage Too Low";
                 case 1200:
-                    return Convert.ToString(FaultNumber + ": DC Voltage Too High");
+                    return FaultNumber + ": DC Voltage Too High";
                 case 1300:
-                    return Convert.ToString(FaultNumber + ": DC Capacitor Sharing Error");
+                    return FaultNumber + ": DC Capacitor Sharing Error";
                 case 1400:
-                    return Convert.ToString(FaultNumber + ": DC Ripple Too High");
+                    return FaultNumber + ": DC Ripple Too High";
                 case 1450:
-                    return Convert.ToString(FaultNumber + ": Battery Voltage Too High");
+                    return FaultNumber + ": Battery Voltage Too High";
                 case 1501:
-                    return Convert.ToString(FaultNumber + ": Inverter Temp Too High");
+                    return FaultNumber + ": Inverter Temp Too High";
                 case 1502:
-                    return Convert.ToString(FaultNumber + ": Inverter Temp Too High");
+                    return FaultNumber + ": Inverter Temp Too High";
                 case 2000:
-                    return Convert.ToString(FaultNumber + ": Gate Voltage Error");
+                    return FaultNumber + ": Gate Voltage Error";
                 case 3000:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too High");
+                    return FaultNumber + ": Output Voltage Too High";
                 case 3001:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too High, Phase A");
+                    return FaultNumber + ": Output Voltage Too High, Phase A";
                 case 3002:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too High, Phase B");
+                    return FaultNumber + ": Output Voltage Too High, Phase B";
                 case 3004:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too High, Phase C");
+                    return FaultNumber + ": Output Voltage Too High, Phase C";
                 case 3003:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too High, Phases A & B");
+                    return FaultNumber + ": Output Voltage Too High, Phases A & B";
                 case 3005:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too High, Phases A & C");
+                    return FaultNumber + ": Output Voltage Too High, Phases A & C";
                 case 3006:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too High, Phases B & C");
+                    return FaultNumber + ": Output Voltage Too High, Phases B & C";
                 case 3007:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too High, Phases A, B, & C");
+                    return FaultNumber + ": Output Voltage Too High, Phases A, B, & C";
                 case 3500:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too Low");
+                    return FaultNumber + ": Output Voltage Too Low";
                 case 3501:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too Low, Phase A");
+                    return FaultNumber + ": Output Voltage Too Low, Phase A";
                 case 3502:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too Low, Phase B");
+                    return FaultNumber + ": Output Voltage Too Low, Phase B";
                 case 3504:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too Low, Phase C");
+                    return FaultNumber + ": Output Voltage Too Low, Phase C";
                 case 3503:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too Low, Phases A & B");
+                    return FaultNumber + ": Output Voltage Too Low, Phases A & B";
                 case 3505:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too Low, Phases A & C");
+                    return FaultNumber + ": Output Voltage Too Low, Phases A & C";
                 case 3506:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too Low, Phases B & C");
+                    return FaultNumber + ": Output Voltage Too Low, Phases B & C";
                 case 3507:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too Low, Phases A, B, & C");
+                    return FaultNumber + ": Output Voltage Too Low, Phases A, B, & C";
                 case 3900:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 110% - 60 min");
+                    return FaultNumber + ": Overload: I > 110% - 60 min";
                 case 3901:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 110% - 60 min, Phase A");
+                    return FaultNumber + ": Overload: I > 110% - 60 min, Phase A";
                 case 3902:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 110% - 60 min, Phase B");
+                    return FaultNumber + ": Overload: I > 110% - 60 min, Phase B";
                 case 3904:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 110% - 60 min, Phase C");
+                    return FaultNumber + ": Overload: I > 110% - 60 min, Phase C";
                 case 3903:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 110% - 60 min, Phases A & B");
+                    return FaultNumber + ": Overload: I > 110% - 60 min, Phases A & B";
                 case 3905:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 110% - 60 min, Phases A & C");
+                    return FaultNumber + ": Overload: I > 110% - 60 min, Phases A & C";
                 case 3906:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 110% - 60 min, Phases B & C");
+                    return FaultNumber + ": Overload: I > 110% - 60 min, Phases B & C";
                 case 3907:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 110% - 60 min, Phases A, B, & C");
+                    return FaultNumber + ": Overload: I > 110% - 60 min, Phases A, B, & C";
                 case 4000:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < I < 110% - 600 S");
+                    return FaultNumber + ": Overload: 100% < I < 110% - 600 S";
                 case 4001:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < I < 110% - 600 S, Phase A");
+                    return FaultNumber + ": Overload: 100% < I < 110% - 600 S, Phase A";
                 case 4002:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < I < 110% - 600 S, Phase B");
+                    return FaultNumber + ": Overload: 100% < I < 110% - 600 S, Phase B";
                 case 4004:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < I < 110% - 600 S, Phase C");
+                    return FaultNumber + ": Overload: 100% < I < 110% - 600 S, Phase C";
                 case 4003:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < I < 110% - 600 S, Phases A & B");
+                    return FaultNumber + ": Overload: 100% < I < 110% - 600 S, Phases A & B";
                 case 4005:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < I < 110% - 600 S, Phases A & C");
+                    return FaultNumber + ": Overload: 100% < I < 110% - 600 S, Phases A & C";
                 case 4006:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < I < 110% - 600 S, Phases B & C");
+                    return FaultNumber + ": Overload: 100% < I < 110% - 600 S, Phases B & C";
                 case 4007:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < I < 110% - 600 S, Phases A, B, & C");
+                    return FaultNumber + ": Overload: 100% < I < 110% - 600 S, Phases A, B, & C";
                 case 4100:
-                    return Convert.ToString(FaultNumber + ": Overload: 110% < I < 125% - 300 S");
+                    return FaultNumber + ": Overload: 110% < I < 125% - 300 S";
                 case 4101:
-                    return Convert.ToString(FaultNumber + ": Overload: 110% < I < 125% - 300 S, Phase A");
+                    return FaultNumber + ": Overload: 110% < I < 125% - 300 S, Phase A";
                 case 4102:
-                    return Convert.ToString(FaultNumber + ": Overload: 110% < I < 125% - 300 S, Phase B");
+                    return FaultNumber + ": Overload: 110% < I < 125% - 300 S, Phase B";
                 case 4104:
-                    return Convert.ToString(FaultNumber + ": Overload: 110% < I < 125% - 300 S, Phase C");
+                    return FaultNumber + ": Overload: 110% < I < 125% - 300 S, Phase C";
                 case 4103:
-                    return Convert.ToString(FaultNumber + ": Overload: 110% < I < 125% - 300 S, Phases A & B");
+                    return FaultNumber + ": Overload: 110% < I < 125% - 300 S, Phases A & B";
                 case 4105:
-                    return Convert.ToString(FaultNumber + ": Overload: 110% < I < 125% - 300 S, Phases A & C");
+                    return FaultNumber + ": Overload: 110% < I < 125% - 300 S, Phases A & C";
                 case 4106:
-                    return Convert.ToString(FaultNumber + ": Overload: 110% < I < 125% - 300 S, Phases B & C");
+                    return FaultNumber + ": Overload: 110% < I < 125% - 300 S, Phases B & C";
                 case 4107:
-                    return Convert.ToString(FaultNumber + ": Overload: 110% < I < 125% - 300 S, Phases A, B, & C");
+                    return FaultNumber + ": Overload: 110% < I < 125% - 300 S, Phases A, B, & C";
                 case 4200:
-                    return Convert.ToString(FaultNumber + ": Overload: 125% < I < 140% - 10 S");
+                    return FaultNumber + ": Overload: 125% < I < 140% - 10 S";
                 case 4201:
-                    return Convert.ToString(FaultNumber + ": Overload: 125% < I < 140% - 10 S, Phase A");
+                    return FaultNumber + ": Overload: 125% < I < 140% - 10 S, Phase A";
                 case 4202:
-                    return Convert.ToString(FaultNumber + ": Overload: 125% < I < 140% - 10 S, Phase B");
+                    return FaultNumber + ": Overload: 125% < I < 140% - 10 S, Phase B";
                 case 4204:
-                    return Convert.ToString(FaultNumber + ": Overload: 125% < I < 140% - 10 S, Phase C");
+                    return FaultNumber + ": Overload: 125% < I < 140% - 10 S, Phase C";
                 case 4203:
-                    return Convert.ToString(FaultNumber + ": Overload: 125% < I < 140% - 10 S, Phases A & B");
+                    return FaultNumber + ": Overload: 125% < I < 140% - 10 S, Phases A & B";
                 case 4205:
-                    return Convert.ToString(FaultNumber + ": Overload: 125% < I < 140% - 10 S, Phases A & C");
+                    return FaultNumber + ": Overload: 125% < I < 140% - 10 S, Phases A & C";
                 case 4206:
-                    return Convert.ToString(FaultNumber + ": Overload: 125% < I < 140% - 10 S, Phases B & C");
+                    return FaultNumber + ": Overload: 125% < I < 140% - 10 S, Phases B & C";
                 case 4207:
-                    return Convert.ToString(FaultNumber + ": Overload: 125% < I < 140% - 10 S, Phases A, B, & C");
+                    return FaultNumber + ": Overload: 125% < I < 140% - 10 S, Phases A, B, & C";
                 case 4300:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < I < 200% - 2 S");
+                    return FaultNumber + ": Overload: 140% < I < 200% - 2 S";
                 case 4301:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < I < 200% - 2 S, Phase A");
+                    return FaultNumber + ": Overload: 140% < I < 200% - 2 S, Phase A";
                 case 4302:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < I < 200% - 2 S, Phase B");
+                    return FaultNumber + ": Overload: 140% < I < 200% - 2 S, Phase B";
                 case 4304:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < I < 200% - 2 S, Phase C");
+                    return FaultNumber + ": Overload: 140% < I < 200% - 2 S, Phase C";
                 case 4303:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < I < 200% - 2 S, Phases A & B");
+                    return FaultNumber + ": Overload: 140% < I < 200% - 2 S, Phases A & B";
                 case 4305:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < I < 200% - 2 S, Phases A & C");
+                    return FaultNumber + ": Overload: 140% < I < 200% - 2 S, Phases A & C";
                 case 4306:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < I < 200% - 2 S, Phases B & C");
+                    return FaultNumber + ": Overload: 140% < I < 200% - 2 S, Phases B & C";
                 case 4307:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < I < 200% - 2 S, Phases A, B, & C");
+                    return FaultNumber + ": Overload: 140% < I < 200% - 2 S, Phases A, B, & C";
                 case 4400:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 200%");
+                    return FaultNumber + ": Overload: I > 200%";
                 case 4401:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 200%, Phase A");
+                    return FaultNumber + ": Overload: I > 200%, Phase A";
                 case 4402:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 200%, Phase B");
+                    return FaultNumber + ": Overload: I > 200%, Phase B";
                 case 4404:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 200%, Phase C");
+                    return FaultNumber + ": Overload: I > 200%, Phase C";
                 case 4403:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 200%, Phases A & B");
+                    return FaultNumber + ": Overload: I > 200%, Phases A & B";
                 case 4405:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 200%, Phases A & C");
+                    return FaultNumber + ": Overload: I > 200%, Phases A & C";
                 case 4406:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 200%, Phases B & C");
+                    return FaultNumber + ": Overload: I > 200%, Phases B & C";
                 case 4407:
-                    return Convert.ToString(FaultNumber + ": Overload: I > 200%, Phases A, B, & C");
+                    return FaultNumber + ": Overload: I > 200%, Phases A, B, & C";
                 case 4050:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < P < 140% - 600 S");
+                    return FaultNumber + ": Overload: 100% < P < 140% - 600 S";
                 case 4051:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < P < 140% - 600 S, Phase A");
+                    return FaultNumber + ": Overload: 100% < P < 140% - 600 S, Phase A";
                 case 4052:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < P < 140% - 600 S, Phase B");
+                    return FaultNumber + ": Overload: 100% < P < 140% - 600 S, Phase B";
                 case 4054:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < P < 140% - 600 S, Phase C");
+                    return FaultNumber + ": Overload: 100% < P < 140% - 600 S, Phase C";
                 case 4053:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < P < 140% - 600 S, Phases A & B");
+                    return FaultNumber + ": Overload: 100% < P < 140% - 600 S, Phases A & B";
                 case 4055:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < P < 140% - 600 S, Phases A & C");
+                    return FaultNumber + ": Overload: 100% < P < 140% - 600 S, Phases A & C";
                 case 4056:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < P < 140% - 600 S, Phases B & C");
+                    return FaultNumber + ": Overload: 100% < P < 140% - 600 S, Phases B & C";
                 case 4057:
-                    return Convert.ToString(FaultNumber + ": Overload: 100% < P < 140% - 600 S, Phases A, B, & C");
+                    return FaultNumber + ": Overload: 100% < P < 140% - 600 S, Phases A, B, & C";
                 case 4150:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < P < 160% - 2 S");
+                    return FaultNumber + ": Overload: 140% < P < 160% - 2 S";
                 case 4151:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < P < 160% - 2 S, Phase A");
+                    return FaultNumber + ": Overload: 140% < P < 160% - 2 S, Phase A";
                 case 4152:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < P < 160% - 2 S, Phase B");
+                    return FaultNumber + ": Overload: 140% < P < 160% - 2 S, Phase B";
                 case 4154:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < P < 160% - 2 S, Phase C");
+                    return FaultNumber + ": Overload: 140% < P < 160% - 2 S, Phase C";
                 case 4153:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < P < 160% - 2 S, Phases A & B");
+                    return FaultNumber + ": Overload: 140% < P < 160% - 2 S, Phases A & B";
                 case 4155:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < P < 160% - 2 S, Phases A & C");
+                    return FaultNumber + ": Overload: 140% < P < 160% - 2 S, Phases A & C";
                 case 4156:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < P < 160% - 2 S, Phases B & C");
+                    return FaultNumber + ": Overload: 140% < P < 160% - 2 S, Phases B & C";
                 case 4157:
-                    return Convert.ToString(FaultNumber + ": Overload: 140% < P < 160% - 2 S, Phases A, B, & C");
+                    return FaultNumber + ": Overload: 140% < P < 160% - 2 S, Phases A, B, & C";
                 case 4250:
-                    return Convert.ToString(FaultNumber + ": Overload: P > 160%");
+                    return FaultNumber + ": Overload: P > 160%";
                 case 4251:
-                    return Convert.ToString(FaultNumber + ": Overload: P > 160%, Phase A");
+                    return FaultNumber + ": Overload: P > 160%, Phase A";
                 case 4252:
-                    return Convert.ToString(FaultNumber + ": Overload: P > 160%, Phase B");
+                    return FaultNumber + ": Overload: P > 160%, Phase B";
                 case 4254:
-                    return Convert.ToString(FaultNumber + ": Overload: P > 160%, Phase C");
+                    return FaultNumber + ": Overload: P > 160%, Phase C";
                 case 4253:
-                    return Convert.ToString(FaultNumber + ": Overload: P > 160%, Phases A & B");
+                    return FaultNumber + ": Overload: P > 160%, Phases A & B";
                 case 4255:
-                    return Convert.ToString(FaultNumber + ": Overload: P > 160%, Phases A & C");
+                    return FaultNumber + ": Overload: P > 160%, Phases A & C";
                 case 4256:
-                    return Convert.ToString(FaultNumber + ": Overload: P > 160%, Phases B & C");
+                    return FaultNumber + ": Overload: P > 160%, Phases B & C";
                 case 4257:
-                    return Convert.ToString(FaultNumber + ": Overload: P > 160%, Phases A, B, & C");
+                    return FaultNumber + ": Overload: P > 160%, Phases A, B, & C";
                 case 4500:
-                    return Convert.ToString(FaultNumber + ": Short Circuit At Output");
+                    return FaultNumber + ": Short Circuit At Output";
                 case 4501:
-                    return Convert.ToString(FaultNumber + ": Short Circuit At Output, Phase A");
+                    return FaultNumber + ": Short Circuit At Output, Phase A";
                 case 4502:
-                    return Convert.ToString(FaultNumber + ": Short Circuit At Output, Phase B");
+                    return FaultNumber + ": Short Circuit At Output, Phase B";
                 case 4504:
-                    return Convert.ToString(FaultNumber + ": Short Circuit At Output, Phase C");
+                    return FaultNumber + ": Short Circuit At Output, Phase C";
                 case 4503:
-                    return Convert.ToString(FaultNumber + ": Short Circuit At Output, Phases A & B");
+                    return FaultNumber + ": Short Circuit At Output, Phases A & B";
                 case 4505:
-                    return Convert.ToString(FaultNumber + ": Short Circuit At Output, Phases A & C");
+                    return FaultNumber + ": Short Circuit At Output, Phases A & C";
                 case 4506:
-                    return Convert.ToString(FaultNumber + ": Short Circuit At Output, Phases B & C");
+                    return FaultNumber + ": Short Circuit At Output, Phases B & C";
                 case 4507:
-                    return Convert.ToString(FaultNumber + ": Short Circuit At Output, Phases A, B, & C");
+                    return FaultNumber + ": Short Circuit At Output, Phases A, B, & C";
                 case 4600:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too Low");
+                    return FaultNumber + ": Filter Current Too Low";
                 case 4601:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too Low, Phase A");
+                    return FaultNumber + ": Filter Current Too Low, Phase A";
                 case 4602:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too Low, Phase B");
+                    return FaultNumber + ": Filter Current Too Low, Phase B";
                 case 4604:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too Low, Phase C");
+                    return FaultNumber + ": Filter Current Too Low, Phase C";
                 case 4603:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too Low, Phases A & B");
+                    return FaultNumber + ": Filter Current Too Low, Phases A & B";
                 case 4605:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too Low, Phases A & C");
+                    return FaultNumber + ": Filter Current Too Low, Phases A & C";
                 case 4606:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too Low, Phases B & C");
+                    return FaultNumber + ": Filter Current Too Low, Phases B & C";
                 case 4607:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too Low, Phases A, B, & C");
+                    return FaultNumber + ": Filter Current Too Low, Phases A, B, & C";
                 case 4700:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too High");
+                    return FaultNumber + ": Filter Current Too High";
                 case 4701:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too High, Phase A");
+                    return FaultNumber + ": Filter Current Too High, Phase A";
                 case 4702:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too High, Phase B");
+                    return FaultNumber + ": Filter Current Too High, Phase B";
                 case 4704:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too High, Phase C");
+                    return FaultNumber + ": Filter Current Too High, Phase C";
                 case 4703:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too High, Phases A & B");
+                    return FaultNumber + ": Filter Current Too High, Phases A & B";
                 case 4705:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too High, Phases A & C");
+                    return FaultNumber + ": Filter Current Too High, Phases A & C";
                 case 4706:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too High, Phases B & C");
+                    return FaultNumber + ": Filter Current Too High, Phases B & C";
                 case 4707:
-                    return Convert.ToString(FaultNumber + ": Filter Current Too High, Phases A, B, & C");
+                    return FaultNumber + ": Filter Current Too High, Phases A, B, & C";
                 case 4800:
-                    return Convert.ToString(FaultNumber + ": Inverter Softstart Fail");
+                    return FaultNumber + ": Inverter Softstart Fail";
                 case 5000:
-                    return Convert.ToString(FaultNumber + ": Transformer Temp Too High");
+                    return FaultNumber + ": Transformer Temp Too High";
                 case 5100:
-                    return Convert.ToString(FaultNumber + ": Earth Leakage Fault At Output");
+                    return FaultNumber + ": Earth Leakage Fault At Output";
                 case 5101:
-                    return Convert.ToString(FaultNumber + ": Earth Leakage Fault At Output");
+                    return FaultNumber + ": Earth Leakage Fault At Output";
                 case 5200:
-                    return Convert.ToString(FaultNumber + ": Neutral Voltage Fault At Output");
+                    return FaultNumber + ": Neutral Voltage Fault At Output";
                 case 5300:
-                    return Convert.ToString(FaultNumber + ": DC Busbar Too Hot");
+                    return FaultNumber + ": DC Busbar Too Hot";
                 case 6001:
-                    return Convert.ToString(FaultNumber + ": F1 EF Output 1 Ripple Too High");
+                    return FaultNumber + ": F1 EF Output 1 Ripple Too High";
                 case 6002:
-                    return Convert.ToString(FaultNumber + ": F1 EF Output 2 Ripple Too High");
+                    return FaultNumber + ": F1 EF Output 2 Ripple Too High";
                 case 6101:
-                    return Convert.ToString(FaultNumber + ": Plug 1 Temperature Too High");
+                    return FaultNumber + ": Plug 1 Temperature Too High";
                 case 6102:
-                    return Convert.ToString(FaultNumber + ": Cable 2 Temperature Too High");
+                    return FaultNumber + ": Cable 2 Temperature Too High";
                 case 6103:
-                    return Convert.ToString(FaultNumber + ": 28V Cable Temperature Too High");
+                    return FaultNumber + ": 28V Cable Temperature Too High";
                 case 6200:
-                    return Convert.ToString(FaultNumber + ": Neutral Conductor Rupture");
+                    return FaultNumber + ": Neutral Conductor Rupture";
                 case 6201:
-                    return Convert.ToString(FaultNumber + ": Neutral Conductor Rupture Output 1");
+                    return FaultNumber + ": Neutral Conductor Rupture Output 1";
                 case 6202:
-                    return Convert.ToString(FaultNumber + ": Neutral Conductor Rupture Output 2");
+                    return FaultNumber + ": Neutral Conductor Rupture Output 2";
                 case 6301:
-                    return Convert.ToString(FaultNumber + ": EF Signal Drop Out - Output 1");
+                    return FaultNumber + ": EF Signal Drop Out - Output 1";
                 case 6302:
-                    return Convert.ToString(FaultNumber + ": EF Signal Drop Out - Output 2");
+                    return FaultNumber + ": EF Signal Drop Out - Output 2";
                 case 6303:
-                    return Convert.ToString(FaultNumber + ": EF Signal Drop Out - 28 V");
+                    return FaultNumber + ": EF Signal Drop Out - 28 V";
                 case 6400:
-                    return Convert.ToString(FaultNumber + ": DC Isolation Fault");
+                    return FaultNumber + ": DC Isolation Fault";
                 case 6402:
-                    return Convert.ToString(FaultNumber + ": ELC Fault");
+                    return FaultNumber + ": ELC Fault";
                 case 6500:
-                    return Convert.ToString(FaultNumber + ": ELC Fault");
+                    return FaultNumber + ": ELC Fault";
                 case 7000:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too High");
+                    return FaultNumber + ": Output Voltage Too High";
                 case 7100:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too High");
+                    return FaultNumber + ": Output Voltage Too High";
                 case 7200:
-                    return Convert.ToString(FaultNumber + ": Output Voltage Too Low");
+                    return FaultNumber + ": Output Voltage Too Low";
                 case 7300:
-                    return Convert.ToString(FaultNumber + ": Short Circuit At 28V Output");
+                    return FaultNumber + ": Short Circuit At 28V Output";
                 case 7400:
-                    return Convert.ToString(FaultNumber + ": 28V Output Current Too High");
+                    return FaultNumber + ": 28V Output Current Too High";
                 case 7500:
-                    return Convert.ToString(FaultNumber + ": Rectifier Temp Too High");
+                    return FaultNumber + ": Rectifier Temp Too High";
                 case 8000:
-                    return Convert.ToString(FaultNumber + ": Low Battery");
+                    return FaultNumber + ": Low Battery";
                 case 8050:
-                    return Convert.ToString(FaultNumber + ": Low Battery");
+                    return FaultNumber + ": Low Battery";
                 case 8001:
-                    return Convert.ToString(FaultNumber + ": ACR Error");
+                    return FaultNumber + ": ACR Error";
                 case 8100:
-                    return Convert.ToString(FaultNumber + ": BMS Communication Lost");
+                    return FaultNumber + ": BMS Communication Lost";
                 case 8200:
-                    return Convert.ToString(FaultNumber + ": Battery BMS Fault");
+                    return FaultNumber + ": Battery BMS Fault";
                 case 8300:
-                    return Convert.ToString(FaultNumber + ": Battery Fault, Internal DC Contactors");
+                    return FaultNumber + ": Battery Fault, Internal DC Contactors";
                 case 8301:
-                    return Convert.ToString(FaultNumber + ": Battery Fault, External DC Contactors");
+                    return FaultNumber + ": Battery Fault, External DC Contactors";
                 case 8302:
-                    return Convert.ToString(FaultNumber + ": Battery Fault, Voltage Below Limits");
+                    return FaultNumber + ": Battery Fault, Voltage Below Limits";
                 case 8350:
-                    return Convert.ToString(FaultNumber + ": Safety Breaker Open");
+                    return FaultNumber + ": Safety Breaker Open";
                 case 8400:
-                    return Convert.ToString(FaultNumber + ": No Battery Packs Active");
+                    return FaultNumber + ": No Battery Packs Active";
                 case 8500:
-                    return Convert.ToString(FaultNumber + ": No Battery Packs Charging");
+                    return FaultNumber + ": No Battery Packs Charging";
                 case 8550:
-                    return Convert.ToString(FaultNumber + ": Charging Interrupted");
+                    return FaultNumber + ": Charging Interrupted";
                 case 8600:
-                    return Convert.ToString(FaultNumber + ": Battery Overload");
+                    return FaultNumber + ": Battery Overload";
                 case 8700:
-                    return Convert.ToString(FaultNumber + ": Battery Voltage Too High");
+                    return FaultNumber + ": Battery Voltage Too High";
                 case 8900:
-                    return Convert.ToString(FaultNumber + ": Smoke Detected");
+                    return FaultNumber + ": Smoke Detected";
                 case 9000:
-                    return Convert.ToString(FaultNumber + ": End of Factory Test");
+                    return FaultNumber + ": End of Factory Test";
                 case 9100:
-                    return Convert.ToString(FaultNumber + ": Plug & Play Failed");
+                    return FaultNumber + ": Plug & Play Failed";
                 case 9101:
-                    return Convert.ToString(FaultNumber + ": Plug & Play Failed - Output 1");
+                    return FaultNumber + ": Plug & Play Failed - Output 1";
                 case 9102:
-                    return Convert.ToString(FaultNumber + ": Plug & Play Failed - Output 2");
+                    return FaultNumber + ": Plug & Play Failed - Output 2";
                 case 9200:
-                    return Convert.ToString(FaultNumber + ": Plug & Play Completed");
+                    return FaultNumber + ": Plug & Play Completed";
                 case 9201:
-                    return Convert.ToString(FaultNumber + ": Plug & Play Completed - Output 1");
+                    return FaultNumber + ": Plug & Play Completed - Output 1";
                 case 9202:
-                    return Convert.ToString(FaultNumber + ": Plug & Play Completed - Output 2");
+                    return FaultNumber + ": Plug & Play Completed - Output 2";
                 default:
-                    return Convert.ToString(FaultNumber + ": Undefined Error");
+                    return FaultNumber + ": Undefined Error";
             }
         }
     }
