@@ -51,7 +51,7 @@ namespace ServiceToolTestPlatform
 			ConnectBlackBoxBattCurrentText4.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][51]);
 			ConnectBlackBoxBattChargeText4.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][52]);
 			ConnectBlackBoxBattModeText4.Text = Conversions.ToString(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][53]);
-			int Stat = Conversions.ToInteger(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][36]);
+			int BattStatus = Conversions.ToInteger(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][36]);
 			RTBBBattStatusRadio11.Checked = false;
 			RTBBBattStatusRadio12.Checked = false;
 			RTBBBattStatusRadio13.Checked = false;
@@ -59,94 +59,94 @@ namespace ServiceToolTestPlatform
 			RTBBBattStatusRadio15.Checked = false;
 			RTBBBattStatusRadio16.Checked = false;
 			RTBBBattStatusRadio17.Checked = false;
-			if ((Stat & 0x100) == 0x100)
+			if ((BattStatus & 0x100) == 0x100)
 			{
-				Stat -= 0x100;
+				BattStatus -= 0x100;
 				RTBBBattStatusPack11.Checked = true;
 			}
 			else
 			{
 				RTBBBattStatusPack11.Checked = false;
 			}
-			if ((Stat & 0x200) == 0x200)
+			if ((BattStatus & 0x200) == 0x200)
 			{
-				Stat -= 0x200;
+				BattStatus -= 0x200;
 				RTBBBattStatusPack12.Checked = true;
 			}
 			else
 			{
 				RTBBBattStatusPack12.Checked = false;
 			}
-			if ((Stat & 0x400) == 0x400)
+			if ((BattStatus & 0x400) == 0x400)
 			{
-				Stat -= 0x400;
+				BattStatus -= 0x400;
 				RTBBBattStatusPack13.Checked = true;
 			}
 			else
 			{
 				RTBBBattStatusPack13.Checked = false;
 			}
-			if ((Stat & 0x80) == 0x80)
+			if ((BattStatus & 0x80) == 0x80)
 			{
-				Stat -= 0x80;
+				BattStatus -= 0x80;
 				RTBBBattStatusText1.Text = "128: Relay";
-				if ((Stat & 0x1) == 0x1)
+				if ((BattStatus & 0x1) == 0x1)
 				{
-					Stat -= 0x1;
+					BattStatus -= 0x1;
 					RTBBBattStatusRadio11.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio11.Checked = false;
 				}
-				if ((Stat & 0x2) == 0x2)
+				if ((BattStatus & 0x2) == 0x2)
 				{
-					Stat -= 0x2;
+					BattStatus -= 0x2;
 					RTBBBattStatusRadio12.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio12.Checked = false;
 				}
-				if ((Stat & 0x4) == 0x4)
+				if ((BattStatus & 0x4) == 0x4)
 				{
-					Stat -= 0x4;
+					BattStatus -= 0x4;
 					RTBBBattStatusRadio13.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio13.Checked = false;
 				}
-				if ((Stat & 0x8) == 0x8)
+				if ((BattStatus & 0x8) == 0x8)
 				{
-					Stat -= 0x8;
+					BattStatus -= 0x8;
 					RTBBBattStatusRadio14.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio14.Checked = false;
 				}
-				if ((Stat & 0x10) == 0x10)
+				if ((BattStatus & 0x10) == 0x10)
 				{
-					Stat -= 0x10;
+					BattStatus -= 0x10;
 					RTBBBattStatusRadio15.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio15.Checked = false;
 				}
-				if ((Stat & 0x20) == 0x20)
+				if ((BattStatus & 0x20) == 0x20)
 				{
-					Stat -= 0x20;
+					BattStatus -= 0x20;
 					RTBBBattStatusRadio16.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio16.Checked = false;
 				}
-				if ((Stat & 0x40) == 0x40)
+				if ((BattStatus & 0x40) == 0x40)
 				{
-					Stat -= 0x40;
+					BattStatus -= 0x40;
 					RTBBBattStatusRadio17.Checked = true;
 				}
 				else
@@ -156,12 +156,12 @@ namespace ServiceToolTestPlatform
 			}
 			else
 			{
-				switch (Stat)
+				switch (BattStatus)
 				{
 					case 0:
 						if (!Conversions.ToBoolean(RTBBBattStatusPack11.Checked) & !Conversions.ToBoolean(RTBBBattStatusPack12.Checked) & !Conversions.ToBoolean(RTBBBattStatusPack13.Checked))
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": No Errors";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": No Errors";
 						}
 						else
 						{
@@ -170,133 +170,133 @@ namespace ServiceToolTestPlatform
 						break;
 					case 10:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Watchdog Reset";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Watchdog Reset";
 							break;
 						}
 
 					case 11:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Watchdog Init";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Watchdog Init";
 							break;
 						}
 
 					case 20:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Initializing";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Initializing";
 							break;
 						}
 
 					case 21:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Init. Address";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Init. Address";
 							break;
 						}
 
 					case 25:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Failsafe";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Failsafe";
 							break;
 						}
 
 					case 30:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Battery CAN";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Battery CAN";
 							break;
 						}
 
 					case 31:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Battery Init";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Battery Init";
 							break;
 						}
 
 					case 32:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Battery Fail";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Battery Fail";
 							break;
 						}
 
 					case 33:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Allow Contacts";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Allow Contacts";
 							break;
 						}
 
 					case 34:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Interlock";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Interlock";
 							break;
 						}
 
 					case 35:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": System Voltage";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": System Voltage";
 							break;
 						}
 
 					case 36:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Relay off Request";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Relay off Request";
 							break;
 						}
 
 					case 37:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Isolation";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Isolation";
 							break;
 						}
 
 					case 38:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Discharge Current";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Discharge Current";
 							break;
 						}
 
 					case 39:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": ALU";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": ALU";
 							break;
 						}
 
 					case 40:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Charger CAN";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Charger CAN";
 							break;
 						}
 
 					case 41:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Charger Fail";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Charger Fail";
 							break;
 						}
 
 					case 42:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Charger Volt High";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Charger Volt High";
 							break;
 						}
 
 					case 50:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Control CAN";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Control CAN";
 							break;
 						}
 
 					case 60:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Safety Controller";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Safety Controller";
 							break;
 						}
 
 					default:
 						{
-							RTBBBattStatusText1.Text = Conversions.ToString(Stat) + ": Not Defined";
+							RTBBBattStatusText1.Text = Conversions.ToString(BattStatus) + ": Not Defined";
 							break;
 						}
 				}
 			}
 
-			Stat = Conversions.ToInteger(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][42]);
+			BattStatus = Conversions.ToInteger(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][42]);
 			RTBBBattStatusRadio21.Checked = false;
 			RTBBBattStatusRadio22.Checked = false;
 			RTBBBattStatusRadio23.Checked = false;
@@ -304,94 +304,94 @@ namespace ServiceToolTestPlatform
 			RTBBBattStatusRadio25.Checked = false;
 			RTBBBattStatusRadio26.Checked = false;
 			RTBBBattStatusRadio27.Checked = false;
-			if ((Stat & 0x100) == 0x100)
+			if ((BattStatus & 0x100) == 0x100)
 			{
-				Stat -= 0x100;
+				BattStatus -= 0x100;
 				RTBBBattStatusPack21.Checked = true;
 			}
 			else
 			{
 				RTBBBattStatusPack21.Checked = false;
 			}
-			if ((Stat & 0x200) == 0x200)
+			if ((BattStatus & 0x200) == 0x200)
 			{
-				Stat -= 0x200;
+				BattStatus -= 0x200;
 				RTBBBattStatusPack22.Checked = true;
 			}
 			else
 			{
 				RTBBBattStatusPack22.Checked = false;
 			}
-			if ((Stat & 0x400) == 0x400)
+			if ((BattStatus & 0x400) == 0x400)
 			{
-				Stat -= 0x400;
+				BattStatus -= 0x400;
 				RTBBBattStatusPack23.Checked = true;
 			}
 			else
 			{
 				RTBBBattStatusPack23.Checked = false;
 			}
-			if ((Stat & 0x80) == 0x80)
+			if ((BattStatus & 0x80) == 0x80)
 			{
-				Stat -= 0x80;
+				BattStatus -= 0x80;
 				RTBBBattStatusText2.Text = "128: Relay";
-				if ((Stat & 0x1) == 0x1)
+				if ((BattStatus & 0x1) == 0x1)
 				{
-					Stat -= 0x1;
+					BattStatus -= 0x1;
 					RTBBBattStatusRadio21.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio21.Checked = false;
 				}
-				if ((Stat & 0x2) == 0x2)
+				if ((BattStatus & 0x2) == 0x2)
 				{
-					Stat -= 0x2;
+					BattStatus -= 0x2;
 					RTBBBattStatusRadio22.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio22.Checked = false;
 				}
-				if ((Stat & 0x4) == 0x4)
+				if ((BattStatus & 0x4) == 0x4)
 				{
-					Stat -= 0x4;
+					BattStatus -= 0x4;
 					RTBBBattStatusRadio23.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio23.Checked = false;
 				}
-				if ((Stat & 0x8) == 0x8)
+				if ((BattStatus & 0x8) == 0x8)
 				{
-					Stat -= 0x8;
+					BattStatus -= 0x8;
 					RTBBBattStatusRadio24.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio24.Checked = false;
 				}
-				if ((Stat & 0x10) == 0x10)
+				if ((BattStatus & 0x10) == 0x10)
 				{
-					Stat -= 0x10;
+					BattStatus -= 0x10;
 					RTBBBattStatusRadio25.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio25.Checked = false;
 				}
-				if ((Stat & 0x20) == 0x20)
+				if ((BattStatus & 0x20) == 0x20)
 				{
-					Stat -= 0x20;
+					BattStatus -= 0x20;
 					RTBBBattStatusRadio26.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio26.Checked = false;
 				}
-				if ((Stat & 0x40) == 0x40)
+				if ((BattStatus & 0x40) == 0x40)
 				{
-					Stat -= 0x40;
+					BattStatus -= 0x40;
 					RTBBBattStatusRadio27.Checked = true;
 				}
 				else
@@ -401,12 +401,12 @@ namespace ServiceToolTestPlatform
 			}
 			else
 			{
-				switch (Stat)
+				switch (BattStatus)
 				{
 					case 0:
 						if (!Conversions.ToBoolean(RTBBBattStatusPack21.Checked) & !Conversions.ToBoolean(RTBBBattStatusPack22.Checked) & !Conversions.ToBoolean(RTBBBattStatusPack23.Checked))
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": No Errors";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": No Errors";
 						}
 						else
 						{
@@ -415,133 +415,133 @@ namespace ServiceToolTestPlatform
 						break;
 					case 10:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Watchdog Reset";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Watchdog Reset";
 							break;
 						}
 
 					case 11:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Watchdog Init";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Watchdog Init";
 							break;
 						}
 
 					case 20:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Initializing";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Initializing";
 							break;
 						}
 
 					case 21:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Init. Address";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Init. Address";
 							break;
 						}
 
 					case 25:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Failsafe";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Failsafe";
 							break;
 						}
 
 					case 30:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Battery CAN";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Battery CAN";
 							break;
 						}
 
 					case 31:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Battery Init";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Battery Init";
 							break;
 						}
 
 					case 32:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Battery Fail";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Battery Fail";
 							break;
 						}
 
 					case 33:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Allow Contacts";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Allow Contacts";
 							break;
 						}
 
 					case 34:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Interlock";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Interlock";
 							break;
 						}
 
 					case 35:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": System Voltage";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": System Voltage";
 							break;
 						}
 
 					case 36:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Relay off Request";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Relay off Request";
 							break;
 						}
 
 					case 37:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Isolation";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Isolation";
 							break;
 						}
 
 					case 38:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Discharge Current";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Discharge Current";
 							break;
 						}
 
 					case 39:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": ALU";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": ALU";
 							break;
 						}
 
 					case 40:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Charger CAN";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Charger CAN";
 							break;
 						}
 
 					case 41:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Charger Fail";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Charger Fail";
 							break;
 						}
 
 					case 42:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Charger Volt High";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Charger Volt High";
 							break;
 						}
 
 					case 50:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Control CAN";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Control CAN";
 							break;
 						}
 
 					case 60:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Safety Controller";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Safety Controller";
 							break;
 						}
 
 					default:
 						{
-							RTBBBattStatusText2.Text = Conversions.ToString(Stat) + ": Not Defined";
+							RTBBBattStatusText2.Text = Conversions.ToString(BattStatus) + ": Not Defined";
 							break;
 						}
 				}
 			}
 
-			Stat = Conversions.ToInteger(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][48]);
+			BattStatus = Conversions.ToInteger(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][48]);
 			RTBBBattStatusRadio31.Checked = false;
 			RTBBBattStatusRadio32.Checked = false;
 			RTBBBattStatusRadio33.Checked = false;
@@ -549,94 +549,94 @@ namespace ServiceToolTestPlatform
 			RTBBBattStatusRadio35.Checked = false;
 			RTBBBattStatusRadio36.Checked = false;
 			RTBBBattStatusRadio37.Checked = false;
-			if ((Stat & 0x100) == 0x100)
+			if ((BattStatus & 0x100) == 0x100)
 			{
-				Stat -= 0x100;
+				BattStatus -= 0x100;
 				RTBBBattStatusPack31.Checked = true;
 			}
 			else
 			{
 				RTBBBattStatusPack31.Checked = false;
 			}
-			if ((Stat & 0x200) == 0x200)
+			if ((BattStatus & 0x200) == 0x200)
 			{
-				Stat -= 0x200;
+				BattStatus -= 0x200;
 				RTBBBattStatusPack32.Checked = true;
 			}
 			else
 			{
 				RTBBBattStatusPack32.Checked = false;
 			}
-			if ((Stat & 0x400) == 0x400)
+			if ((BattStatus & 0x400) == 0x400)
 			{
-				Stat -= 0x400;
+				BattStatus -= 0x400;
 				RTBBBattStatusPack33.Checked = true;
 			}
 			else
 			{
 				RTBBBattStatusPack33.Checked = false;
 			}
-			if ((Stat & 0x80) == 0x80)
+			if ((BattStatus & 0x80) == 0x80)
 			{
-				Stat -= 0x80;
+				BattStatus -= 0x80;
 				RTBBBattStatusText3.Text = "128: Relay";
-				if ((Stat & 0x1) == 0x1)
+				if ((BattStatus & 0x1) == 0x1)
 				{
-					Stat -= 0x1;
+					BattStatus -= 0x1;
 					RTBBBattStatusRadio31.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio31.Checked = false;
 				}
-				if ((Stat & 0x2) == 0x2)
+				if ((BattStatus & 0x2) == 0x2)
 				{
-					Stat -= 0x2;
+					BattStatus -= 0x2;
 					RTBBBattStatusRadio32.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio32.Checked = false;
 				}
-				if ((Stat & 0x4) == 0x4)
+				if ((BattStatus & 0x4) == 0x4)
 				{
-					Stat -= 0x4;
+					BattStatus -= 0x4;
 					RTBBBattStatusRadio33.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio33.Checked = false;
 				}
-				if ((Stat & 0x8) == 0x8)
+				if ((BattStatus & 0x8) == 0x8)
 				{
-					Stat -= 0x8;
+					BattStatus -= 0x8;
 					RTBBBattStatusRadio34.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio34.Checked = false;
 				}
-				if ((Stat & 0x10) == 0x10)
+				if ((BattStatus & 0x10) == 0x10)
 				{
-					Stat -= 0x10;
+					BattStatus -= 0x10;
 					RTBBBattStatusRadio35.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio35.Checked = false;
 				}
-				if ((Stat & 0x20) == 0x20)
+				if ((BattStatus & 0x20) == 0x20)
 				{
-					Stat -= 0x20;
+					BattStatus -= 0x20;
 					RTBBBattStatusRadio36.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio36.Checked = false;
 				}
-				if ((Stat & 0x40) == 0x40)
+				if ((BattStatus & 0x40) == 0x40)
 				{
-					Stat -= 0x40;
+					BattStatus -= 0x40;
 					RTBBBattStatusRadio37.Checked = true;
 				}
 				else
@@ -646,12 +646,12 @@ namespace ServiceToolTestPlatform
 			}
 			else
 			{
-				switch (Stat)
+				switch (BattStatus)
 				{
 					case 0:
 						if (!Conversions.ToBoolean(RTBBBattStatusPack31.Checked) & !Conversions.ToBoolean(RTBBBattStatusPack32.Checked) & !Conversions.ToBoolean(RTBBBattStatusPack33.Checked))
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": No Errors";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": No Errors";
 						}
 						else
 						{
@@ -660,133 +660,133 @@ namespace ServiceToolTestPlatform
 						break;
 					case 10:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Watchdog Reset";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Watchdog Reset";
 							break;
 						}
 
 					case 11:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Watchdog Init";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Watchdog Init";
 							break;
 						}
 
 					case 20:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Initializing";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Initializing";
 							break;
 						}
 
 					case 21:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Init. Address";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Init. Address";
 							break;
 						}
 
 					case 25:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Failsafe";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Failsafe";
 							break;
 						}
 
 					case 30:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Battery CAN";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Battery CAN";
 							break;
 						}
 
 					case 31:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Battery Init";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Battery Init";
 							break;
 						}
 
 					case 32:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Battery Fail";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Battery Fail";
 							break;
 						}
 
 					case 33:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Allow Contacts";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Allow Contacts";
 							break;
 						}
 
 					case 34:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Interlock";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Interlock";
 							break;
 						}
 
 					case 35:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": System Voltage";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": System Voltage";
 							break;
 						}
 
 					case 36:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Relay off Request";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Relay off Request";
 							break;
 						}
 
 					case 37:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Isolation";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Isolation";
 							break;
 						}
 
 					case 38:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Discharge Current";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Discharge Current";
 							break;
 						}
 
 					case 39:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": ALU";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": ALU";
 							break;
 						}
 
 					case 40:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Charger CAN";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Charger CAN";
 							break;
 						}
 
 					case 41:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Charger Fail";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Charger Fail";
 							break;
 						}
 
 					case 42:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Charger Volt High";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Charger Volt High";
 							break;
 						}
 
 					case 50:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Control CAN";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Control CAN";
 							break;
 						}
 
 					case 60:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Safety Controller";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Safety Controller";
 							break;
 						}
 
 					default:
 						{
-							RTBBBattStatusText3.Text = Conversions.ToString(Stat) + ": Not Defined";
+							RTBBBattStatusText3.Text = Conversions.ToString(BattStatus) + ": Not Defined";
 							break;
 						}
 				}
 			}
 
-			Stat = Conversions.ToInteger(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][54]);
+			BattStatus = Conversions.ToInteger(Module1.DataTextFileTable.Rows[ComboBox1.SelectedIndex + 118][54]);
 			RTBBBattStatusRadio41.Checked = false;
 			RTBBBattStatusRadio42.Checked = false;
 			RTBBBattStatusRadio43.Checked = false;
@@ -794,94 +794,94 @@ namespace ServiceToolTestPlatform
 			RTBBBattStatusRadio45.Checked = false;
 			RTBBBattStatusRadio46.Checked = false;
 			RTBBBattStatusRadio47.Checked = false;
-			if ((Stat & 0x100) == 0x100)
+			if ((BattStatus & 0x100) == 0x100)
 			{
-				Stat -= 0x100;
+				BattStatus -= 0x100;
 				RTBBBattStatusPack41.Checked = true;
 			}
 			else
 			{
 				RTBBBattStatusPack41.Checked = false;
 			}
-			if ((Stat & 0x200) == 0x200)
+			if ((BattStatus & 0x200) == 0x200)
 			{
-				Stat -= 0x200;
+				BattStatus -= 0x200;
 				RTBBBattStatusPack42.Checked = true;
 			}
 			else
 			{
 				RTBBBattStatusPack42.Checked = false;
 			}
-			if ((Stat & 0x400) == 0x400)
+			if ((BattStatus & 0x400) == 0x400)
 			{
-				Stat -= 0x400;
+				BattStatus -= 0x400;
 				RTBBBattStatusPack43.Checked = true;
 			}
 			else
 			{
 				RTBBBattStatusPack43.Checked = false;
 			}
-			if ((Stat & 0x80) == 0x80)
+			if ((BattStatus & 0x80) == 0x80)
 			{
-				Stat -= 0x80;
+				BattStatus -= 0x80;
 				RTBBBattStatusText4.Text = "128: Relay";
-				if ((Stat & 0x1) == 0x1)
+				if ((BattStatus & 0x1) == 0x1)
 				{
-					Stat -= 0x1;
+					BattStatus -= 0x1;
 					RTBBBattStatusRadio41.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio41.Checked = false;
 				}
-				if ((Stat & 0x2) == 0x2)
+				if ((BattStatus & 0x2) == 0x2)
 				{
-					Stat -= 0x2;
+					BattStatus -= 0x2;
 					RTBBBattStatusRadio42.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio42.Checked = false;
 				}
-				if ((Stat & 0x4) == 0x4)
+				if ((BattStatus & 0x4) == 0x4)
 				{
-					Stat -= 0x4;
+					BattStatus -= 0x4;
 					RTBBBattStatusRadio43.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio43.Checked = false;
 				}
-				if ((Stat & 0x8) == 0x8)
+				if ((BattStatus & 0x8) == 0x8)
 				{
-					Stat -= 0x8;
+					BattStatus -= 0x8;
 					RTBBBattStatusRadio44.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio44.Checked = false;
 				}
-				if ((Stat & 0x10) == 0x10)
+				if ((BattStatus & 0x10) == 0x10)
 				{
-					Stat -= 0x10;
+					BattStatus -= 0x10;
 					RTBBBattStatusRadio45.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio45.Checked = false;
 				}
-				if ((Stat & 0x20) == 0x20)
+				if ((BattStatus & 0x20) == 0x20)
 				{
-					Stat -= 0x20;
+					BattStatus -= 0x20;
 					RTBBBattStatusRadio46.Checked = true;
 				}
 				else
 				{
 					RTBBBattStatusRadio46.Checked = false;
 				}
-				if ((Stat & 0x40) == 0x40)
+				if ((BattStatus & 0x40) == 0x40)
 				{
-					Stat -= 0x40;
+					BattStatus -= 0x40;
 					RTBBBattStatusRadio47.Checked = true;
 				}
 				else
@@ -891,12 +891,12 @@ namespace ServiceToolTestPlatform
 			}
 			else
 			{
-				switch (Stat)
+				switch (BattStatus)
 				{
 					case 0:
 						if (!Conversions.ToBoolean(RTBBBattStatusPack41.Checked) & !Conversions.ToBoolean(RTBBBattStatusPack42.Checked) & !Conversions.ToBoolean(RTBBBattStatusPack43.Checked))
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": No Errors";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": No Errors";
 						}
 						else
 						{
@@ -905,127 +905,127 @@ namespace ServiceToolTestPlatform
 						break;
 					case 10:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Watchdog Reset";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Watchdog Reset";
 							break;
 						}
 
 					case 11:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Watchdog Init";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Watchdog Init";
 							break;
 						}
 
 					case 20:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Initializing";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Initializing";
 							break;
 						}
 
 					case 21:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Init. Address";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Init. Address";
 							break;
 						}
 
 					case 25:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Failsafe";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Failsafe";
 							break;
 						}
 
 					case 30:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Battery CAN";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Battery CAN";
 							break;
 						}
 
 					case 31:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Battery Init";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Battery Init";
 							break;
 						}
 
 					case 32:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Battery Fail";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Battery Fail";
 							break;
 						}
 
 					case 33:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Allow Contacts";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Allow Contacts";
 							break;
 						}
 
 					case 34:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Interlock";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Interlock";
 							break;
 						}
 
 					case 35:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": System Voltage";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": System Voltage";
 							break;
 						}
 
 					case 36:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Relay off Request";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Relay off Request";
 							break;
 						}
 
 					case 37:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Isolation";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Isolation";
 							break;
 						}
 
 					case 38:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Discharge Current";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Discharge Current";
 							break;
 						}
 
 					case 39:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": ALU";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": ALU";
 							break;
 						}
 
 					case 40:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Charger CAN";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Charger CAN";
 							break;
 						}
 
 					case 41:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Charger Fail";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Charger Fail";
 							break;
 						}
 
 					case 42:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Charger Volt High";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Charger Volt High";
 							break;
 						}
 
 					case 50:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Control CAN";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Control CAN";
 							break;
 						}
 
 					case 60:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Safety Controller";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Safety Controller";
 							break;
 						}
 
 					default:
 						{
-							RTBBBattStatusText4.Text = Conversions.ToString(Stat) + ": Not Defined";
+							RTBBBattStatusText4.Text = Conversions.ToString(BattStatus) + ": Not Defined";
 							break;
 						}
 				}
