@@ -108,11 +108,11 @@ namespace ServiceToolTestPlatform
 
         private object GetWebAddress(int FirstValue, int SecondValue)
         {
-            int A = (int)((decimal)FirstValue / 256M);
-            int B = FirstValue - A * 256;
-            int C = SecondValue / 256;
-            int D = SecondValue - C * 256;
-            object WebAdress = A.ToString() + ":" + B.ToString() + ":" + C.ToString() + ":" + D.ToString();
+            int FirstPacket = (int)((decimal)FirstValue / 256M);
+            int FirstSubpacket = FirstValue - FirstPacket * 256;
+            int SecondPacket = SecondValue / 256;
+            int SecondSubpacket = SecondValue - SecondPacket * 256;
+            object WebAdress = FirstPacket.ToString() + ":" + FirstSubpacket.ToString() + ":" + SecondPacket.ToString() + ":" + SecondSubpacket.ToString();
             return WebAdress;
         }
 
