@@ -112,8 +112,7 @@ namespace ServiceToolTestPlatform
             int FirstSubpacket = FirstValue - FirstPacket * 256;
             int SecondPacket = SecondValue / 256;
             int SecondSubpacket = SecondValue - SecondPacket * 256;
-            object WebAdress = FirstPacket.ToString() + ":" + FirstSubpacket.ToString() + ":" + SecondPacket.ToString() + ":" + SecondSubpacket.ToString();
-            return WebAdress;
+            return FirstPacket.ToString() + ":" + FirstSubpacket.ToString() + ":" + SecondPacket.ToString() + ":" + SecondSubpacket.ToString();
         }
 
         private void Update7400Text()
