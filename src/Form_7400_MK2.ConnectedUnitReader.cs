@@ -67,15 +67,15 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable = new DataTable("TextFileTable");
             int FirstColumnIndex = 0;
             {
-                var withBlock = new DataColumn();
-                withBlock.DataType = Type.GetType("System.String");
-                withBlock.ColumnName = "Column" + Conversions.ToString(FirstColumnIndex);
-                withBlock.Caption = "Column" + Conversions.ToString(FirstColumnIndex);
-                withBlock.ReadOnly = false;
-                withBlock.Unique = false;
-                Module1.DataTextFileTable.Columns.Add(withBlock);
-                var withBlock1 = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.Add(withBlock1);
+                var firstColumn = new DataColumn();
+                firstColumn.DataType = Type.GetType("System.String");
+                firstColumn.ColumnName = "Column" + Conversions.ToString(FirstColumnIndex);
+                firstColumn.Caption = "Column" + Conversions.ToString(FirstColumnIndex);
+                firstColumn.ReadOnly = false;
+                firstColumn.Unique = false;
+                Module1.DataTextFileTable.Columns.Add(firstColumn);
+                var firstRow = Module1.DataTextFileTable.NewRow();
+                Module1.DataTextFileTable.Rows.Add(firstRow);
             }
             int tempcounter = 1;
             do
