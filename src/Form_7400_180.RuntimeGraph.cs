@@ -77,9 +77,9 @@ namespace ServiceToolTestPlatform
             {
                 case 0: // Master & Allsystem Firmware 
                     {
-                        var withBlock = ChartMain.ChartAreas[0];
-                        withBlock.AxisY.Minimum = 0d;
-                        withBlock.AxisY.Maximum = 300d;
+                        var area = ChartMain.ChartAreas[0];
+                        area.AxisY.Minimum = 0d;
+                        area.AxisY.Maximum = 300d;
                     }
 
                     PlotGraph(9, new int[9], new int[9] { 11, 12, 13, 14, 15, 16, 17, 18, 19 });
@@ -87,9 +87,9 @@ namespace ServiceToolTestPlatform
 
                 case 1: // Aux Firmware
                     {
-                        var withBlock1 = ChartMain.ChartAreas[0];
-                        withBlock1.AxisY.Minimum = 0d;
-                        withBlock1.AxisY.Maximum = 450d;
+                        var area = ChartMain.ChartAreas[0];
+                        area.AxisY.Minimum = 0d;
+                        area.AxisY.Maximum = 450d;
                     }
 
                     PlotGraph(10, new int[10], new int[10] { 42, 43, 50, 51, 58, 59, 66, 67, 74, 75 });
