@@ -83,13 +83,13 @@ namespace ServiceToolTestPlatform
 
             this.RealTimeGraph.Series[0].Name = Conversions.ToString(this.DataGridView3[ItemNumberY[0], 220].Value);
             {
-                var withBlock = this.RealTimeGraph.Series[0].Points;
-                var loopTo1 = this.DataGridView3.RowCount - 1;
-                for (int c = StartingX; c <= loopTo1; c++)
+                var points = this.RealTimeGraph.Series[0].Points;
+                var lastRow = this.DataGridView3.RowCount - 1;
+                for (int c = StartingX; c <= lastRow; c++)
                 {
                     try
                     {
-                        withBlock.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[0], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[0], c].Value));
+                        points.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[0], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[0], c].Value));
                     }
                     catch (Exception)
                     {
@@ -102,13 +102,13 @@ namespace ServiceToolTestPlatform
             {
                 this.RealTimeGraph.Series[1].Name = Conversions.ToString(this.DataGridView3[ItemNumberY[1], 220].Value);
                 {
-                    var withBlock2 = this.RealTimeGraph.Series[1].Points;
-                    var loopTo2 = this.DataGridView3.RowCount - 1;
-                    for (int c = StartingX; c <= loopTo2; c++)
+                    var points = this.RealTimeGraph.Series[1].Points;
+                    var lastRow = this.DataGridView3.RowCount - 1;
+                    for (int c = StartingX; c <= lastRow; c++)
                     {
                         try
                         {
-                            withBlock2.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[1], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[1], c].Value));
+                            points.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[1], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[1], c].Value));
                         }
                         catch (Exception)
                         {
@@ -127,13 +127,13 @@ namespace ServiceToolTestPlatform
             {
                 this.RealTimeGraph.Series[2].Name = Conversions.ToString(this.DataGridView3[ItemNumberY[2], 220].Value);
                 {
-                    var withBlock4 = this.RealTimeGraph.Series[2].Points;
-                    var loopTo3 = this.DataGridView3.RowCount - 1;
-                    for (int c = StartingX; c <= loopTo3; c++)
+                    var points = this.RealTimeGraph.Series[2].Points;
+                    var lastRow = this.DataGridView3.RowCount - 1;
+                    for (int c = StartingX; c <= lastRow; c++)
                     {
                         try
                         {
-                            withBlock4.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[2], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[2], c].Value));
+                            points.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[2], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[2], c].Value));
                         }
                         catch (Exception)
                         {
@@ -152,13 +152,13 @@ namespace ServiceToolTestPlatform
             {
                 this.RealTimeGraph.Series[3].Name = Conversions.ToString(this.DataGridView3[ItemNumberY[3], 220].Value);
                 {
-                    var withBlock6 = this.RealTimeGraph.Series[3].Points;
-                    var loopTo4 = this.DataGridView3.RowCount - 1;
-                    for (int c = StartingX; c <= loopTo4; c++)
+                    var points = this.RealTimeGraph.Series[3].Points;
+                    var lastRow = this.DataGridView3.RowCount - 1;
+                    for (int c = StartingX; c <= lastRow; c++)
                     {
                         try
                         {
-                            withBlock6.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[3], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[3], c].Value));
+                            points.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[3], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[3], c].Value));
                         }
                         catch (Exception)
                         {
@@ -177,13 +177,13 @@ namespace ServiceToolTestPlatform
             {
                 this.RealTimeGraph.Series[4].Name = Conversions.ToString(this.DataGridView3[ItemNumberY[4], 220].Value);
                 {
-                    var withBlock8 = this.RealTimeGraph.Series[4].Points;
-                    var loopTo5 = this.DataGridView3.RowCount - 1;
-                    for (int c = StartingX; c <= loopTo5; c++)
+                    var points = this.RealTimeGraph.Series[4].Points;
+                    var lastRow = this.DataGridView3.RowCount - 1;
+                    for (int c = StartingX; c <= lastRow; c++)
                     {
                         try
                         {
-                            withBlock8.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[4], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[4], c].Value));
+                            points.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[4], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[4], c].Value));
                         }
                         catch (Exception)
                         {
@@ -202,13 +202,13 @@ namespace ServiceToolTestPlatform
             {
                 this.RealTimeGraph.Series[5].Name = Conversions.ToString(this.DataGridView3[ItemNumberY[5], 220].Value);
                 {
-                    var withBlock10 = this.RealTimeGraph.Series[5].Points;
-                    var loopTo6 = this.DataGridView3.RowCount - 1;
-                    for (int c = StartingX; c <= loopTo6; c++)
+                    var points = this.RealTimeGraph.Series[5].Points;
+                    var lastRow = this.DataGridView3.RowCount - 1;
+                    for (int c = StartingX; c <= lastRow; c++)
                     {
                         try
                         {
-                            withBlock10.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[5], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[5], c].Value));
+                            points.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[5], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[5], c].Value));
                         }
                         catch (Exception)
                         {
@@ -227,13 +227,13 @@ namespace ServiceToolTestPlatform
             {
                 this.RealTimeGraph.Series[6].Name = Conversions.ToString(this.DataGridView3[ItemNumberY[6], 220].Value);
                 {
-                    var withBlock12 = this.RealTimeGraph.Series[6].Points;
-                    var loopTo7 = this.DataGridView3.RowCount - 1;
-                    for (int c = StartingX; c <= loopTo7; c++)
+                    var points = this.RealTimeGraph.Series[6].Points;
+                    var lastRow = this.DataGridView3.RowCount - 1;
+                    for (int c = StartingX; c <= lastRow; c++)
                     {
                         try
                         {
-                            withBlock12.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[6], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[6], c].Value));
+                            points.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[6], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[6], c].Value));
                         }
                         catch (Exception)
                         {
@@ -252,13 +252,13 @@ namespace ServiceToolTestPlatform
             {
                 this.RealTimeGraph.Series[7].Name = Conversions.ToString(this.DataGridView3[ItemNumberY[7], 220].Value);
                 {
-                    var withBlock14 = this.RealTimeGraph.Series[7].Points;
-                    var loopTo8 = this.DataGridView3.RowCount - 1;
-                    for (int c = StartingX; c <= loopTo8; c++)
+                    var points = this.RealTimeGraph.Series[7].Points;
+                    var lastRow = this.DataGridView3.RowCount - 1;
+                    for (int c = StartingX; c <= lastRow; c++)
                     {
                         try
                         {
-                            withBlock14.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[7], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[7], c].Value));
+                            points.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[7], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[7], c].Value));
                         }
                         catch (Exception)
                         {
@@ -277,13 +277,13 @@ namespace ServiceToolTestPlatform
             {
                 this.RealTimeGraph.Series[8].Name = Conversions.ToString(this.DataGridView3[ItemNumberY[8], 220].Value);
                 {
-                    var withBlock16 = this.RealTimeGraph.Series[8].Points;
-                    var loopTo9 = this.DataGridView3.RowCount - 1;
-                    for (int c = StartingX; c <= loopTo9; c++)
+                    var points = this.RealTimeGraph.Series[8].Points;
+                    var lastRow = this.DataGridView3.RowCount - 1;
+                    for (int c = StartingX; c <= lastRow; c++)
                     {
                         try
                         {
-                            withBlock16.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[8], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[8], c].Value));
+                            points.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[8], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[8], c].Value));
                         }
                         catch (Exception)
                         {
@@ -302,13 +302,13 @@ namespace ServiceToolTestPlatform
             {
                 this.RealTimeGraph.Series[9].Name = Conversions.ToString(this.DataGridView3[ItemNumberY[9], 220].Value);
                 {
-                    var withBlock18 = this.RealTimeGraph.Series[9].Points;
-                    var loopTo10 = this.DataGridView3.RowCount - 1;
-                    for (int c = StartingX; c <= loopTo10; c++)
+                    var points = this.RealTimeGraph.Series[9].Points;
+                    var lastRow = this.DataGridView3.RowCount - 1;
+                    for (int c = StartingX; c <= lastRow; c++)
                     {
                         try
                         {
-                            withBlock18.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[9], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[9], c].Value));
+                            points.AddXY(Conversions.ToDouble(this.DataGridView3[ItemNumberX[9], c].Value), Conversions.ToDouble(this.DataGridView3[ItemNumberY[9], c].Value));
                         }
                         catch (Exception)
                         {
