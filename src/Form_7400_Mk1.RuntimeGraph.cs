@@ -88,38 +88,38 @@ namespace ServiceToolTestPlatform {
             ChartMain.ChartAreas[0].AxisX2.Minimum = (double)0;
             ChartMain.ChartAreas[0].AxisX2.Maximum = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[0, checked(DataGridView1.RowCount - 1)].Value);
             {
-                var withBlock = ChartMain.Series[0];
-                withBlock.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
-                withBlock.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
-                withBlock.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+                var series = ChartMain.Series[0];
+                series.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                series.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                series.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
             }
 
             {
-                var withBlock1 = ChartMain.Series[1];
-                withBlock1.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
-                withBlock1.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
-                withBlock1.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+                var series = ChartMain.Series[1];
+                series.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                series.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                series.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
             }
 
             {
-                var withBlock2 = ChartMain.Series[2];
-                withBlock2.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
-                withBlock2.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
-                withBlock2.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+                var series = ChartMain.Series[2];
+                series.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                series.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                series.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
             }
 
             {
-                var withBlock3 = ChartMain.Series[5];
-                withBlock3.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
-                withBlock3.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
-                withBlock3.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+                var series = ChartMain.Series[5];
+                series.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                series.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                series.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
             }
 
             {
-                var withBlock4 = ChartMain.Series[7];
-                withBlock4.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
-                withBlock4.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
-                withBlock4.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+                var series = ChartMain.Series[7];
+                series.XAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                series.YAxisType = System.Windows.Forms.DataVisualization.Charting.AxisType.Primary;
+                series.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
             }
 
             switch (GraphTypeSelectDropDown.SelectedIndex) {
@@ -168,12 +168,12 @@ namespace ServiceToolTestPlatform {
         
             // Create Graph 1
             {
-                var withBlock = ChartMain.Series[0];
-                withBlock.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[0], 12].Value);
+                var series = ChartMain.Series[0];
+                series.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[0], 12].Value);
                 int row = 13;
                 while (row <= DataGridView1.RowCount - 1) {
                     try {
-                        withBlock.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[0], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[0], row].Value));
+                        series.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[0], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[0], row].Value));
                     }
                     catch (System.Exception) {
                     }
@@ -181,17 +181,17 @@ namespace ServiceToolTestPlatform {
                     row += 1;
                 }
 
-                withBlock.IsVisibleInLegend = true;
+                series.IsVisibleInLegend = true;
             }
 
             if (ItemQty > 1) {
                 {
-                    var withBlock1 = ChartMain.Series[1];
-                    withBlock1.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[1], 12].Value);
+                    var series = ChartMain.Series[1];
+                    series.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[1], 12].Value);
                     int row = 13;
                     while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock1.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[1], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[1], row].Value));
+                            series.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[1], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[1], row].Value));
                         }
                         catch (System.Exception) {
                         }
@@ -199,7 +199,7 @@ namespace ServiceToolTestPlatform {
                         row += 1;
                     }
 
-                    withBlock1.IsVisibleInLegend = true;
+                    series.IsVisibleInLegend = true;
                 }
             }
             else {
@@ -208,12 +208,12 @@ namespace ServiceToolTestPlatform {
 
             if (ItemQty > 2) {
                 {
-                    var withBlock2 = ChartMain.Series[2];
-                    withBlock2.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[2], 12].Value);
+                    var series = ChartMain.Series[2];
+                    series.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[2], 12].Value);
                     int row = 13;
                     while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock2.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[2], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[2], row].Value));
+                            series.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[2], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[2], row].Value));
                         }
                         catch (System.Exception) {
                         }
@@ -221,7 +221,7 @@ namespace ServiceToolTestPlatform {
                         row += 1;
                     }
 
-                    withBlock2.IsVisibleInLegend = true;
+                    series.IsVisibleInLegend = true;
                 }
             }
             else {
@@ -230,12 +230,12 @@ namespace ServiceToolTestPlatform {
 
             if (ItemQty > 3) {
                 {
-                    var withBlock3 = ChartMain.Series[3];
-                    withBlock3.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[3], 12].Value);
+                    var series = ChartMain.Series[3];
+                    series.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[3], 12].Value);
                     int row = 13;
                     while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock3.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[3], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[3], row].Value));
+                            series.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[3], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[3], row].Value));
                         }
                         catch (System.Exception) {
                         }
@@ -243,7 +243,7 @@ namespace ServiceToolTestPlatform {
                         row += 1;
                     }
 
-                    withBlock3.IsVisibleInLegend = true;
+                    series.IsVisibleInLegend = true;
                 }
             }
             else {
@@ -252,12 +252,12 @@ namespace ServiceToolTestPlatform {
 
             if (ItemQty > 4) {
                 {
-                    var withBlock4 = ChartMain.Series[4];
-                    withBlock4.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[4], 12].Value);
+                    var series = ChartMain.Series[4];
+                    series.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[4], 12].Value);
                     int row = 13;
                     while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock4.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[4], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[4], row].Value));
+                            series.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[4], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[4], row].Value));
                         }
                         catch (System.Exception) {
                         }
@@ -265,7 +265,7 @@ namespace ServiceToolTestPlatform {
                         row += 1;
                     }
 
-                    withBlock4.IsVisibleInLegend = true;
+                    series.IsVisibleInLegend = true;
                 }
             }
             else {
@@ -274,12 +274,12 @@ namespace ServiceToolTestPlatform {
 
             if (ItemQty > 5) {
                 {
-                    var withBlock5 = ChartMain.Series[5];
-                    withBlock5.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[5], 12].Value);
+                    var series = ChartMain.Series[5];
+                    series.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[5], 12].Value);
                     int row = 13;
                     while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock5.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[5], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[5], row].Value));
+                            series.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[5], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[5], row].Value));
                         }
                         catch (System.Exception) {
                         }
@@ -287,7 +287,7 @@ namespace ServiceToolTestPlatform {
                         row += 1;
                     }
 
-                    withBlock5.IsVisibleInLegend = true;
+                    series.IsVisibleInLegend = true;
                 }
             }
             else {
@@ -296,12 +296,12 @@ namespace ServiceToolTestPlatform {
 
             if (ItemQty > 6) {
                 {
-                    var withBlock6 = ChartMain.Series[6];
-                    withBlock6.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[6], 12].Value);
+                    var series = ChartMain.Series[6];
+                    series.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[6], 12].Value);
                     int row = 13;
                     while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock6.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[6], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[6], row].Value));
+                            series.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[6], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[6], row].Value));
                         }
                         catch (System.Exception) {
                         }
@@ -309,7 +309,7 @@ namespace ServiceToolTestPlatform {
                         row += 1;
                     }
 
-                    withBlock6.IsVisibleInLegend = true;
+                    series.IsVisibleInLegend = true;
                 }
             }
             else {
@@ -318,12 +318,12 @@ namespace ServiceToolTestPlatform {
 
             if (ItemQty > 7) {
                 {
-                    var withBlock7 = ChartMain.Series[7];
-                    withBlock7.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[7], 12].Value);
+                    var series = ChartMain.Series[7];
+                    series.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[7], 12].Value);
                     int row = 13;
                     while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock7.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[7], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[7], row].Value));
+                            series.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[7], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[7], row].Value));
                         }
                         catch (System.Exception) {
                         }
@@ -331,7 +331,7 @@ namespace ServiceToolTestPlatform {
                         row += 1;
                     }
 
-                    withBlock7.IsVisibleInLegend = true;
+                    series.IsVisibleInLegend = true;
                 }
             }
             else {
@@ -340,12 +340,12 @@ namespace ServiceToolTestPlatform {
 
             if (ItemQty > 8) {
                 {
-                    var withBlock8 = ChartMain.Series[8];
-                    withBlock8.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[8], 12].Value);
+                    var series = ChartMain.Series[8];
+                    series.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[8], 12].Value);
                     int row = 13;
                     while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock8.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[8], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[8], row].Value));
+                            series.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[8], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[8], row].Value));
                         }
                         catch (System.Exception) {
                         }
@@ -353,7 +353,7 @@ namespace ServiceToolTestPlatform {
                         row += 1;
                     }
 
-                    withBlock8.IsVisibleInLegend = true;
+                    series.IsVisibleInLegend = true;
                 }
             }
             else {
@@ -362,12 +362,12 @@ namespace ServiceToolTestPlatform {
 
             if (ItemQty > 9) {
                 {
-                    var withBlock9 = ChartMain.Series[9];
-                    withBlock9.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[9], 12].Value);
+                    var series = ChartMain.Series[9];
+                    series.Name = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1[ItemNumberY[9], 12].Value);
                     int row = 13;
                     while (row <= DataGridView1.RowCount - 1) {
                         try {
-                            withBlock9.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[9], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[9], row].Value));
+                            series.Points.AddXY(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberX[9], row].Value), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(DataGridView1[ItemNumberY[9], row].Value));
                         }
                         catch (System.Exception) {
                         }
@@ -375,7 +375,7 @@ namespace ServiceToolTestPlatform {
                         row += 1;
                     }
 
-                    withBlock9.IsVisibleInLegend = true;
+                    series.IsVisibleInLegend = true;
                 }
             }
             else {
