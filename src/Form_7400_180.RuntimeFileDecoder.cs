@@ -11,7 +11,7 @@ namespace ServiceToolTestPlatform
 private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
 {
     int i;
-    System.Data.DataRow DR;
+    System.Data.DataRow newRow;
     int m;
     string serviceTimeHex;
     byte UVCheckLow;
@@ -22,14 +22,14 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
 
     for (i = 1; i <= 7; i++)
     {
-        DR = Module1.DataTextFileTable.NewRow();
-        Module1.DataTextFileTable.Rows.InsertAt(DR, 0);
+        newRow = Module1.DataTextFileTable.NewRow();
+        Module1.DataTextFileTable.Rows.InsertAt(newRow, 0);
     }
 
-    DR = Module1.DataTextFileTable.NewRow();
-    Module1.DataTextFileTable.Rows.InsertAt(DR, 12);
-    DR = Module1.DataTextFileTable.NewRow();
-    Module1.DataTextFileTable.Rows.InsertAt(DR, 12);
+    newRow = Module1.DataTextFileTable.NewRow();
+    Module1.DataTextFileTable.Rows.InsertAt(newRow, 12);
+    newRow = Module1.DataTextFileTable.NewRow();
+    Module1.DataTextFileTable.Rows.InsertAt(newRow, 12);
     Module1.DataTextFileTable.Columns.Remove("Column0");
 
     for (m = 0; m <= 255; m++)
