@@ -50,8 +50,7 @@ namespace ServiceToolTestPlatform
 
                 // If the start row is past the last row, this loop does not run and the series
                 // keeps its header name with no points.
-                var loopTo = DataGridView3.RowCount - 1;
-                for (global::System.Int32 indexK = startRow, loopToIndex = loopTo; indexK <= loopToIndex; indexK += 1)
+                for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex; indexK += 1)
                 {
                     // A row whose X or Y cell fails to convert to double drops only that point,
                     // and the loop goes on with the next row. Reading the header in row 220 is
@@ -81,8 +80,7 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[1].Name = Conversions.ToString(DataGridView3[ItemNumberY[1], 220].Value);
 
-                    var loopTo1 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo1; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex; indexK += 1)
                     {
                         try
                         {
@@ -108,8 +106,7 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[2].Name = Conversions.ToString(DataGridView3[ItemNumberY[2], 220].Value);
 
-                    var loopTo2 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo2;
+                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1;
                         indexK <= loopToIndex;
                         indexK += 1)
                     {
@@ -137,8 +134,7 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[3].Name = Conversions.ToString(DataGridView3[ItemNumberY[3], 220].Value);
 
-                    var loopTo3 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo3; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex; indexK += 1)
                     {
                         try
                         {
@@ -162,8 +158,7 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[4].Name = Conversions.ToString(DataGridView3[ItemNumberY[4], 220].Value);
 
-                    var loopTo4 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo4;
+                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1;
                         indexK <= loopToIndex;
                         indexK += 1)
                     {
@@ -189,8 +184,7 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[5].Name = Conversions.ToString(DataGridView3[ItemNumberY[5], 220].Value);
 
-                    var loopTo5 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo5; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex; indexK += 1)
                     {
                         try
                         {
@@ -214,8 +208,7 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[6].Name = Conversions.ToString(DataGridView3[ItemNumberY[6], 220].Value);
 
-                    var loopTo6 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo6; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex; indexK += 1)
                     {
                         try
                         {
@@ -239,8 +232,7 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[7].Name = Conversions.ToString(DataGridView3[ItemNumberY[7], 220].Value);
 
-                    var loopTo7 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo7; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex; indexK += 1)
                     {
                         try
                         {
@@ -264,8 +256,7 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[8].Name = Conversions.ToString(DataGridView3[ItemNumberY[8], 220].Value);
 
-                    var loopTo8 = DataGridView3.RowCount - 1;
-                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo8; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex; indexK += 1)
                     {
                         try
                         {
@@ -289,10 +280,9 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[9].Name = Conversions.ToString(DataGridView3[ItemNumberY[9], 220].Value);
 
-                    var loopTo9 = DataGridView3.RowCount - 1;
                     // Series 9 is the last one. Any further entries in the index arrays are never
                     // read.
-                    for (global::System.Int32 indexK = startRow, loopToIndex = loopTo9; indexK <= loopToIndex;
+                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex;
                         indexK += 1)
                     {
                         try
