@@ -197,7 +197,7 @@ namespace ServiceToolTestPlatform
             this.Chart3.Series[0].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[0], 12].Value); //Name series after column header name (row 12)
             // Rows 0 to 12 are never plotted, and row 12 supplies the series name. If RowCount is
             // 13 or less, the loop does not run and the series stays empty.
-            for (int n = 13, loopTo1 = this.DataGridView1.RowCount - 1; n <= loopTo1; n++) //Starts plotting at row 13, the row after the header row, until the end of rows
+            for (int n = 13, lastRow = this.DataGridView1.RowCount - 1; n <= lastRow; n++) //Starts plotting at row 13, the row after the header row, until the end of rows
             {
                 // A cell that does not convert to double drops only that point. The rest of the
                 // series is still plotted and no error is shown.
@@ -219,7 +219,7 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 1)
             {
                 this.Chart3.Series[1].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[1], 12].Value);
-                for (int n = 13, loopTo2 = this.DataGridView1.RowCount - 1; n <= loopTo2; n++) // Starts at row 13, the row after the header row, until the end of rows
+                for (int n = 13, lastRow = this.DataGridView1.RowCount - 1; n <= lastRow; n++) // Starts at row 13, the row after the header row, until the end of rows
                 {
                     try
                     {
@@ -246,7 +246,7 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 2)
             {
                 this.Chart3.Series[2].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[2], 12].Value);
-                for (int n = 13, loopTo3 = this.DataGridView1.RowCount - 1; n <= loopTo3; n++) // Starts at row 13, the row after the header row, until the end of rows
+                for (int n = 13, lastRow = this.DataGridView1.RowCount - 1; n <= lastRow; n++) // Starts at row 13, the row after the header row, until the end of rows
                 {
                     try
                     {
@@ -271,7 +271,7 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 3)
             {
                 this.Chart3.Series[3].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[3], 12].Value);
-                for (int n = 13, loopTo4 = this.DataGridView1.RowCount - 1; n <= loopTo4; n++) // Starts at row 13, the row after the header row, until the end of rows
+                for (int n = 13, lastRow = this.DataGridView1.RowCount - 1; n <= lastRow; n++) // Starts at row 13, the row after the header row, until the end of rows
                 {
                     try
                     {
@@ -296,7 +296,7 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 4)
             {
                 this.Chart3.Series[4].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[4], 12].Value);
-                for (int n = 13, loopTo5 = this.DataGridView1.RowCount - 1; n <= loopTo5; n++) // Starts at row 13, the row after the header row, until the end of rows
+                for (int n = 13, lastRow = this.DataGridView1.RowCount - 1; n <= lastRow; n++) // Starts at row 13, the row after the header row, until the end of rows
                 {
                     try
                     {
@@ -321,7 +321,7 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 5)
             {
                 this.Chart3.Series[5].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[5], 12].Value);
-                for (int n = 13, loopTo6 = this.DataGridView1.RowCount - 1; n <= loopTo6; n++) // Starts at row 13, the row after the header row, until the end of rows
+                for (int n = 13, lastRow = this.DataGridView1.RowCount - 1; n <= lastRow; n++) // Starts at row 13, the row after the header row, until the end of rows
                 {
                     try
                     {
@@ -346,7 +346,7 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 6)
             {
                 this.Chart3.Series[6].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[6], 12].Value);
-                for (int n = 13, loopTo7 = this.DataGridView1.RowCount - 1; n <= loopTo7; n++) // Starts at row 13, the row after the header row, until the end of rows
+                for (int n = 13, lastRow = this.DataGridView1.RowCount - 1; n <= lastRow; n++) // Starts at row 13, the row after the header row, until the end of rows
                 {
                     try
                     {
@@ -371,7 +371,7 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 7)
             {
                 this.Chart3.Series[7].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[7], 12].Value);
-                for (int n = 13, loopTo8 = this.DataGridView1.RowCount - 1; n <= loopTo8; n++) // Starts at row 13, the row after the header row, until the end of rows
+                for (int n = 13, lastRow = this.DataGridView1.RowCount - 1; n <= lastRow; n++) // Starts at row 13, the row after the header row, until the end of rows
                 {
                     try
                     {
@@ -396,7 +396,7 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 8)
             {
                 this.Chart3.Series[8].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[8], 12].Value);
-                for (int n = 13, loopTo9 = this.DataGridView1.RowCount - 1; n <= loopTo9; n++) // Starts at row 13, the row after the header row, until the end of rows
+                for (int n = 13, lastRow = this.DataGridView1.RowCount - 1; n <= lastRow; n++) // Starts at row 13, the row after the header row, until the end of rows
                 {
                     try
                     {
@@ -421,7 +421,7 @@ namespace ServiceToolTestPlatform
             if (ItemQty > 9)
             {
                 this.Chart3.Series[9].Name = Conversions.ToString(this.DataGridView1[ItemNumberY[9], 12].Value);
-                for (int n = 13, loopTo10 = this.DataGridView1.RowCount - 1; n <= loopTo10; n++) // Starts at row 13, the row after the header row, until the end of rows
+                for (int n = 13, lastRow = this.DataGridView1.RowCount - 1; n <= lastRow; n++) // Starts at row 13, the row after the header row, until the end of rows
                 {
                     try
                     {
