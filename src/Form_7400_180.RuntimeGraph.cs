@@ -140,12 +140,11 @@ namespace ServiceToolTestPlatform
 
                 // Series 0
                 ChartMain.Series[0].Name = Conversions.ToString(DataGridView1[ItemNumberY[0], 12].Value);
-                var loopTo1 = default(int);
-                for (loopTo1 = 13; loopTo1 <= (DataGridView1.RowCount - 1); loopTo1++)
+                for (int row = 13; row <= (DataGridView1.RowCount - 1); row++)
                 {
                     try
                     {
-                        ChartMain.Series[0].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[0], loopTo1].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[0], loopTo1].Value));
+                        ChartMain.Series[0].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[0], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[0], row].Value));
                     }
                     catch (Exception ex)
                     {
@@ -161,12 +160,11 @@ namespace ServiceToolTestPlatform
                         if (ItemQty > 1)
                         {
                             ChartMain.Series[1].Name = Conversions.ToString(DataGridView1[ItemNumberY[1], 12].Value);
-                            var loopTo2 = default(int);
-                            for (loopTo2 = 13; loopTo2 <= (DataGridView1.RowCount - 1); loopTo2++)
+                            for (int row = 13; row <= (DataGridView1.RowCount - 1); row++)
                             {
                                 try
                                 {
-                                    ChartMain.Series[1].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[1], loopTo2].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[1], loopTo2].Value));
+                                    ChartMain.Series[1].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[1], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[1], row].Value));
                                 }
                                 catch (Exception ex)
                                 {
@@ -190,12 +188,11 @@ namespace ServiceToolTestPlatform
                         if (ItemQty > 2)
                         {
                             ChartMain.Series[2].Name = Conversions.ToString(DataGridView1[ItemNumberY[2], 12].Value);
-                            var loopTo3 = default(int);
-                            for (loopTo3 = 13; loopTo3 <= (DataGridView1.RowCount - 1); loopTo3++)
+                            for (int row = 13; row <= (DataGridView1.RowCount - 1); row++)
                             {
                                 try
                                 {
-                                    ChartMain.Series[2].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[2], loopTo3].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[2], loopTo3].Value));
+                                    ChartMain.Series[2].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[2], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[2], row].Value));
                                 }
                                 catch (Exception ex)
                                 {
@@ -217,12 +214,11 @@ namespace ServiceToolTestPlatform
                         if (ItemQty > 3)
                         {
                             ChartMain.Series[3].Name = Conversions.ToString(DataGridView1[ItemNumberY[3], 12].Value);
-                            var loopTo4 = default(int);
-                            for (loopTo4 = 13; loopTo4 <= (DataGridView1.RowCount - 1); loopTo4++)
+                            for (int row = 13; row <= (DataGridView1.RowCount - 1); row++)
                             {
                                 try
                                 {
-                                    ChartMain.Series[3].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[3], loopTo4].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[3], loopTo4].Value));
+                                    ChartMain.Series[3].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[3], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[3], row].Value));
                                 }
                                 catch (Exception ex)
                                 {
@@ -244,12 +240,11 @@ namespace ServiceToolTestPlatform
                         if (ItemQty > 4)
                         {
                             ChartMain.Series[4].Name = Conversions.ToString(DataGridView1[ItemNumberY[4], 12].Value);
-                            var loopTo5 = default(int);
-                            for (loopTo5 = 13; loopTo5 <= (DataGridView1.RowCount - 1); loopTo5++)
+                            for (int row = 13; row <= (DataGridView1.RowCount - 1); row++)
                             {
                                 try
                                 {
-                                    ChartMain.Series[4].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[4], loopTo5].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[4], loopTo5].Value));
+                                    ChartMain.Series[4].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[4], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[4], row].Value));
                                 }
                                 catch (Exception ex)
                                 {
@@ -271,12 +266,11 @@ namespace ServiceToolTestPlatform
                         if (ItemQty > 5)
                         {
                             ChartMain.Series[5].Name = Conversions.ToString(DataGridView1[ItemNumberY[5], 12].Value);
-                            var loopTo6 = default(int);
-                            for (loopTo6 = 13; loopTo6 <= (DataGridView1.RowCount - 1); loopTo6++)
+                            for (int row = 13; row <= (DataGridView1.RowCount - 1); row++)
                             {
                                 try
                                 {
-                                    ChartMain.Series[5].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[5], loopTo6].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[5], loopTo6].Value));
+                                    ChartMain.Series[5].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[5], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[5], row].Value));
                                 }
                                 catch (Exception ex)
                                 {
@@ -298,12 +292,11 @@ namespace ServiceToolTestPlatform
                         if (ItemQty > 6)
                         {
                             ChartMain.Series[6].Name = Conversions.ToString(DataGridView1[ItemNumberY[6], 12].Value);
-                            var loopTo7 = default(int);
-                            for (loopTo7 = 13; loopTo7 <= (DataGridView1.RowCount - 1); loopTo7++)
+                            for (int row = 13; row <= (DataGridView1.RowCount - 1); row++)
                             {
                                 try
                                 {
-                                    ChartMain.Series[6].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[6], loopTo7].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[6], loopTo7].Value));
+                                    ChartMain.Series[6].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[6], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[6], row].Value));
                                 }
                                 catch (Exception ex)
                                 {
@@ -325,12 +318,11 @@ namespace ServiceToolTestPlatform
                         if (ItemQty > 7)
                         {
                             ChartMain.Series[7].Name = Conversions.ToString(DataGridView1[ItemNumberY[7], 12].Value);
-                            var loopTo8 = default(int);
-                            for (loopTo8 = 13; loopTo8 <= (DataGridView1.RowCount - 1); loopTo8++)
+                            for (int row = 13; row <= (DataGridView1.RowCount - 1); row++)
                             {
                                 try
                                 {
-                                    ChartMain.Series[7].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[7], loopTo8].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[7], loopTo8].Value));
+                                    ChartMain.Series[7].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[7], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[7], row].Value));
                                 }
                                 catch (Exception ex)
                                 {
@@ -352,12 +344,11 @@ namespace ServiceToolTestPlatform
                         if (ItemQty > 8)
                         {
                             ChartMain.Series[8].Name = Conversions.ToString(DataGridView1[ItemNumberY[8], 12].Value);
-                            var loopTo9 = default(int);
-                            for (loopTo9 = 13; loopTo9 <= (DataGridView1.RowCount - 1); loopTo9++)
+                            for (int row = 13; row <= (DataGridView1.RowCount - 1); row++)
                             {
                                 try
                                 {
-                                    ChartMain.Series[8].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[8], loopTo9].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[8], loopTo9].Value));
+                                    ChartMain.Series[8].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[8], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[8], row].Value));
                                 }
                                 catch (Exception ex)
                                 {
@@ -379,12 +370,11 @@ namespace ServiceToolTestPlatform
                         if (ItemQty > 9)
                         {
                             ChartMain.Series[9].Name = Conversions.ToString(DataGridView1[ItemNumberY[9], 12].Value);
-                            var loopTo10 = default(int);
-                            for (loopTo10 = 13; loopTo10 <= (DataGridView1.RowCount - 1); loopTo10++)
+                            for (int row = 13; row <= (DataGridView1.RowCount - 1); row++)
                             {
                                 try
                                 {
-                                    ChartMain.Series[9].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[9], loopTo10].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[9], loopTo10].Value));
+                                    ChartMain.Series[9].Points.AddXY(Conversions.ToDouble(DataGridView1[ItemNumberX[9], row].Value), Conversions.ToDouble(DataGridView1[ItemNumberY[9], row].Value));
                                 }
                                 catch (Exception ex)
                                 {
