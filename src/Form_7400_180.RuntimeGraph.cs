@@ -23,9 +23,9 @@ namespace ServiceToolTestPlatform
                 DataGridView1.SuspendLayout();
                 DataGridView1.DataSource = Module1.DataTextFileTable;
                 DataGridView1.ResumeLayout();
-                int loopTo = DataGridView1.ColumnCount - 1;
+                int lastColumn = DataGridView1.ColumnCount - 1;
                 for (int i = 0;
-                i <= loopTo;
+                i <= lastColumn;
                 i++)
                 {
                     DataGridView1.Columns[i].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
