@@ -310,8 +310,8 @@ namespace ServiceToolTestPlatform
             // elapsed time
 
             int rowIndex;
-            var loopTo2 = Module1.DataTextFileTable.Rows.Count - 1;
-            for (rowIndex = 13; rowIndex <= loopTo2; rowIndex++)
+            var lastRow = Module1.DataTextFileTable.Rows.Count - 1;
+            for (rowIndex = 13; rowIndex <= lastRow; rowIndex++)
             {
                 Module1.DataTextFileTable.Rows[12][1] = "Control Mode";
                 try

@@ -67,7 +67,7 @@ namespace ServiceToolTestPlatform {
                 DataGridView1.SuspendLayout();
                 DataGridView1.DataSource = Module1.DataTextFileTable;
                 DataGridView1.ResumeLayout();
-                for (int i = 0, loopTo = checked(DataGridView1.ColumnCount - 1); i <= loopTo; i += 1) {
+                for (int i = 0, lastColumn = checked(DataGridView1.ColumnCount - 1); i <= lastColumn; i += 1) {
                     DataGridView1.Columns[i].HeaderCell.Style.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
                     DataGridView1.Columns[i].DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
                     DataGridView1.Columns[i].ReadOnly = true;
