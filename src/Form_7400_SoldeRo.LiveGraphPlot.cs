@@ -50,15 +50,15 @@ namespace ServiceToolTestPlatform
 
                 // If the start row is past the last row, this loop does not run and the series
                 // keeps its header name with no points.
-                for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex; indexK += 1)
+                for (global::System.Int32 row = startRow, lastRow = DataGridView3.RowCount - 1; row <= lastRow; row += 1)
                 {
                     // A row whose X or Y cell fails to convert to double drops only that point,
                     // and the loop goes on with the next row. Reading the header in row 220 is
                     // outside any try, so a failure there ends the whole call.
                     try
                     {
-                        RealTimeGraph.Series[0].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[0], indexK].Value),
-                            Conversions.ToDouble(DataGridView3[ItemNumberY[0], indexK].Value));
+                        RealTimeGraph.Series[0].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[0], row].Value),
+                            Conversions.ToDouble(DataGridView3[ItemNumberY[0], row].Value));
                     }
                     catch (global::System.Exception ex)
                     {
@@ -80,12 +80,12 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[1].Name = Conversions.ToString(DataGridView3[ItemNumberY[1], 220].Value);
 
-                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 row = startRow, lastRow = DataGridView3.RowCount - 1; row <= lastRow; row += 1)
                     {
                         try
                         {
-                            RealTimeGraph.Series[1].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[1], indexK].Value),
-                                Conversions.ToDouble(DataGridView3[ItemNumberY[1], indexK].Value));
+                            RealTimeGraph.Series[1].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[1], row].Value),
+                                Conversions.ToDouble(DataGridView3[ItemNumberY[1], row].Value));
                         }
                         catch (global::System.Exception ex)
                         {
@@ -106,14 +106,14 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[2].Name = Conversions.ToString(DataGridView3[ItemNumberY[2], 220].Value);
 
-                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1;
-                        indexK <= loopToIndex;
-                        indexK += 1)
+                    for (global::System.Int32 row = startRow, lastRow = DataGridView3.RowCount - 1;
+                        row <= lastRow;
+                        row += 1)
                     {
                         try
                         {
-                            RealTimeGraph.Series[2].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[2], indexK].Value),
-                                Conversions.ToDouble(DataGridView3[ItemNumberY[2], indexK].Value));
+                            RealTimeGraph.Series[2].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[2], row].Value),
+                                Conversions.ToDouble(DataGridView3[ItemNumberY[2], row].Value));
                         }
                         catch (global::System.Exception ex)
                         {
@@ -134,12 +134,12 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[3].Name = Conversions.ToString(DataGridView3[ItemNumberY[3], 220].Value);
 
-                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 row = startRow, lastRow = DataGridView3.RowCount - 1; row <= lastRow; row += 1)
                     {
                         try
                         {
-                            RealTimeGraph.Series[3].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[3], indexK].Value),
-                                Conversions.ToDouble(DataGridView3[ItemNumberY[3], indexK].Value));
+                            RealTimeGraph.Series[3].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[3], row].Value),
+                                Conversions.ToDouble(DataGridView3[ItemNumberY[3], row].Value));
                         }
                         catch (global::System.Exception ex)
                         {
@@ -158,14 +158,14 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[4].Name = Conversions.ToString(DataGridView3[ItemNumberY[4], 220].Value);
 
-                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1;
-                        indexK <= loopToIndex;
-                        indexK += 1)
+                    for (global::System.Int32 row = startRow, lastRow = DataGridView3.RowCount - 1;
+                        row <= lastRow;
+                        row += 1)
                     {
                         try
                         {
-                            RealTimeGraph.Series[4].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[4], indexK].Value),
-                                Conversions.ToDouble(DataGridView3[ItemNumberY[4], indexK].Value));
+                            RealTimeGraph.Series[4].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[4], row].Value),
+                                Conversions.ToDouble(DataGridView3[ItemNumberY[4], row].Value));
                         }
                         catch (global::System.Exception ex)
                         {
@@ -184,12 +184,12 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[5].Name = Conversions.ToString(DataGridView3[ItemNumberY[5], 220].Value);
 
-                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 row = startRow, lastRow = DataGridView3.RowCount - 1; row <= lastRow; row += 1)
                     {
                         try
                         {
-                            RealTimeGraph.Series[5].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[5], indexK].Value),
-                                Conversions.ToDouble(DataGridView3[ItemNumberY[5], indexK].Value));
+                            RealTimeGraph.Series[5].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[5], row].Value),
+                                Conversions.ToDouble(DataGridView3[ItemNumberY[5], row].Value));
                         }
                         catch (global::System.Exception ex)
                         {
@@ -208,12 +208,12 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[6].Name = Conversions.ToString(DataGridView3[ItemNumberY[6], 220].Value);
 
-                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 row = startRow, lastRow = DataGridView3.RowCount - 1; row <= lastRow; row += 1)
                     {
                         try
                         {
-                            RealTimeGraph.Series[6].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[6], indexK].Value),
-                                Conversions.ToDouble(DataGridView3[ItemNumberY[6], indexK].Value));
+                            RealTimeGraph.Series[6].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[6], row].Value),
+                                Conversions.ToDouble(DataGridView3[ItemNumberY[6], row].Value));
                         }
                         catch (global::System.Exception ex)
                         {
@@ -232,12 +232,12 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[7].Name = Conversions.ToString(DataGridView3[ItemNumberY[7], 220].Value);
 
-                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 row = startRow, lastRow = DataGridView3.RowCount - 1; row <= lastRow; row += 1)
                     {
                         try
                         {
-                            RealTimeGraph.Series[7].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[7], indexK].Value),
-                                Conversions.ToDouble(DataGridView3[ItemNumberY[7], indexK].Value));
+                            RealTimeGraph.Series[7].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[7], row].Value),
+                                Conversions.ToDouble(DataGridView3[ItemNumberY[7], row].Value));
                         }
                         catch (global::System.Exception ex)
                         {
@@ -256,12 +256,12 @@ namespace ServiceToolTestPlatform
                 {
                     RealTimeGraph.Series[8].Name = Conversions.ToString(DataGridView3[ItemNumberY[8], 220].Value);
 
-                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex; indexK += 1)
+                    for (global::System.Int32 row = startRow, lastRow = DataGridView3.RowCount - 1; row <= lastRow; row += 1)
                     {
                         try
                         {
-                            RealTimeGraph.Series[8].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[8], indexK].Value),
-                                Conversions.ToDouble(DataGridView3[ItemNumberY[8], indexK].Value));
+                            RealTimeGraph.Series[8].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[8], row].Value),
+                                Conversions.ToDouble(DataGridView3[ItemNumberY[8], row].Value));
                         }
                         catch (global::System.Exception ex)
                         {
@@ -282,13 +282,13 @@ namespace ServiceToolTestPlatform
 
                     // Series 9 is the last one. Any further entries in the index arrays are never
                     // read.
-                    for (global::System.Int32 indexK = startRow, loopToIndex = DataGridView3.RowCount - 1; indexK <= loopToIndex;
-                        indexK += 1)
+                    for (global::System.Int32 row = startRow, lastRow = DataGridView3.RowCount - 1; row <= lastRow;
+                        row += 1)
                     {
                         try
                         {
-                            RealTimeGraph.Series[9].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[9], indexK].Value),
-                                Conversions.ToDouble(DataGridView3[ItemNumberY[9], indexK].Value));
+                            RealTimeGraph.Series[9].Points.AddXY(Conversions.ToDouble(DataGridView3[ItemNumberX[9], row].Value),
+                                Conversions.ToDouble(DataGridView3[ItemNumberY[9], row].Value));
                         }
                         catch (global::System.Exception ex)
                         {
