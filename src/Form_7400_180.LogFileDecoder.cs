@@ -51,12 +51,12 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[2][0] = "Unit Type";
 
             {
-                var cond = Module1.DataTextFileTable.Rows[10][7];
-                if (Operators.ConditionalCompareObjectEqual(cond, 769, false))
+                var unitTypeCode = Module1.DataTextFileTable.Rows[10][7];
+                if (Operators.ConditionalCompareObjectEqual(unitTypeCode, 769, false))
                 {
                     Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Single Output";
                 }
-                else if (Operators.ConditionalCompareObjectEqual(cond, 770, false))
+                else if (Operators.ConditionalCompareObjectEqual(unitTypeCode, 770, false))
                 {
                     Module1.DataTextFileTable.Rows[2][1] = "7400: 400 Hz-Dual Output";
                 }
@@ -71,14 +71,14 @@ namespace ServiceToolTestPlatform
             IDParameters[8] = Conversions.ToInteger(Module1.DataTextFileTable.Rows[10][8]);
 
             {
-                var cond = Module1.DataTextFileTable.Rows[10][8];
-                if (Operators.ConditionalCompareObjectEqual(cond, 5, false))
+                var powerRatingCode = Module1.DataTextFileTable.Rows[10][8];
+                if (Operators.ConditionalCompareObjectEqual(powerRatingCode, 5, false))
                     Module1.DataTextFileTable.Rows[3][1] = "120 kVA";
-                else if (Operators.ConditionalCompareObjectEqual(cond, 6, false))
+                else if (Operators.ConditionalCompareObjectEqual(powerRatingCode, 6, false))
                     Module1.DataTextFileTable.Rows[3][1] = "140 kVA";
-                else if (Operators.ConditionalCompareObjectEqual(cond, 7, false))
+                else if (Operators.ConditionalCompareObjectEqual(powerRatingCode, 7, false))
                     Module1.DataTextFileTable.Rows[3][1] = "160 kVA";
-                else if (Operators.ConditionalCompareObjectEqual(cond, 8, false))
+                else if (Operators.ConditionalCompareObjectEqual(powerRatingCode, 8, false))
                     Module1.DataTextFileTable.Rows[3][1] = "180 kVA";
                 else
                     Module1.DataTextFileTable.Rows[3][1] = "Unknown kVA";
@@ -263,12 +263,12 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[1][12] = "IP Mode";
 
             {
-                var cond = Module1.DataTextFileTable.Rows[11][13];
-                if (Operators.ConditionalCompareObjectEqual(cond, 0, false))
+                var ipModeCode = Module1.DataTextFileTable.Rows[11][13];
+                if (Operators.ConditionalCompareObjectEqual(ipModeCode, 0, false))
                     Module1.DataTextFileTable.Rows[1][13] = "Disabled";
-                else if (Operators.ConditionalCompareObjectEqual(cond, 1, false))
+                else if (Operators.ConditionalCompareObjectEqual(ipModeCode, 1, false))
                     Module1.DataTextFileTable.Rows[1][13] = "Manual";
-                else if (Operators.ConditionalCompareObjectEqual(cond, 2, false))
+                else if (Operators.ConditionalCompareObjectEqual(ipModeCode, 2, false))
                     Module1.DataTextFileTable.Rows[1][13] = "DHCP";
             }
 
@@ -292,24 +292,24 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[6][13] = Module1.DataTextFileTable.Rows[11][4];
 
             // Build BMSLogParameters from rows 216 and 217 columns 0..127
-            for (int ind = 0; ind <= 127; ind++)
+            for (int column = 0; column <= 127; column++)
             {
-                if (Information.IsDBNull(RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[216][ind])))
+                if (Information.IsDBNull(RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[216][column])))
                 {
-                    BMSLogParameters[ind] = 0;
+                    BMSLogParameters[column] = 0;
                 }
                 else
                 {
-                    BMSLogParameters[ind] = Convert.ToInt32(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[216][ind]));
+                    BMSLogParameters[column] = Convert.ToInt32(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[216][column]));
                 }
 
-                if (Information.IsDBNull(RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[217][ind])))
+                if (Information.IsDBNull(RuntimeHelpers.GetObjectValue(Module1.DataTextFileTable.Rows[217][column])))
                 {
-                    BMSLogParameters[ind + 128] = 0;
+                    BMSLogParameters[column + 128] = 0;
                 }
                 else
                 {
-                    BMSLogParameters[ind + 128] = Convert.ToInt32(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[217][ind]));
+                    BMSLogParameters[column + 128] = Convert.ToInt32(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[217][column]));
                 }
             }
 
@@ -361,7 +361,7 @@ namespace ServiceToolTestPlatform
                 value = BMSLogParameters[19];
                 value <<= 16;
                 value = value + BMSLogParameters[18];
-                TimeSpan time = new TimeSpan(10000000L * value);
+                TimeSpan time = new TimeSpan(TimeSpan.TicksPerSecond * value);
                 Module1.DataTextFileTable.Rows[1][22] = time.Days.ToString("00") + ":" + time.Hours.ToString("00") + ":" + time.Minutes.ToString("00") + ":" + time.Seconds.ToString("00");
             }
 
@@ -412,7 +412,7 @@ namespace ServiceToolTestPlatform
                 value = BMSLogParameters[67];
                 value <<= 16;
                 value = value + BMSLogParameters[66];
-                TimeSpan t = new TimeSpan(10000000L * value);
+                TimeSpan t = new TimeSpan(TimeSpan.TicksPerSecond * value);
                 Module1.DataTextFileTable.Rows[2][22] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 
                 value = BMSLogParameters[69];
@@ -448,7 +448,7 @@ namespace ServiceToolTestPlatform
                 value = BMSLogParameters[115];
                 value <<= 16;
                 value = value + BMSLogParameters[114];
-                TimeSpan t = new TimeSpan(10000000L * value);
+                TimeSpan t = new TimeSpan(TimeSpan.TicksPerSecond * value);
                 Module1.DataTextFileTable.Rows[3][22] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 
                 value = BMSLogParameters[117];
@@ -484,7 +484,7 @@ namespace ServiceToolTestPlatform
                 value = BMSLogParameters[163];
                 value <<= 16;
                 value = value + BMSLogParameters[162];
-                TimeSpan t = new TimeSpan(10000000L * value);
+                TimeSpan t = new TimeSpan(TimeSpan.TicksPerSecond * value);
                 Module1.DataTextFileTable.Rows[4][22] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 
                 value = BMSLogParameters[165];
@@ -520,7 +520,7 @@ namespace ServiceToolTestPlatform
                 value = BMSLogParameters[211];
                 value <<= 16;
                 value = value + BMSLogParameters[210];
-                TimeSpan t = new TimeSpan(10000000L * value);
+                TimeSpan t = new TimeSpan(TimeSpan.TicksPerSecond * value);
                 Module1.DataTextFileTable.Rows[5][22] = t.Days.ToString("00") + ":" + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00");
 
                 value = BMSLogParameters[213];
@@ -558,10 +558,10 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[11][7] = "";
             Module1.DataTextFileTable.Rows[11][9] = "";
             Module1.DataTextFileTable.Rows[11][10] = "";
-            for (int ind = 11; ind <= 127; ind++)
+            for (int column = 11; column <= 127; column++)
             {
-                Module1.DataTextFileTable.Rows[10][ind] = "";
-                Module1.DataTextFileTable.Rows[11][ind] = "";
+                Module1.DataTextFileTable.Rows[10][column] = "";
+                Module1.DataTextFileTable.Rows[11][column] = "";
             }
 
             // Power Log section
@@ -576,7 +576,7 @@ namespace ServiceToolTestPlatform
                 value = Conversions.ToLong(Module1.DataTextFileTable.Rows[14][7]);
                 value <<= 16;
                 value = Conversions.ToLong(Operators.AddObject(value, Module1.DataTextFileTable.Rows[14][6]));
-                TimeSpan w = new TimeSpan(10000000L * value);
+                TimeSpan w = new TimeSpan(TimeSpan.TicksPerSecond * value);
                 Module1.DataTextFileTable.Rows[13][6] = w.Days.ToString("00") + ":" + w.Hours.ToString("00") + ":" + w.Minutes.ToString("00") + ":" + w.Seconds.ToString("00");
             }
 
@@ -590,36 +590,36 @@ namespace ServiceToolTestPlatform
                 Module1.DataTextFileTable.Rows[13][8] = Conversions.ToString(value / 10.0d) + " kWh";
             }
 
-            for (int rr = 15; rr <= 114; rr++)
-                Module1.DataTextFileTable.Rows[rr][0] = (rr - 14);
+            for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][0] = (rowIndex - 14);
 
             Module1.DataTextFileTable.Rows[14][0] = "Record Number";
             Module1.DataTextFileTable.Rows[14][1] = "Date";
 
             if (Module1.TimeDateIndex == 0)
             {
-                for (int rr = 15; rr <= 114; rr++)
+                for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
                 {
-                    Module1.DataTextFileTable.Rows[rr][1] =
+                    Module1.DataTextFileTable.Rows[rowIndex][1] =
                         Operators.ConcatenateObject(
                             Operators.ConcatenateObject(
                                 Operators.ConcatenateObject(
-                                    Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[rr][4], "/"),
-                                    Module1.DataTextFileTable.Rows[rr][5].ToString().PadLeft(2, '0')), "/"),
-                            Module1.DataTextFileTable.Rows[rr][3].ToString().PadLeft(2, '0'));
+                                    Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[rowIndex][4], "/"),
+                                    Module1.DataTextFileTable.Rows[rowIndex][5].ToString().PadLeft(2, '0')), "/"),
+                            Module1.DataTextFileTable.Rows[rowIndex][3].ToString().PadLeft(2, '0'));
                 }
             }
             else
             {
-                for (int rr = 15; rr <= 114; rr++)
+                for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
                 {
-                    Module1.DataTextFileTable.Rows[rr][1] =
+                    Module1.DataTextFileTable.Rows[rowIndex][1] =
                         Operators.ConcatenateObject(
                             Operators.ConcatenateObject(
                                 Operators.ConcatenateObject(
-                                    Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[rr][5], "/"),
-                                    Module1.DataTextFileTable.Rows[rr][4].ToString().PadLeft(2, '0')), "/"),
-                            Module1.DataTextFileTable.Rows[rr][3].ToString().PadLeft(2, '0'));
+                                    Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[rowIndex][5], "/"),
+                                    Module1.DataTextFileTable.Rows[rowIndex][4].ToString().PadLeft(2, '0')), "/"),
+                            Module1.DataTextFileTable.Rows[rowIndex][3].ToString().PadLeft(2, '0'));
                 }
             }
 
@@ -627,57 +627,57 @@ namespace ServiceToolTestPlatform
 
             if (Module1.TimeDateIndex == 0)
             {
-                for (int rr = 15; rr <= 114; rr++)
+                for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
                 {
-                    Module1.DataTextFileTable.Rows[rr][2] =
-                        Module1.ConvertAMPM(Conversions.ToString(Module1.DataTextFileTable.Rows[rr][6]),
-                            Module1.DataTextFileTable.Rows[rr][7].ToString().PadLeft(2, '0'),
-                            Module1.DataTextFileTable.Rows[rr][8].ToString().PadLeft(2, '0'));
+                    Module1.DataTextFileTable.Rows[rowIndex][2] =
+                        Module1.ConvertAMPM(Conversions.ToString(Module1.DataTextFileTable.Rows[rowIndex][6]),
+                            Module1.DataTextFileTable.Rows[rowIndex][7].ToString().PadLeft(2, '0'),
+                            Module1.DataTextFileTable.Rows[rowIndex][8].ToString().PadLeft(2, '0'));
                 }
             }
             else
             {
-                for (int rr = 15; rr <= 114; rr++)
+                for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
                 {
-                    Module1.DataTextFileTable.Rows[rr][2] =
+                    Module1.DataTextFileTable.Rows[rowIndex][2] =
                         Operators.ConcatenateObject(
                             Operators.ConcatenateObject(
                                 Operators.ConcatenateObject(
-                                    Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[rr][6], ":"),
-                                    Module1.DataTextFileTable.Rows[rr][7].ToString().PadLeft(2, '0')), ":"),
-                            Module1.DataTextFileTable.Rows[rr][8].ToString().PadLeft(2, '0'));
+                                    Operators.ConcatenateObject(Module1.DataTextFileTable.Rows[rowIndex][6], ":"),
+                                    Module1.DataTextFileTable.Rows[rowIndex][7].ToString().PadLeft(2, '0')), ":"),
+                            Module1.DataTextFileTable.Rows[rowIndex][8].ToString().PadLeft(2, '0'));
                 }
             }
 
             Module1.DataTextFileTable.Rows[14][4] = "Total Time (s)";
 
-            for (int rr = 15; rr <= 114; rr++)
-                Module1.DataTextFileTable.Rows[rr][4] = Module1.DataTextFileTable.Rows[rr][10];
+            for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][4] = Module1.DataTextFileTable.Rows[rowIndex][10];
 
             Module1.DataTextFileTable.Rows[14][3] = "Total Power (kWh)";
 
-            for (int rr = 15; rr <= 114; rr++)
-                Module1.DataTextFileTable.Rows[rr][3] = Strings.FormatNumber((object)decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rr][12]), new decimal(10L)), 1);
+            for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][3] = Strings.FormatNumber((object)decimal.Divide(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[rowIndex][12]), new decimal(10L)), 1);
 
             Module1.DataTextFileTable.Rows[14][5] = "0-30kW (s)";
 
-            for (int rr = 15; rr <= 114; rr++)
-                Module1.DataTextFileTable.Rows[rr][5] = Module1.DataTextFileTable.Rows[rr][14];
+            for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][5] = Module1.DataTextFileTable.Rows[rowIndex][14];
 
             Module1.DataTextFileTable.Rows[14][6] = "30-60kW (s)";
 
-            for (int rr = 15; rr <= 114; rr++)
-                Module1.DataTextFileTable.Rows[rr][6] = Module1.DataTextFileTable.Rows[rr][16];
+            for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][6] = Module1.DataTextFileTable.Rows[rowIndex][16];
 
             Module1.DataTextFileTable.Rows[14][7] = "60-90kW (s)";
 
-            for (int rr = 15; rr <= 114; rr++)
-                Module1.DataTextFileTable.Rows[rr][7] = Module1.DataTextFileTable.Rows[rr][18];
+            for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][7] = Module1.DataTextFileTable.Rows[rowIndex][18];
 
             Module1.DataTextFileTable.Rows[14][8] = ">90kW (s)";
 
-            for (int rr = 15; rr <= 114; rr++)
-                Module1.DataTextFileTable.Rows[rr][8] = Module1.DataTextFileTable.Rows[rr][20];
+            for (int rowIndex = 15; rowIndex <= 114; rowIndex++)
+                Module1.DataTextFileTable.Rows[rowIndex][8] = Module1.DataTextFileTable.Rows[rowIndex][20];
 
             for (int c = 9; c <= 127; c++)
             {

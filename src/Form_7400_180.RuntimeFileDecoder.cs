@@ -11,7 +11,7 @@ namespace ServiceToolTestPlatform
 private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
 {
     int i;
-    System.Data.DataRow DR;
+    System.Data.DataRow newRow;
     int m;
     string serviceTimeHex;
     byte UVCheckLow;
@@ -22,14 +22,14 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
 
     for (i = 1; i <= 7; i++)
     {
-        DR = Module1.DataTextFileTable.NewRow();
-        Module1.DataTextFileTable.Rows.InsertAt(DR, 0);
+        newRow = Module1.DataTextFileTable.NewRow();
+        Module1.DataTextFileTable.Rows.InsertAt(newRow, 0);
     }
 
-    DR = Module1.DataTextFileTable.NewRow();
-    Module1.DataTextFileTable.Rows.InsertAt(DR, 12);
-    DR = Module1.DataTextFileTable.NewRow();
-    Module1.DataTextFileTable.Rows.InsertAt(DR, 12);
+    newRow = Module1.DataTextFileTable.NewRow();
+    Module1.DataTextFileTable.Rows.InsertAt(newRow, 12);
+    newRow = Module1.DataTextFileTable.NewRow();
+    Module1.DataTextFileTable.Rows.InsertAt(newRow, 12);
     Module1.DataTextFileTable.Columns.Remove("Column0");
 
     for (m = 0; m <= 255; m++)
@@ -307,7 +307,7 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     value = BMSLogParameters[19];
     value <<= 16;
     value += BMSLogParameters[18];
-    Span = new System.TimeSpan(checked(10000000L * value));
+    Span = new System.TimeSpan(checked(TimeSpan.TicksPerSecond * value));
     Module1.DataTextFileTable.Rows[4][13] = Span.Days.ToString("00") + ":" + Span.Hours.ToString("00") + ":" + Span.Minutes.ToString("00") + ":" + Span.Seconds.ToString("00");
     Module1.DataTextFileTable.Rows[5][12] = "Power Used";
     value = BMSLogParameters[21];
@@ -348,7 +348,7 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     value = BMSLogParameters[67];
     value <<= 16;
     value += BMSLogParameters[66];
-    Span = new System.TimeSpan(checked(10000000L * value));
+    Span = new System.TimeSpan(checked(TimeSpan.TicksPerSecond * value));
     Module1.DataTextFileTable.Rows[4][16] = Span.Days.ToString("00") + ":" + Span.Hours.ToString("00") + ":" + Span.Minutes.ToString("00") + ":" + Span.Seconds.ToString("00");
     Module1.DataTextFileTable.Rows[5][15] = "Power Used";
     value = BMSLogParameters[69];
@@ -389,7 +389,7 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     value = BMSLogParameters[115];
     value <<= 16;
     value += BMSLogParameters[114];
-    Span = new System.TimeSpan(checked(10000000L * value));
+    Span = new System.TimeSpan(checked(TimeSpan.TicksPerSecond * value));
     Module1.DataTextFileTable.Rows[4][19] = Span.Days.ToString("00") + ":" + Span.Hours.ToString("00") + ":" + Span.Minutes.ToString("00") + ":" + Span.Seconds.ToString("00");
     Module1.DataTextFileTable.Rows[5][18] = "Power Used";
     value = BMSLogParameters[117];
@@ -430,7 +430,7 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     value = BMSLogParameters[163];
     value <<= 16;
     value += BMSLogParameters[162];
-    Span = new System.TimeSpan(checked(10000000L * value));
+    Span = new System.TimeSpan(checked(TimeSpan.TicksPerSecond * value));
     Module1.DataTextFileTable.Rows[4][22] = Span.Days.ToString("00") + ":" + Span.Hours.ToString("00") + ":" + Span.Minutes.ToString("00") + ":" + Span.Seconds.ToString("00");
     Module1.DataTextFileTable.Rows[5][21] = "Power Used";
     value = BMSLogParameters[165];
@@ -471,7 +471,7 @@ private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWor
     value = BMSLogParameters[211];
     value <<= 16;
     value += BMSLogParameters[210];
-    Span = new System.TimeSpan(checked(10000000L * value));
+    Span = new System.TimeSpan(checked(TimeSpan.TicksPerSecond * value));
     Module1.DataTextFileTable.Rows[4][25] = Span.Days.ToString("00") + ":" + Span.Hours.ToString("00") + ":" + Span.Minutes.ToString("00") + ":" + Span.Seconds.ToString("00");
     Module1.DataTextFileTable.Rows[5][24] = "Power Used";
     value = BMSLogParameters[213];

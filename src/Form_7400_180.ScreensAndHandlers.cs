@@ -39,7 +39,7 @@ namespace ServiceToolTestPlatform
             // Start to store data to buffer
             for (i = 0; i <= 64; i++)
             {
-                value = Convert.ToInt32(((int)Module1.InStream[byteIndex] * 256) + ((int)Module1.InStream[byteIndex + 1]));
+                value = Convert.ToInt32((Module1.InStream[byteIndex] * 256) + (Module1.InStream[byteIndex + 1]));
                 byteIndex += 2;
                 switch (SelectData)
                 {
@@ -85,7 +85,7 @@ namespace ServiceToolTestPlatform
             int byteIndex = 9;
             for (i = 0; i <= 64; i++)
             {
-                value = Convert.ToInt32(((int)Module1.InStream[byteIndex] * 256) + ((int)Module1.InStream[byteIndex + 1]));
+                value = Convert.ToInt32((Module1.InStream[byteIndex] * 256) + (Module1.InStream[byteIndex + 1]));
                 byteIndex += 2;
                 switch (SelectData)
                 {
@@ -321,7 +321,7 @@ namespace ServiceToolTestPlatform
             Func<int, long> longValue = first => ((long)BMSLogParameters[first + 1] << 16) + BMSLogParameters[first];
             Func<long, string> days = seconds =>
             {
-                TimeSpan span = new TimeSpan(10000000L * seconds);
+                TimeSpan span = new TimeSpan(TimeSpan.TicksPerSecond * seconds);
                 return span.Days.ToString("00") + ":" + span.Hours.ToString("00") + ":" + span.Minutes.ToString("00") + ":" + span.Seconds.ToString("00");
             };
 

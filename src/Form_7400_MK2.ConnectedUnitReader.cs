@@ -16,43 +16,43 @@ namespace ServiceToolTestPlatform
             ShowRangeExtender = false;
             try
             {
-                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, (byte)6, 0, (byte)3, (byte)6, (byte)0, (byte)0, (byte)64 };
+                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, 6, 0, 3, 6, 0, 0, 64 };
                 Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
                 StatusBarValue = 1;
                 StoreDataLower(3, 0);
-                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, (byte)6, 0, (byte)3, (byte)6, (byte)64, (byte)0, (byte)64 };
+                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, 6, 0, 3, 6, 64, 0, 64 };
                 Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
                 StatusBarValue = 2;
                 StoreDataUpper(3, 0);
-                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, (byte)6, 0, (byte)3, (byte)2, (byte)0, (byte)0, (byte)64 };
+                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, 6, 0, 3, 2, 0, 0, 64 };
                 Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
                 StatusBarValue = 3;
                 StoreDataLower(2, 0);
-                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, (byte)6, 0, (byte)3, (byte)2, (byte)64, (byte)0, (byte)64 };
+                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, 6, 0, 3, 2, 64, 0, 64 };
                 Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
                 StatusBarValue = 4;
                 StoreDataUpper(2, 0);
-                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, (byte)6, 0, (byte)3, (byte)9, (byte)3, (byte)0, (byte)1 };
+                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, 6, 0, 3, 9, 3, 0, 1 };
                 Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
                 StatusBarValue = 5;
                 MaxBlackBox = Module1.InStream[10];
-                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, (byte)6, 0, (byte)3, (byte)73, (byte)3, (byte)0, (byte)1 };
+                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, 6, 0, 3, 73, 3, 0, 1 };
                 Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
                 StatusBarValue = 6;
                 MaxPowerLog = Module1.InStream[10];
-                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, (byte)6, 0, (byte)6, (byte)2, (byte)36, (byte)189, (byte)151 };
+                Module1.OutStream = new byte[] { 0, 0, 0, 0, 0, 6, 0, 6, 2, 36, 189, 151 };
                 Module1.ServerStream.Write(Module1.OutStream, 0, Module1.OutStream.Length);
                 Module1.ServerStream.Flush();
                 Module1.ServerStream.Read(Module1.InStream, 0, Module1.ClientSocket.ReceiveBufferSize);
@@ -67,15 +67,15 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable = new DataTable("TextFileTable");
             int FirstColumnIndex = 0;
             {
-                var withBlock = new DataColumn();
-                withBlock.DataType = Type.GetType("System.String");
-                withBlock.ColumnName = "Column" + Conversions.ToString(FirstColumnIndex);
-                withBlock.Caption = "Column" + Conversions.ToString(FirstColumnIndex);
-                withBlock.ReadOnly = false;
-                withBlock.Unique = false;
-                Module1.DataTextFileTable.Columns.Add(withBlock);
-                var withBlock1 = Module1.DataTextFileTable.NewRow();
-                Module1.DataTextFileTable.Rows.Add(withBlock1);
+                var firstColumn = new DataColumn();
+                firstColumn.DataType = Type.GetType("System.String");
+                firstColumn.ColumnName = "Column" + Conversions.ToString(FirstColumnIndex);
+                firstColumn.Caption = "Column" + Conversions.ToString(FirstColumnIndex);
+                firstColumn.ReadOnly = false;
+                firstColumn.Unique = false;
+                Module1.DataTextFileTable.Columns.Add(firstColumn);
+                var firstRow = Module1.DataTextFileTable.NewRow();
+                Module1.DataTextFileTable.Rows.Add(firstRow);
             }
             int tempcounter = 1;
             do
@@ -915,7 +915,7 @@ namespace ServiceToolTestPlatform
             tempcounter = 118;
             do
             {
-                var pTime = new TimeSpan(checked(10000000L * BlackBox[tempcounter - 118, 40]));
+                var pTime = new TimeSpan(checked(TimeSpan.TicksPerSecond * BlackBox[tempcounter - 118, 40]));
                 Module1.DataTextFileTable.Rows[tempcounter][27] = pTime.Hours.ToString("00") + ":" + pTime.Minutes.ToString("00") + ":" + pTime.Seconds.ToString("00");
                 tempcounter = checked(tempcounter + 1);
             }
@@ -1519,7 +1519,7 @@ namespace ServiceToolTestPlatform
                 long EngineSeconds = BlackBox[checked(tempcounter - 118), 127];
                 EngineSeconds = EngineSeconds << 16;
                 EngineSeconds = checked(EngineSeconds + BlackBox[tempcounter - 118, 126]);
-                var pTime = new TimeSpan(checked(10000000L * EngineSeconds));
+                var pTime = new TimeSpan(checked(TimeSpan.TicksPerSecond * EngineSeconds));
                 Module1.DataTextFileTable.Rows[tempcounter][62] = pTime.Days.ToString("00") + ":" + pTime.Hours.ToString("00") + ":" + pTime.Minutes.ToString("00") + ":" + pTime.Seconds.ToString("00");
                 tempcounter = checked(tempcounter + 1);
             }

@@ -108,12 +108,11 @@ namespace ServiceToolTestPlatform
 
         private object GetWebAddress(int FirstValue, int SecondValue)
         {
-            int A = (int)((decimal)FirstValue / 256M);
-            int B = FirstValue - A * 256;
-            int C = SecondValue / 256;
-            int D = SecondValue - C * 256;
-            object WebAdress = A.ToString() + ":" + B.ToString() + ":" + C.ToString() + ":" + D.ToString();
-            return WebAdress;
+            int FirstPacket = (int)((decimal)FirstValue / 256M);
+            int FirstSubpacket = FirstValue - FirstPacket * 256;
+            int SecondPacket = SecondValue / 256;
+            int SecondSubpacket = SecondValue - SecondPacket * 256;
+            return FirstPacket.ToString() + ":" + FirstSubpacket.ToString() + ":" + SecondPacket.ToString() + ":" + SecondSubpacket.ToString();
         }
 
         private void Update7400Text()
@@ -134,10 +133,10 @@ namespace ServiceToolTestPlatform
 
         private string GetFaultText(string FaultNumber)
         {
-            int FaultVal = (int)Math.Round(Conversion.Val(FaultNumber));
+            int FaultCode = (int)Math.Round(Conversion.Val(FaultNumber));
             string FaultText;
 
-            switch (FaultVal)
+            switch (FaultCode)
             {
                 case 0:
                     {
