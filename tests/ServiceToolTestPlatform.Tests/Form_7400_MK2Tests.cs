@@ -11,9 +11,9 @@ namespace ServiceToolTestPlatform.Tests
     {
         private const string Unit = "7400 MK2";
 
-        private static Form_7400_MK2 OpenRuntime()
+        private static Form_7400_MK2 OpenRuntime(int measure = 0)
         {
-            var form = Ui.OpenUnit<Form_7400_MK2>(Unit, "runtime", Ui.Data("Form_7400_MK2/runtime.csv"));
+            var form = Ui.OpenUnit<Form_7400_MK2>(Unit, "runtime", Ui.Data("Form_7400_MK2/runtime.csv"), measure);
             Ui.WaitFor(() => !form.CYNEZALogo.Visible && form.DataGridView1.RowCount > 13, "the runtime data", 60000);
             return form;
         }
@@ -78,8 +78,7 @@ namespace ServiceToolTestPlatform.Tests
         [Fact]
         public void RuntimeFileInFahrenheitShowsTheTemperaturesInFahrenheit()
         {
-            var form = Ui.OpenUnit<Form_7400_MK2>(Unit, "runtime", Ui.Data("Form_7400_MK2/runtime.csv"), measure: 1);
-            Ui.WaitFor(() => !form.CYNEZALogo.Visible && form.DataGridView1.RowCount > 13, "the runtime data", 60000);
+            var form = OpenRuntime(measure: 1);
             try
             {
                 // 25 °C (PT100 and battery 1), -10 °C and 100 °C (the IGBTs of the last sample)
