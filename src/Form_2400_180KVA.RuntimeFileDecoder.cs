@@ -283,10 +283,8 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[9][2] = "";
             Module1.DataTextFileTable.Rows[10][2] = "";
 
-            Module1.DataTextFileTable.Rows[8][3] = "";
             Module1.DataTextFileTable.Rows[10][3] = "";
 
-            Module1.DataTextFileTable.Rows[8][4] = "";
             Module1.DataTextFileTable.Rows[10][4] = "";
 
             Module1.DataTextFileTable.Rows[7][5] = "";

@@ -71,6 +71,8 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal(21, form.DataGridView1.RowCount);
                 });
                 Assert.Equal("5/17/24", Cell(form.DataGridView1, 1, 1));
+                Assert.Equal("Remote Stop", Cell(form.DataGridView1, 3, 8));
+                Assert.Equal("Normally Closed", Cell(form.DataGridView1, 4, 8));
                 Assert.Equal("Output Voltage A", Cell(form.DataGridView1, 15, 12));
                 Assert.Equal("90: AC Run", Cell(form.DataGridView1, 1, 13));
                 Assert.Equal("114.9", Cell(form.DataGridView1, 15, 13));
