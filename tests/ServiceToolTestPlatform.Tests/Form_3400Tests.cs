@@ -29,11 +29,14 @@ namespace ServiceToolTestPlatform.Tests
             return path;
         }
 
-        /// <summary>An aircraft list file: the shipped list with record 1 a category E aircraft with a dual maximum of 6000 m³/h.</summary>
-        private static string CategoryEList()
+        /// <summary>An aircraft list file: the shipped list with records 1 to <paramref name="records"/> a category E aircraft with a dual maximum of 6000 m³/h.</summary>
+        private static string CategoryEList(int records = 1)
         {
             string[] list = File.ReadAllLines(DefaultList);
-            list[1] = "0;49;48;48;0;196;9;196;9;160;15;112;23;37;2;1;0;100";
+            for (int n = 1; n <= records; n++)
+            {
+                list[n] = (n - 1) + ";49;48;48;0;196;9;196;9;160;15;112;23;37;2;1;0;100";
+            }
             string path = Ui.TempFile(".ACT");
             File.WriteAllLines(path, list);
             return path;
@@ -73,12 +76,12 @@ namespace ServiceToolTestPlatform.Tests
             }
         }
 
-        /// <summary>Connects to a unit stand-in, runs the test on the form (on its aircraft page if asked) and closes both.</summary>
-        private static void WithUnit(Action<Form_3400, UnitStandIn> test, bool aircraftPage = false)
+        /// <summary>Connects to a unit stand-in (in the measure given), runs the test on the form (on its aircraft page if asked) and closes both.</summary>
+        private static void WithUnit(Action<Form_3400, UnitStandIn> test, bool aircraftPage = false, int measure = 0)
         {
             using (var unit = new UnitStandIn(UnitRegs()))
             {
-                var form = Connect(unit);
+                var form = Connect(unit, measure);
                 if (aircraftPage)
                 {
                     ShowPageOf(form.AFSPageNumberText);
@@ -453,6 +456,17 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("6000", form.AFSDualAirflowText1.Text);
                 });
             }, true);
+        }
+
+        [Fact]
+        public void ImperialDualAirflowWarningOfRow2IsInLbsPerMinute()
+        {
+            WithUnit((form, unit) =>
+            {
+                Ui.AnswerFileDialog(form.OpenFileDialog1, () => form.LoadAFSUserValues.PerformClick(), CategoryEList(2));
+                string text = Ui.CloseMessageBox(() => form.AFSDualAirflowText2.SelectedIndex = 70);
+                Assert.Equal("Using a Dual Airflow of 275.6 lbs/min can result in an airflow that exceeds the maximum of 275.6 lbs/min that is specified for the Boeing, 100.", text);
+            }, true, 1);
         }
 
         [Fact]
