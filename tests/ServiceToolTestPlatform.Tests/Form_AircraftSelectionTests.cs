@@ -130,7 +130,7 @@ namespace ServiceToolTestPlatform.Tests
             {
                 LoadUserList(form, Ui.Data("Form_AircraftSelection/user.ACT"));
                 Ui.Run(() => Assert.True(form.AFSDualAirflowText8.Visible));
-                Assert.Equal("Using a Dual Airflow of 5000 can result in an airflow that exceed the maximum of 9000 that is specified for the Airbus, A310.",
+                Assert.Equal("Using a Dual Airflow of 5000 m³/h can result in an airflow that exceeds the maximum of 9000 m³/h that is specified for the Airbus, A310.",
                     Ui.CloseMessageBox(() => form.AFSDualAirflowText8.SelectedIndex = 50));
                 Ui.Run(() => form.ShowNextTabPage.PerformClick());
                 Ui.Post(() => form.ShowPreviousTabPage.PerformClick());
