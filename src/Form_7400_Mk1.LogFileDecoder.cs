@@ -185,7 +185,7 @@ namespace ServiceToolTestPlatform {
             Module1.DataTextFileTable.Rows[7][6] = "Current Calibration C";
             Module1.DataTextFileTable.Rows[7][7] = Strings.FormatNumber(Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][20])) / 32768, 3);
             Module1.DataTextFileTable.Rows[8][6] = "Compensation Type";
-            if (Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][4], 1, false)) {
+            if (Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][3], 1, false)) {
                 Module1.DataTextFileTable.Rows[8][7] = "Plug and Play";
             }
             else {

@@ -130,7 +130,7 @@ namespace ServiceToolTestPlatform
 
             Module1.DataTextFileTable.Rows[8][6] = "Compensation Type";
 
-            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][5], 1, false)))       // Compensation Type
+            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][4], 1, false)))       // Compensation Type
                 Module1.DataTextFileTable.Rows[8][7] = "Plug and Play";
             else
                 Module1.DataTextFileTable.Rows[8][7] = "Manual";

@@ -46,6 +46,7 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("Yes", form.InterlkBypTextRun.Text);
                     Assert.Equal("115.0 V", form.OutVoltTextRun.Text);
                     Assert.Equal("20.1 V/100A", form.Out2CompTextRun.Text);
+                    Assert.Equal("Manual", form.CompTypeTextRun.Text);
                     Assert.Equal("March 25", form.ServiceTimeTextRun.Text);
                     Assert.Equal("32 A", form.MaxGridCurrentTextRun.Text);
                     Assert.Equal(25, form.DataGridView1.RowCount);
@@ -129,6 +130,7 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("60 kVA", form.PowerRatingTextUnit.Text);
                     Assert.Equal("075203A", form.SoftwareVersionTextUnit.Text);
                     Assert.Equal("0.5 S", form.InterlockDelayTextUnit.Text);
+                    Assert.Equal("Manual", form.CompTypeTextUnit.Text);
                     Assert.Equal("March 25", form.NextServiceTextUnit.Text);
                     Assert.Equal(3, form.ComboBox4.Items.Count);
                     Assert.Equal(3, form.ComboBox3.Items.Count);
