@@ -231,7 +231,7 @@ namespace ServiceToolTestPlatform {
 					Convert.ToDouble(Module1.DataTextFileTable.Rows[11][20]) / 32768, 3
 				);
 			Module1.DataTextFileTable.Rows[8][6] = "Compensation Type";
-			if (Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][4], 1, false)) {
+			if (Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][3], 1, false)) {
 				Module1.DataTextFileTable.Rows[8][7] = "Plug and Play";
 			} else {
 				Module1.DataTextFileTable.Rows[8][7] = "Manual";

@@ -109,7 +109,7 @@ namespace ServiceToolTestPlatform
             Module1.DataTextFileTable.Rows[7][6] = "Current Calibration C";
             Module1.DataTextFileTable.Rows[7][7] = Strings.FormatNumber(System.Convert.ToDouble(Conversions.ToDecimal(Module1.DataTextFileTable.Rows[11][21])) / 32768d, 3);
             Module1.DataTextFileTable.Rows[8][6] = "Compensation Type";
-            if (Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][5], 1, false))
+            if (Operators.ConditionalCompareObjectEqual(Module1.DataTextFileTable.Rows[11][4], 1, false))
                 Module1.DataTextFileTable.Rows[8][7] = "Plug and Play";
             else
                 Module1.DataTextFileTable.Rows[8][7] = "Manual";

@@ -63,6 +63,7 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("02731A", form.SoftVersionTextRun.Text);
                     Assert.Equal("115.0 V", form.OutVoltTextRun.Text);
                     Assert.Equal("6.0 V/100A", form.Out2CompTextRun.Text);
+                    Assert.Equal("Plug and Play", form.CompTypeTextRun.Text);
                     Assert.Equal("Bypassed", form.ARUInterlockTextRun.Text);
                     Assert.Equal("5 S", form.EarthLeakDelayTextRun.Text);
                     Assert.Equal("March 2024", form.ServiceTimeTextRun.Text);
@@ -174,6 +175,7 @@ namespace ServiceToolTestPlatform.Tests
                     Assert.Equal("40 kWH", form.PackSizeTextUnit.Text);
                     Assert.Equal("Yes", form.InterlockBypassedTextUnit.Text);
                     Assert.Equal("115.0 V", form.VoltSetTextUnit.Text);
+                    Assert.Equal("Plug and Play", form.CompTypeTextUnit.Text);
                     Assert.Equal("400 A", form.ARUCurrentLimitTextUnit.Text);
                     Assert.Equal("270.0 V", form.Voltage270TextUnit.Text);
                     Assert.Equal(5, form.ComboBox3.Items.Count);
