@@ -886,7 +886,14 @@ namespace ServiceToolTestPlatform
             int collect34 = 118;
             do
             {
-                Module1.DataTextFileTable.Rows[collect34][16] = Operators.ConcatenateObject(Operators.DivideObject(Module1.DataTextFileTable.Rows[collect34][41], 10), " kWh");
+                try
+                {
+                    Module1.DataTextFileTable.Rows[collect34][16] = Operators.ConcatenateObject(Operators.DivideObject(Module1.DataTextFileTable.Rows[collect34][41], 10), " kWh");
+                }
+                catch (Exception ex)
+                {
+                }
+
                 collect34 = collect34 + 1;
             }
             while (collect34 <= 217);

@@ -17,9 +17,9 @@ namespace ServiceToolTestPlatform.Tests
             return form;
         }
 
-        private static Form_7400_SoldeRo OpenLog()
+        private static Form_7400_SoldeRo OpenLog(string path = null)
         {
-            var form = Ui.OpenUnit<Form_7400_SoldeRo>(Unit, "log", Ui.Data("Form_7400_SoldeRo/log.csv"));
+            var form = Ui.OpenUnit<Form_7400_SoldeRo>(Unit, "log", path ?? Ui.Data("Form_7400_SoldeRo/log.csv"));
             Ui.WaitFor(() => !form.CYNEZALogo.Visible && form.Tabs7400Logs.Visible, "the log");
             return form;
         }
@@ -155,6 +155,28 @@ namespace ServiceToolTestPlatform.Tests
                 Assert.Equal("12.5", Cell(form.DataGridView4, 3, 15));
                 Assert.Equal("200: Control Board Failure", Cell(form.DataGridView4, 3, 118));
                 Assert.Equal("Power Used", Cell(form.DataGridView4, 16, 117));
+            }
+            finally
+            {
+                Ui.CloseUnit(form);
+            }
+        }
+
+        [Fact]
+        public void LogWithUnusedBlackBoxRecordsEmptyIsShown()
+        {
+            // The black-box records after the 3 recorded written as the unused power-log records are: a bare 0.
+            string[] lines = File.ReadAllLines(Ui.Data("Form_7400_SoldeRo/log.csv"));
+            for (int line = 107; line <= 203; line++)
+                lines[line] = "0";
+            string path = Ui.TempFile(".csv");
+            File.WriteAllLines(path, lines);
+            var form = OpenLog(path);
+            try
+            {
+                Assert.Equal(3, Ui.Run(() => form.ComboBox4.Items.Count));
+                Assert.Equal("123.4 kWh", Cell(form.DataGridView4, 16, 120));
+                Assert.Equal("", Cell(form.DataGridView4, 16, 121));
             }
             finally
             {
